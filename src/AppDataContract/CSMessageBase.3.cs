@@ -1,0 +1,31 @@
+namespace AppDataContract
+{
+	using System;
+	using System.Xml.Serialization;
+
+	using System.Collections.Generic;
+
+	/// <summary>
+	/// Base contract for messages whose fields can be read and written by numeric id or by name,
+	/// without reflection.
+	/// </summary>
+	[XmlManagedMsg.IMWSDataContract]
+	public abstract class CSMessageBase
+	{
+		public abstract XmlManagedMsg.Cdef getClassDef();
+		public abstract int getNameToFieldId(string fieldName);
+		/// <summary>
+		/// Returns whether the field was set. The value comes back through the ref parameter.
+		/// </summary>
+		public abstract bool getFieldValue(int fieldId, ref object fieldValue);
+		public abstract void setFieldValue(int fieldId, object fieldValue);
+		/// <summary>
+		/// Returns an instance for a nested element field, or null when there is none.
+		/// </summary>
+		public abstract object getElementInstance(int fieldId);
+		public abstract XmlManagedMsg.Fdef getFieldDef(int fieldId);
+		public abstract List<XmlManagedMsg.Fdef> getAllFields();
+		public abstract Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName);
+		public abstract Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName);
+	}
+}

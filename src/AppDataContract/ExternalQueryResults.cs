@@ -1,0 +1,264 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using XmlManagedMsg;
+
+
+namespace AppDataContract
+{
+/// <summary>
+/// Holds one column list plus any number of result rows. It has the same layout and field ids as
+/// CustomRuleResults, differing only in root name and class id.
+/// </summary>
+[System.Serializable, System.Xml.Serialization.XmlRootAttribute("App_ExternalQueryResults", Namespace="", IsNullable=false), System.Runtime.Serialization.DataContract]
+public class ExternalQueryResults :  CSMessageBase
+{
+    private ExternalQueryColumnList colListField;
+
+    public  bool colListFieldSpecified;
+
+    private List<ExternalQueryResult> resultSetField;
+
+    public  bool resultSetFieldSpecified;
+
+    /// <summary>
+    /// No element name is given, so the property name colList is used; getFieldAttribute returns
+    /// the same unnamed attribute.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified), DataMember()]
+    public ExternalQueryColumnList colList {
+        get {
+            return this.colListField;
+        }
+        set {
+            this.colListField = value;
+            colListFieldSpecified = true;
+        }
+    }
+
+    public bool iscolListSet {
+        get {
+            return colListFieldSpecified;
+        }
+        set {
+        }
+    }
+
+    [System.Xml.Serialization.XmlElementAttribute("resultSet", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    [ListAttribute("AppDataContract.ExternalQueryResult"), DataMember()]
+    public List<ExternalQueryResult> resultSet {
+        get {
+            return this.resultSetField;
+        }
+        set {
+            this.resultSetField = value;
+            // The flag is raised even when null is assigned; getFieldValue still reports false for
+            // a null list.
+            resultSetFieldSpecified = true;
+        }
+    }
+
+    public bool isresultSetSet {
+        get {
+            return resultSetFieldSpecified;
+        }
+        set {
+        }
+    }
+
+    public override XmlManagedMsg.Cdef getClassDef()
+    {
+        // The class number must stay in step with peers reading this type.
+        return new Cdef("ExternalQueryResults", "AppDataContract", 510156185);
+    }
+
+    /// <summary>
+    /// The id is bucketed by its last digit: 9153285 % 10 = 5 and 8971838 % 10 = 8. Nulls are
+    /// returned as new empty objects with false, so callers never receive null.
+    /// </summary>
+    public override bool getFieldValue(Int32 fieldId, ref object fieldValue)
+    {
+        switch (fieldId % 10)
+        {
+            case 5:  // element name hash is 9153285
+                if(fieldId == 9153285)
+                {
+                    if(this.resultSet == null)
+                    {
+                        fieldValue = new List<ExternalQueryResult>();
+                        return false;
+                    }
+                    fieldValue = this.resultSet;
+                    return this.resultSetFieldSpecified;
+                }
+                break;
+            case 8:  // element name hash is 8971838
+                if(fieldId == 8971838)
+                {
+                    if(this.colList == null)
+                    {
+                        // A fresh empty column list is returned rather than null, and the result
+                        // reports the field as not set.
+                        fieldValue = new ExternalQueryColumnList();
+                        return false;
+                    }
+                    fieldValue = this.colList;
+                    return this.colListFieldSpecified;
+                }
+                break;
+        }
+        return false;
+    }
+
+    /// <summary>
+    /// Unknown ids are ignored. A value of the wrong type throws InvalidCastException.
+    /// </summary>
+    public override void setFieldValue(Int32 fieldId, Object fieldValue)
+    {
+        switch (fieldId % 10)
+        {
+            case 5:  // element name hash is 9153285
+                if(fieldId == 9153285)
+                {
+                    resultSet = (List<ExternalQueryResult>) fieldValue;
+                    return;
+                }
+                break;
+            case 8:  // element name hash is 8971838
+                if(fieldId == 8971838)
+                {
+                    colList = (ExternalQueryColumnList) fieldValue;
+                    return;
+                }
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Only the resultSet list needs a new row instance per element while reading. colList is a
+    /// single member, so it gets null here.
+    /// </summary>
+    public override Object getElementInstance(int fieldId) {
+        switch(fieldId%10) {
+            case 5:
+                switch(fieldId)
+                {
+                    case 9153285:  // element name - resultSet
+                        return new ExternalQueryResult();
+                    default:
+                        return null;
+                }
+            default:
+                return null;
+        }
+
+    }
+        
+    //returns fieldId corresponding to element name using this criteria
+        public override Int32 getNameToFieldId(String fieldName) {
+            switch (fieldName)
+            {
+                case "colList":
+                    return 8971838;
+                case "resultSet":
+                    return 9153285;
+                default:
+                    return 0;
+            }
+
+        }
+
+    public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
+    {
+        switch (fieldId % 10)
+        {
+            case 5:  // element name hash is 9153285
+                if(fieldId == 9153285)
+                {
+                    // The fourth argument is true only for the list-valued resultSet.
+                    return new Fdef("resultSet", PrimitiveType.msgtype_collection_type, 9153285, true, false);
+                }
+                break;
+            case 8:  // element name hash is 8971838
+                if(fieldId == 8971838)
+                {
+                    return new Fdef("colList", PrimitiveType.msgtype_collection_type, 8971838, false, false);
+                }
+                break;
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// A new list is built per call, and its ids must match getFieldDef.
+    /// </summary>
+    public override List<Fdef> getAllFields()
+    {
+        return (new List<Fdef>() { new Fdef("colList", PrimitiveType.msgtype_collection_type, 8971838, false, false), new Fdef("resultSet", PrimitiveType.msgtype_collection_type, 9153285, true, false) });
+    }
+
+    /// <summary>
+    /// This mirrors the property attributes. Missing kinds and unknown ids return null.
+    /// </summary>
+    public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
+    {
+        switch (fieldId % 10)
+        {
+            case 5:  // element name hash is 9153285
+                if(fieldId == 9153285)
+                {
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.xmlElementAttributeType:
+                            return new System.Xml.Serialization.XmlElementAttribute("resultSet") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.managedAttributeType:
+                            return new ListAttribute("AppMsg.ExternalQueryResult");
+                        case XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute:
+                            return new IMWSDataMember();
+                        default:
+                            return null;
+                    }
+                }
+                break;
+            case 8:  // element name hash is 8971838
+                if(fieldId == 8971838)
+                {
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.xmlElementAttributeType:
+                            return new System.Xml.Serialization.XmlElementAttribute { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.imwsDataMemberAttribute:
+                            return new IMWSDataMember();
+                        default:
+                            return null;
+                    }
+                }
+                break;
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// This must match the class-level attributes, including the root name
+    /// App_ExternalQueryResults.
+    /// </summary>
+    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+    {
+        switch (attributeName)
+        {
+            case XmlManagedMsg.AttributeEnum.serializableAttributeType:
+                return new SerializableAttribute();
+
+            case XmlManagedMsg.AttributeEnum.xmlRootAttributeType:
+                return new XmlRootAttribute("App_ExternalQueryResults") { Namespace = "", IsNullable = false };
+
+            case XmlManagedMsg.AttributeEnum.imwsDataContractAttribute:
+                return new IMWSDataContract();
+            default:
+                return null;
+        }
+    }
+}
+}

@@ -1,0 +1,342 @@
+using XmlManagedObjects;
+using XmlManagedMsg;
+using System;
+using System.Collections.Generic;
+using CvEntitiesDataContract;
+using CommonDataContract;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// The XML root element is named "App_FSSubclientProp", not after the class, and uses the empty
+    /// namespace. Messages already written with that element name depend on the string staying the
+    /// same.
+    /// </summary>
+    [Serializable]
+    [System.Xml.Serialization.XmlRootAttribute("App_FSSubclientProp", Namespace = "", IsNullable = false)]
+    [System.Runtime.Serialization.DataContract]
+    public class FSSubclientProp : CSMessageBase
+    {
+        public bool isSnapCenterSubclient { get; set; }
+        public bool preserveFileAccessTime { get; set; }
+        public bool blockLevelOfflineCataloging { get; set; }
+        public bool backupPrivateAuthority { get; set; }
+        /// <summary>
+        /// The retainPer*Period and day-count properties are plain ints that default to 0. Nothing
+        /// in this class checks their range, and negative values are carried as they are.
+        /// </summary>
+        public int retainPerDayPeriod { get; set; }
+        /// <summary>
+        /// GlobalFilters is listed as enum_ in the field table, with the last flag set. Every entry
+        /// whose kind is enum_ sets that flag, and no other entry does.
+        /// </summary>
+        public GlobalFilters useGlobalFilters { get; set; }
+        public bool backupFilesQualifiedForArchive { get; set; }
+        public bool syncAllLibForBackup { get; set; }
+        public string backupFileTimeZoneName { get; set; }
+        /// <summary>
+        /// VssOptions is listed as enum_ in the field table, as are the other enum-typed
+        /// properties: openFileFailureAction, archiverRetentionMode, followMountPointsMode and the
+        /// rest.
+        /// </summary>
+        public VssOptions vssOptions { get; set; }
+        public bool useVSSForSystemState { get; set; }
+        public bool isAccessTimeCollected { get; set; }
+        /// <summary>
+        /// Nested types such as this one are grouped together at the end of the field table, after
+        /// all the primitive and enum entries. Entries appear in declaration order only within each
+        /// kind.
+        /// </summary>
+        public BackupConfigurationNodes backupConfiguration { get; set; }
+        public string pendingRecordChange { get; set; }
+        /// <summary>
+        /// Listed as _long_ in the field table, matching the C# long type. usedIBMIASPContent is
+        /// treated the same way.
+        /// </summary>
+        public long customSubclientContentFlags { get; set; }
+        public string saveAccessPath { get; set; }
+        public bool unixCtime { get; set; }
+        public bool backupRetention { get; set; }
+        public bool backupSystemState { get; set; }
+        public int afterDeletionKeepItemsForNDays { get; set; }
+        public string saveWhileActiveOpt { get; set; }
+        /// <summary>
+        /// The list properties are ddbPath, autoMountCommandOptions, availableDDBStores and
+        /// assignedDDBStores. They are the only entries whose fourth Fdef argument is true. A new
+        /// List property should also set that flag.
+        /// </summary>
+        public List<string> ddbPath { get; set; }
+        public ClientEntity offlineCatalogingDataAccessNode { get; set; }
+        public int daysToKeepItems { get; set; }
+        public string vssShadowCopy { get; set; }
+        public bool catalogAdditional { get; set; }
+        public int extendRetentionForNDays { get; set; }
+        public bool customSubclientFlag { get; set; }
+        public bool logFileSubclient { get; set; }
+        public bool isTrueUpOptionEnabledForFS { get; set; }
+        public bool enableContentIndexing { get; set; }
+        public OpenFileFailureAction openFileFailureAction { get; set; }
+        /// <summary>
+        /// This is a UInt64 property, but its Fdef kind is _unsigned_int_, and the same holds for
+        /// contentIndexingPolicy. Change the property type and its table entry together.
+        /// </summary>
+        public UInt64 retentionPolicy { get; set; }
+        public UInt64 contentIndexingPolicy { get; set; }
+        public bool isSubPolicyArchivePlanEntity { get; set; }
+        public int activeWaitTime { get; set; }
+        public ArchiverRetentionMode archiverRetentionMode { get; set; }
+        public long usedIBMIASPContent { get; set; }
+        public bool isManualDDBSubclient { get; set; }
+        public bool activeDirectorySystemState { get; set; }
+        public bool enableOnePass { get; set; }
+        public bool restartableScan { get; set; }
+        public int runTrueUpJobAfterDaysForFS { get; set; }
+        public bool useVSS { get; set; }
+        public bool isSynthfullRunAfterOnePassEnabledOnSubclient { get; set; }
+        public bool backupHdfsACLs { get; set; }
+        public bool extendStoragePolicyRetention { get; set; }
+        public bool backupSpooledFileData { get; set; }
+        /// <summary>
+        /// Each string in this list is carried under the same field name, because the entry has the
+        /// repeated flag set.
+        /// </summary>
+        public List<string> autoMountCommandOptions { get; set; }
+        public int keepAtLeastPreviousVersions { get; set; }
+        public bool fileLevelIndex { get; set; }
+        /// <summary>
+        /// A UserPassword object listed as complex_. It is serialized along with the rest of the
+        /// message whenever it is set.
+        /// </summary>
+        public UserPassword ocsUserName { get; set; }
+        public string DefaultBMPVolume { get; set; }
+        public int backupFilesOlderThan { get; set; }
+        public FollowMountPointsMode followMountPointsMode { get; set; }
+        public bool openvmsBackupDate { get; set; }
+        public string oneTouchServerDirectory { get; set; }
+        public int deleteArchiveJobAfterDays { get; set; }
+        /// <summary>
+        /// Listed as complex_ and repeated. Until it is assigned, the property is null, as are all
+        /// reference-typed properties here.
+        /// </summary>
+        public List<IdxSIDBSubStoreInfo> availableDDBStores { get; set; }
+        public BackupConfigurationNodes backupConfigurationIDA { get; set; }
+        public bool extentLevelBackup { get; set; }
+        public bool catalogACL { get; set; }
+        public string syncQueue { get; set; }
+        public int genSignatureOnIBMi { get; set; }
+        public bool archiverRetention { get; set; }
+        public int blockLevelSPOSBackup { get; set; }
+        public string otherPendingChange { get; set; }
+        public bool enableFolderLevelMultiThread { get; set; }
+        public bool useStoragePolicyRetention { get; set; }
+        public bool backupAsObjects { get; set; }
+        public bool isDDBSubclient { get; set; }
+        public bool forcedArchiving { get; set; }
+        public bool checkArchiveBit { get; set; }
+        /// <summary>
+        /// Listed as complex_ under the wire name "ibmiSubclientprop", whose casing is kept exactly
+        /// as declared.
+        /// </summary>
+        public IBMIDRSubclientProp ibmiSubclientprop { get; set; }
+        public OlderFileVersionsMode olderFileVersionsMode { get; set; }
+        public int blockLevelBackup { get; set; }
+        public string updateHistory { get; set; }
+        public BackupRetentionMode backupRetentionMode { get; set; }
+        public bool deletePSTFileOnly { get; set; }
+        /// <summary>
+        /// Listed as _int_, so it is carried as a 32-bit value like the other int properties.
+        /// </summary>
+        public int lastFileIndexedBackupTime { get; set; }
+        public string txtlibSyncCheckPoint { get; set; }
+        public ClientEntity oneTouchServer { get; set; }
+        public bool diskCleanupModified { get; set; }
+        /// <summary>
+        /// The wire name "isRebootNowPermitted" is the property name. It is the name written in the
+        /// XML, not the enum type name RebootMachineOnQsnapInstallation.
+        /// </summary>
+        public RebootMachineOnQsnapInstallation isRebootNowPermitted { get; set; }
+        public EdgeSubclientPolicyProp edgeSubclientPolicyProp { get; set; }
+        public int userDeletedStubRetentionDays { get; set; }
+        public bool backupSystemStateforFullBkpOnly { get; set; }
+        public int keepVersions { get; set; }
+        /// <summary>
+        /// SCAN_OPTIONS is written under the wire name "scanOption" as enum_.
+        /// </summary>
+        public SCAN_OPTIONS scanOption { get; set; }
+        public int retainPerMonthPeriod { get; set; }
+        public bool useIncremental { get; set; }
+        public DeleteArchiveJob deleteArchiveJob { get; set; }
+        public bool unixMtime { get; set; }
+        /// <summary>
+        /// FSSCRetentionRule is written as enum_ under the name "retentionRule".
+        /// </summary>
+        public FSSCRetentionRule retentionRule { get; set; }
+        public UseVssForAllFilesOptions useVssForAllFilesOptions { get; set; }
+        public bool deleteFilesWithoutBackup { get; set; }
+        public int runTrueUpJobAfterJobsForFS { get; set; }
+        public bool oneTouchSubclient { get; set; }
+        public bool enableOCSBackupOnSubclient { get; set; }
+        public int folderLevelThreadCount { get; set; }
+        public string targetReleaseForBackupData { get; set; }
+        public bool backupSaveFileData { get; set; }
+        public UserDeletedStubRetention userDeletedStubRetention { get; set; }
+        /// <summary>
+        /// A CVDate object listed as complex_. It is separate from the backupFilesOnOrAfter bool,
+        /// and this class does not tie the two together.
+        /// </summary>
+        public CVDate backupFilesOnOrAfterDate { get; set; }
+        public PastExpiryDaysType pastExpiryDaysType { get; set; }
+        public bool backupFilesOnOrAfter { get; set; }
+        public string ibmiCompression { get; set; }
+        public bool createFileLevelIndexDuringBackup { get; set; }
+        /// <summary>
+        /// A RulesInformation object listed as complex_ under the name "diskCleanupRules".
+        /// diskCleanupModified is a separate bool entry.
+        /// </summary>
+        public RulesInformation diskCleanupRules { get; set; }
+        public int retainPerWeekPeriod { get; set; }
+        public bool useSCPFilters { get; set; }
+        public bool includePolicyFilters { get; set; }
+        public bool useSubclientPolicyRetention { get; set; }
+        public bool backupQueueData { get; set; }
+        public bool enablvelteLinhareAutoMount { get; set; }
+        public bool backupUsingMultipleDrives { get; set; }
+        public List<IdxSIDBSubStoreInfo> assignedDDBStores { get; set; }
+        public int keepOlderVersionsForNDays { get; set; }
+        public bool honorArchiverAgentRetention { get; set; }
+
+        /// <summary>
+        /// Builds the field table for this message. It holds one entry for each property declared
+        /// above. A new list is returned on every call, so a caller cannot change a shared table.
+        /// Adding a property without adding an entry here leaves it out of this table.
+        /// </summary>
+        public override List<XmlManagedMsg.Fdef> getAllFields()
+        {
+            // Each Fdef gives the wire name, the kind, a numeric identifier and two flags. The
+            // name string must match the property name exactly, including case, as in
+            // "DefaultBMPVolume" and "ibmiSubclientprop". Renaming a property without changing its
+            // string here separates the two. The identifiers look arbitrary, so a new entry should
+            // get a value not already used in this list.
+            return new List<XmlManagedMsg.Fdef>() {
+                new XmlManagedMsg.Fdef("isSnapCenterSubclient", XmlManagedMsg.PrimitiveType._boolean_, 8529538, false, false),
+                new XmlManagedMsg.Fdef("preserveFileAccessTime", XmlManagedMsg.PrimitiveType._boolean_, 5363289, false, false),
+                new XmlManagedMsg.Fdef("blockLevelOfflineCataloging", XmlManagedMsg.PrimitiveType._boolean_, 4142389, false, false),
+                new XmlManagedMsg.Fdef("backupPrivateAuthority", XmlManagedMsg.PrimitiveType._boolean_, 15235810, false, false),
+                new XmlManagedMsg.Fdef("retainPerDayPeriod", XmlManagedMsg.PrimitiveType._int_, 8914309, false, false),
+                new XmlManagedMsg.Fdef("useGlobalFilters", XmlManagedMsg.PrimitiveType.enum_, 8472721, false, true),
+                new XmlManagedMsg.Fdef("backupFilesQualifiedForArchive", XmlManagedMsg.PrimitiveType._boolean_, 7522656, false, false),
+                new XmlManagedMsg.Fdef("syncAllLibForBackup", XmlManagedMsg.PrimitiveType._boolean_, 1969932, false, false),
+                new XmlManagedMsg.Fdef("backupFileTimeZoneName", XmlManagedMsg.PrimitiveType._string_, 14146498, false, false),
+                new XmlManagedMsg.Fdef("vssOptions", XmlManagedMsg.PrimitiveType.enum_, 8276072, false, true),
+                new XmlManagedMsg.Fdef("useVSSForSystemState", XmlManagedMsg.PrimitiveType._boolean_, 6207304, false, false),
+                new XmlManagedMsg.Fdef("isAccessTimeCollected", XmlManagedMsg.PrimitiveType._boolean_, 7836270, false, false),
+                new XmlManagedMsg.Fdef("pendingRecordChange", XmlManagedMsg.PrimitiveType._string_, 12148376, false, false),
+                new XmlManagedMsg.Fdef("customSubclientContentFlags", XmlManagedMsg.PrimitiveType._long_, 7229512, false, false),
+                new XmlManagedMsg.Fdef("saveAccessPath", XmlManagedMsg.PrimitiveType._string_, 2220294, false, false),
+                new XmlManagedMsg.Fdef("unixCtime", XmlManagedMsg.PrimitiveType._boolean_, 2249992, false, false),
+                new XmlManagedMsg.Fdef("backupRetention", XmlManagedMsg.PrimitiveType._boolean_, 5104508, false, false),
+                new XmlManagedMsg.Fdef("backupSystemState", XmlManagedMsg.PrimitiveType._boolean_, 11783296, false, false),
+                new XmlManagedMsg.Fdef("afterDeletionKeepItemsForNDays", XmlManagedMsg.PrimitiveType._int_, 7987789, false, false),
+                new XmlManagedMsg.Fdef("saveWhileActiveOpt", XmlManagedMsg.PrimitiveType._string_, 4267129, false, false),
+                new XmlManagedMsg.Fdef("daysToKeepItems", XmlManagedMsg.PrimitiveType._int_, 7294505, false, false),
+                new XmlManagedMsg.Fdef("vssShadowCopy", XmlManagedMsg.PrimitiveType._string_, 14909099, false, false),
+                new XmlManagedMsg.Fdef("catalogAdditional", XmlManagedMsg.PrimitiveType._boolean_, 7317792, false, false),
+                new XmlManagedMsg.Fdef("extendRetentionForNDays", XmlManagedMsg.PrimitiveType._int_, 11613152, false, false),
+                new XmlManagedMsg.Fdef("customSubclientFlag", XmlManagedMsg.PrimitiveType._boolean_, 7404582, false, false),
+                new XmlManagedMsg.Fdef("logFileSubclient", XmlManagedMsg.PrimitiveType._boolean_, 6132491, false, false),
+                new XmlManagedMsg.Fdef("isTrueUpOptionEnabledForFS", XmlManagedMsg.PrimitiveType._boolean_, 12936605, false, false),
+                new XmlManagedMsg.Fdef("enableContentIndexing", XmlManagedMsg.PrimitiveType._boolean_, 4092262, false, false),
+                new XmlManagedMsg.Fdef("openFileFailureAction", XmlManagedMsg.PrimitiveType.enum_, 4392730, false, true),
+                new XmlManagedMsg.Fdef("retentionPolicy", XmlManagedMsg.PrimitiveType._unsigned_int_, 11215344, false, false),
+                new XmlManagedMsg.Fdef("contentIndexingPolicy", XmlManagedMsg.PrimitiveType._unsigned_int_, 10490875, false, false),
+                new XmlManagedMsg.Fdef("isSubPolicyArchivePlanEntity", XmlManagedMsg.PrimitiveType._boolean_, 8219174, false, false),
+                new XmlManagedMsg.Fdef("activeWaitTime", XmlManagedMsg.PrimitiveType._int_, 5575432, false, false),
+                new XmlManagedMsg.Fdef("archiverRetentionMode", XmlManagedMsg.PrimitiveType.enum_, 9382865, false, true),
+                new XmlManagedMsg.Fdef("usedIBMIASPContent", XmlManagedMsg.PrimitiveType._long_, 821101, false, false),
+                new XmlManagedMsg.Fdef("isManualDDBSubclient", XmlManagedMsg.PrimitiveType._boolean_, 10204665, false, false),
+                new XmlManagedMsg.Fdef("activeDirectorySystemState", XmlManagedMsg.PrimitiveType._boolean_, 7966491, false, false),
+                new XmlManagedMsg.Fdef("enableOnePass", XmlManagedMsg.PrimitiveType._boolean_, 16231572, false, false),
+                new XmlManagedMsg.Fdef("restartableScan", XmlManagedMsg.PrimitiveType._boolean_, 6664710, false, false),
+                new XmlManagedMsg.Fdef("runTrueUpJobAfterDaysForFS", XmlManagedMsg.PrimitiveType._int_, 6829836, false, false),
+                new XmlManagedMsg.Fdef("useVSS", XmlManagedMsg.PrimitiveType._boolean_, 2803279, false, false),
+                new XmlManagedMsg.Fdef("isSynthfullRunAfterOnePassEnabledOnSubclient", XmlManagedMsg.PrimitiveType._boolean_, 7915024, false, false),
+                new XmlManagedMsg.Fdef("backupHdfsACLs", XmlManagedMsg.PrimitiveType._boolean_, 1886068, false, false),
+                new XmlManagedMsg.Fdef("extendStoragePolicyRetention", XmlManagedMsg.PrimitiveType._boolean_, 10919371, false, false),
+                new XmlManagedMsg.Fdef("backupSpooledFileData", XmlManagedMsg.PrimitiveType._boolean_, 6243122, false, false),
+                new XmlManagedMsg.Fdef("keepAtLeastPreviousVersions", XmlManagedMsg.PrimitiveType._int_, 15585155, false, false),
+                new XmlManagedMsg.Fdef("fileLevelIndex", XmlManagedMsg.PrimitiveType._boolean_, 3757642, false, false),
+                new XmlManagedMsg.Fdef("DefaultBMPVolume", XmlManagedMsg.PrimitiveType._string_, 11033566, false, false),
+                new XmlManagedMsg.Fdef("backupFilesOlderThan", XmlManagedMsg.PrimitiveType._int_, 16197248, false, false),
+                new XmlManagedMsg.Fdef("followMountPointsMode", XmlManagedMsg.PrimitiveType.enum_, 5567022, false, true),
+                new XmlManagedMsg.Fdef("openvmsBackupDate", XmlManagedMsg.PrimitiveType._boolean_, 3710018, false, false),
+                new XmlManagedMsg.Fdef("oneTouchServerDirectory", XmlManagedMsg.PrimitiveType._string_, 13291697, false, false),
+                new XmlManagedMsg.Fdef("deleteArchiveJobAfterDays", XmlManagedMsg.PrimitiveType._int_, 3603277, false, false),
+                new XmlManagedMsg.Fdef("extentLevelBackup", XmlManagedMsg.PrimitiveType._boolean_, 10745052, false, false),
+                new XmlManagedMsg.Fdef("catalogACL", XmlManagedMsg.PrimitiveType._boolean_, 3209649, false, false),
+                new XmlManagedMsg.Fdef("syncQueue", XmlManagedMsg.PrimitiveType._string_, 11892534, false, false),
+                new XmlManagedMsg.Fdef("genSignatureOnIBMi", XmlManagedMsg.PrimitiveType._int_, 14413916, false, false),
+                new XmlManagedMsg.Fdef("archiverRetention", XmlManagedMsg.PrimitiveType._boolean_, 8893710, false, false),
+                new XmlManagedMsg.Fdef("blockLevelSPOSBackup", XmlManagedMsg.PrimitiveType._int_, 13859930, false, false),
+                new XmlManagedMsg.Fdef("otherPendingChange", XmlManagedMsg.PrimitiveType._string_, 8283895, false, false),
+                new XmlManagedMsg.Fdef("enableFolderLevelMultiThread", XmlManagedMsg.PrimitiveType._boolean_, 16446576, false, false),
+                new XmlManagedMsg.Fdef("useStoragePolicyRetention", XmlManagedMsg.PrimitiveType._boolean_, 15950968, false, false),
+                new XmlManagedMsg.Fdef("backupAsObjects", XmlManagedMsg.PrimitiveType._boolean_, 7248096, false, false),
+                new XmlManagedMsg.Fdef("isDDBSubclient", XmlManagedMsg.PrimitiveType._boolean_, 86675, false, false),
+                new XmlManagedMsg.Fdef("forcedArchiving", XmlManagedMsg.PrimitiveType._boolean_, 11748902, false, false),
+                new XmlManagedMsg.Fdef("checkArchiveBit", XmlManagedMsg.PrimitiveType._boolean_, 8743955, false, false),
+                new XmlManagedMsg.Fdef("olderFileVersionsMode", XmlManagedMsg.PrimitiveType.enum_, 3522478, false, true),
+                new XmlManagedMsg.Fdef("blockLevelBackup", XmlManagedMsg.PrimitiveType._int_, 312217, false, false),
+                new XmlManagedMsg.Fdef("updateHistory", XmlManagedMsg.PrimitiveType._string_, 1408907, false, false),
+                new XmlManagedMsg.Fdef("backupRetentionMode", XmlManagedMsg.PrimitiveType.enum_, 10253119, false, true),
+                new XmlManagedMsg.Fdef("deletePSTFileOnly", XmlManagedMsg.PrimitiveType._boolean_, 2791054, false, false),
+                new XmlManagedMsg.Fdef("lastFileIndexedBackupTime", XmlManagedMsg.PrimitiveType._int_, 13353070, false, false),
+                new XmlManagedMsg.Fdef("txtlibSyncCheckPoint", XmlManagedMsg.PrimitiveType._string_, 8233944, false, false),
+                new XmlManagedMsg.Fdef("diskCleanupModified", XmlManagedMsg.PrimitiveType._boolean_, 10090032, false, false),
+                new XmlManagedMsg.Fdef("isRebootNowPermitted", XmlManagedMsg.PrimitiveType.enum_, 5822193, false, true),
+                new XmlManagedMsg.Fdef("userDeletedStubRetentionDays", XmlManagedMsg.PrimitiveType._int_, 16120409, false, false),
+                new XmlManagedMsg.Fdef("backupSystemStateforFullBkpOnly", XmlManagedMsg.PrimitiveType._boolean_, 5684219, false, false),
+                new XmlManagedMsg.Fdef("keepVersions", XmlManagedMsg.PrimitiveType._int_, 15579456, false, false),
+                new XmlManagedMsg.Fdef("scanOption", XmlManagedMsg.PrimitiveType.enum_, 14920018, false, true),
+                new XmlManagedMsg.Fdef("retainPerMonthPeriod", XmlManagedMsg.PrimitiveType._int_, 14403433, false, false),
+                new XmlManagedMsg.Fdef("useIncremental", XmlManagedMsg.PrimitiveType._boolean_, 6975443, false, false),
+                new XmlManagedMsg.Fdef("deleteArchiveJob", XmlManagedMsg.PrimitiveType.enum_, 1964966, false, true),
+                new XmlManagedMsg.Fdef("unixMtime", XmlManagedMsg.PrimitiveType._boolean_, 11485202, false, false),
+                new XmlManagedMsg.Fdef("retentionRule", XmlManagedMsg.PrimitiveType.enum_, 8858426, false, true),
+                new XmlManagedMsg.Fdef("useVssForAllFilesOptions", XmlManagedMsg.PrimitiveType.enum_, 11564302, false, true),
+                new XmlManagedMsg.Fdef("deleteFilesWithoutBackup", XmlManagedMsg.PrimitiveType._boolean_, 11757694, false, false),
+                new XmlManagedMsg.Fdef("runTrueUpJobAfterJobsForFS", XmlManagedMsg.PrimitiveType._int_, 10744429, false, false),
+                new XmlManagedMsg.Fdef("oneTouchSubclient", XmlManagedMsg.PrimitiveType._boolean_, 4344210, false, false),
+                new XmlManagedMsg.Fdef("enableOCSBackupOnSubclient", XmlManagedMsg.PrimitiveType._boolean_, 5518990, false, false),
+                new XmlManagedMsg.Fdef("folderLevelThreadCount", XmlManagedMsg.PrimitiveType._int_, 5619599, false, false),
+                new XmlManagedMsg.Fdef("targetReleaseForBackupData", XmlManagedMsg.PrimitiveType._string_, 4499615, false, false),
+                new XmlManagedMsg.Fdef("backupSaveFileData", XmlManagedMsg.PrimitiveType._boolean_, 1690309, false, false),
+                new XmlManagedMsg.Fdef("userDeletedStubRetention", XmlManagedMsg.PrimitiveType.enum_, 4183778, false, true),
+                new XmlManagedMsg.Fdef("pastExpiryDaysType", XmlManagedMsg.PrimitiveType.enum_, 15406902, false, true),
+                new XmlManagedMsg.Fdef("backupFilesOnOrAfter", XmlManagedMsg.PrimitiveType._boolean_, 5996677, false, false),
+                new XmlManagedMsg.Fdef("ibmiCompression", XmlManagedMsg.PrimitiveType._string_, 5266865, false, false),
+                new XmlManagedMsg.Fdef("createFileLevelIndexDuringBackup", XmlManagedMsg.PrimitiveType._boolean_, 784617, false, false),
+                new XmlManagedMsg.Fdef("retainPerWeekPeriod", XmlManagedMsg.PrimitiveType._int_, 2463437, false, false),
+                new XmlManagedMsg.Fdef("useSCPFilters", XmlManagedMsg.PrimitiveType._boolean_, 4834466, false, false),
+                new XmlManagedMsg.Fdef("includePolicyFilters", XmlManagedMsg.PrimitiveType._boolean_, 5072545, false, false),
+                new XmlManagedMsg.Fdef("useSubclientPolicyRetention", XmlManagedMsg.PrimitiveType._boolean_, 13014312, false, false),
+                new XmlManagedMsg.Fdef("backupQueueData", XmlManagedMsg.PrimitiveType._boolean_, 5738681, false, false),
+                new XmlManagedMsg.Fdef("enablvelteLinhareAutoMount", XmlManagedMsg.PrimitiveType._boolean_, 7890582, false, false),
+                new XmlManagedMsg.Fdef("backupUsingMultipleDrives", XmlManagedMsg.PrimitiveType._boolean_, 2766555, false, false),
+                new XmlManagedMsg.Fdef("keepOlderVersionsForNDays", XmlManagedMsg.PrimitiveType._int_, 16388358, false, false),
+                new XmlManagedMsg.Fdef("honorArchiverAgentRetention", XmlManagedMsg.PrimitiveType._boolean_, 5144243, false, false),
+                new XmlManagedMsg.Fdef("backupConfiguration", XmlManagedMsg.PrimitiveType.complex_, 4921940, false, false),
+                new XmlManagedMsg.Fdef("ddbPath", XmlManagedMsg.PrimitiveType._string_, 2005799, true, false),
+                new XmlManagedMsg.Fdef("offlineCatalogingDataAccessNode", XmlManagedMsg.PrimitiveType.complex_, 1925980, false, false),
+                new XmlManagedMsg.Fdef("autoMountCommandOptions", XmlManagedMsg.PrimitiveType._string_, 7357213, true, false),
+                new XmlManagedMsg.Fdef("ocsUserName", XmlManagedMsg.PrimitiveType.complex_, 4423477, false, false),
+                new XmlManagedMsg.Fdef("availableDDBStores", XmlManagedMsg.PrimitiveType.complex_, 1394027, true, false),
+                new XmlManagedMsg.Fdef("backupConfigurationIDA", XmlManagedMsg.PrimitiveType.complex_, 13496242, false, false),
+                new XmlManagedMsg.Fdef("ibmiSubclientprop", XmlManagedMsg.PrimitiveType.complex_, 14796153, false, false),
+                new XmlManagedMsg.Fdef("oneTouchServer", XmlManagedMsg.PrimitiveType.complex_, 12217628, false, false),
+                new XmlManagedMsg.Fdef("edgeSubclientPolicyProp", XmlManagedMsg.PrimitiveType.complex_, 8937251, false, false),
+                new XmlManagedMsg.Fdef("backupFilesOnOrAfterDate", XmlManagedMsg.PrimitiveType.complex_, 924115, false, false),
+                new XmlManagedMsg.Fdef("diskCleanupRules", XmlManagedMsg.PrimitiveType.complex_, 1271536, false, false),
+                new XmlManagedMsg.Fdef("assignedDDBStores", XmlManagedMsg.PrimitiveType.complex_, 16078854, true, false)};
+        }
+    }
+}

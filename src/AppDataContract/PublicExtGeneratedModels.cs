@@ -1,0 +1,6 @@
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace AppDataContract
+{
+}

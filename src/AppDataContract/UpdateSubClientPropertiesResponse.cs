@@ -1,0 +1,235 @@
+using System;
+using System.Collections.Generic;
+using System.Xml;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace AppDataContract
+{
+    /// <summary>
+    /// Remarks:
+    /// Sub Client Properties response.
+    /// </summary>
+    [Serializable()]
+    [XmlRootAttribute("App_UpdateSubClientPropertiesResponse", Namespace = "", IsNullable = false)]
+    [System.Runtime.Serialization.DataContract]
+    public class UpdateSubClientPropertiesResponse : CSMessageBase
+    {
+        /// <summary>
+        /// The response list has one Specified flag. It is set by the property setter, even to
+        /// null, and can be reset directly.
+        /// </summary>
+        private List<GenericEntityResponse> responseField;
+        public bool responseFieldSpecified;
+
+        /// <summary>
+        /// Remarks:
+        /// Sub Client Properties response list.
+        /// </summary>	
+        [System.Xml.Serialization.XmlElementAttribute("response", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.ListAttribute("AppDataContract.GenericEntityResponse")]
+        [System.Runtime.Serialization.DataMember]
+        public List<GenericEntityResponse> response
+        {
+            get
+            {
+                return responseField;
+            }
+            // Assigning any list, including an empty one, marks the response as present.
+            set
+            {
+                responseField = value;
+                responseFieldSpecified = true;
+            }
+        }
+        /// <summary>
+        /// Remarks:
+        /// Sub Client Properties response list.
+        /// </summary>
+        public bool isresponseSet
+        {
+            get
+            {
+                return responseFieldSpecified;
+            }
+            // The value is ignored, and presence changes only through the response setter or
+            // responseFieldSpecified.
+            set { return; }
+        }
+
+
+        /// <summary>
+        /// gets the class definition
+        /// </summary>
+        /// <returns> class definition
+        /// </returns>
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            // The numeric class id is paired with the class name. Both should stay stable for the
+            // serializer.
+            return new XmlManagedMsg.Cdef("UpdateSubClientPropertiesResponse", "AppDataContract", 504017270);
+        }
+
+        /// <summary>
+        /// Get field value.
+        /// </summary>
+        /// <param name="fieldId">Field id.</param>
+        /// <param name="fieldValue">Object to return the field value.</param>
+        /// <returns> Present, false if field is not present
+        /// </returns>
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            // Dispatch is on the last digit, so 11998273 % 10 = 3 selects this case. A new field
+            // needs a case for its own last digit.
+            switch (fieldId % 10)
+            {
+                case 3:
+                    if (fieldId == 11998273)
+                    {
+                        // When the list is null, the method returns an empty list with false, so
+                        // the out value is never null.
+                        if (this.response == null)
+                        {
+                            fieldValue = new List<GenericEntityResponse>();
+                            return false;//optional list primitive(enum/string/numerical/complex)
+                        }
+                        else
+                        {
+                            fieldValue = this.response;//optional list being set.
+                            // A non-null list is reported present only if the flag is set.
+                            return this.responseFieldSpecified;
+                        }
+                    }
+                    return false;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Set field value.
+        /// </summary>
+        /// <param name="fieldId">Field id.</param>
+        /// <param name="fieldValue">Object from which to get field value.</param>
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            // Ids that are not matched are ignored. The cast throws if the value is not a
+            // List<GenericEntityResponse>.
+            switch (fieldId % 10)
+            {
+                case 3:
+                    if (fieldId == 11998273)
+                        this.response = (List<GenericEntityResponse>)fieldValue;
+                    break;
+            }
+        }
+
+       /// <summary>
+        /// Get Element which is a class, by field id.
+        /// </summary>
+        /// <param name="fieldId">Field id.</param>
+        /// <returns>Element instance if found, null otherwise.</returns>
+        public override object getElementInstance(int fieldId)
+        {
+            // This factory supplies one GenericEntityResponse for each list item read.
+            switch (fieldId % 10)
+            {
+                case 3:
+                    if (fieldId == 11998273)
+                        return new GenericEntityResponse();
+                    break;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Maps name to field id.
+        /// </summary>
+        /// <param name="fieldName">Name of the field.</param>
+        /// <returns>Field id if found, 0 otherwise.</returns>
+        public override int getNameToFieldId(string fieldName)
+        {
+            // An unknown name maps to 0, and no field has that id.
+            switch (fieldName)
+            {
+                case "response":
+                    return 11998273;
+                default:
+                    return 0;
+            }
+        }
+
+        /// <summary>
+        /// Get field definition.
+        /// </summary>
+        /// <param name="fieldId">Field id.</param>
+        /// <returns> field def.
+        /// </returns>
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        {
+            // The list flag (fourth argument) is true because response is a List<>.
+            switch (fieldId % 10)
+            {
+                case 3:
+                    if (fieldId == 11998273)
+                        return new XmlManagedMsg.Fdef("response", (XmlManagedMsg.PrimitiveType)13, (UInt32)11998273U, true, false);
+                    return null;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Get all fields definition.
+        /// </summary>
+        /// <returns>List of all fields definition.
+        /// </returns>
+        public override List<XmlManagedMsg.Fdef> getAllFields()
+        {
+            // There is a single field, so ordering cannot vary.
+            List<XmlManagedMsg.Fdef> lFields = new List<XmlManagedMsg.Fdef>();
+            lFields.Add(new XmlManagedMsg.Fdef("response", (XmlManagedMsg.PrimitiveType)13, (UInt32)11998273U, true, false));
+            return lFields;
+        }
+
+        /// <summary>
+        /// Gets the specified attribute for an individual field
+        /// </summary>
+        /// <param name="fieldId">Field id.</param>
+        /// <returns></returns>
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+            // This mirrors the property attributes for the serializer, keyed by field id.
+            switch (fieldId % 10)
+            {
+                case 3:
+                    if (fieldId == 11998273)
+                    {
+                        switch (attributeName)
+                        {
+                            case XmlManagedMsg.AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlElementAttribute("response") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.list: return new XmlManagedMsg.ListAttribute("AppMsg.GenericEntityResponse");
+                            case XmlManagedMsg.AttributeEnum.imwsDataMember: return new XmlManagedMsg.IMWSDataMember();
+                            default: return null;
+                        }
+                    }
+                    return null;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Gets the specified attribute for the class
+        /// </summary>
+        /// <returns></returns>
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case XmlManagedMsg.AttributeEnum.serializable: return new System.SerializableAttribute();
+                // This must stay consistent with the class XmlRootAttribute.
+                case XmlManagedMsg.AttributeEnum.xmlRoot: return new System.Xml.Serialization.XmlRootAttribute("App_UpdateSubClientPropertiesResponse") { Namespace = "", IsNullable = false };
+                case XmlManagedMsg.AttributeEnum.imwsDataContract: return new XmlManagedMsg.IMWSDataContract();
+                default: return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace CNSessionDataContract
+{
+    /// <summary>
+    /// Reply to a final failover sync restore request, carrying only an error code.
+    /// </summary>
+    [Serializable]
+    [XmlRoot("CNSession_CSFailoverExecuteFinalFailoverSyncRestoreResp", Namespace = "", IsNullable = false)]
+    [DataContract()]
+
+    public class CSFailoverExecuteFinalFailoverSyncRestoreResp : CSMessageBase
+    {
+        #region Data Members
+        int errorCodeField;
+        
+        [XmlAttribute()]
+        [DataMember()]
+        public int errorCode {
+            get {
+                return this.errorCodeField;
+            }
+            // Setting any value, zero included, marks the code as present, so 0 alone cannot
+            // signal "not sent".
+            set {
+                this.errorCodeField = value;
+                this.errorCodeFieldSpecified = true;
+            }
+        }
+        public bool errorCodeFieldSpecified;
+        /// <summary>
+        /// The empty setter ignores assignments; presence comes from the value setter or the public
+        /// flag.
+        /// </summary>
+        public bool iserrorCodeSet
+        {
+            get
+            {
+                return this.errorCodeFieldSpecified;
+            }
+            set
+            {
+            }
+        }
+        #endregion  //data members
+
+        #region Interface Implementation
+        public override Cdef getClassDef()
+        {
+            return new Cdef("CSFailoverExecuteFinalFailoverSyncRestoreResp", "CNSessionDataContract", 0x9833d6e);
+        }
+        /// <summary>
+        /// Returns presence; an unset code still writes its default 0 into fieldValue.
+        /// </summary>
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            // 10268693 % 10 = 3, so only case 3 can hold this message's field.
+            switch (fieldId % 10)
+            {
+                case 3:
+                    if (fieldId == 10268693)
+                    {
+                        fieldValue = this.errorCode;
+                        return this.errorCodeFieldSpecified;
+                    }
+                    break;
+            }
+
+            return false;
+        }
+        /// <summary>
+        /// Unknown ids are ignored; the value must be a boxed int or the unboxing cast throws.
+        /// </summary>
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            switch (fieldId % 10)
+            {
+                case 3:
+                    if (fieldId == 10268693)
+                    {
+                        this.errorCode = (int)fieldValue;
+                    }
+                    break;
+            }
+
+        }
+        /// <summary>
+        /// No nested elements here, so the result is always null.
+        /// </summary>
+        public override Object getElementInstance(int fieldId)
+        {
+            switch (fieldId % 10)
+            {
+            }
+
+            return null;
+        }
+        /// <summary>
+        /// Case-sensitive match; 0 means the name is not a field.
+        /// </summary>
+        public override int getNameToFieldId(string fieldName)
+        {
+
+            switch (fieldName)
+            {
+                case "errorCode":
+                    return 10268693;
+            }
+
+            return 0;
+        }
+        public override Fdef getFieldDef(int fieldId)
+        {
+            switch (fieldId % 10)
+            {
+                case 3:
+                    if (fieldId == 10268693)
+                    {
+                        return new Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693u, false, false);
+                    }
+                    break;
+            }
+
+            return null;
+        }
+        /// <summary>
+        /// Keep in step with getFieldDef and getNameToFieldId.
+        /// </summary>
+        public override List<Fdef> getAllFields()
+        {
+            return new List<Fdef>{
+                new Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693u, false, false)
+            };
+        }
+        public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
+        {
+            switch (fieldId % 10)
+            {
+                case 3:
+                    if (fieldId == 10268693)
+                    {
+                        switch (attributeName)
+                        {
+                            case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                return new IMWSDataMember();
+                            default:
+                                return null;
+                        }
+                    }
+                    break;
+            }
+
+            return null;
+        }
+        /// <summary>
+        /// Must mirror the class attributes, including the root name and empty namespace.
+        /// </summary>
+        public override Attribute getClassAttribute(AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                    return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                    return new XmlRootAttribute("CNSession_CSFailoverExecuteFinalFailoverSyncRestoreResp") {  Namespace = "", IsNullable = false };
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                    return new IMWSDataContract();
+            }
+
+            return null;
+        }
+
+        #endregion //Interface Implementation
+
+
+    }
+}

@@ -1,0 +1,441 @@
+namespace CalviTec
+{
+    using System.Collections.Generic;
+    using System;
+    using System.Runtime.Serialization;
+
+/// <summary>
+/// The snapshot settings message holds a list of CloudRegion elements under the name "region".
+/// </summary>
+[System.Xml.Serialization.XmlRootAttribute("Ida_CloudSnapshotManagement", Namespace="", IsNullable=false)]
+[Serializable()]
+[DataContract]
+public class CloudSnapshotManagement : CSMessageBase {
+
+    /// <summary>
+    /// The default of true is not marked as specified, so it is omitted from XML and getFieldValue
+    /// reports false until the property is assigned.
+    /// </summary>
+    private bool allRegionsSelectedField = true;
+    public bool allRegionsSelectedFieldSpecified;
+
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    [DataMember]
+    public bool allRegionsSelected {
+        get {
+            return this.allRegionsSelectedField;
+        }
+        set {
+            this.allRegionsSelectedField = value;
+            this.allRegionsSelectedFieldSpecified = true;
+        }
+    }
+
+        public bool isallRegionsSelectedSet {
+            get {
+                return this.allRegionsSelectedFieldSpecified;
+            }
+            set {
+            }
+        }
+
+    /// <summary>
+    /// Both retention periods default to 7 without setting their Specified flags. An unassigned 7
+    /// therefore counts as unset, while an explicitly assigned 7 counts as set.
+    /// </summary>
+    private int DBSnapRetentionDaysField = 7;
+    public bool DBSnapRetentionDaysFieldSpecified;
+
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    [DataMember]
+    public int DBSnapRetentionDays {
+        get {
+            return this.DBSnapRetentionDaysField;
+        }
+        set {
+            this.DBSnapRetentionDaysField = value;
+            this.DBSnapRetentionDaysFieldSpecified = true;
+        }
+    }
+
+        /// <summary>
+        /// The empty setter ignores assignments. Only the DBSnapRetentionDays setter changes the
+        /// flag.
+        /// </summary>
+        public bool isDBSnapRetentionDaysSet {
+            get {
+                return this.DBSnapRetentionDaysFieldSpecified;
+            }
+            set {
+            }
+        }
+
+    private int VolumeRetentionDaysField = 7;
+    public bool VolumeRetentionDaysFieldSpecified;
+
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    [DataMember]
+    public int VolumeRetentionDays {
+        get {
+            return this.VolumeRetentionDaysField;
+        }
+        set {
+            this.VolumeRetentionDaysField = value;
+            this.VolumeRetentionDaysFieldSpecified = true;
+        }
+    }
+
+        public bool isVolumeRetentionDaysSet {
+            get {
+                return this.VolumeRetentionDaysFieldSpecified;
+            }
+            set {
+            }
+        }
+
+    /// <summary>
+    /// The default is false, and it is reported as unspecified until assigned.
+    /// </summary>
+    private bool deleteSnapsField;
+    public bool deleteSnapsFieldSpecified;
+
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    [DataMember]
+    public bool deleteSnaps {
+        get {
+            return this.deleteSnapsField;
+        }
+        set {
+            this.deleteSnapsField = value;
+            this.deleteSnapsFieldSpecified = true;
+        }
+    }
+
+        public bool isdeleteSnapsSet {
+            get {
+                return this.deleteSnapsFieldSpecified;
+            }
+            set {
+            }
+        }
+
+    /// <summary>
+    /// Null until assigned. getElementInstance supplies new CloudRegion items when this list is
+    /// filled by id.
+    /// </summary>
+    private List<CloudRegion> regionField;
+    public bool regionFieldSpecified;
+
+    /// <summary>
+    /// Each CloudRegion is written as a repeated "region" element. CloudRegion has its own "region"
+    /// attribute for a string, so the same name means different things in the two classes.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute("region", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    [XmlManagedMsg.ListAttribute("CalviTec.CloudRegion")]
+    [DataMember]
+    public List<CloudRegion> region {
+        get {
+            return this.regionField;
+        }
+        set {
+            this.regionField = value;
+            this.regionFieldSpecified = true;
+        }
+    }
+
+        public bool isregionSet {
+            get {
+                return this.regionFieldSpecified;
+            }
+            set {
+            }
+        }
+
+    /// <summary>
+    /// Method to return the class definition.
+    /// </summary>
+    /// <returns>The name of the class</returns>
+    public override XmlManagedMsg.Cdef getClassDef() {
+        // Keep this class id unchanged, because generic code identifies the type by it.
+        return new XmlManagedMsg.Cdef("CloudSnapshotManagement","CalviTec", 383185948);
+    }
+
+    /// <summary>
+    /// This method is generated by the Message Tool
+    /// Based on the fieldId, this method will return the corresponding fieldValue.
+    /// This is useful for getting a field value without the need to use reflection.
+    /// This version makes use of field id's modular 10 for performance.
+    /// </summary>
+    /// <param name="fieldId">The fieldId of the value being accessed</param>
+    /// <param name="fieldValue">The object that will contain the field value</param>
+    /// <returns>If the value was specified or not.</returns>
+    public override bool getFieldValue(int fieldId, ref Object fieldValue) {
+        // Buckets by last digit: 7759614 and 4728564 go to 4, 14577531 goes to 1, and 2967513 and
+        // 15319053 go to 3. An id must sit under the case of its own last digit, or it is never
+        // matched.
+        switch(fieldId % 10) {
+            case 4: 
+                if (fieldId == 7759614) {
+                    fieldValue = this.deleteSnaps;
+                    return this.deleteSnapsFieldSpecified;
+                }
+                if (fieldId == 4728564) {
+                    // A null region list returns a fresh empty list with false, so readers can
+                    // iterate without checking for null.
+                    if (this.region == null) {
+                        fieldValue = new List<CloudRegion>();
+                        return false;
+                    }
+                    fieldValue = this.region;
+                    return this.regionFieldSpecified;
+                }
+                break;
+            case 1: 
+                if (fieldId == 14577531) {
+                    fieldValue = this.VolumeRetentionDays;
+                    return this.VolumeRetentionDaysFieldSpecified;
+                }
+                break;
+            case 3: 
+                if (fieldId == 2967513) {
+                    fieldValue = this.allRegionsSelected;
+                    return this.allRegionsSelectedFieldSpecified;
+                }
+                if (fieldId == 15319053) {
+                    fieldValue = this.DBSnapRetentionDays;
+                    return this.DBSnapRetentionDaysFieldSpecified;
+                }
+                break;
+        }
+        // Ids that do not belong to this class return false, and fieldValue is left untouched.
+        return false;
+    }
+
+    /// <summary>
+    /// This method is generated by the Message Tool
+    /// Based on the fieldId, this method will set the passed in fieldValue
+    /// This is useful for getting a field value without the need to use reflection.
+    /// This version makes use of field id's modular 10 for performance.
+    /// </summary>
+    /// <param name="fieldId">The fieldId of the value being accessed</param>
+    /// <param name="fieldValue">The object that will contain the field value</param>
+    public override void setFieldValue(int fieldId,Object fieldValue) {
+        // The casts must match the declared type. For the int and bool fields, a boxed value of
+        // another type or a null throws.
+        switch (fieldId % 10) {
+            case 4: 
+                if (fieldId == 7759614) {
+                    this.deleteSnaps = (bool)fieldValue;
+                    break;
+                }
+                if (fieldId == 4728564) {
+                    // The caller's list instance is stored as it is, and it is marked specified
+                    // even when null.
+                    this.region = (List<CloudRegion>)fieldValue;
+                    break;
+                }
+                break;
+            case 1: 
+                if (fieldId == 14577531) {
+                    this.VolumeRetentionDays = (int)fieldValue;
+                    break;
+                }
+                break;
+            case 3: 
+                if (fieldId == 2967513) {
+                    this.allRegionsSelected = (bool)fieldValue;
+                    return;
+                }
+                if (fieldId == 15319053) {
+                    this.DBSnapRetentionDays = (int)fieldValue;
+                    return;
+                }
+                break;
+        }
+    }
+
+    /// <summary>
+    /// Overriden method from CSMessageBase.
+    /// Returns the class instance based on the field id.
+    /// 
+    /// </summary>
+    /// <param name="fieldId">The fieldId of the element being returned.</param>
+    /// <returns>The class instance of the element</returns>
+    public override Object getElementInstance(int fieldId) {
+        // Only the region list holds nested messages. This returns a new CloudRegion for building
+        // one list item, and null for every other id.
+        switch (fieldId % 10) {
+            case 4:
+                if (fieldId == 4728564) {
+                    return new CloudRegion();
+                }
+                break;
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// Overriden method from CSMessageBase.
+    /// Returns the field id based on the field name
+    /// 
+    /// </summary>
+    /// <param name="fieldName">The name of the field</param>
+    /// <returns>The field id of the field</returns>
+    public override int getNameToFieldId(String fieldName) {
+        // An unknown or differently cased name returns 0.
+        switch (fieldName) {
+            case "allRegionsSelected":
+                return 2967513;
+            case "DBSnapRetentionDays":
+                return 15319053;
+            case "VolumeRetentionDays":
+                return 14577531;
+            case "deleteSnaps":
+                return 7759614;
+            case "region":
+                return 4728564;
+        }
+        return 0;
+    }
+
+    /// <summary>
+    /// Overriden method from CSMessageBase.
+    /// Returns the field definition for a given field id
+    /// 
+    /// </summary>
+    /// <param name="fieldId">The field id of the field being returned</param>
+    /// <returns>The field definition for the field</returns>
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        switch (fieldId % 10) {
+            case 4:
+                if (fieldId == 7759614) {
+                    return new XmlManagedMsg.Fdef("deleteSnaps", XmlManagedMsg.PrimitiveType.Boolean, 7759614, false, false);
+                } else if (fieldId == 4728564) {
+                    // PrimitiveType.Class plus the list flag true marks region as a list of nested
+                    // messages.
+                    return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Class, 4728564, true, false);
+                }
+                break;
+            case 1:
+                if (fieldId == 14577531) {
+                    return new XmlManagedMsg.Fdef("VolumeRetentionDays", XmlManagedMsg.PrimitiveType.Int, 14577531, false, false);
+                }
+                break;
+            case 3:
+                if (fieldId == 2967513) {
+                    return new XmlManagedMsg.Fdef("allRegionsSelected", XmlManagedMsg.PrimitiveType.Boolean, 2967513, false, false);
+                } else if (fieldId == 15319053) {
+                    return new XmlManagedMsg.Fdef("DBSnapRetentionDays", XmlManagedMsg.PrimitiveType.Int, 15319053, false, false);
+                }
+                break;
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// This method is generated by the Message Tool
+    /// This method returns all fields of the class as field definitions using
+    /// the fdef defined above.  Because XmlManagedMsg supports multiple type of
+    /// serialization format, the fdef make is easier to marshall and unmarshall
+    /// data
+    /// </summary>
+    /// <returns>A list ofXmlManagedMsg.field definitions</returns>
+    public override List<XmlManagedMsg.Fdef> getAllFields() {
+        // This builds a new list each call. Its ids must match those handled by getFieldDef and
+        // getFieldValue.
+        return (new List<XmlManagedMsg.Fdef>(new XmlManagedMsg.Fdef[] {
+                new XmlManagedMsg.Fdef("allRegionsSelected", XmlManagedMsg.PrimitiveType.Boolean, 2967513, false, false),
+                new XmlManagedMsg.Fdef("DBSnapRetentionDays", XmlManagedMsg.PrimitiveType.Int, 15319053, false, false),
+                new XmlManagedMsg.Fdef("VolumeRetentionDays", XmlManagedMsg.PrimitiveType.Int, 14577531, false, false),
+                new XmlManagedMsg.Fdef("deleteSnaps", XmlManagedMsg.PrimitiveType.Boolean, 7759614, false, false),
+                new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Class, 4728564, true, false)}));
+    }
+
+    /// <summary>
+    /// Override of the CSMessageBase to return a given attribute for a field.
+    /// </summary>
+    /// <param name="fieldId">The field of the attribute being returned</param>
+    /// <param name="attributeName">The name of the attribute</param>
+    /// <returns>The attribute that defines a field.  Note one can cast this to
+    /// its original attribute.</returns>
+    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
+        // This returns the attribute matching the property declaration for the given field.
+        // Unlisted attribute kinds yield null.
+        switch (fieldId % 10) {
+            case 4: 
+                if (fieldId == 7759614) {
+                    switch (attributeName) {
+                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    break;
+                }
+                if (fieldId == 4728564) {
+                    switch (attributeName) {
+                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                            return new System.Xml.Serialization.XmlElementAttribute("region") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.XmlManagedMsg_ListAttribute:
+                            return new XmlManagedMsg.ListAttribute("IdaMsg.CloudRegion");
+                        case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    break;
+                }
+                break;
+            case 1: 
+                if (fieldId == 14577531) {
+                    switch (attributeName) {
+                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    break;
+                }
+                break;
+            case 3: 
+                if (fieldId == 2967513) {
+                    switch (attributeName) {
+                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    break;
+                }
+                if (fieldId == 15319053) {
+                    switch (attributeName) {
+                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlAttributeAttribute:
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                    }
+                    break;
+                }
+                break;
+        }
+        return null;
+    }
+
+    /// <summary>
+    /// Override of the CSMessageBase to return a given attribute for a class.
+    /// </summary>
+    /// <param name="attributeName">The name of the attribute</param>
+    /// <returns>The attribute that defines a class.  Note one can cast this to
+    /// its original attribute.</returns>
+    public override Attribute getClassAttribute (XmlManagedMsg.AttributeEnum attributeName) {
+        // Class-level attributes only. The root name must match the XmlRootAttribute on the class.
+        switch (attributeName) {
+            case XmlManagedMsg.AttributeEnum.System_SerializableAttribute:
+                return new System.SerializableAttribute();
+            case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlRootAttribute:
+                return new System.Xml.Serialization.XmlRootAttribute("Ida_CloudSnapshotManagement") { Namespace = "", IsNullable = false };
+            case XmlManagedMsg.AttributeEnum.XmlManagedMsg_IMWSDataContract:
+                return new XmlManagedMsg.IMWSDataContract();
+        }
+        return null;
+    }
+}
+}

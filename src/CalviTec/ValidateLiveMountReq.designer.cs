@@ -1,0 +1,221 @@
+#pragma warning disable 1591
+
+namespace CalviTec
+{
+    using System;
+    
+    /// <summary>
+    /// Ida_ValidateLiveMountReq
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute("Ida_ValidateLiveMountReq", Namespace="", IsNullable=false)]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class ValidateLiveMountReq : CSMessageBase {
+
+        private CvEntitiesDataContract.DataCenterEntity dataCenterField;
+
+        public bool dataCenterFieldSpecified;
+
+        private CvEntitiesDataContract.VirtualMachineEntity vmClientField;
+
+        public bool vmClientFieldSpecified;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CvEntitiesDataContract.DataCenterEntity dataCenter {
+            get {
+                return this.dataCenterField;
+            }
+            set {
+                this.dataCenterField = value;
+                this.dataCenterFieldSpecified = true;
+            }
+        }
+        
+        public bool isdataCenterSet {
+            get {
+                return this.dataCenterFieldSpecified;
+            }
+            set {
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public CvEntitiesDataContract.VirtualMachineEntity vmClient {
+            get {
+                return this.vmClientField;
+            }
+            set {
+                this.vmClientField = value;
+                this.vmClientFieldSpecified = true;
+            }
+        }
+        
+        public bool isvmClientSet {
+            get {
+                return this.vmClientFieldSpecified;
+            }
+            set {
+            }
+        }
+
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            XmlManagedMsg.Cdef  cd = new XmlManagedMsg.Cdef("ValidateLiveMountReq", "CalviTec", 374405927);
+            return cd;
+        }
+        
+        public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
+        {
+            switch(fieldId%10)
+            {
+                case 1:
+                    if (fieldId == 16433311)
+                    {
+                        if(this.dataCenter == null) 
+                        {
+                            fieldValue = new CvEntitiesDataContract.DataCenterEntity();
+                            return false;
+                        }
+                        fieldValue = this.dataCenter;
+                        return dataCenterFieldSpecified;
+                    }
+                    break;
+                case 2:
+                    if (fieldId == 4835682)
+                    {
+                        if(this.vmClient == null) 
+                        {
+                            fieldValue = new CvEntitiesDataContract.VirtualMachineEntity();
+                            return false;
+                        }
+                        fieldValue = this.vmClient;
+                        return vmClientFieldSpecified;
+                    }
+                    break;
+            }
+            return false;
+        }
+        
+        public override void setFieldValue(int fieldId, System.Object fieldValue)
+        {
+            switch(fieldId%10)
+            {
+                case 1:
+                    if (fieldId == 16433311)
+                    {
+                        this.dataCenter = (CvEntitiesDataContract.DataCenterEntity)fieldValue;
+                    }
+                    break;
+                case 2:
+                    if (fieldId == 4835682)
+                    {
+                        this.vmClient = (CvEntitiesDataContract.VirtualMachineEntity)fieldValue;
+                    }
+                    break;
+            }
+        }
+        
+        public override System.Object getElementInstance(int fieldId)
+        {
+            switch(fieldId%10)
+            {
+            }
+            return null;
+        }
+
+        public override int getNameToFieldId(string fieldName)
+        {
+            switch(fieldName)
+            {
+                case "dataCenter":
+                    return 16433311;
+                case "vmClient":
+                    return 4835682;
+            }
+            return 0;
+        }
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        {
+            switch(fieldId%10)
+            {
+                case 1:
+                    if (fieldId == 16433311)
+                    {
+                        return new XmlManagedMsg.Fdef("dataCenter",  XmlManagedMsg.PrimitiveType.MSG, 16433311, false, false);
+                    }
+                    break;
+                case 2:
+                    if (fieldId == 4835682)
+                    {
+                        return new XmlManagedMsg.Fdef("vmClient",  XmlManagedMsg.PrimitiveType.MSG, 4835682, false, false);
+                    }
+                    break;
+            }
+            return null;
+        }
+
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
+        {
+           System.Collections.Generic.List<XmlManagedMsg.Fdef>  list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+           list.Add(new XmlManagedMsg.Fdef("dataCenter",  XmlManagedMsg.PrimitiveType.MSG, 16433311, false, false));
+           list.Add(new XmlManagedMsg.Fdef("vmClient",  XmlManagedMsg.PrimitiveType.MSG, 4835682, false, false));
+           return list;
+        }
+
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch(fieldId%10)
+            {
+                case 1:
+                    if (fieldId == 16433311)
+                    {
+                        switch(attributeName)
+                        {
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
+                                return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
+                        }
+                        return null;
+                    }
+                    break;
+                case 2:
+                    if (fieldId == 4835682)
+                    {
+                        switch(attributeName)
+                        {
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
+                                return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                return new XmlManagedMsg.IMWSDataMember();
+                        }
+                        return null;
+                    }
+                    break;
+            }
+            return null;
+        }
+
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+             switch(attributeName)
+             {
+                case XmlManagedMsg.AttributeEnum.Serializable:
+                    return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                    System.Xml.Serialization.XmlRootAttribute attrx = new System.Xml.Serialization.XmlRootAttribute("Ida_ValidateLiveMountReq");
+                    attrx.Namespace = "";
+                    attrx.IsNullable = false;
+                    return attrx;
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                default:
+                    return null;
+            }
+        }
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,508 @@
+using CvEntitiesDataContract;
+
+#pragma warning disable 1591
+
+namespace CvEntitiesDataContract
+{
+    public partial class GenericEntity : CSMessageBase
+    {
+        /// <summary>
+        /// Maps a field name to the fixed numeric identifier for that field of this message type.
+        /// Callers get 0 for any name not listed, so 0 means "unknown field" and is never a real
+        /// identifier here. Every listed value is positive and lies between 52970 and 16700290.
+        /// Once messages carry these numbers between components, each number is part of the
+        /// exchanged format. Changing one would make this side disagree with any peer that still
+        /// uses the old value.
+        /// </summary>
+        public override int getNameToFieldId(string fieldName)
+        {
+            // The match is an exact, case-sensitive string comparison with no trimming. "clientId"
+            // and "ClientId" are therefore different keys, and only the exact spelling below
+            // resolves. A null fieldName matches no case and falls through to default, so it
+            // returns 0 rather than throwing. An empty string also returns 0.
+            switch (fieldName)
+            {
+                // Case order has no effect on the result, because each label is a distinct
+                // constant. A new field can go anywhere in the list, but its name must not repeat
+                // an existing label, since the compiler rejects duplicate case labels. Its number
+                // should also not reuse one already listed here, or two fields would share an
+                // identifier.
+                case "removePackage":
+                    return 2553634;
+                // The lower-case "h" is part of the key. The matching name field below is spelled
+                // "legalHoldName" with an upper-case "H", so the two do not follow one casing
+                // pattern. A caller must use each spelling exactly as written.
+                case "legalholdId":
+                    return 3636787;
+                case "planSummary":
+                    return 3703869;
+                case "subclientPolicyId":
+                    return 2053400;
+                case "planName":
+                    return 6143316;
+                case "srmReportSet":
+                    return 5021760;
+                case "deviceId":
+                    return 1894929;
+                case "calendarName":
+                    return 16259817;
+                case "workloadRegionId":
+                    return 14146502;
+                case "workloadId":
+                    return 15049458;
+                case "smartFolderName":
+                    return 14003906;
+                case "clientSkewTime":
+                    return 16675810;
+                case "srmTemplateId":
+                    return 14886851;
+                case "subclientId":
+                    return 10794118;
+                case "policyName":
+                    return 16296669;
+                case "backupDestinationName":
+                    return 11682199;
+                case "entityType":
+                    return 10173885;
+                case "seaDataSourceType":
+                    return 4650862;
+                case "timeZone":
+                    return 3193881;
+                case "storagePolicyId":
+                    return 10691976;
+                case "mcpServerName":
+                    return 8687016;
+                case "smartFolderId":
+                    return 4186898;
+                case "tags":
+                    return 3552281;
+                case "copyId":
+                    return 4239216;
+                case "nextScheduleTime":
+                    return 10764439;
+                case "resourcePoolId":
+                    return 3405829;
+                case "roleName":
+                    return 1655841;
+                case "credentialId":
+                    return 15415250;
+                case "mountPathId":
+                    return 10742169;
+                case "libraryName":
+                    return 10894822;
+                case "hostName":
+                    return 1232979;
+                case "companyAlias":
+                    return 9613267;
+                case "isStoragePoolSCG":
+                    return 6852394;
+                case "shelfId":
+                    return 10912997;
+                case "downloadSetId":
+                    return 3576181;
+                case "displayName":
+                    return 2872941;
+                case "distributedStorageName":
+                    return 4921603;
+                case "srmReportSetName":
+                    return 10972907;
+                // This key starts with an upper-case letter, unlike most keys here, and
+                // "LicenseName" does the same. A caller passing "licenseId" gets 0.
+                case "LicenseId":
+                    return 5415196;
+                case "replicationPairId":
+                    return 13502593;
+                case "commCellPolicyId":
+                    return 13330075;
+                case "userUPN":
+                    return 3851624;
+                case "commCellName":
+                    return 7028281;
+                case "srmReportType":
+                    return 4728604;
+                case "reviewSetGUID":
+                    return 2586483;
+                case "keyProviderId":
+                    return 16688811;
+                case "locationId":
+                    return 15110064;
+                case "deviceControllerName":
+                    return 7028797;
+                case "backupsetGUID":
+                    return 11548137;
+                case "userEmail":
+                    return 13309585;
+                // "ComponentName" and "ComponentId" are capitalised. "NoApplicationRequired",
+                // "ReleaseString", "ReleaseID" and "GUID" also start with an upper-case letter.
+                // "ReleaseID" ends in "ID", while most keys end in "Id". Each must be matched
+                // exactly.
+                case "ComponentName":
+                    return 5403912;
+                case "scratchPoolId":
+                    return 11339249;
+                case "multiCommCellId":
+                    return 4137570;
+                case "releaseIdForPackage":
+                    return 4008031;
+                case "clientId":
+                    return 2438726;
+                case "webhookId":
+                    return 9518578;
+                case "appGroupId":
+                    return 16646809;
+                case "workloadRegionDisplayName":
+                    return 4872226;
+                case "sidbStoreName":
+                    return 7639064;
+                case "userId":
+                    return 2829894;
+                case "folderType":
+                    return 10827976;
+                case "agentlessPolicyName":
+                    return 16110491;
+                case "pairType":
+                    return 5990708;
+                case "relativeTime":
+                    return 13204409;
+                case "complianceReportId":
+                    return 14396074;
+                case "querySetName":
+                    return 5716005;
+                case "copyName":
+                    return 13949856;
+                case "NoApplicationRequired":
+                    return 1559918;
+                case "applicationGUID":
+                    return 10644441;
+                case "credentialName":
+                    return 16700290;
+                case "ComponentId":
+                    return 10846936;
+                case "querySetId":
+                    return 4876597;
+                case "serviceType":
+                    return 1009551;
+                case "storagePoolName":
+                    return 14816354;
+                case "connectorId":
+                    return 13508168;
+                case "groupId":
+                    return 8215546;
+                case "srmTemplateName":
+                    return 12225331;
+                case "deviceName":
+                    return 9236993;
+                case "entityName":
+                    return 9971982;
+                case "credentialGUID":
+                    return 16479072;
+                case "instanceGUID":
+                    return 118942;
+                case "activeDirectoryId":
+                    return 2156930;
+                case "entityInfo":
+                    return 9835313;
+                case "GUID":
+                    return 2199177;
+                // The underscores are part of the key and must be included as written.
+                case "_SubclType_":
+                    return 5546235;
+                case "externalGroupName":
+                    return 11361823;
+                case "userGroupName":
+                    return 11064863;
+                // The bare "name" is a separate key from specific names such as "clientName" or
+                // "entityName", and it has its own identifier. Renaming either one does not affect
+                // the other.
+                case "name":
+                    return 3373707;
+                case "shareName":
+                    return 11613962;
+                case "replicationGroupId":
+                    return 3395214;
+                case "mcpServerId":
+                    return 12927864;
+                case "permissionName":
+                    return 4535546;
+                case "reviewSetName":
+                    return 2807701;
+                case "userGUID":
+                    return 1547476;
+                case "reportName":
+                    return 1804767;
+                case "instanceName":
+                    return 340160;
+                case "tagId":
+                    return 9456213;
+                case "complianceReportName":
+                    return 10350682;
+                case "clientGroupName":
+                    return 14011935;
+                case "storagePolicyName":
+                    return 7482296;
+                case "providerHostName":
+                    return 11057508;
+                case "cdPolicyName":
+                    return 13848094;
+                case "shelfName":
+                    return 1779669;
+                case "userGroupId":
+                    return 8338863;
+                case "drivePoolName":
+                    return 10742897;
+                case "alertName":
+                    return 13789703;
+                case "providerId":
+                    return 3823340;
+                case "runbookName":
+                    return 4820127;
+                case "osType":
+                    return 15105854;
+                // "client" and "clientName" are different fields with different identifiers.
+                // Passing one where the other is meant resolves to the wrong field without any
+                // error.
+                case "client":
+                    return 1242059;
+                case "commCellNumber":
+                    return 11430775;
+                case "alertId":
+                    return 5024663;
+                case "storagePoolId":
+                    return 6893746;
+                case "owner":
+                    return 5501619;
+                case "appName":
+                    return 11169868;
+                case "roleId":
+                    return 14107697;
+                case "opId":
+                    return 3416796;
+                case "entityId":
+                    return 11829342;
+                case "userName":
+                    return 1768694;
+                case "tagName":
+                    return 11096389;
+                case "runbookId":
+                    return 14390319;
+                case "storageType":
+                    return 11309141;
+                case "reviewSetId":
+                    return 6235301;
+                case "cdPolicyId":
+                    return 9808238;
+                case "seaDataSourceId":
+                    return 11858511;
+                case "consumeLicense":
+                    return 5893285;
+                case "appGroupName":
+                    return 9046153;
+                case "companyName":
+                    return 11510952;
+                // "type" is distinct from "_type_", "entityType" and "planType". Each resolves to
+                // its own identifier.
+                case "type":
+                    return 3575610;
+                case "drivePoolId":
+                    return 9420929;
+                case "queryId":
+                    return 790531;
+                case "mediaTypeId":
+                    return 14783225;
+                case "planId":
+                    return 4091428;
+                case "containerId":
+                    return 6306172;
+                case "schedulePolicyId":
+                    return 8755620;
+                case "mediaTypeName":
+                    return 13304041;
+                case "compliancePolicyName":
+                    return 8065368;
+                case "contentIndexingClusterId":
+                    return 6862156;
+                case "clientGroupId":
+                    return 9057711;
+                case "srmReportName":
+                    return 4526701;
+                case "shareId":
+                    return 7396698;
+                case "criteriaName":
+                    return 11667082;
+                case "queryName":
+                    return 4875123;
+                case "applicationId":
+                    return 12057227;
+                case "deviceControllerId":
+                    return 7444301;
+                case "netHostName":
+                    return 3010832;
+                case "replicationGroupName":
+                    return 8170302;
+                case "clientName":
+                    return 11732214;
+                case "libraryId":
+                    return 7465782;
+                case "flags":
+                    return 13627015;
+                case "backupsetId":
+                    return 13699227;
+                case "distributedStorageId":
+                    return 14477715;
+                case "dataSourceId":
+                    return 3334240;
+                case "instanceId":
+                    return 12831888;
+                case "commCellId":
+                    return 1107017;
+                case "sidbStoreId":
+                    return 11739624;
+                case "vAppName":
+                    return 11384566;
+                case "subclientGUID":
+                    return 4756244;
+                case "schedulePolicyName":
+                    return 8915156;
+                case "clientSidePackage":
+                    return 8029732;
+                case "ermId":
+                    return 12892827;
+                case "vAppId":
+                    return 2385990;
+                case "locationName":
+                    return 8629216;
+                case "planType":
+                    return 6345219;
+                case "scratchPoolName":
+                    return 8754657;
+                case "allCopies":
+                    return 11755476;
+                case "sourceDestinationName":
+                    return 7746078;
+                case "subtask":
+                    return 11457477;
+                case "arrayId":
+                    return 3754324;
+                case "contentIndexingClusterName":
+                    return 1235580;
+                case "dataSourceName":
+                    return 16683152;
+                case "ReleaseString":
+                    return 11027160;
+                case "calendarId":
+                    return 9252089;
+                case "policyId":
+                    return 10037741;
+                case "dataSourceGuid":
+                    return 16493710;
+                case "backupDestinationId":
+                    return 6104871;
+                case "clientGUID":
+                    return 11510996;
+                case "seaSearchViewId":
+                    return 2864215;
+                case "subclientName":
+                    return 4977462;
+                case "LicenseName":
+                    return 3215948;
+                case "permissionId":
+                    return 13342538;
+                case "criteriaId":
+                    return 6261978;
+                case "commCellPolicyName":
+                    return 9335819;
+                case "trackingPolicyName":
+                    return 7531764;
+                case "arrayName":
+                    return 953476;
+                case "ReleaseID":
+                    return 13200194;
+                case "agentlessPolicyId":
+                    return 10840619;
+                case "syslogId":
+                    return 6055122;
+                case "mediaAgentId":
+                    return 15523452;
+                case "installedState":
+                    return 10893623;
+                case "containerName":
+                    return 3805868;
+                case "webhookName":
+                    return 3920290;
+                case "csGUID":
+                    return 6677241;
+                case "mediaAgentName":
+                    return 3241900;
+                case "syslogHostname":
+                    return 3460778;
+                case "globalConfigInfo":
+                    return 12311315;
+                case "entityTypeName":
+                    return 4261352;
+                case "agentName":
+                    return 10037040;
+                case "planSubtype":
+                    return 10553873;
+                case "companyId":
+                    return 13245048;
+                case "newName":
+                    return 16304203;
+                case "opName":
+                    return 12133388;
+                case "backupsetName":
+                    return 11769355;
+                case "connectorName":
+                    return 12711032;
+                case "activeDirectoryName":
+                    return 9361714;
+                case "workflowId":
+                    return 8711482;
+                case "downloadSetName":
+                    return 14307429;
+                case "compliancePolicyId":
+                    return 15266600;
+                case "agentId":
+                    return 12754688;
+                case "categoryName":
+                    return 6618281;
+                // The underscores are part of the key. "_type_" and "type" map to different
+                // identifiers.
+                case "_type_":
+                    return 12041062;
+                case "seaSearchViewName":
+                    return 1196743;
+                case "providerDomainName":
+                    return 10005056;
+                case "mountPathName":
+                    return 5386121;
+                case "trackingPolicyId":
+                    return 1770948;
+                case "reportId":
+                    return 9167215;
+                case "subclientPolicyName":
+                    return 10532680;
+                case "ermConnectorName":
+                    return 1169144;
+                case "workflowName":
+                    return 52970;
+                case "keyProviderName":
+                    return 15855643;
+                case "resourcePoolName":
+                    return 1594101;
+                // Upper-case "H" here, whereas the id key above is "legalholdId" with a lower-case
+                // "h".
+                case "legalHoldName":
+                    return 2976195;
+                case "seaDataSourceName":
+                    return 4448959;
+                case "categoryId":
+                    return 4685497;
+                // Any unrecognised name, including null, empty, or a listed name with different
+                // casing, returns 0. A caller cannot tell a misspelled field from one that does
+                // not exist, so a typo in a field name shows up only as a 0 result.
+                default:
+                    return 0;
+            }
+        }
+    }
+}

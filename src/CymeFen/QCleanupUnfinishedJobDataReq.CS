@@ -1,0 +1,259 @@
+namespace CymeFen
+{
+    using System;
+    using System.Xml.Serialization;
+
+    [System.Serializable()]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="LANBETECServer_QCleanupUnfinishedJobDataReq")]
+    [System.Runtime.Serialization.DataContractAttribute()]
+    public class QCleanupUnfinishedJobDataReq : CSMessageBase
+    {
+        
+        private long jobIdField;
+
+        public bool jobIdFieldSpecified;
+
+        private int appIdField;
+
+        public bool appIdFieldSpecified;
+
+        private QReqHeaderMsg headerField;
+
+        public bool headerFieldSpecified;
+
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long jobId
+        {
+            get
+            {
+                return this.jobIdField;
+            }
+            set
+            {
+                this.jobIdField = value;
+                this.jobIdFieldSpecified = true;
+            }
+        }
+        public bool isjobIdSet 
+        { 
+            get 
+            {
+                return this.jobIdFieldSpecified;
+            }
+            set 
+            {
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int appId
+        {
+            get
+            {
+                return this.appIdField;
+            }
+            set
+            {
+                this.appIdField = value;
+                this.appIdFieldSpecified = true;
+            }
+        }
+        public bool isappIdSet 
+        { 
+            get 
+            {
+                return this.appIdFieldSpecified;
+            }
+            set 
+            {
+            }
+        }
+
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public QReqHeaderMsg header
+        {
+            get
+            {
+                return this.headerField;
+            }
+            set
+            {
+                this.headerField = value;
+                this.headerFieldSpecified = true;
+            }
+        }
+        public bool isheaderSet 
+        { 
+            get 
+            {
+                return this.headerFieldSpecified;
+            }
+            set 
+            {
+            }
+        }
+
+
+        public override XmlManagedMsg.Cdef getClassDef() 
+        { 
+            return new XmlManagedMsg.Cdef("QCleanupUnfinishedJobDataReq", "CymeFen", 251658255);
+        }
+
+
+        public override bool getFieldValue(int fieldId, ref object fieldValue) 
+        { 
+            switch (fieldId) 
+            { 
+                case 633272: 
+                    fieldValue = this.jobId;
+                    return this.jobIdFieldSpecified;
+                case 3465869: 
+                    if ((this.header == null)) 
+                    { 
+                        fieldValue = new QReqHeaderMsg();
+                        return false; // default
+                    }
+                    fieldValue = this.header;
+                    return this.headerFieldSpecified;
+                case 9142044: 
+                    fieldValue = this.appId;
+                    return this.appIdFieldSpecified;
+                default: 
+                    return false;
+            }
+        }
+
+
+        public override void setFieldValue(int fieldId, object fieldValue) 
+        { 
+            switch (fieldId) 
+            { 
+                case 633272: 
+                    this.jobId = ((long)(fieldValue));
+                    return;
+                case 3465869: 
+                    this.header = ((QReqHeaderMsg)(fieldValue));
+                    return;
+                case 9142044: 
+                    this.appId = ((int)(fieldValue));
+                    return;
+                default: 
+                    return;
+            }
+        }
+
+
+        public override object getElementInstance(int fieldId) 
+        { 
+            switch (fieldId) 
+            {
+                default: 
+                    return null;
+            }
+        }
+
+
+        public override int getNameToFieldId(string fieldName) 
+        { 
+            switch (fieldName) 
+            { 
+                case "jobId": 
+                    return 633272;
+                case "header": 
+                    return 3465869;
+                case "appId": 
+                    return 9142044;
+                default: 
+                    return 0;
+            }
+        }
+
+
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
+        { 
+            switch (fieldId) 
+            { 
+                case 633272: 
+                    return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.I8, 633272, false, false);
+                case 3465869: 
+                    return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Class, 3465869, false, false);
+                case 9142044: 
+                    return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.I4, 9142044, false, false);
+                default: 
+                    return null;
+            }
+        }
+
+
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
+        { 
+            System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            retVal.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.I8, 633272, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.I4, 9142044, false, false));
+            retVal.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Class, 3465869, false, false));
+            return retVal;
+        }
+
+
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
+        { 
+            switch (fieldId) 
+            { 
+                case 633272: 
+                    switch (attributeName) 
+                    { 
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: 
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: 
+                            return new XmlManagedMsg.IMWSDataMember();
+                        default: 
+                            return null;
+                    }
+                case 3465869: 
+                    switch (attributeName) 
+                    { 
+                        case XmlManagedMsg.AttributeEnum.XmlElement: 
+                            return new System.Xml.Serialization.XmlElementAttribute {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: 
+                            return new XmlManagedMsg.IMWSDataMember();
+                        default: 
+                            return null;
+                    }
+                case 9142044: 
+                    switch (attributeName) 
+                    { 
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute: 
+                            return new System.Xml.Serialization.XmlAttributeAttribute();
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember: 
+                            return new XmlManagedMsg.IMWSDataMember();
+                        default: 
+                            return null;
+                    }
+                default: 
+                    return null;
+            }
+        }
+
+
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) 
+        { 
+            switch (attributeName) 
+            { 
+                case XmlManagedMsg.AttributeEnum.Serializable: 
+                    return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot: 
+                    return new System.Xml.Serialization.XmlRootAttribute("LANBETECServer_QCleanupUnfinishedJobDataReq") {Namespace = "", IsNullable = false};
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract: 
+                    return new XmlManagedMsg.IMWSDataContract();
+                default: 
+                    return null;
+            }
+        }
+    }
+}

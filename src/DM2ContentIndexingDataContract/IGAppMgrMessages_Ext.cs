@@ -1,0 +1,6 @@
+using XmlManagedMsg;
+
+
+namespace DM2ContentIndexingDataContract
+{
+}

@@ -1,0 +1,5 @@
+using IndexingDataContract;
+
+namespace IndexingDataContract
+{
+}

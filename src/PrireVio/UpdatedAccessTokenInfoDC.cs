@@ -1,0 +1,10 @@
+namespace PrireVio
+{
+    public partial class UpdatedAccessTokenInfo
+    {
+        /// <summary>
+        /// Parameterless constructor needed for deserialization; no field is marked set.
+        /// </summary>
+        public UpdatedAccessTokenInfo() { }
+    }
+}
