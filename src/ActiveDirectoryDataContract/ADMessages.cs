@@ -728,8 +728,8 @@ public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum a
 public class RunbookDomainController : CSMessageBase
 {
     private int recoveryMethodIdField;
-    private WelmeRix.ClientEntity recoveredClientInfoField;
-    private WelmeRix.ClientEntity clientInfoField;
+    private CvEntitiesDataContract.ClientEntity recoveredClientInfoField;
+    private CvEntitiesDataContract.ClientEntity clientInfoField;
     private int domainControllerIdField;
 
     [XmlAttribute]
@@ -753,7 +753,7 @@ public class RunbookDomainController : CSMessageBase
 
     [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [DataMember]
-    public WelmeRix.ClientEntity recoveredClientInfo
+    public CvEntitiesDataContract.ClientEntity recoveredClientInfo
     {
         get { return this.recoveredClientInfoField; }
         set
@@ -772,7 +772,7 @@ public class RunbookDomainController : CSMessageBase
 
     [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [DataMember]
-    public WelmeRix.ClientEntity clientInfo
+    public CvEntitiesDataContract.ClientEntity clientInfo
     {
         get { return this.clientInfoField; }
         set
@@ -835,7 +835,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
             // returned. Changes made to that object are not kept on this instance.
             if(null == recoveredClientInfo)
             {
-                fieldValue = new WelmeRix.ClientEntity();
+                fieldValue = new CvEntitiesDataContract.ClientEntity();
                 return false;
             }
             fieldValue = recoveredClientInfo;
@@ -860,7 +860,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
          {
             if(null == clientInfo)
             {
-                fieldValue = new WelmeRix.ClientEntity();
+                fieldValue = new CvEntitiesDataContract.ClientEntity();
                 return false;
             }
             fieldValue = clientInfo;
@@ -889,7 +889,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
       case 2: 
          if(fieldId == 4789372)
          {
-            recoveredClientInfo = (WelmeRix.ClientEntity)fieldValue;
+            recoveredClientInfo = (CvEntitiesDataContract.ClientEntity)fieldValue;
          }
          break;
 
@@ -903,7 +903,7 @@ public override void setFieldValue(int fieldId, object fieldValue)
       case 5: 
          if(fieldId == 11595545)
          {
-            clientInfo = (WelmeRix.ClientEntity)fieldValue;
+            clientInfo = (CvEntitiesDataContract.ClientEntity)fieldValue;
          }
          break;
 

@@ -8,7 +8,7 @@ namespace ActiveDirectoryDataContract
     [global::System.SerializableAttribute()]
     [XmlRoot("ActiveDirectory_ConfigGranularClientCredentials", Namespace="", IsNullable=false)]
     [DataContract]
-	public  partial class ConfigGranularClientCredentials : XmlManagedMsg.CSMessageBase
+	public  partial class ConfigGranularClientCredentials : AppDataContract.CSMessageBase
      {
 		/// <summary>
 		/// The list is held by reference: the setter does not copy it, and changes made to the list

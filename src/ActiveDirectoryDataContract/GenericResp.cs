@@ -8,7 +8,7 @@ namespace ActiveDirectoryDataContract
     [global::System.SerializableAttribute()]
     [XmlRoot("ActiveDirectory_GenericResp", Namespace="", IsNullable=false)]
     [DataContract]
-	public  partial class GenericResp : XmlManagedMsg.CSMessageBase
+	public  partial class GenericResp : AppDataContract.CSMessageBase
      {
 		/// <summary>
 		/// errorMessage is a reference type, so assigning null still marks it as specified;

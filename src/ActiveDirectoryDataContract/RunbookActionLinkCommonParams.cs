@@ -2,7 +2,7 @@ namespace ActiveDirectoryDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ActiveDirectory_RunbookActionLinkCommonParams", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
-    public class RunbookActionLinkCommonParams : XmlManagedMsg.CSMessageBase {
+    public class RunbookActionLinkCommonParams : AppDataContract.CSMessageBase {
 
         public override XmlManagedMsg.Cdef getClassDef() {
             return new XmlManagedMsg.Cdef("RunbookActionLinkCommonParams", "ActiveDirectoryDataContract",2048773045); }

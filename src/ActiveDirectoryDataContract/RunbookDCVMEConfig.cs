@@ -8,7 +8,7 @@ namespace ActiveDirectoryDataContract
     [global::System.SerializableAttribute()]
     [XmlRoot("ActiveDirectory_RunbookDCVMEConfig", Namespace="", IsNullable=false)]
     [DataContract]
-	public  partial class RunbookDCVMEConfig : XmlManagedMsg.CSMessageBase
+	public  partial class RunbookDCVMEConfig : AppDataContract.CSMessageBase
      {
 		/// <summary>
 		/// virtualMachineOption is the only element field; the other four serialize as XML

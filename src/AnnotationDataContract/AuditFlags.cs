@@ -8,7 +8,7 @@ namespace AnnotationDataContract
     [global::System.SerializableAttribute()]
     [XmlRoot("Annotation_AuditFlags", Namespace="", IsNullable=false)]
     [DataContract]
-	public  partial class AuditFlags : XmlManagedMsg.CSMessageBase
+	public  partial class AuditFlags : AppDataContract.CSMessageBase
      {
 		/// <summary>
 		/// The private value and the public Specified flag travel together: the setter raises the

@@ -3,7 +3,7 @@ namespace AnnotationDataContract;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Annotation_Bitwise", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public partial class Bitwise : XmlManagedMsg.CSMessageBase
+public partial class Bitwise : AppDataContract.CSMessageBase
 {
     /// <summary>
     /// This class has no fields, so every id-based lookup below falls through to its default.

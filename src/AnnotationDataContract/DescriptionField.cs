@@ -3,7 +3,7 @@ namespace AnnotationDataContract;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Annotation_DescriptionField", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public partial class DescriptionField : XmlManagedMsg.CSMessageBase
+public partial class DescriptionField : AppDataContract.CSMessageBase
 {
     /// <summary>
     /// Starts null; the getter returns null until a value is assigned.

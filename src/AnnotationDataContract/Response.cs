@@ -3,7 +3,7 @@ namespace AnnotationDataContract;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Annotation_Response", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public partial class Response : XmlManagedMsg.CSMessageBase
+public partial class Response : AppDataContract.CSMessageBase
 {
     /// <summary>
     /// Starts as an empty string, so the getter never returns null before assignment.

@@ -8,7 +8,7 @@ namespace AnnotationDataContract
     [global::System.SerializableAttribute()]
     [XmlRoot("Annotation_Sensitive", Namespace="", IsNullable=false)]
     [DataContract]
-	public  partial class Sensitive : XmlManagedMsg.CSMessageBase
+	public  partial class Sensitive : AppDataContract.CSMessageBase
      {
 
         /// Message Reflection Methods

@@ -14,7 +14,7 @@ namespace ApiDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Api_AIAgentActivitiesResp"/*type name must match*/, Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class AIAgentActivitiesResp : XmlManagedMsg.CSMessageBase
+    public class AIAgentActivitiesResp : AppDataContract.CSMessageBase
     {
         private bool isEnabledField;
 

@@ -12,7 +12,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_AccessTokenInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContract()]
-public class AccessTokenInfo : XmlManagedMsg.CSMessageBase {
+public class AccessTokenInfo : AppDataContract.CSMessageBase {
     
     private int accessTokenIdField;
     

@@ -7,7 +7,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_AnomalyDetectedBy", Namespace="", IsNullable=false)]
     [DataContract]
-    public class AnomalyDetectedBy : XmlManagedMsg.CSMessageBase {
+    public class AnomalyDetectedBy : AppDataContract.CSMessageBase {
 
         private System.Collections.Generic.List<ExternalAnomalyDetails> anomalyDetailsField;
 

@@ -16,7 +16,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_AnomalyFolderInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AnomalyFolderInfo : XmlManagedMsg.CSMessageBase {
+    public class AnomalyFolderInfo : AppDataContract.CSMessageBase {
         
         private string folderPathField;
         

@@ -16,7 +16,7 @@ namespace ApiDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("Api_ExternalAnomalyDetails", Namespace="", IsNullable=false)]	
     [System.Runtime.Serialization.DataContract]
-	public class ExternalAnomalyDetails : XmlManagedMsg.CSMessageBase
+	public class ExternalAnomalyDetails : AppDataContract.CSMessageBase
 	{
 		private string eventIdField;
 		public bool eventIdFieldSpecified = false;

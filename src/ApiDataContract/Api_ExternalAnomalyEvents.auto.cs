@@ -16,7 +16,7 @@ namespace ApiDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("Api_ExternalAnomalyEvents", Namespace="", IsNullable=false)]	
     [System.Runtime.Serialization.DataContract]
-	public class ExternalAnomalyEvents : XmlManagedMsg.CSMessageBase
+	public class ExternalAnomalyEvents : AppDataContract.CSMessageBase
 	{
 		private int lastBackupJobIdIn24HoursField;
 		/// <summary>

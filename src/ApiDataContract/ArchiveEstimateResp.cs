@@ -18,7 +18,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_ArchiveEstimateResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ArchiveEstimateResp : XmlManagedMsg.CSMessageBase
+    public class ArchiveEstimateResp : AppDataContract.CSMessageBase
     {
         private System.Collections.Generic.List<ApiDataContract.EstimatedRecords> estimateField;
 

@@ -10,7 +10,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_AutoFailOverMachine", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class AutoFailOverMachine : XmlManagedMsg.CSMessageBase {
+    public class AutoFailOverMachine : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// May be null. A null list is reported as empty and unset by getFieldValue.

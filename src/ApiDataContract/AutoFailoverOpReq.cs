@@ -12,7 +12,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [XmlRootAttribute("Api_AutoFailoverOpReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class AutoFailoverOpReq : XmlManagedMsg.CSMessageBase {
+    public class AutoFailoverOpReq : AppDataContract.CSMessageBase {
         
         private CvEntitiesDataContract.VirtualAppEntity vAppEntityField;
         

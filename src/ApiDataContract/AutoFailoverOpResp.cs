@@ -8,7 +8,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_AutoFailoverOpResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class AutoFailoverOpResp : XmlManagedMsg.CSMessageBase {
+    public class AutoFailoverOpResp : AppDataContract.CSMessageBase {
         
         private GenericResp respField;
         

@@ -8,7 +8,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_AutoFailoverPort", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class AutoFailoverPort : XmlManagedMsg.CSMessageBase {
+    public class AutoFailoverPort : AppDataContract.CSMessageBase {
         
         private AutoFailoverPortType portTypeField;
         

@@ -22,11 +22,11 @@ namespace ApiDataContract
         /// </summary>
         public bool headerInfoFieldSpecified;
 
-        private WelmeRix.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
 
         public bool clientFieldSpecified;
 
-        private WelmeRix.UserEntity userField;
+        private CvEntitiesDataContract.UserEntity userField;
 
         public bool userFieldSpecified;
 
@@ -62,7 +62,7 @@ namespace ApiDataContract
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.ClientEntity client
+        public CvEntitiesDataContract.ClientEntity client
         {
             get
             {
@@ -87,7 +87,7 @@ namespace ApiDataContract
 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.UserEntity user
+        public CvEntitiesDataContract.UserEntity user
         {
             get
             {
@@ -143,7 +143,7 @@ namespace ApiDataContract
                             // false return, so the caller can tell "absent" from "present".
                             if (user is null)
                             {
-                                fieldValue = new WelmeRix.UserEntity();
+                                fieldValue = new CvEntitiesDataContract.UserEntity();
                                 return false;
                             }
                             fieldValue = user;
@@ -157,7 +157,7 @@ namespace ApiDataContract
                         {
                             if (client is null)
                             {
-                                fieldValue = new WelmeRix.ClientEntity();
+                                fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
                             }
                             fieldValue = client;
@@ -192,7 +192,7 @@ namespace ApiDataContract
                         {
                             return;
                         }
-                        user = (WelmeRix.UserEntity)fieldValue;
+                        user = (CvEntitiesDataContract.UserEntity)fieldValue;
                         return;
                     }
                 case 9:
@@ -201,7 +201,7 @@ namespace ApiDataContract
                         {
                             return;
                         }
-                        client = (WelmeRix.ClientEntity)fieldValue;
+                        client = (CvEntitiesDataContract.ClientEntity)fieldValue;
                         return;
                     }
                 default:

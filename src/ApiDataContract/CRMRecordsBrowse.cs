@@ -19,7 +19,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CRMRecordsBrowse", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CRMRecordsBrowse : XmlManagedMsg.CSMessageBase
+    public class CRMRecordsBrowse : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace ApiDataContract {
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("Api_ChatsResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class ChatsResp : XmlManagedMsg.CSMessageBase {
+	public class ChatsResp : AppDataContract.CSMessageBase {
 		
 		/// <summary>
 		/// This is a total across all pages, and the value is not limited by the page size.

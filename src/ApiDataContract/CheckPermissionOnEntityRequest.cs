@@ -13,7 +13,7 @@ namespace ApiDataContract {
     [System.Xml.Serialization.XmlRootAttribute("Api_CheckPermissionOnEntityRequest", Namespace="", IsNullable=false)]
     public class CheckPermissionOnEntityRequest : CSMessageBase {
         
-        private System.Collections.Generic.List<WelmeRix.PermissionEntity> permissionEntityField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.PermissionEntity> permissionEntityField;
         
         public bool permissionEntityFieldSpecified;
         
@@ -25,18 +25,18 @@ namespace ApiDataContract {
         /// </summary>
         public bool isAndOperationFieldSpecified;
         
-        private WelmeRix.UserEntity userField;
+        private CvEntitiesDataContract.UserEntity userField;
         
         public bool userFieldSpecified;
         
-        private WelmeRix.GenericEntity entityField;
+        private CvEntitiesDataContract.GenericEntity entityField;
         
         public bool entityFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("permissionEntity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("WelmeRix.PermissionEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.PermissionEntity")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<WelmeRix.PermissionEntity> permissionEntity {
+        public System.Collections.Generic.List<CvEntitiesDataContract.PermissionEntity> permissionEntity {
             get {
                 return this.permissionEntityField;
             }
@@ -80,7 +80,7 @@ namespace ApiDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.UserEntity user {
+        public CvEntitiesDataContract.UserEntity user {
             get {
                 return this.userField;
             }
@@ -100,7 +100,7 @@ namespace ApiDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.GenericEntity entity {
+        public CvEntitiesDataContract.GenericEntity entity {
             get {
                 return this.entityField;
             }
@@ -136,7 +136,7 @@ namespace ApiDataContract {
                         // A null entity yields a new empty GenericEntity and false, even if
                         // entitySpecified was raised by assigning null.
                         if (this.entity == null) {
-                            fieldValue = new WelmeRix.GenericEntity();
+                            fieldValue = new CvEntitiesDataContract.GenericEntity();
                             return false;
                         }
                         fieldValue = this.entity;
@@ -158,7 +158,7 @@ namespace ApiDataContract {
                 case 7:
                     if (fieldId == 3599307) {
                         if (this.user == null) {
-                            fieldValue = new WelmeRix.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         fieldValue = this.user;
@@ -172,7 +172,7 @@ namespace ApiDataContract {
                         // A missing list comes back as a new empty list with false, so an absent
                         // permission set is not sent as an empty element.
                         if (this.permissionEntity == null) {
-                            fieldValue = new System.Collections.Generic.List<WelmeRix.PermissionEntity>();
+                            fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.PermissionEntity>();
                             return false;
                         }
                         fieldValue = this.permissionEntity;
@@ -193,7 +193,7 @@ namespace ApiDataContract {
             switch(fieldId % 10) {
                 case 1:
                     if (fieldId == 10347491) {
-                        this.entity = (WelmeRix.GenericEntity)fieldValue; // 3 - u 
+                        this.entity = (CvEntitiesDataContract.GenericEntity)fieldValue; // 3 - u 
                     }
                     break;
                 case 4:
@@ -203,12 +203,12 @@ namespace ApiDataContract {
                     break;
                 case 7:
                     if (fieldId == 3599307) {
-                        this.user = (WelmeRix.UserEntity)fieldValue; // 3 - u 
+                        this.user = (CvEntitiesDataContract.UserEntity)fieldValue; // 3 - u 
                     }
                     break;
                 case 8:
                     if (fieldId == 2801298) {
-                        this.permissionEntity = (System.Collections.Generic.List<WelmeRix.PermissionEntity>)fieldValue; // 5 - l 
+                        this.permissionEntity = (System.Collections.Generic.List<CvEntitiesDataContract.PermissionEntity>)fieldValue; // 5 - l 
                     }
                     break;
                 default:
@@ -222,7 +222,7 @@ namespace ApiDataContract {
             switch(fieldId % 10) {
                 case 8:
                     if (fieldId == 2801298) {
-                        return new WelmeRix.PermissionEntity();
+                        return new CvEntitiesDataContract.PermissionEntity();
                     }
                     else {
                         return null;

@@ -27,7 +27,7 @@ namespace ApiDataContract
         private int k8AppsCountField;
         public bool k8AppsCountFieldSpecified;
 
-        private WelmeRix.CommCellEntity commcellField;
+        private CvEntitiesDataContract.CommCellEntity commcellField;
         public bool commcellFieldSpecified;
 
         private int laptopCountField;
@@ -102,7 +102,7 @@ namespace ApiDataContract
         //commcell
         [XmlElement("commcell", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
         [DataMember( Name="commcell", IsRequired=false )] 
-        public WelmeRix.CommCellEntity commcell { 
+        public CvEntitiesDataContract.CommCellEntity commcell { 
             get {
                 return commcellField;
             }
@@ -198,7 +198,7 @@ namespace ApiDataContract
                         // unset, so callers never get null for this field.
                         if((object)commcell == null)
                             {
-                             fieldValue = new WelmeRix.CommCellEntity(); 
+                             fieldValue = new CvEntitiesDataContract.CommCellEntity(); 
                             return false;
                             }
                         fieldValue = commcell;
@@ -254,7 +254,7 @@ namespace ApiDataContract
                         }
                     if(fieldId ==1495662)
                         {
-			            commcell = (WelmeRix.CommCellEntity)fieldValue;
+			            commcell = (CvEntitiesDataContract.CommCellEntity)fieldValue;
 			            return;
                         }
                     break;

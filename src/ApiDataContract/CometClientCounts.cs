@@ -15,7 +15,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CometClientCounts", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CometClientCounts : XmlManagedMsg.CSMessageBase {
+    public class CometClientCounts : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Stays null until assigned; getFieldValue then hands out a fresh empty list and reports

@@ -14,7 +14,7 @@ namespace ApiDataContract {
      [System.SerializableAttribute()]
      [System.Xml.Serialization.XmlRootAttribute("Api_CommcellEntityListReq", Namespace="", IsNullable=false)]
      [System.Runtime.Serialization.DataContract]
-    public class CommcellEntityListReq : XmlManagedMsg.CSMessageBase {
+    public class CommcellEntityListReq : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Each private field below has a public companion flag. The property setter sets that

@@ -13,9 +13,9 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CompanyCloudServiceDetails", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CompanyCloudServiceDetails : XmlManagedMsg.CSMessageBase {
+    public class CompanyCloudServiceDetails : AppDataContract.CSMessageBase {
         
-        private WelmeRix.ProviderEntity operatorCompanyField;
+        private CvEntitiesDataContract.ProviderEntity operatorCompanyField;
         
         private AppDataContract.CloudServiceDetails cloudServiceDetailsField;
         
@@ -25,7 +25,7 @@ namespace ApiDataContract {
         
         [DataMember]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public WelmeRix.ProviderEntity operatorCompany {
+        public CvEntitiesDataContract.ProviderEntity operatorCompany {
             get {
                 return this.operatorCompanyField;
             }
@@ -97,7 +97,7 @@ namespace ApiDataContract {
                     {
                         if((operatorCompany == null))
                         {
-                            fieldValue = (new WelmeRix.ProviderEntity());
+                            fieldValue = (new CvEntitiesDataContract.ProviderEntity());
                             return false;
                         }
 
@@ -129,7 +129,7 @@ namespace ApiDataContract {
                 case 9:
                     if((fieldId == 12151609))
                     {
-                        operatorCompany = ((WelmeRix.ProviderEntity)(fieldValue));
+                        operatorCompany = ((CvEntitiesDataContract.ProviderEntity)(fieldValue));
                         return;
                     }
                     return;

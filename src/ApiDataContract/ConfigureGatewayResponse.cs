@@ -13,7 +13,7 @@ namespace ApiDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_ConfigureGatewayResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ConfigureGatewayResponse : XmlManagedMsg.CSMessageBase {
+    public class ConfigureGatewayResponse : AppDataContract.CSMessageBase {
         
         private AppDataContract.GatewayClientInfo gatewayInfoField;
         

@@ -14,7 +14,7 @@ namespace ApiDataContract {
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("Api_ConversationMessage", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class ConversationMessage : XmlManagedMsg.CSMessageBase {
+	public class ConversationMessage : AppDataContract.CSMessageBase {
 		
 		private string roleField;
 

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace ApiDataContract {
 /// <summary>
@@ -41,12 +41,12 @@ public class CreateUpdatePlanEntityRuleReq : CSMessageBase {
         set {  }
     }
 
-    private WelmeRix.PlanEntity planField;
+    private CvEntitiesDataContract.PlanEntity planField;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [DataMemberAttribute()]
-    public WelmeRix.PlanEntity plan {
+    public CvEntitiesDataContract.PlanEntity plan {
         get {
             return this.planField;
         }
@@ -97,7 +97,7 @@ public class CreateUpdatePlanEntityRuleReq : CSMessageBase {
                     // The same null handling as ruleInfo, but with an empty PlanEntity.
                     if (plan == null)
                     {
-                        fieldValue = new WelmeRix.PlanEntity();
+                        fieldValue = new CvEntitiesDataContract.PlanEntity();
                         return false;
                     }
                     fieldValue = this.plan;
@@ -124,7 +124,7 @@ public class CreateUpdatePlanEntityRuleReq : CSMessageBase {
             case 7:
                 if (fieldId == 3443497)
                 {
-                    this.plan = (WelmeRix.PlanEntity) fieldValue;
+                    this.plan = (CvEntitiesDataContract.PlanEntity) fieldValue;
                 }
                 break;
         }

@@ -14,9 +14,9 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_DefaultOperatorUserMappings", Namespace="", IsNullable=false)]
     [DataContract]
-    public class DefaultOperatorUserMappings : XmlManagedMsg.CSMessageBase {
+    public class DefaultOperatorUserMappings : AppDataContract.CSMessageBase {
         
-        private WelmeRix.ProviderEntity operatorCompanyField;
+        private CvEntitiesDataContract.ProviderEntity operatorCompanyField;
 
         private PlanUserRole userRoleField;
         
@@ -30,7 +30,7 @@ namespace ApiDataContract {
         
         [DataMember]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public WelmeRix.ProviderEntity operatorCompany {
+        public CvEntitiesDataContract.ProviderEntity operatorCompany {
             get {
                 return this.operatorCompanyField;
             }
@@ -104,7 +104,7 @@ namespace ApiDataContract {
                         // using it.
                         if((operatorCompany == null))
                         {
-                            fieldValue = (new WelmeRix.ProviderEntity());
+                            fieldValue = (new CvEntitiesDataContract.ProviderEntity());
                             return false;
                         }
 
@@ -136,7 +136,7 @@ namespace ApiDataContract {
                 case 9:
                     if((fieldId == 12151609))
                     {
-                        operatorCompany = ((WelmeRix.ProviderEntity)(fieldValue));
+                        operatorCompany = ((CvEntitiesDataContract.ProviderEntity)(fieldValue));
                         return;
                     }
                     return;

@@ -16,7 +16,7 @@ namespace ApiDataContract
 
     public class EdgeDriveSubclient : CSMessageBase
     {
-        private WelmeRix.SubClientEntity subclientField;
+        private CvEntitiesDataContract.SubClientEntity subclientField;
         
         public bool subclientFieldSpecified;
         
@@ -33,7 +33,7 @@ namespace ApiDataContract
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.SubClientEntity subclient
+        public CvEntitiesDataContract.SubClientEntity subclient
         {
             get
             {
@@ -121,7 +121,7 @@ namespace ApiDataContract
                             case 14483979:
                                 // A null subclient gives an empty SubClientEntity and false.
                                 if ((this.subclient == null)) {
-                                    fieldValue = new WelmeRix.SubClientEntity();
+                                    fieldValue = new CvEntitiesDataContract.SubClientEntity();
                                     return false;
                                 }
                                 fieldValue = this.subclient;
@@ -151,7 +151,7 @@ namespace ApiDataContract
                 case 9:
                     switch (fieldId) {
                         case 14483979:
-                            this.subclient = ((WelmeRix.SubClientEntity)(fieldValue));
+                            this.subclient = ((CvEntitiesDataContract.SubClientEntity)(fieldValue));
                             break;
                     }
                     break;

@@ -7,7 +7,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_EntityForExternalAnomalyEvents", Namespace="", IsNullable=false)]
     [DataContract]
-    public class EntityForExternalAnomalyEvents : XmlManagedMsg.CSMessageBase {
+    public class EntityForExternalAnomalyEvents : AppDataContract.CSMessageBase {
 
         private string dbInstanceARNField;
 

@@ -18,7 +18,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_EstimatedRecords", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EstimatedRecords : XmlManagedMsg.CSMessageBase
+    public class EstimatedRecords : AppDataContract.CSMessageBase
     {
 
         private string nameField;

@@ -6,7 +6,7 @@ namespace ApiDataContract {
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("Api_ExpandedEntityInfoEx", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ExpandedEntityInfoEx : XmlManagedMsg.CSMessageBase
+	public class ExpandedEntityInfoEx : AppDataContract.CSMessageBase
 	{
 		#pragma warning disable 0219
 

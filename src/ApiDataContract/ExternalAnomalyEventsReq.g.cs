@@ -7,7 +7,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_ExternalAnomalyEventsReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class ExternalAnomalyEventsReq : XmlManagedMsg.CSMessageBase {
+    public class ExternalAnomalyEventsReq : AppDataContract.CSMessageBase {
 
         private string subnetField;
 

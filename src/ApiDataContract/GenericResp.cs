@@ -12,7 +12,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_GenericResp", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class GenericResp : XmlManagedMsg.CSMessageBase
+    public class GenericResp : AppDataContract.CSMessageBase
     {
         private string errorMessageField;
 

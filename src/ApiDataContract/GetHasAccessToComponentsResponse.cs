@@ -13,7 +13,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetHasAccessToComponentsResponse", Namespace="", IsNullable=false)]
     [DataContract]
-    public class GetHasAccessToComponentsResponse : XmlManagedMsg.CSMessageBase {
+    public class GetHasAccessToComponentsResponse : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<Components> componentField;
         

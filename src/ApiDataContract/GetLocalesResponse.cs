@@ -23,7 +23,7 @@ namespace ApiDataContract
         /// </summary>
         public bool errorFieldSpecified;
 
-        private System.Collections.Generic.List<WelmeRix.LocaleEntity> localeListField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.LocaleEntity> localeListField;
 
         public bool localeListFieldSpecified;
 
@@ -59,9 +59,9 @@ namespace ApiDataContract
         }
 
         [XmlElement("localeList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("WelmeRix.LocaleEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.LocaleEntity")]
         [System.Runtime.Serialization.DataMember]
-        public System.Collections.Generic.List<WelmeRix.LocaleEntity> localeList
+        public System.Collections.Generic.List<CvEntitiesDataContract.LocaleEntity> localeList
         {
             get
             {
@@ -122,7 +122,7 @@ namespace ApiDataContract
                     {
                         // For an unset list the caller gets an empty list, which it can fill in
                         // place while the false return still marks the field as absent.
-                        fieldValue = new List<WelmeRix.LocaleEntity>();
+                        fieldValue = new List<CvEntitiesDataContract.LocaleEntity>();
                         return false;
                     }
                     fieldValue = localeList;
@@ -153,7 +153,7 @@ namespace ApiDataContract
             {
                 return;
             }
-            localeList = (List<WelmeRix.LocaleEntity>)fieldValue;
+            localeList = (List<CvEntitiesDataContract.LocaleEntity>)fieldValue;
         }
 
         /// <summary>
@@ -169,7 +169,7 @@ namespace ApiDataContract
                 {
                     return null;
                 }
-                return new WelmeRix.LocaleEntity();
+                return new CvEntitiesDataContract.LocaleEntity();
             }
             return null;
         }

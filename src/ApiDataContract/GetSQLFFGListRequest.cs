@@ -25,7 +25,7 @@ namespace ApiDataContract {
         
         public bool databaseFieldSpecified;
         
-        private WelmeRix.InstanceEntity instanceField;
+        private CvEntitiesDataContract.InstanceEntity instanceField;
         
         public bool instanceFieldSpecified;
 
@@ -77,7 +77,7 @@ namespace ApiDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.InstanceEntity instance {
+        public CvEntitiesDataContract.InstanceEntity instance {
             get {
                 return this.instanceField;
             }
@@ -130,7 +130,7 @@ namespace ApiDataContract {
                     }
                     if (fieldId == 1479829) {
                         if (this.instance == null) {
-                            fieldValue = new WelmeRix.InstanceEntity();
+                            fieldValue = new CvEntitiesDataContract.InstanceEntity();
                             return false;
                         }
                         fieldValue = this.instance;
@@ -160,7 +160,7 @@ namespace ApiDataContract {
                         this.database = (IdName)fieldValue; // 3 - u 
                     }
                     if (fieldId == 1479829) {
-                        this.instance = (WelmeRix.InstanceEntity)fieldValue; // 3 - u 
+                        this.instance = (CvEntitiesDataContract.InstanceEntity)fieldValue; // 3 - u 
                     }
                     break;
                 default:

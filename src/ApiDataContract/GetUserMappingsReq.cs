@@ -13,7 +13,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetUserMappingsReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class GetUserMappingsReq : XmlManagedMsg.CSMessageBase {
+    public class GetUserMappingsReq : AppDataContract.CSMessageBase {
         
         private bool isGCMUserMappingsField;
         

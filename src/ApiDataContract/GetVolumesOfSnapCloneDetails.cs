@@ -12,7 +12,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetVolumesOfSnapCloneDetails", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetVolumesOfSnapCloneDetails : XmlManagedMsg.CSMessageBase
+    public class GetVolumesOfSnapCloneDetails : AppDataContract.CSMessageBase
     {
         private string mountPathField;
 

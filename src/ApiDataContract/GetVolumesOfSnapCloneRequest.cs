@@ -13,7 +13,7 @@ namespace ApiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetVolumesOfSnapCloneRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetVolumesOfSnapCloneRequest : XmlManagedMsg.CSMessageBase
+    public class GetVolumesOfSnapCloneRequest : AppDataContract.CSMessageBase
     {
         private CvEntitiesDataContract.StoragePolicyCopyEntity copyNameField;
 

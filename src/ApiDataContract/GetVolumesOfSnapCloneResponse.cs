@@ -16,7 +16,7 @@ namespace ApiDataContract
     [Serializable()]
     [DataContract()]
 
-    public class GetVolumesOfSnapCloneResponse : XmlManagedMsg.CSMessageBase
+    public class GetVolumesOfSnapCloneResponse : AppDataContract.CSMessageBase
     {
 
         /// <summary>

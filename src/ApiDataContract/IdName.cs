@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_IdName", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class IdName : XmlManagedMsg.CSMessageBase
+    public class IdName : AppDataContract.CSMessageBase
     {
         private string nameField;
 

@@ -20,7 +20,7 @@ namespace ApiDataContract
     [_System.Serializable()]
     [_System_Xml_Serialization.XmlRoot("Api_DeleteMobilePolicyReq", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContract]
-    public class DeleteMobilePolicyReq : global::XmlManagedMsg.CSMessageBase
+    public class DeleteMobilePolicyReq : global::AppDataContract.CSMessageBase
     {
         private MobilePolicyInfo policyField;
         /// <summary>

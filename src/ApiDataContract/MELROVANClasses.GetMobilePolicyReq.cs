@@ -21,7 +21,7 @@ namespace ApiDataContract
     [_System.Serializable()]
     [_System_Xml_Serialization.XmlRoot("Api_GetMobilePolicyReq", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContract]
-    public class GetMobilePolicyReq : global::XmlManagedMsg.CSMessageBase
+    public class GetMobilePolicyReq : global::AppDataContract.CSMessageBase
     {
         private MobilePolicyInfo policyField;
         /// <summary>

@@ -20,7 +20,7 @@ namespace ApiDataContract
     [_System.Serializable()]
     [_System_Xml_Serialization.XmlRoot("Api_MobilePolicyResp", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContract]
-    public class MobilePolicyResp : global::XmlManagedMsg.CSMessageBase
+    public class MobilePolicyResp : global::AppDataContract.CSMessageBase
     {
         private _System_Collections_Generic.List<ApiDataContract.MobilePolicyInfo> policiesField;
         /// <summary>

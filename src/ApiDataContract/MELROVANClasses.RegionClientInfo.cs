@@ -20,7 +20,7 @@ namespace ApiDataContract
     [_System.Serializable()]
     [_System_Xml_Serialization.XmlRoot("Api_RegionClientInfo", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContract]
-    public class RegionClientInfo : global::XmlManagedMsg.CSMessageBase
+    public class RegionClientInfo : global::AppDataContract.CSMessageBase
     {
         private string latitudeField;
         /// <summary>
@@ -28,7 +28,7 @@ namespace ApiDataContract
         /// element out.
         /// </summary>
         public bool latitudeFieldSpecified;
-        private global::WelmeRix.ClientEntity clientField;
+        private global::CvEntitiesDataContract.ClientEntity clientField;
         public bool clientFieldSpecified;
         private string longitudeField;
         public bool longitudeFieldSpecified;
@@ -59,7 +59,7 @@ namespace ApiDataContract
         
         [_System_Xml_Serialization.XmlElement(Form=_System_Xml_Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::WelmeRix.ClientEntity client
+        public global::CvEntitiesDataContract.ClientEntity client
         {
             get => clientField;
             // A null client still counts as specified.
@@ -128,7 +128,7 @@ namespace ApiDataContract
                         case 1242059:
                             // A null client gives a fresh ClientEntity with false, never null.
                             if (this.client == null) {
-                                fieldValue = new global::WelmeRix.ClientEntity();
+                                fieldValue = new global::CvEntitiesDataContract.ClientEntity();
                                 return false;
                             }
                             fieldValue = this.client;
@@ -164,7 +164,7 @@ namespace ApiDataContract
                     switch (fieldId) {
                         case 1242059:
                             // A wrong type throws; null is stored and still marks client as set.
-                            this.client = (global::WelmeRix.ClientEntity)fieldValue;
+                            this.client = (global::CvEntitiesDataContract.ClientEntity)fieldValue;
                             break;
                     }
                     break;

@@ -20,7 +20,7 @@ namespace ApiDataContract
     [_System.Serializable()]
     [_System_Xml_Serialization.XmlRoot("Api_RegionPlansInfo", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContract]
-    public class RegionPlansInfo : global::XmlManagedMsg.CSMessageBase
+    public class RegionPlansInfo : global::AppDataContract.CSMessageBase
     {
         private int numOfClientsField;
         /// <summary>
@@ -30,7 +30,7 @@ namespace ApiDataContract
         public bool numOfClientsFieldSpecified;
         private ApiDataContract.PlanSubtype subtypeField;
         public bool subtypeFieldSpecified;
-        private global::WelmeRix.PlanEntity planField;
+        private global::CvEntitiesDataContract.PlanEntity planField;
         public bool planFieldSpecified;
 
         #region Beginning of Promoted fields section
@@ -75,7 +75,7 @@ namespace ApiDataContract
         
         [_System_Xml_Serialization.XmlElement(Form=_System_Xml_Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMember()]
-        public global::WelmeRix.PlanEntity plan
+        public global::CvEntitiesDataContract.PlanEntity plan
         {
             get => planField;
             // Null still sets planFieldSpecified.
@@ -127,7 +127,7 @@ namespace ApiDataContract
                         case 3443497:
                             // A null plan gives a blank PlanEntity and false.
                             if (this.plan == null) {
-                                fieldValue = new global::WelmeRix.PlanEntity();
+                                fieldValue = new global::CvEntitiesDataContract.PlanEntity();
                                 return false;
                             }
                             fieldValue = this.plan;
@@ -163,7 +163,7 @@ namespace ApiDataContract
                 case 7:
                     switch (fieldId) {
                         case 3443497:
-                            this.plan = (global::WelmeRix.PlanEntity)fieldValue;
+                            this.plan = (global::CvEntitiesDataContract.PlanEntity)fieldValue;
                             break;
                     }
                     break;

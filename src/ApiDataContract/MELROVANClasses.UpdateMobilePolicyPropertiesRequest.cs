@@ -20,7 +20,7 @@ namespace ApiDataContract
     [_System.Serializable()]
     [_System_Xml_Serialization.XmlRoot("Api_UpdateMobilePolicyPropertiesRequest", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContract]
-    public class UpdateMobilePolicyPropertiesRequest : global::XmlManagedMsg.CSMessageBase
+    public class UpdateMobilePolicyPropertiesRequest : global::AppDataContract.CSMessageBase
     {
         private MobilePolicyInfo policyField;
         /// <summary>

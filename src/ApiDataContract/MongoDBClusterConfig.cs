@@ -12,7 +12,7 @@ namespace ApiDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_MongoDBClusterConfig", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class MongoDBClusterConfig : XmlManagedMsg.CSMessageBase
+    public class MongoDBClusterConfig : AppDataContract.CSMessageBase
     {
         private string clusterVersionField;
 

@@ -14,7 +14,7 @@ namespace ApiDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_MongoDBNodeHealth", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class MongoDBNodeHealth : XmlManagedMsg.CSMessageBase
+    public class MongoDBNodeHealth : AppDataContract.CSMessageBase
     {
         private GenericResp nodeHealthField;
 

@@ -14,7 +14,7 @@ namespace ApiDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_MongoDBNodeInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class MongoDBNodeInfo : XmlManagedMsg.CSMessageBase
+    public class MongoDBNodeInfo : AppDataContract.CSMessageBase
     {
         private AppDataContract.MongoConfigInfo configInfoField;
 

@@ -19,11 +19,11 @@ namespace ApiDataContract
         /// Each property below follows one pattern: its setter raises a public Specified flag, and
         /// the is…Set property only reads that flag, its setter doing nothing.
         /// </summary>
-        private WelmeRix.RoleEntity roleField;
+        private CvEntitiesDataContract.RoleEntity roleField;
         
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMember()]
-        public WelmeRix.RoleEntity role {
+        public CvEntitiesDataContract.RoleEntity role {
             get {
                 return this.roleField;
             }
@@ -164,11 +164,11 @@ namespace ApiDataContract
             set { }
         }
         
-        private WelmeRix.UserEntity userField;
+        private CvEntitiesDataContract.UserEntity userField;
 
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMember()]
-        public WelmeRix.UserEntity user {
+        public CvEntitiesDataContract.UserEntity user {
             get {
                 return this.userField;
             }
@@ -281,7 +281,7 @@ namespace ApiDataContract
                         // field as specified.
                         if (this.role == null)
                         {
-                            fieldValue = new WelmeRix.RoleEntity();
+                            fieldValue = new CvEntitiesDataContract.RoleEntity();
                             return false;
                         }
                         fieldValue = this.role;
@@ -296,7 +296,7 @@ namespace ApiDataContract
                         // the caller gets an object but treats the field as absent.
                         if (this.user == null)
                         {
-                            fieldValue = new WelmeRix.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         fieldValue = this.user;
@@ -368,7 +368,7 @@ namespace ApiDataContract
                 case 4:
                     if (fieldId == 3506294) //role
                     {
-                        this.role = ((WelmeRix.RoleEntity)fieldValue);
+                        this.role = ((CvEntitiesDataContract.RoleEntity)fieldValue);
                         break;
                     }
                     break;
@@ -376,7 +376,7 @@ namespace ApiDataContract
                 case 7:
                     if (fieldId == 3599307) //user
                     {
-                        this.user = ((WelmeRix.UserEntity)fieldValue);
+                        this.user = ((CvEntitiesDataContract.UserEntity)fieldValue);
                         break;
                     }
                     if (fieldId == 3409257) //ForceReplace

@@ -10,7 +10,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_OpenstackDestinationInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public partial class OpenstackDestinationInfo : XmlManagedMsg.CSMessageBase
+    public partial class OpenstackDestinationInfo : AppDataContract.CSMessageBase
     {
 
         private string newInstanceNameField;

@@ -10,7 +10,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_OpenstackDestinationInfoNic", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public partial class OpenstackDestinationInfoNic : XmlManagedMsg.CSMessageBase
+    public partial class OpenstackDestinationInfoNic : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each value field has a public Specified flag beside it; the flag, not a null check, is

@@ -1,6 +1,6 @@
 using RalriLio;
 using AppDataContract;
-using WelmeRix;
+using CvEntitiesDataContract;
 using System.Collections.Generic;
 
 namespace ApiDataContract

@@ -23,10 +23,10 @@ namespace ApiDataContract
         /// </summary>
         public bool componentFieldSpecified;
         
-        private List<WelmeRix.GenericEntity> entitesToUpdateField;
+        private List<CvEntitiesDataContract.GenericEntity> entitesToUpdateField;
         public bool entitesToUpdateFieldSpecified;
         
-        private WelmeRix.GenericEntity subclientField;
+        private CvEntitiesDataContract.GenericEntity subclientField;
         public bool subclientFieldSpecified;
         
         private bool allowedField;
@@ -35,7 +35,7 @@ namespace ApiDataContract
         /// false would look the same.
         /// </summary>
         public bool allowedFieldSpecified;
-        private WelmeRix.PlanEntity planField;
+        private CvEntitiesDataContract.PlanEntity planField;
         public bool planFieldSpecified;
 
         //component
@@ -66,9 +66,9 @@ namespace ApiDataContract
         
         // entitesToUpdate
         [XmlElement("entitesToUpdate", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
-        [ListAttribute("WelmeRix.GenericEntity")]
+        [ListAttribute("CvEntitiesDataContract.GenericEntity")]
         [DataMember( Name="entitesToUpdate", IsRequired=false )] 
-        public List<WelmeRix.GenericEntity> entitesToUpdate { 
+        public List<CvEntitiesDataContract.GenericEntity> entitesToUpdate { 
             get {
                 return entitesToUpdateField;
             }
@@ -88,7 +88,7 @@ namespace ApiDataContract
         //subclient
         [XmlElement("subclient", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
         [DataMember( Name="subclient", IsRequired=false )] 
-        public WelmeRix.GenericEntity subclient { 
+        public CvEntitiesDataContract.GenericEntity subclient { 
             get {
                 return subclientField;
             }
@@ -128,7 +128,7 @@ namespace ApiDataContract
         //plan
         [XmlElement("plan", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
         [DataMember( Name="plan", IsRequired=false )] 
-        public WelmeRix.PlanEntity plan { 
+        public CvEntitiesDataContract.PlanEntity plan { 
             get {
                 return planField;
             }
@@ -171,7 +171,7 @@ namespace ApiDataContract
                         // object makes this a plain reference check.
                         if((object)plan == null)
                             {
-                             fieldValue = new WelmeRix.PlanEntity(); 
+                             fieldValue = new CvEntitiesDataContract.PlanEntity(); 
                             return false;
                             }
                         fieldValue = plan;
@@ -185,7 +185,7 @@ namespace ApiDataContract
                         // unset.
                         if(entitesToUpdate == null)
                             {
-                             fieldValue = new List<WelmeRix.GenericEntity>(); 
+                             fieldValue = new List<CvEntitiesDataContract.GenericEntity>(); 
                             return false;
                             }
                         fieldValue = entitesToUpdate;
@@ -207,7 +207,7 @@ namespace ApiDataContract
                         {
                         if((object)subclient == null)
                             {
-                             fieldValue = new WelmeRix.GenericEntity(); 
+                             fieldValue = new CvEntitiesDataContract.GenericEntity(); 
                             return false;
                             }
                         fieldValue = subclient;
@@ -230,14 +230,14 @@ namespace ApiDataContract
 				case 7:
 					if(fieldId ==3443497)
                         {
-			            plan = (WelmeRix.PlanEntity)fieldValue;
+			            plan = (CvEntitiesDataContract.PlanEntity)fieldValue;
 			            return;
                         }
                     break;
 				case 8:
 					if(fieldId ==9265608)
                         {
-			            entitesToUpdate = (List<WelmeRix.GenericEntity>)fieldValue;
+			            entitesToUpdate = (List<CvEntitiesDataContract.GenericEntity>)fieldValue;
 			            return;
                         }
                     if(fieldId ==11403688)
@@ -255,7 +255,7 @@ namespace ApiDataContract
                         }
                     if(fieldId ==14483979)
                         {
-			            subclient = (WelmeRix.GenericEntity)fieldValue;
+			            subclient = (CvEntitiesDataContract.GenericEntity)fieldValue;
 			            return;
                         }
                     break;
@@ -273,7 +273,7 @@ namespace ApiDataContract
 				case 8:
 					if(fieldId ==9265608) 
                         {
-                        return new WelmeRix.GenericEntity();
+                        return new CvEntitiesDataContract.GenericEntity();
                         }
                     break;
                }

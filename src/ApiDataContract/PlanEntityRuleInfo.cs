@@ -30,11 +30,11 @@ namespace ApiDataContract {
         
         public bool flagFieldSpecified;
         
-        private System.Collections.Generic.List<WelmeRix.RegionEntity> regionsField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.RegionEntity> regionsField;
         
         public bool regionsFieldSpecified;
         
-        private System.Collections.Generic.List<WelmeRix.SolutionEntity> solutionsField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.SolutionEntity> solutionsField;
         
         public bool solutionsFieldSpecified;
         
@@ -54,7 +54,7 @@ namespace ApiDataContract {
         
         public bool tagsOperatorFieldSpecified;
         
-        private WelmeRix.PlanRuleEntity ruleField;
+        private CvEntitiesDataContract.PlanRuleEntity ruleField;
         
         public bool ruleFieldSpecified;
         
@@ -62,15 +62,15 @@ namespace ApiDataContract {
         
         public bool typeFieldSpecified;
         
-        private System.Collections.Generic.List<WelmeRix.IDAEntity> agentsField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.IDAEntity> agentsField;
         
         public bool agentsFieldSpecified;
         
-        private System.Collections.Generic.List<WelmeRix.Tag> tagsField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.Tag> tagsField;
         
         public bool tagsFieldSpecified;
         
-        private System.Collections.Generic.List<WelmeRix.ClientGroupEntity> serverGroupsField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.ClientGroupEntity> serverGroupsField;
         
         public bool serverGroupsFieldSpecified;
         
@@ -86,7 +86,7 @@ namespace ApiDataContract {
         
         public bool rankFieldSpecified;
         
-        private WelmeRix.PlanEntity planField;
+        private CvEntitiesDataContract.PlanEntity planField;
         
         public bool planFieldSpecified;
         
@@ -158,9 +158,9 @@ namespace ApiDataContract {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("regions", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("WelmeRix.RegionEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.RegionEntity")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<WelmeRix.RegionEntity> regions {
+        public System.Collections.Generic.List<CvEntitiesDataContract.RegionEntity> regions {
             get {
                 return this.regionsField;
             }
@@ -181,9 +181,9 @@ namespace ApiDataContract {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("solutions", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("WelmeRix.SolutionEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.SolutionEntity")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<WelmeRix.SolutionEntity> solutions {
+        public System.Collections.Generic.List<CvEntitiesDataContract.SolutionEntity> solutions {
             get {
                 return this.solutionsField;
             }
@@ -287,7 +287,7 @@ namespace ApiDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.PlanRuleEntity rule {
+        public CvEntitiesDataContract.PlanRuleEntity rule {
             get {
                 return this.ruleField;
             }
@@ -326,9 +326,9 @@ namespace ApiDataContract {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("agents", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("WelmeRix.IDAEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.IDAEntity")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<WelmeRix.IDAEntity> agents {
+        public System.Collections.Generic.List<CvEntitiesDataContract.IDAEntity> agents {
             get {
                 return this.agentsField;
             }
@@ -347,9 +347,9 @@ namespace ApiDataContract {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("WelmeRix.Tag")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.Tag")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<WelmeRix.Tag> tags {
+        public System.Collections.Generic.List<CvEntitiesDataContract.Tag> tags {
             get {
                 return this.tagsField;
             }
@@ -368,9 +368,9 @@ namespace ApiDataContract {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("serverGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("WelmeRix.ClientGroupEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.ClientGroupEntity")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<WelmeRix.ClientGroupEntity> serverGroups {
+        public System.Collections.Generic.List<CvEntitiesDataContract.ClientGroupEntity> serverGroups {
             get {
                 return this.serverGroupsField;
             }
@@ -450,7 +450,7 @@ namespace ApiDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.PlanEntity plan {
+        public CvEntitiesDataContract.PlanEntity plan {
             get {
                 return this.planField;
             }
@@ -493,7 +493,7 @@ namespace ApiDataContract {
                     // A missing class field still yields an empty instance so callers never
                     // receive null, but the false return marks it as absent.
                     if (this.rule == null) {
-                       fieldValue = new WelmeRix.PlanRuleEntity();
+                       fieldValue = new CvEntitiesDataContract.PlanRuleEntity();
                        return false;
                     }
                     fieldValue = rule;
@@ -518,7 +518,7 @@ namespace ApiDataContract {
                     // Lists follow the same rule: a null list is reported as an empty list and as
                     // not set, so an empty result alone does not prove the field was sent.
                     if (this.regions == null) {
-                       fieldValue = new System.Collections.Generic.List<WelmeRix.RegionEntity>();
+                       fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.RegionEntity>();
                        return false;
                     }
                     fieldValue = regions;
@@ -537,7 +537,7 @@ namespace ApiDataContract {
 
                 if (fieldId == 3552281) {
                     if (this.tags == null) {
-                       fieldValue = new System.Collections.Generic.List<WelmeRix.Tag>();
+                       fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.Tag>();
                        return false;
                     }
                     fieldValue = tags;
@@ -548,7 +548,7 @@ namespace ApiDataContract {
                 case 2:
                 if (fieldId == 12345882) {
                     if (this.solutions == null) {
-                       fieldValue = new System.Collections.Generic.List<WelmeRix.SolutionEntity>();
+                       fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.SolutionEntity>();
                        return false;
                     }
                     fieldValue = solutions;
@@ -582,7 +582,7 @@ namespace ApiDataContract {
                 case 6:
                 if (fieldId == 6364686) {
                     if (this.agents == null) {
-                       fieldValue = new System.Collections.Generic.List<WelmeRix.IDAEntity>();
+                       fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.IDAEntity>();
                        return false;
                     }
                     fieldValue = agents;
@@ -593,7 +593,7 @@ namespace ApiDataContract {
                 case 7:
                 if (fieldId == 4667127) {
                     if (this.serverGroups == null) {
-                       fieldValue = new System.Collections.Generic.List<WelmeRix.ClientGroupEntity>();
+                       fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.ClientGroupEntity>();
                        return false;
                     }
                     fieldValue = serverGroups;
@@ -602,7 +602,7 @@ namespace ApiDataContract {
 
                 if (fieldId == 3443497) {
                     if (this.plan == null) {
-                       fieldValue = new WelmeRix.PlanEntity();
+                       fieldValue = new CvEntitiesDataContract.PlanEntity();
                        return false;
                     }
                     fieldValue = plan;
@@ -649,7 +649,7 @@ namespace ApiDataContract {
                 }
 
                 if (fieldId == 3512060) {
-                    this.rule = (WelmeRix.PlanRuleEntity) fieldValue;
+                    this.rule = (CvEntitiesDataContract.PlanRuleEntity) fieldValue;
                     return;
                 }
 
@@ -667,7 +667,7 @@ namespace ApiDataContract {
                 return;
                 case 1:
                 if (fieldId == 12367871) {
-                    this.regions = (System.Collections.Generic.List<WelmeRix.RegionEntity>) fieldValue;
+                    this.regions = (System.Collections.Generic.List<CvEntitiesDataContract.RegionEntity>) fieldValue;
                     return;
                 }
 
@@ -682,13 +682,13 @@ namespace ApiDataContract {
                 }
 
                 if (fieldId == 3552281) {
-                    this.tags = (System.Collections.Generic.List<WelmeRix.Tag>) fieldValue;
+                    this.tags = (System.Collections.Generic.List<CvEntitiesDataContract.Tag>) fieldValue;
                     return;
                 }
                 return;
                 case 2:
                 if (fieldId == 12345882) {
-                    this.solutions = (System.Collections.Generic.List<WelmeRix.SolutionEntity>) fieldValue;
+                    this.solutions = (System.Collections.Generic.List<CvEntitiesDataContract.SolutionEntity>) fieldValue;
                     return;
                 }
                 return;
@@ -711,18 +711,18 @@ namespace ApiDataContract {
                 return;
                 case 6:
                 if (fieldId == 6364686) {
-                    this.agents = (System.Collections.Generic.List<WelmeRix.IDAEntity>) fieldValue;
+                    this.agents = (System.Collections.Generic.List<CvEntitiesDataContract.IDAEntity>) fieldValue;
                     return;
                 }
                 return;
                 case 7:
                 if (fieldId == 4667127) {
-                    this.serverGroups = (System.Collections.Generic.List<WelmeRix.ClientGroupEntity>) fieldValue;
+                    this.serverGroups = (System.Collections.Generic.List<CvEntitiesDataContract.ClientGroupEntity>) fieldValue;
                     return;
                 }
 
                 if (fieldId == 3443497) {
-                    this.plan = (WelmeRix.PlanEntity) fieldValue;
+                    this.plan = (CvEntitiesDataContract.PlanEntity) fieldValue;
                     return;
                 }
                 return;
@@ -757,26 +757,26 @@ namespace ApiDataContract {
 
                 case 1:
                 if (fieldId == 12367871) {
-                    return new WelmeRix.RegionEntity();
+                    return new CvEntitiesDataContract.RegionEntity();
                 }
 
                 if (fieldId == 3552281) {
-                    return new WelmeRix.Tag();
+                    return new CvEntitiesDataContract.Tag();
                 }
                 return null;
                 case 2:
                 if (fieldId == 12345882) {
-                    return new WelmeRix.SolutionEntity();
+                    return new CvEntitiesDataContract.SolutionEntity();
                 }
                 return null;
                 case 6:
                 if (fieldId == 6364686) {
-                    return new WelmeRix.IDAEntity();
+                    return new CvEntitiesDataContract.IDAEntity();
                 }
                 return null;
                 case 7:
                 if (fieldId == 4667127) {
-                    return new WelmeRix.ClientGroupEntity();
+                    return new CvEntitiesDataContract.ClientGroupEntity();
                 }
                 return null;
                 default:
@@ -1065,7 +1065,7 @@ namespace ApiDataContract {
                         case XmlManagedMsg.AttributeEnum.xmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("regions"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         // These list names use the CvEntitiesMsg namespace, while the
-                        // ListAttribute on the property itself names WelmeRix; callers comparing
+                        // ListAttribute on the property itself names CvEntitiesDataContract; callers comparing
                         // the two sources will see different strings.
                         case XmlManagedMsg.AttributeEnum.ListAttribute:
                         return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.RegionEntity");

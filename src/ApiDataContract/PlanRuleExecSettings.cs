@@ -286,13 +286,13 @@ public class PlanRuleExecSettings : CSMessageBase {
 [DataContractAttribute()]
 public class SupportedSolutions : CSMessageBase {
 
-    private System.Collections.Generic.List<WelmeRix.SolutionEntity> solutionsField;
+    private System.Collections.Generic.List<CvEntitiesDataContract.SolutionEntity> solutionsField;
 
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("solutions", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ListAttribute("WelmeRix.SolutionEntity")]
+    [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.SolutionEntity")]
     [DataMemberAttribute()]
-    public System.Collections.Generic.List<WelmeRix.SolutionEntity> solutions {
+    public System.Collections.Generic.List<CvEntitiesDataContract.SolutionEntity> solutions {
         get {
             return this.solutionsField;
         }
@@ -330,7 +330,7 @@ public class SupportedSolutions : CSMessageBase {
                     // always get a list instance back.
                     if (solutions == null)
                     {
-                        fieldValue = new System.Collections.Generic.List<WelmeRix.SolutionEntity>();
+                        fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.SolutionEntity>();
                         return false;
                     }
                     fieldValue = this.solutions;
@@ -354,7 +354,7 @@ public class SupportedSolutions : CSMessageBase {
                     // The list is stored by reference, not copied, and the cast throws if the
                     // value is not a List of SolutionEntity. A null is accepted and still marks
                     // the field as set.
-                    this.solutions = (System.Collections.Generic.List<WelmeRix.SolutionEntity>) fieldValue;
+                    this.solutions = (System.Collections.Generic.List<CvEntitiesDataContract.SolutionEntity>) fieldValue;
                 }
                 break;
         }
@@ -371,7 +371,7 @@ public class SupportedSolutions : CSMessageBase {
             case 2:
                 if (fieldId == 12345882)
                 {
-                    return new WelmeRix.SolutionEntity();
+                    return new CvEntitiesDataContract.SolutionEntity();
                 }
                 break;
         }

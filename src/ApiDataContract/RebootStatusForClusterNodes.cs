@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 
 using CommonTypes;
 
-using CommandMessageBase = XmlManagedMsg.CSMessageBase;
+using CommandMessageBase = AppDataContract.CSMessageBase;
 using MsgId = XmlManagedMsg.FormatId;
 using Utils = CommonTypes.Utils;
 using CvEntities = CvEntitiesDataContract;

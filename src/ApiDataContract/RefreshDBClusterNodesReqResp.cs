@@ -15,7 +15,7 @@ namespace ApiDataContract
     
     public class RefreshDBClusterNodesReq : CSMessageBase {
         
-        private WelmeRix.InstanceEntity entityField;
+        private CvEntitiesDataContract.InstanceEntity entityField;
         
         /// <summary>
         /// Raised by the entity setter on any assignment, null included, and never cleared here.
@@ -24,7 +24,7 @@ namespace ApiDataContract
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.InstanceEntity entity {
+        public CvEntitiesDataContract.InstanceEntity entity {
             get {
                 return this.entityField;
             }
@@ -70,7 +70,7 @@ namespace ApiDataContract
                             // Null gives a new empty InstanceEntity and false, so callers always
                             // get an object but treat it as absent.
                             if ((this.entity == null)) {
-                                fieldValue = new WelmeRix.InstanceEntity();
+                                fieldValue = new CvEntitiesDataContract.InstanceEntity();
                                 return false;
                             }
                             fieldValue = this.entity;
@@ -94,7 +94,7 @@ namespace ApiDataContract
                 case 1:
                     switch (fieldId) {
                         case 10347491:
-                            this.entity = ((WelmeRix.InstanceEntity)(fieldValue));
+                            this.entity = ((CvEntitiesDataContract.InstanceEntity)(fieldValue));
                             break;
                     }
                     break;
@@ -217,7 +217,7 @@ namespace ApiDataContract
     
     public class RefreshDBClusterNodesResp : CSMessageBase {
         
-        private WelmeRix.ClientEntity primaryNodeField;
+        private CvEntitiesDataContract.ClientEntity primaryNodeField;
         
         /// <summary>
         /// Raised by the primaryNode setter even for null, and never cleared here.
@@ -230,7 +230,7 @@ namespace ApiDataContract
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.ClientEntity primaryNode {
+        public CvEntitiesDataContract.ClientEntity primaryNode {
             get {
                 return this.primaryNodeField;
             }
@@ -295,7 +295,7 @@ namespace ApiDataContract
                             // A null node gives an empty ClientEntity and false, so callers never
                             // receive null for a known id.
                             if ((this.primaryNode == null)) {
-                                fieldValue = new WelmeRix.ClientEntity();
+                                fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
                             }
                             fieldValue = this.primaryNode;
@@ -330,7 +330,7 @@ namespace ApiDataContract
                 case 2:
                     switch (fieldId) {
                         case 4677412:
-                            this.primaryNode = ((WelmeRix.ClientEntity)(fieldValue));
+                            this.primaryNode = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                             break;
                     }
                     break;

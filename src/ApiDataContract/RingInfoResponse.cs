@@ -13,7 +13,7 @@ namespace ApiDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_RingInfoResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RingInfoResponse : XmlManagedMsg.CSMessageBase {
+    public class RingInfoResponse : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// A bool defaults to false. Only isGovCloudFieldSpecified distinguishes an explicit false

@@ -13,7 +13,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_SQLBrowseReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SQLBrowseReq : XmlManagedMsg.CSMessageBase {
+    public class SQLBrowseReq : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// The ulong fields default to 0 and are indistinguishable from an explicit 0 except
@@ -23,7 +23,7 @@ namespace ApiDataContract {
         
         private ulong jobidField;
         
-        private WelmeRix.GenericEntity genericEntityField;
+        private CvEntitiesDataContract.GenericEntity genericEntityField;
         
         /// <summary>
         /// Held as raw ints. No values are checked here, so any integer list is accepted.
@@ -68,7 +68,7 @@ namespace ApiDataContract {
         
         [DataMember]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public WelmeRix.GenericEntity genericEntity {
+        public CvEntitiesDataContract.GenericEntity genericEntity {
             get {
                 return this.genericEntityField;
             }
@@ -166,7 +166,7 @@ namespace ApiDataContract {
                     {
                         if((genericEntity == null))
                         {
-                            fieldValue = (new WelmeRix.GenericEntity());
+                            fieldValue = (new CvEntitiesDataContract.GenericEntity());
                             return false;
                         }
 
@@ -239,7 +239,7 @@ namespace ApiDataContract {
                 case 0:
                     if((fieldId == 15522970))
                     {
-                        genericEntity = ((WelmeRix.GenericEntity)(fieldValue));
+                        genericEntity = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
                         return;
                     }
                     return;

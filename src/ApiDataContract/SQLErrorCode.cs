@@ -14,7 +14,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_SQLErrorCode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SQLErrorCode : XmlManagedMsg.CSMessageBase {
+    public class SQLErrorCode : AppDataContract.CSMessageBase {
         
         private string errorMessageField;
         

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_ServerSummaryResp", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class ServerSummaryResp : XmlManagedMsg.CSMessageBase
+    public class ServerSummaryResp : AppDataContract.CSMessageBase
     {
         private long numDevicesField;
 

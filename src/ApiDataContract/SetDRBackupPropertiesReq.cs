@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using ValroRen;
-using WelmeRix;
+using CvEntitiesDataContract;
 using CommonDataContract;
 namespace ApiDataContract
 {

@@ -15,7 +15,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_SnapCloneOperationInput", Namespace="", IsNullable=false)]
     [Serializable()]
     [DataContract()]
-    public class SnapCloneOperationInput : XmlManagedMsg.CSMessageBase
+    public class SnapCloneOperationInput : AppDataContract.CSMessageBase
     {
 
         /// <summary>

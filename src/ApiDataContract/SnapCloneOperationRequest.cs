@@ -15,7 +15,7 @@ namespace ApiDataContract
     [System.Xml.Serialization.XmlRootAttribute("Api_SnapCloneOperationRequest", Namespace="", IsNullable=false)]
     [Serializable()]
     [DataContract()]
-    public class SnapCloneOperationRequest : XmlManagedMsg.CSMessageBase
+    public class SnapCloneOperationRequest : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace ApiDataContract
     [Serializable()]
     [DataContract()]
 
-    public class SnapCloneOperationResponse : XmlManagedMsg.CSMessageBase
+    public class SnapCloneOperationResponse : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace ApiDataContract
 [System.Serializable]
 [System.Xml.Serialization.XmlRoot("Api_StoragePoolInfo", Namespace = "", IsNullable = false)]
 [System.Runtime.Serialization.DataContract]
-public class StoragePoolInfo : XmlManagedMsg.CSMessageBase
+public class StoragePoolInfo : AppDataContract.CSMessageBase
 {
 
     /// <summary>

@@ -19,7 +19,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_UpdateCrmArchivePolicy", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateCrmArchivePolicy : XmlManagedMsg.CSMessageBase
+    public class UpdateCrmArchivePolicy : AppDataContract.CSMessageBase
     {
 
         /// <summary>

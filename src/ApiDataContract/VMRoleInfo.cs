@@ -10,7 +10,7 @@ namespace ApiDataContract {
         [SerializableAttribute()]
         [DataContractAttribute()]
         [XmlRootAttribute("Api_VMRoleInfo", Namespace="", IsNullable=false)]
-public class VMRoleInfo : XmlManagedMsg.CSMessageBase {
+public class VMRoleInfo : AppDataContract.CSMessageBase {
     
     private System.Collections.Generic.List<string> accessScopesField;
     

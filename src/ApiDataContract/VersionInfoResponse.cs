@@ -14,7 +14,7 @@ namespace ApiDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_VersionInfoResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VersionInfoResponse : XmlManagedMsg.CSMessageBase {
+    public class VersionInfoResponse : AppDataContract.CSMessageBase {
         
         private string coreApiField;
         

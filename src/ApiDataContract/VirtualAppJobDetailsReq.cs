@@ -43,7 +43,7 @@ namespace ApiDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.ClientEntity client {
+        public CvEntitiesDataContract.ClientEntity client {
             get { return this.clientField; }
             set {
                 this.clientField = value;
@@ -55,12 +55,12 @@ namespace ApiDataContract {
             get {return this.clientFieldSpecified; }
             set {}
         }
-        private WelmeRix.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
         public bool clientFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.VirtualAppEntity entity {
+        public CvEntitiesDataContract.VirtualAppEntity entity {
             get { return this.entityField; }
             set {
                 this.entityField = value;
@@ -72,7 +72,7 @@ namespace ApiDataContract {
             get {return this.entityFieldSpecified; }
             set {}
         }
-        private WelmeRix.VirtualAppEntity entityField;
+        private CvEntitiesDataContract.VirtualAppEntity entityField;
         public bool entityFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -110,7 +110,7 @@ namespace ApiDataContract {
 							// caller never gets a null object and is told the field is unset. This
 							// happens even when entityFieldSpecified is true, because assigning
 							// null through the setter still marks the field as specified.
-							if ((entity == null)) {fieldValue = new WelmeRix.VirtualAppEntity(); return false;}
+							if ((entity == null)) {fieldValue = new CvEntitiesDataContract.VirtualAppEntity(); return false;}
 							fieldValue = entity; return entityFieldSpecified;
 						case 13192711:
 							// For value-type fields, the stored value is returned even when the
@@ -136,7 +136,7 @@ namespace ApiDataContract {
 							// This follows the same rule as entity: a null client comes back as a
 							// new ClientEntity, and the result is false no matter what
 							// clientFieldSpecified says.
-							if ((client == null)) {fieldValue = new WelmeRix.ClientEntity(); return false;}
+							if ((client == null)) {fieldValue = new CvEntitiesDataContract.ClientEntity(); return false;}
 							fieldValue = client; return clientFieldSpecified;
 						default:
 							return false;
@@ -156,7 +156,7 @@ namespace ApiDataContract {
 				case 1:
 					switch (fieldId){
 						case 10347491:
-							entity = ((WelmeRix.VirtualAppEntity)(fieldValue));
+							entity = ((CvEntitiesDataContract.VirtualAppEntity)(fieldValue));
 							break;
 						case 13192711:
 							replicationId = ((int)(fieldValue));
@@ -176,7 +176,7 @@ namespace ApiDataContract {
 							recoveryEntityId = ((int)(fieldValue));
 							break;
 						case 1242059:
-							client = ((WelmeRix.ClientEntity)(fieldValue));
+							client = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
 							break;
 					}
 					break;

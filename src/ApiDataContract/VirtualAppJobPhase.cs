@@ -39,7 +39,7 @@ namespace ApiDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.ZenlaLio startTime {
+        public CvEntitiesDataContract.ZenlaLio startTime {
             get { return this.startTimeField; }
             set {
                 this.startTimeField = value;
@@ -51,12 +51,12 @@ namespace ApiDataContract {
             get {return this.startTimeFieldSpecified; }
             set {}
         }
-        private WelmeRix.ZenlaLio startTimeField;
+        private CvEntitiesDataContract.ZenlaLio startTimeField;
         public bool startTimeFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.ZenlaLio endTime {
+        public CvEntitiesDataContract.ZenlaLio endTime {
             get { return this.endTimeField; }
             set {
                 this.endTimeField = value;
@@ -68,7 +68,7 @@ namespace ApiDataContract {
             get {return this.endTimeFieldSpecified; }
             set {}
         }
-        private WelmeRix.ZenlaLio endTimeField;
+        private CvEntitiesDataContract.ZenlaLio endTimeField;
         public bool endTimeFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -107,7 +107,7 @@ namespace ApiDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.GenericEntity entity {
+        public CvEntitiesDataContract.GenericEntity entity {
             get { return this.entityField; }
             set {
                 this.entityField = value;
@@ -119,7 +119,7 @@ namespace ApiDataContract {
             get {return this.entityFieldSpecified; }
             set {}
         }
-        private WelmeRix.GenericEntity entityField;
+        private CvEntitiesDataContract.GenericEntity entityField;
         public bool entityFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -171,7 +171,7 @@ namespace ApiDataContract {
 						case 10347491:
 							// A null entity produces a new GenericEntity and false, even when
 							// entityFieldSpecified is true. This keeps a null out of fieldValue.
-							if ((entity == null)) {fieldValue = new WelmeRix.GenericEntity(); return false;}
+							if ((entity == null)) {fieldValue = new CvEntitiesDataContract.GenericEntity(); return false;}
 							fieldValue = entity; return entityFieldSpecified;
 						default:
 							return false;
@@ -185,7 +185,7 @@ namespace ApiDataContract {
 						case 1411663:
 							// StartTime and endTime are both ZenlaLio. A null value for either one
 							// returns a new ZenlaLio with false.
-							if ((startTime == null)) {fieldValue = new WelmeRix.ZenlaLio(); return false;}
+							if ((startTime == null)) {fieldValue = new CvEntitiesDataContract.ZenlaLio(); return false;}
 							fieldValue = startTime; return startTimeFieldSpecified;
 						case 9874633:
 							// A null phaseInfo returns a new VirtualAppPhaseInfo, not null, and
@@ -198,7 +198,7 @@ namespace ApiDataContract {
 				case 4:
 					switch (fieldId){
 						case 3369544:
-							if ((endTime == null)) {fieldValue = new WelmeRix.ZenlaLio(); return false;}
+							if ((endTime == null)) {fieldValue = new CvEntitiesDataContract.ZenlaLio(); return false;}
 							fieldValue = endTime; return endTimeFieldSpecified;
 						case 13488114:
 							fieldValue = status; return statusFieldSpecified;
@@ -242,7 +242,7 @@ namespace ApiDataContract {
 				case 1:
 					switch (fieldId){
 						case 10347491:
-							entity = ((WelmeRix.GenericEntity)(fieldValue));
+							entity = ((CvEntitiesDataContract.GenericEntity)(fieldValue));
 							break;
 					}
 					break;
@@ -255,7 +255,7 @@ namespace ApiDataContract {
 							phase = ((ApiDataContract.VirtualAppJobPhaseType)(fieldValue));
 							break;
 						case 1411663:
-							startTime = ((WelmeRix.ZenlaLio)(fieldValue));
+							startTime = ((CvEntitiesDataContract.ZenlaLio)(fieldValue));
 							break;
 						case 9874633:
 							phaseInfo = ((ApiDataContract.VirtualAppPhaseInfo)(fieldValue));
@@ -265,7 +265,7 @@ namespace ApiDataContract {
 				case 4:
 					switch (fieldId){
 						case 3369544:
-							endTime = ((WelmeRix.ZenlaLio)(fieldValue));
+							endTime = ((CvEntitiesDataContract.ZenlaLio)(fieldValue));
 							break;
 						case 13488114:
 							status = ((ApiDataContract.VirtualAppPhaseState)(fieldValue));

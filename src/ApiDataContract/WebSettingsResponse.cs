@@ -14,7 +14,7 @@ namespace ApiDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_WebSettingsResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WebSettingsResponse : XmlManagedMsg.CSMessageBase {
+    public class WebSettingsResponse : AppDataContract.CSMessageBase {
         
         private string offeringsOverrideField;
         

@@ -14,7 +14,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_UpdatePlanFeatures", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdatePlanFeatures : XmlManagedMsg.CSMessageBase {
+    public class UpdatePlanFeatures : AppDataContract.CSMessageBase {
         
         private bool dlpFeatureField;
         
@@ -500,7 +500,7 @@ namespace ApiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_UpdatePlanTags", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdatePlanTags : XmlManagedMsg.CSMessageBase {
+    public class UpdatePlanTags : AppDataContract.CSMessageBase {
         
         private AppDataContract.ListOperationType planTagOperationTypeField;
         

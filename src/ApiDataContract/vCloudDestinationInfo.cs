@@ -44,7 +44,7 @@ namespace ApiDataContract
         private System.Collections.Generic.List<vCloudDestinationInfoNic> nicsField;
         public bool nicsFieldSpecified;
 
-        private WelmeRix.NameValue osTypeField;
+        private CvEntitiesDataContract.NameValue osTypeField;
         public bool osTypeFieldSpecified;
 
         private string dataStoreField;
@@ -223,7 +223,7 @@ namespace ApiDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.NameValue osType
+        public CvEntitiesDataContract.NameValue osType
         {
             get
             {
@@ -380,7 +380,7 @@ namespace ApiDataContract
 					// not set, so callers never receive null for this field.
 					if(this.osType == null)
 					{
-						fieldValue = new WelmeRix.NameValue();
+						fieldValue = new CvEntitiesDataContract.NameValue();
 						return false;
 					}
 					fieldValue = this.osType;
@@ -520,7 +520,7 @@ namespace ApiDataContract
 				// Check if fieldId matches 'osType'
 				if(fieldId==15105854)
 				{
-					osType = (WelmeRix.NameValue)fieldValue;
+					osType = (CvEntitiesDataContract.NameValue)fieldValue;
 					break;
 				}
 				break;

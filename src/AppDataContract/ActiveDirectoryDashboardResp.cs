@@ -394,7 +394,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_ActiveDirectoryDashboardResp", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class ActiveDirectoryDashboardResp : XmlManagedMsg.CSMessageBase
+    public partial class ActiveDirectoryDashboardResp : AppDataContract.CSMessageBase
     {
         
         private Office365Reports reportsField;

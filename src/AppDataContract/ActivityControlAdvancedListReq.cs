@@ -12,7 +12,7 @@ namespace AppDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_ActivityControlAdvancedListReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ActivityControlAdvancedListReq : XmlManagedMsg.CSMessageBase
+    public class ActivityControlAdvancedListReq : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Stays null and unset until it is assigned through the property.

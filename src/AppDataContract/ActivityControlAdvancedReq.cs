@@ -12,7 +12,7 @@ namespace AppDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_ActivityControlAdvancedReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ActivityControlAdvancedReq : XmlManagedMsg.CSMessageBase
+    public class ActivityControlAdvancedReq : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// No list is created by default, so acObjects stays null until it is assigned.

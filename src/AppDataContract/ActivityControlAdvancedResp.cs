@@ -12,7 +12,7 @@ namespace AppDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_ActivityControlAdvancedResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ActivityControlAdvancedResp : XmlManagedMsg.CSMessageBase
+    public class ActivityControlAdvancedResp : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Stays null until it is assigned, and is unset until then.

@@ -9,7 +9,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_AmazonInstanceInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AmazonInstanceInfo : XmlManagedMsg.CSMessageBase
+    public class AmazonInstanceInfo : AppDataContract.CSMessageBase
     {
 
         private string awsAccountIdField;

@@ -11,7 +11,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_PushFirewallConfigurationRequest", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
     [DataContract]
-	public class PushFirewallConfigurationRequest : XmlManagedMsg.CSMessageBase
+	public class PushFirewallConfigurationRequest : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// The list is held by reference. Whatever list the caller assigns is the same object that
@@ -194,7 +194,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_PushFirewallConfigurationResponse", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
     [DataContract]
-	public class PushFirewallConfigurationResponse : XmlManagedMsg.CSMessageBase
+	public class PushFirewallConfigurationResponse : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// This holds one result per entity. Matching results to the request's entities is left to
@@ -332,7 +332,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_CapabilityMask", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
     [DataContract]
-	public class CapabilityMask : XmlManagedMsg.CSMessageBase
+	public class CapabilityMask : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// The bitmask is stored as a signed 64-bit value. A mask with the top bit set reads back
@@ -466,7 +466,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_GetFailedItemRequest", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
     [DataContract]
-	public class GetFailedItemRequest : XmlManagedMsg.CSMessageBase
+	public class GetFailedItemRequest : AppDataContract.CSMessageBase
 	{
 		private long jobIdField;
 		public bool jobIdFieldSpecified;
@@ -649,7 +649,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_GetFailedItemResponse", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
     [DataContract]
-	public class GetFailedItemResponse : XmlManagedMsg.CSMessageBase
+	public class GetFailedItemResponse : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// The error string and error code are XML attributes, while the failed items are repeated
@@ -886,7 +886,7 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_ClientUserProfileMap", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
     [DataContract]
-	public class ClientUserProfileMap : XmlManagedMsg.CSMessageBase
+	public class ClientUserProfileMap : AppDataContract.CSMessageBase
 	{
 		private CvEntitiesDataContract.UserEntity registeredUserField;
 		public bool registeredUserFieldSpecified;

@@ -11,7 +11,7 @@ namespace AppDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_SecurityAssociation", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class SecurityAssociation : XmlManagedMsg.CSMessageBase
+    public class SecurityAssociation : AppDataContract.CSMessageBase
     {
         [global::System.Xml.Serialization.XmlElementAttribute(Form= global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -319,7 +319,7 @@ namespace AppDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_UpdateSecurityAssociationRequest", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateSecurityAssociationRequest : XmlManagedMsg.CSMessageBase
+    public class UpdateSecurityAssociationRequest : AppDataContract.CSMessageBase
     {
         [global::System.Xml.Serialization.XmlElementAttribute(Form= global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -595,7 +595,7 @@ namespace AppDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_GetJobErrorDecisionReq", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class GetJobErrorDecisionReq : XmlManagedMsg.CSMessageBase
+    public class GetJobErrorDecisionReq : AppDataContract.CSMessageBase
     {
         [global::System.Xml.Serialization.XmlElementAttribute(Form= global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -786,7 +786,7 @@ namespace AppDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_GetJobErrorDecisionResp", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class GetJobErrorDecisionResp : XmlManagedMsg.CSMessageBase
+    public class GetJobErrorDecisionResp : AppDataContract.CSMessageBase
     {
         [global::System.Xml.Serialization.XmlElementAttribute(Form= global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -973,7 +973,7 @@ namespace AppDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_SetJobErrorDecision", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class SetJobErrorDecision : XmlManagedMsg.CSMessageBase
+    public class SetJobErrorDecision : AppDataContract.CSMessageBase
     {
         [global::System.Xml.Serialization.XmlElementAttribute(Form= global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -1250,7 +1250,7 @@ namespace AppDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("App_GetNetworkThrottleReq", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class GetNetworkThrottleReq : XmlManagedMsg.CSMessageBase
+    public class GetNetworkThrottleReq : AppDataContract.CSMessageBase
     {
         [global::System.Xml.Serialization.XmlElementAttribute(Form= global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]

@@ -658,7 +658,7 @@ namespace AppDataContract{
     [Serializable]
     [XmlRoot("App_InstanceType", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class InstanceType : XmlManagedMsg.CSMessageBase
+    public class InstanceType : AppDataContract.CSMessageBase
     {
 
       private int appTypeField;

@@ -23,15 +23,15 @@ namespace AppDataContract {
         public System.Boolean modifiedTimeFieldSpecified;
         private AppDataContract.CSFailoverOperationStatus operationStatusField;
         public System.Boolean operationStatusFieldSpecified;
-        private WelmeRix.ClientEntity selectedHyperVisorClientField;
+        private CvEntitiesDataContract.ClientEntity selectedHyperVisorClientField;
         public System.Boolean selectedHyperVisorClientFieldSpecified;
-        private WelmeRix.SubtaskEntity tlScheduleField;
+        private CvEntitiesDataContract.SubtaskEntity tlScheduleField;
         public System.Boolean tlScheduleFieldSpecified;
         private AppDataContract.CSFailoverConfigStatus configStatusField;
         public System.Boolean configStatusFieldSpecified;
         private System.Boolean isFirewallConfigurationNeededOnSourceClientField;
         public System.Boolean isFirewallConfigurationNeededOnSourceClientFieldSpecified;
-        private WelmeRix.TaskEntity backupSchedulePolicyInfoField;
+        private CvEntitiesDataContract.TaskEntity backupSchedulePolicyInfoField;
         public System.Boolean backupSchedulePolicyInfoFieldSpecified;
         private System.Boolean isAutomaticFailoverEnabledField;
         public System.Boolean isAutomaticFailoverEnabledFieldSpecified;
@@ -39,7 +39,7 @@ namespace AppDataContract {
         public System.Boolean enableTestFailoverGUIFieldSpecified;
         private AppDataContract.CSFailoverMonitoringClients monitoringClientsField;
         public System.Boolean monitoringClientsFieldSpecified;
-        private WelmeRix.StoragePolicyEntity backupStoragePolicyField;
+        private CvEntitiesDataContract.StoragePolicyEntity backupStoragePolicyField;
         public System.Boolean backupStoragePolicyFieldSpecified;
         private AppDataContract.FirewallTopologyInfo proxyFireWallTopologyInfoField;
         public System.Boolean proxyFireWallTopologyInfoFieldSpecified;
@@ -49,21 +49,21 @@ namespace AppDataContract {
         public System.Boolean inheritedFirewallOptionsFieldSpecified;
         private AppDataContract.FirewallTopologyInfo testFireWallTopologyInfoField;
         public System.Boolean testFireWallTopologyInfoFieldSpecified;
-        private WelmeRix.FWTopologyEntity testFailoverFirewallTopologyField;
+        private CvEntitiesDataContract.FWTopologyEntity testFailoverFirewallTopologyField;
         public System.Boolean testFailoverFirewallTopologyFieldSpecified;
         private System.Boolean isDRCSConfiguredField;
         public System.Boolean isDRCSConfiguredFieldSpecified;
-        private WelmeRix.PlanEntity planField;
+        private CvEntitiesDataContract.PlanEntity planField;
         public System.Boolean planFieldSpecified;
-        private WelmeRix.SubClientEntity currentActiveNodeField;
+        private CvEntitiesDataContract.SubClientEntity currentActiveNodeField;
         public System.Boolean currentActiveNodeFieldSpecified;
-        private System.Collections.Generic.List<WelmeRix.ClientEntity> hyperVisorClientListField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> hyperVisorClientListField;
         public System.Boolean hyperVisorClientListFieldSpecified;
         private System.Boolean preserveDisksField;
         public System.Boolean preserveDisksFieldSpecified;
         private System.String timestampField;
         public System.Boolean timestampFieldSpecified;
-        private WelmeRix.AlertEntity alertEntityField;
+        private CvEntitiesDataContract.AlertEntity alertEntityField;
         public System.Boolean alertEntityFieldSpecified;
         private System.Boolean isDRInstanceConfigurationPendingField;
         public System.Boolean isDRInstanceConfigurationPendingFieldSpecified;
@@ -147,7 +147,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.ClientEntity selectedHyperVisorClient {
+        public CvEntitiesDataContract.ClientEntity selectedHyperVisorClient {
             get {
                 return this.selectedHyperVisorClientField;
             }
@@ -164,7 +164,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.SubtaskEntity tlSchedule {
+        public CvEntitiesDataContract.SubtaskEntity tlSchedule {
             get {
                 return this.tlScheduleField;
             }
@@ -215,7 +215,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.TaskEntity backupSchedulePolicyInfo {
+        public CvEntitiesDataContract.TaskEntity backupSchedulePolicyInfo {
             get {
                 return this.backupSchedulePolicyInfoField;
             }
@@ -283,7 +283,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.StoragePolicyEntity backupStoragePolicy {
+        public CvEntitiesDataContract.StoragePolicyEntity backupStoragePolicy {
             get {
                 return this.backupStoragePolicyField;
             }
@@ -368,7 +368,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.FWTopologyEntity testFailoverFirewallTopology {
+        public CvEntitiesDataContract.FWTopologyEntity testFailoverFirewallTopology {
             get {
                 return this.testFailoverFirewallTopologyField;
             }
@@ -402,7 +402,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.PlanEntity plan {
+        public CvEntitiesDataContract.PlanEntity plan {
             get {
                 return this.planField;
             }
@@ -419,7 +419,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.SubClientEntity currentActiveNode {
+        public CvEntitiesDataContract.SubClientEntity currentActiveNode {
             get {
                 return this.currentActiveNodeField;
             }
@@ -440,9 +440,9 @@ namespace AppDataContract {
         /// set, but adding items to the existing list does not change the flag.
         /// </summary>
         [System.Xml.Serialization.XmlElement("hyperVisorClientList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("WelmeRix.ClientEntity")]
+        [ListAttribute("CvEntitiesDataContract.ClientEntity")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<WelmeRix.ClientEntity> hyperVisorClientList {
+        public System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> hyperVisorClientList {
             get {
                 return this.hyperVisorClientListField;
             }
@@ -493,7 +493,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.AlertEntity alertEntity {
+        public CvEntitiesDataContract.AlertEntity alertEntity {
             get {
                 return this.alertEntityField;
             }
@@ -868,7 +868,7 @@ namespace AppDataContract {
                 case 10382941:
                 fieldValue = this.selectedHyperVisorClient;
                 if (null == this.selectedHyperVisorClient) {
-                    fieldValue = new WelmeRix.ClientEntity();
+                    fieldValue = new CvEntitiesDataContract.ClientEntity();
                     return false;
                 }
                 return this.selectedHyperVisorClientFieldSpecified;
@@ -905,7 +905,7 @@ namespace AppDataContract {
                 case 16732512:
                 fieldValue = this.hyperVisorClientList;
                 if (null == this.hyperVisorClientList) {
-                    fieldValue = new System.Collections.Generic.List<WelmeRix.ClientEntity>();
+                    fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity>();
                     return false;
                 }
                 return this.hyperVisorClientListFieldSpecified;
@@ -918,7 +918,7 @@ namespace AppDataContract {
                 case 6753583:
                 fieldValue = this.tlSchedule;
                 if (null == this.tlSchedule) {
-                    fieldValue = new WelmeRix.SubtaskEntity();
+                    fieldValue = new CvEntitiesDataContract.SubtaskEntity();
                     return false;
                 }
                 return this.tlScheduleFieldSpecified;
@@ -961,7 +961,7 @@ namespace AppDataContract {
                 case 4121695:
                 fieldValue = this.alertEntity;
                 if (null == this.alertEntity) {
-                    fieldValue = new WelmeRix.AlertEntity();
+                    fieldValue = new CvEntitiesDataContract.AlertEntity();
                     return false;
                 }
                 return this.alertEntityFieldSpecified;
@@ -1013,21 +1013,21 @@ namespace AppDataContract {
                 case 4746067:
                 fieldValue = this.testFailoverFirewallTopology;
                 if (null == this.testFailoverFirewallTopology) {
-                    fieldValue = new WelmeRix.FWTopologyEntity();
+                    fieldValue = new CvEntitiesDataContract.FWTopologyEntity();
                     return false;
                 }
                 return this.testFailoverFirewallTopologyFieldSpecified;
                 case 3443497:
                 fieldValue = this.plan;
                 if (null == this.plan) {
-                    fieldValue = new WelmeRix.PlanEntity();
+                    fieldValue = new CvEntitiesDataContract.PlanEntity();
                     return false;
                 }
                 return this.planFieldSpecified;
                 case 2065537:
                 fieldValue = this.currentActiveNode;
                 if (null == this.currentActiveNode) {
-                    fieldValue = new WelmeRix.SubClientEntity();
+                    fieldValue = new CvEntitiesDataContract.SubClientEntity();
                     return false;
                 }
                 return this.currentActiveNodeFieldSpecified;
@@ -1078,14 +1078,14 @@ namespace AppDataContract {
                 case 13957209:
                 fieldValue = this.backupSchedulePolicyInfo;
                 if (null == this.backupSchedulePolicyInfo) {
-                    fieldValue = new WelmeRix.TaskEntity();
+                    fieldValue = new CvEntitiesDataContract.TaskEntity();
                     return false;
                 }
                 return this.backupSchedulePolicyInfoFieldSpecified;
                 case 8351979:
                 fieldValue = this.backupStoragePolicy;
                 if (null == this.backupStoragePolicy) {
-                    fieldValue = new WelmeRix.StoragePolicyEntity();
+                    fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                     return false;
                 }
                 return this.backupStoragePolicyFieldSpecified;
@@ -1164,7 +1164,7 @@ namespace AppDataContract {
             case 1:
                 switch (fieldId) {
                 case 10382941:
-                this.selectedHyperVisorClient = (WelmeRix.ClientEntity)fieldValue;
+                this.selectedHyperVisorClient = (CvEntitiesDataContract.ClientEntity)fieldValue;
                 break;
                 case 16178351:
                 this.testFireWallTopologyInfo = (AppDataContract.FirewallTopologyInfo)fieldValue;
@@ -1185,7 +1185,7 @@ namespace AppDataContract {
                 this.isFirewallConfigurationNeededOnSourceClient = (System.Boolean)fieldValue;
                 break;
                 case 16732512:
-                this.hyperVisorClientList = (System.Collections.Generic.List<WelmeRix.ClientEntity>)fieldValue;
+                this.hyperVisorClientList = (System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity>)fieldValue;
                 break;
                 default:
                 break;
@@ -1194,7 +1194,7 @@ namespace AppDataContract {
             case 3:
                 switch (fieldId) {
                 case 6753583:
-                this.tlSchedule = (WelmeRix.SubtaskEntity)fieldValue;
+                this.tlSchedule = (CvEntitiesDataContract.SubtaskEntity)fieldValue;
                 break;
                 case 8433263:
                 this.readOnlyProductionFailoverNode = (AppDataContract.CSDRFailoverNode)fieldValue;
@@ -1221,7 +1221,7 @@ namespace AppDataContract {
             case 5:
                 switch (fieldId) {
                 case 4121695:
-                this.alertEntity = (WelmeRix.AlertEntity)fieldValue;
+                this.alertEntity = (CvEntitiesDataContract.AlertEntity)fieldValue;
                 break;
                 default:
                 break;
@@ -1257,13 +1257,13 @@ namespace AppDataContract {
                 this.proxyFireWallTopologyInfo = (AppDataContract.FirewallTopologyInfo)fieldValue;
                 break;
                 case 4746067:
-                this.testFailoverFirewallTopology = (WelmeRix.FWTopologyEntity)fieldValue;
+                this.testFailoverFirewallTopology = (CvEntitiesDataContract.FWTopologyEntity)fieldValue;
                 break;
                 case 3443497:
-                this.plan = (WelmeRix.PlanEntity)fieldValue;
+                this.plan = (CvEntitiesDataContract.PlanEntity)fieldValue;
                 break;
                 case 2065537:
-                this.currentActiveNode = (WelmeRix.SubClientEntity)fieldValue;
+                this.currentActiveNode = (CvEntitiesDataContract.SubClientEntity)fieldValue;
                 break;
                 case 11968397:
                 this.isFirewallConfiguredOnSourceClient = (System.Boolean)fieldValue;
@@ -1302,10 +1302,10 @@ namespace AppDataContract {
             case 9:
                 switch (fieldId) {
                 case 13957209:
-                this.backupSchedulePolicyInfo = (WelmeRix.TaskEntity)fieldValue;
+                this.backupSchedulePolicyInfo = (CvEntitiesDataContract.TaskEntity)fieldValue;
                 break;
                 case 8351979:
-                this.backupStoragePolicy = (WelmeRix.StoragePolicyEntity)fieldValue;
+                this.backupStoragePolicy = (CvEntitiesDataContract.StoragePolicyEntity)fieldValue;
                 break;
                 case 2940539:
                 this.sourceFirewallConfiguration = (AppDataContract.FireWallConfiguration)fieldValue;
@@ -1339,7 +1339,7 @@ namespace AppDataContract {
             case 2:
                 switch (fieldId) {
                 case 16732512:
-                    return new WelmeRix.ClientEntity();
+                    return new CvEntitiesDataContract.ClientEntity();
                 default:
                 break;
             }

@@ -15,7 +15,7 @@ namespace AppDataContract
         
         public bool webConsoleUrlFieldSpecified;
 
-        private WelmeRix.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
 
         public bool clientFieldSpecified;
 
@@ -51,7 +51,7 @@ namespace AppDataContract
 
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]        
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.ClientEntity client
+        public CvEntitiesDataContract.ClientEntity client
         {
             get {
                         return this.clientField;
@@ -132,7 +132,7 @@ namespace AppDataContract
                     switch (fieldId) {
                         case 1242059:
                             if (((object)(this.client) == null)) {
-                                fieldValue = new WelmeRix.ClientEntity();
+                                fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
                             }
                             fieldValue = this.client;
@@ -170,7 +170,7 @@ namespace AppDataContract
                 case 9:
                     switch (fieldId) {
                         case 1242059:
-                            this.client = ((WelmeRix.ClientEntity)(fieldValue));
+                            this.client = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                             return;
                     }
                     break;
@@ -503,14 +503,14 @@ namespace AppDataContract
     [global::System.Runtime.Serialization.DataContractAttribute()]      
     public class GetSubclientsForBackupsetResp : CSMessageBase
     {
-        private global::System.Collections.Generic.List<WelmeRix.SubClientEntity> subclientsField;
+        private global::System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity> subclientsField;
 
         public bool subclientsFieldSpecified;
 
         [global::System.Xml.Serialization.XmlElementAttribute("subclients", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]        
-        [XmlManagedMsg.ListAttribute("WelmeRix.SubClientEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.SubClientEntity")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Collections.Generic.List<WelmeRix.SubClientEntity> subclients
+        public global::System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity> subclients
         {
             get {
                         return this.subclientsField;
@@ -543,7 +543,7 @@ namespace AppDataContract
                             // A missing list is handed back as a new empty list with false, so
                             // callers can iterate it without a null check.
                             if ((this.subclients == null)) {
-                                fieldValue = new global::System.Collections.Generic.List<WelmeRix.SubClientEntity>();
+                                fieldValue = new global::System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity>();
                                 return false;
                             }
                             fieldValue = this.subclients;
@@ -561,7 +561,7 @@ namespace AppDataContract
                 case 8:
                     switch (fieldId) {
                         case 12795848:
-                            this.subclients = ((global::System.Collections.Generic.List<WelmeRix.SubClientEntity>)(fieldValue));
+                            this.subclients = ((global::System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity>)(fieldValue));
                             return;
                     } // end of inner switch
                 break;
@@ -578,7 +578,7 @@ namespace AppDataContract
                 case 8:
                     switch (fieldId) {
                         case 12795848:
-                            return new WelmeRix.SubClientEntity();
+                            return new CvEntitiesDataContract.SubClientEntity();
                         default:
                             break;
                     } // end of inner switch
@@ -669,13 +669,13 @@ namespace AppDataContract
     [global::System.Runtime.Serialization.DataContractAttribute()]      
     public class GetHFSSubclientEntityRequest : CSMessageBase
     {
-        private WelmeRix.SubclientPolicyEntity subclientPolicyField;
+        private CvEntitiesDataContract.SubclientPolicyEntity subclientPolicyField;
 
         public bool subclientPolicyFieldSpecified;
 
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]        
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.SubclientPolicyEntity subclientPolicy
+        public CvEntitiesDataContract.SubclientPolicyEntity subclientPolicy
         {
             get {
                         return this.subclientPolicyField;
@@ -706,7 +706,7 @@ namespace AppDataContract
                             // A missing policy comes back as a new empty SubclientPolicyEntity
                             // with false.
                             if (((object)(this.subclientPolicy) == null)) {
-                                fieldValue = new WelmeRix.SubclientPolicyEntity();
+                                fieldValue = new CvEntitiesDataContract.SubclientPolicyEntity();
                                 return false;
                             }
                             fieldValue = this.subclientPolicy;
@@ -724,7 +724,7 @@ namespace AppDataContract
                 case 7:
                     switch (fieldId) {
                         case 4890397:
-                            this.subclientPolicy = ((WelmeRix.SubclientPolicyEntity)(fieldValue));
+                            this.subclientPolicy = ((CvEntitiesDataContract.SubclientPolicyEntity)(fieldValue));
                             return;
                     }
                     break;
@@ -825,7 +825,7 @@ namespace AppDataContract
     public class GetHFSSubclientEntityResponse : CSMessageBase
     {
 
-        private WelmeRix.SubClientEntity subclientEntityField;
+        private CvEntitiesDataContract.SubClientEntity subclientEntityField;
 
         public bool subclientEntityFieldSpecified;
 
@@ -835,7 +835,7 @@ namespace AppDataContract
 
         [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]        
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.SubClientEntity subclientEntity
+        public CvEntitiesDataContract.SubClientEntity subclientEntity
         {
             get {
                         return this.subclientEntityField;
@@ -887,7 +887,7 @@ namespace AppDataContract
                     switch (fieldId) {
                         case 8052174:
                             if (((object)(this.subclientEntity) == null)) {
-                                fieldValue = new WelmeRix.SubClientEntity();
+                                fieldValue = new CvEntitiesDataContract.SubClientEntity();
                                 return false;
                             }
                             fieldValue = this.subclientEntity;
@@ -915,7 +915,7 @@ namespace AppDataContract
                 case 4:
                     switch (fieldId) {
                         case 8052174:
-                            this.subclientEntity = ((WelmeRix.SubClientEntity)(fieldValue));
+                            this.subclientEntity = ((CvEntitiesDataContract.SubClientEntity)(fieldValue));
                             return;
                         case 12898824:
                             // Passing a GenericEntityResponse here throws InvalidCastException,

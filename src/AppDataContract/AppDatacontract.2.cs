@@ -18,7 +18,7 @@ namespace AppDataContract
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRoot("App_MySQLProxySettings", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class MySQLProxySettings : XmlManagedMsg.CSMessageBase
+	public class MySQLProxySettings : AppDataContract.CSMessageBase
 	{
 		private bool isFailOverToProductionField;
 		/// <summary>
@@ -485,7 +485,7 @@ namespace AppDataContract
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRoot("App_DBClusterSettings", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class DBClusterSettings : XmlManagedMsg.CSMessageBase
+	public class DBClusterSettings : AppDataContract.CSMessageBase
 	{
 		private List<DBClusterNode> clusterNodesField;
 		public bool clusterNodesFieldSpecified = false;

@@ -16,13 +16,13 @@ namespace AppDataContract
     [DataContract]
     public class AppIDAPropModification : CSMessageBase {
         
-        private WelmeRix.IDAEntity IdainfoField;
+        private CvEntitiesDataContract.IDAEntity IdainfoField;
         
         private bool isArchiverDriverEnabledField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public WelmeRix.IDAEntity Idainfo {
+        public CvEntitiesDataContract.IDAEntity Idainfo {
             get {
                 return this.IdainfoField;
             }
@@ -87,7 +87,7 @@ namespace AppDataContract
                             // A null entity yields a fresh empty instance and false, so callers
                             // never receive null for this field.
                             if(Idainfo == null){
-                                fieldValue = new WelmeRix.IDAEntity();
+                                fieldValue = new CvEntitiesDataContract.IDAEntity();
                                 return false;}
                             fieldValue = Idainfo;
                             // A non-null value assigned straight to the field rather than the
@@ -114,7 +114,7 @@ namespace AppDataContract
             switch(fieldId % 10){
                 case 6: //Idainfo
                     if(fieldId == 13881396){
-                        Idainfo = (WelmeRix.IDAEntity)fieldValue;
+                        Idainfo = (CvEntitiesDataContract.IDAEntity)fieldValue;
                     }
                     break;
                 case 7: //isArchiverDriverEnabled

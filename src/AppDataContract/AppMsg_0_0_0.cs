@@ -18,7 +18,7 @@ namespace AppDataContract
 	/// Field ids: commcell is 1495662 and action is 3112502. Both end in 2, so both pass the
 	/// (fieldId % 10) == 2 check in the lookups below.
 	/// </summary>
-	private WelmeRix.CommCellEntity commcellField;
+	private CvEntitiesDataContract.CommCellEntity commcellField;
 	
 	/// <summary>
 	/// This flag is set to true by the property setter, even when the value assigned is null. It is
@@ -28,7 +28,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-		public WelmeRix.CommCellEntity commcell {
+		public CvEntitiesDataContract.CommCellEntity commcell {
 			get {
 				return this.commcellField;
 			}
@@ -77,7 +77,7 @@ namespace AppDataContract
 			if ((fieldId % 10) == 2) {
 				if ((1495662 == fieldId)) {
 					if ((null == this.commcell)) {
-						fieldValue = new WelmeRix.CommCellEntity();
+						fieldValue = new CvEntitiesDataContract.CommCellEntity();
 						return false;
 					}
 					fieldValue = this.commcell;
@@ -109,7 +109,7 @@ namespace AppDataContract
 				if ((1495662 == fieldId)) {
 					// Assigning through the property, not the backing field, also marks the field
 					// as specified.
-					this.commcell = ((WelmeRix.CommCellEntity)fieldValue);
+					this.commcell = ((CvEntitiesDataContract.CommCellEntity)fieldValue);
 					return;
 				}
 				if ((3112502 == fieldId)) {
@@ -550,13 +550,13 @@ namespace AppDataContract
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public class GetTorbeTecsRequest : CSMessageBase {
 	
-	private WelmeRix.CommCellEntity commcellField;
+	private CvEntitiesDataContract.CommCellEntity commcellField;
 	
 	public bool commcellFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-		public WelmeRix.CommCellEntity commcell {
+		public CvEntitiesDataContract.CommCellEntity commcell {
 			get {
 				return this.commcellField;
 			}
@@ -596,7 +596,7 @@ namespace AppDataContract
 			case 2: {
 				if ((1495662 == fieldId)) {
 					if ((null == this.commcell)) {
-						fieldValue = new WelmeRix.CommCellEntity();
+						fieldValue = new CvEntitiesDataContract.CommCellEntity();
 						return false;
 					}
 					fieldValue = this.commcell;
@@ -622,7 +622,7 @@ namespace AppDataContract
 			switch ((fieldId % 10)) {
 			case 2: {
 				if ((1495662 == fieldId)) {
-					this.commcell = ((WelmeRix.CommCellEntity)fieldValue);
+					this.commcell = ((CvEntitiesDataContract.CommCellEntity)fieldValue);
 					return;
 				}
 				break; }

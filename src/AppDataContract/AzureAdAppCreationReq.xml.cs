@@ -7,9 +7,9 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_AzureAdAppCreationReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
 	#if __IOS__
-		class AzureAdAppCreationReq : XmlManagedMsg.CSMessageBase
+		class AzureAdAppCreationReq : AppDataContract.CSMessageBase
 	#else
-		public class AzureAdAppCreationReq : XmlManagedMsg.CSMessageBase
+		public class AzureAdAppCreationReq : AppDataContract.CSMessageBase
 	#endif
 	{
 	#region setters

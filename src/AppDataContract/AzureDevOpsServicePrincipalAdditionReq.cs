@@ -9,7 +9,7 @@ namespace AppDataContract {
 	[Serializable]
 	[XmlRootAttribute("App_AzureDevOpsServicePrincipalAdditionReq", Namespace="", IsNullable=false)]
 	[DataContractAttribute]
-	public class AzureDevOpsServicePrincipalAdditionReq : XmlManagedMsg.CSMessageBase
+	public class AzureDevOpsServicePrincipalAdditionReq : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// The list of organisations to add the app to. The list itself may be empty, but it is

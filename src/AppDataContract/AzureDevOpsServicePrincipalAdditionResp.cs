@@ -9,7 +9,7 @@ namespace AppDataContract {
 	[Serializable]
 	[XmlRootAttribute("App_AzureDevOpsServicePrincipalAdditionResp", Namespace="", IsNullable=false)]
 	[DataContractAttribute]
-	public class AzureDevOpsServicePrincipalAdditionResp : XmlManagedMsg.CSMessageBase
+	public class AzureDevOpsServicePrincipalAdditionResp : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// Holds the organisations that were not updated. Whether an empty list or an unset field

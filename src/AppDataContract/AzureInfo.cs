@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_AzureInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
-    public class AzureInfo : XmlManagedMsg.CSMessageBase
+    public class AzureInfo : AppDataContract.CSMessageBase
     {
         private System.Byte[] azureSecureStorageConnectionStringField;
         /// <summary>

@@ -18,7 +18,7 @@ namespace AppDataContract
 	[XmlRootAttribute("App_AzureTenantInfo", Namespace="", IsNullable=false)]
 	[DataContract()]
 
-	public class AzureTenantInfo : XmlManagedMsg.CSMessageBase
+	public class AzureTenantInfo : AppDataContract.CSMessageBase
 	{
 		#region Fields
 
@@ -282,5 +282,5 @@ namespace AppDataContract
 		}
 		#endregion
 
-	} // public class AzureTenantInfo : XmlManagedMsg.CSMessageBase
+	} // public class AzureTenantInfo : AppDataContract.CSMessageBase
 } // namespace AppDataContract

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using WelmeRix;
+using CvEntitiesDataContract;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
@@ -34,7 +34,7 @@ namespace AppDataContract
         /// credential for Azure workload subscription
         /// </summary>
         /// </Comments>
-        private WelmeRix.CredentialEntity credentialField;
+        private CvEntitiesDataContract.CredentialEntity credentialField;
 
         /// <summary>
         /// The credential setter sets this to true, even when null is assigned.
@@ -115,7 +115,7 @@ namespace AppDataContract
         /// </Comments>
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public WelmeRix.CredentialEntity credential
+        public CvEntitiesDataContract.CredentialEntity credential
         {
             get { return this.credentialField; }
             set
@@ -237,7 +237,7 @@ namespace AppDataContract
                         // false. Changes to that object are not stored back on this message.
                         if (this.credential == null)
                         {
-                            fieldValue = new WelmeRix.CredentialEntity();
+                            fieldValue = new CvEntitiesDataContract.CredentialEntity();
                             return false;
                         }
 
@@ -315,7 +315,7 @@ namespace AppDataContract
                     if (fieldId == 4450391)
                     {
                         // Null is accepted here and still marks the credential as specified.
-                        this.credential = (WelmeRix.CredentialEntity) fieldValue;
+                        this.credential = (CvEntitiesDataContract.CredentialEntity) fieldValue;
                         return;
                     }
 

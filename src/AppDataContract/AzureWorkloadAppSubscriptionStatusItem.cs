@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using WelmeRix;
+using CvEntitiesDataContract;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;

@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetTargetTableHierarchyReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetTargetTableHierarchyReq : XmlManagedMsg.CSMessageBase {
+    public class GetTargetTableHierarchyReq : AppDataContract.CSMessageBase {
         
         private string drivingTableNameField;
         
@@ -659,7 +659,7 @@ namespace AppDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_SCOMDetailsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SCOMDetailsReq : XmlManagedMsg.CSMessageBase {
+    public class SCOMDetailsReq : AppDataContract.CSMessageBase {
         
         private CommonDataContract.OperationType operationField;
         

@@ -12,7 +12,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_RunbookGuestCredentials", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RunbookGuestCredentials : XmlManagedMsg.CSMessageBase {
+    public class RunbookGuestCredentials : AppDataContract.CSMessageBase {
         
         private CommonDataContract.UserPassword userPasswordField;
         
@@ -284,7 +284,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_RunbookScript", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RunbookScript : XmlManagedMsg.CSMessageBase{
+    public class RunbookScript : AppDataContract.CSMessageBase{
         
         private string scriptContentField;
         
@@ -936,7 +936,7 @@ namespace AppDataContract {
 [System.Serializable]
 [System.Xml.Serialization.XmlRootAttribute("App_RunbookRecoveryPoint", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class RunbookRecoveryPoint : XmlManagedMsg.CSMessageBase {
+public class RunbookRecoveryPoint : AppDataContract.CSMessageBase {
         
         private bool isInheritedField;
         

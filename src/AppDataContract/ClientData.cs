@@ -13,7 +13,7 @@ namespace AppDataContract
     [Serializable()]
     [XmlRootAttribute("App_ClientData", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class ClientData : XmlManagedMsg.CSMessageBase
+    public class ClientData : AppDataContract.CSMessageBase
     {
         #region Attributes
 

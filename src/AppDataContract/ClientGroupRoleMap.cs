@@ -24,7 +24,7 @@ namespace AppDataContract
         
         public bool accessTypeFieldSpecified;
         
-        private WelmeRix.ClientGroupEntity clientGroupField;
+        private CvEntitiesDataContract.ClientGroupEntity clientGroupField;
         
         public bool clientGroupFieldSpecified;
         
@@ -67,7 +67,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.ClientGroupEntity clientGroup
+        public CvEntitiesDataContract.ClientGroupEntity clientGroup
         {
             get
             {
@@ -169,7 +169,7 @@ namespace AppDataContract
                             // null.
                             if(Equals(this.clientGroup,null))
                             {
-                                fieldValue = new WelmeRix.ClientGroupEntity();
+                                fieldValue = new CvEntitiesDataContract.ClientGroupEntity();
                                 return false;
                             }
                             fieldValue = this.clientGroup;
@@ -214,7 +214,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 5421428:
-                            this.clientGroup = (WelmeRix.ClientGroupEntity)fieldValue;
+                            this.clientGroup = (CvEntitiesDataContract.ClientGroupEntity)fieldValue;
                             break;
                         default: break;
                     }

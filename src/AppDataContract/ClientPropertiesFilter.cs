@@ -7,7 +7,7 @@ namespace AppDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_ClientPropertiesFilter", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientPropertiesFilter : XmlManagedMsg.CSMessageBase {
+    public class ClientPropertiesFilter : AppDataContract.CSMessageBase {
         
         private bool activityControlField;
         

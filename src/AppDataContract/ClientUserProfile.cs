@@ -13,7 +13,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_ClientUserProfile", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientUserProfile : XmlManagedMsg.CSMessageBase {
+    public class ClientUserProfile : AppDataContract.CSMessageBase {
         
         private CvEntitiesDataContract.ClientEntity clientField;
         

@@ -13,7 +13,7 @@ namespace AppDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CloudConfigBackupInfo", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class CloudConfigBackupInfo : XmlManagedMsg.CSMessageBase {
+    public class CloudConfigBackupInfo : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// This field and lastSuccessfulBackupJobInfo use different types, so one object cannot be

@@ -30,7 +30,7 @@ namespace AppDataContract
 
 		public bool amazonInstanceInfoFieldSpecified;
 
-		private WelmeRix.CredentialEntity ccCredentialInfoField;
+		private CvEntitiesDataContract.CredentialEntity ccCredentialInfoField;
 
 		public bool ccCredentialInfoFieldSpecified;
 
@@ -127,7 +127,7 @@ namespace AppDataContract
 
 		[XmlElement(Form = XmlSchemaForm.Unqualified)]
 		[DataMember]
-		public WelmeRix.CredentialEntity ccCredentialInfo
+		public CvEntitiesDataContract.CredentialEntity ccCredentialInfo
 		{
 			get
 			{
@@ -348,7 +348,7 @@ namespace AppDataContract
 				{
 					if (ccCredentialInfo == null)
 					{
-						fieldValue = new WelmeRix.CredentialEntity();
+						fieldValue = new CvEntitiesDataContract.CredentialEntity();
 						return false;
 					}
 					fieldValue = ccCredentialInfo;
@@ -456,7 +456,7 @@ namespace AppDataContract
 				{
 					break;
 				}
-				ccCredentialInfo = (WelmeRix.CredentialEntity)fieldValue;
+				ccCredentialInfo = (CvEntitiesDataContract.CredentialEntity)fieldValue;
 				break;
 			case 2:
 				if (fieldId != 7090962)

@@ -13,7 +13,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_HadoopAppsConfig", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
     [Serializable()]
-    public partial class HadoopAppsConfig : XmlManagedMsg.CSMessageBase
+    public partial class HadoopAppsConfig : AppDataContract.CSMessageBase
     {
         
         /// <summary>
@@ -445,7 +445,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_HiveConfig", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
     [Serializable()]
-    public partial class HiveConfig : XmlManagedMsg.CSMessageBase
+    public partial class HiveConfig : AppDataContract.CSMessageBase
     {
         
         /// <summary>
@@ -918,7 +918,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_HadoopAppsConfigWrapper", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
     [Serializable()]
-    public partial class HadoopAppsConfigWrapper : XmlManagedMsg.CSMessageBase
+    public partial class HadoopAppsConfigWrapper : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// This is the only list field in these classes. Assigning null through the setter still

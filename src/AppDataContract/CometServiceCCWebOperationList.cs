@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_CometServiceCCWebOperationList", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class CometServiceCCWebOperationList : XmlManagedMsg.CSMessageBase
+    public class CometServiceCCWebOperationList : AppDataContract.CSMessageBase
     {
 
         private CometApiInfo apiInfoField;

@@ -6,7 +6,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_ConfigureDDBMapForSubclients", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ConfigureDDBMapForSubclients: XmlManagedMsg.CSMessageBase
+    public class ConfigureDDBMapForSubclients: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// This list holds the subclient-to-copy pairs. The wire format carries one

@@ -9,7 +9,7 @@ namespace AppDataContract {
 	[Serializable]
 	[XmlRootAttribute("App_ConfluenceAppBrowseItem", Namespace="", IsNullable=false)]
 	[DataContractAttribute]
-	public class ConfluenceAppBrowseItem : XmlManagedMsg.CSMessageBase
+	public class ConfluenceAppBrowseItem : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// Null until assigned. The paired flag below, not a null check, is what records whether

@@ -9,7 +9,7 @@ namespace AppDataContract {
 	[Serializable]
 	[XmlRootAttribute("App_ConfluenceProjectInfo", Namespace="", IsNullable=false)]
 	[DataContractAttribute]
-	public class ConfluenceProjectInfo : XmlManagedMsg.CSMessageBase
+	public class ConfluenceProjectInfo : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// Each string field has a public Specified flag, so an empty or null string can still

@@ -18,7 +18,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CreateFirewallTopologyReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateFirewallTopologyReq : XmlManagedMsg.CSMessageBase {
+    public class CreateFirewallTopologyReq : AppDataContract.CSMessageBase {
     
         /// <summary>
         /// Holds the topology to create. It is written out as a nested element, not as an

@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_CreateRecordRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
     [Serializable]
-    public class CreateRecordRequest : XmlManagedMsg.CSMessageBase
+    public class CreateRecordRequest : AppDataContract.CSMessageBase
     {
         private RecordInfo recordInfoField;
 

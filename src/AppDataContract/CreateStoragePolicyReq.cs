@@ -28,11 +28,11 @@ namespace AppDataContract {
         
         public bool enableImmutabilityOnBucketCreationFieldSpecified;
         
-        private WelmeRix.CommCellEntity commCellField;
+        private CvEntitiesDataContract.CommCellEntity commCellField;
         
         public bool commCellFieldSpecified;
         
-        private WelmeRix.StoragePolicyEntity logStoragePolicyField;
+        private CvEntitiesDataContract.StoragePolicyEntity logStoragePolicyField;
         
         public bool logStoragePolicyFieldSpecified;
         
@@ -96,15 +96,15 @@ namespace AppDataContract {
         
         public bool isObjectLevelLockSupportedFieldSpecified;
         
-        private WelmeRix.PlanEntity planField;
+        private CvEntitiesDataContract.PlanEntity planField;
         
         public bool planFieldSpecified;
         
-        private WelmeRix.StoragePolicyEntity incrementalStoragePolicyField;
+        private CvEntitiesDataContract.StoragePolicyEntity incrementalStoragePolicyField;
         
         public bool incrementalStoragePolicyFieldSpecified;
         
-        private WelmeRix.WorkloadEntity workloadTypeField;
+        private CvEntitiesDataContract.WorkloadEntity workloadTypeField;
         
         public bool workloadTypeFieldSpecified;
         
@@ -120,7 +120,7 @@ namespace AppDataContract {
         
         public bool wormLockDaysFieldSpecified;
         
-        private WelmeRix.ClientGroupEntity clientGroupField;
+        private CvEntitiesDataContract.ClientGroupEntity clientGroupField;
         
         public bool clientGroupFieldSpecified;
         
@@ -140,7 +140,7 @@ namespace AppDataContract {
         
         public bool storagePoolClientGroupRoleMapFieldSpecified;
         
-        private WelmeRix.RegionEntity mediaAgentRegionField;
+        private CvEntitiesDataContract.RegionEntity mediaAgentRegionField;
         
         public bool mediaAgentRegionFieldSpecified;
         
@@ -161,7 +161,7 @@ namespace AppDataContract {
         
         public bool isRequestFromMMFieldSpecified;
         
-        private WelmeRix.StoragePolicyEntity useGlobalPolicyField;
+        private CvEntitiesDataContract.StoragePolicyEntity useGlobalPolicyField;
         
         public bool useGlobalPolicyFieldSpecified;
         
@@ -181,11 +181,11 @@ namespace AppDataContract {
         
         public bool storagePolicyCopyInfoFieldSpecified;
         
-        private WelmeRix.RegionEntity regionField;
+        private CvEntitiesDataContract.RegionEntity regionField;
         
         public bool regionFieldSpecified;
         
-        private WelmeRix.CompanyEntity associatedCompanyField;
+        private CvEntitiesDataContract.CompanyEntity associatedCompanyField;
         
         public bool associatedCompanyFieldSpecified;
         
@@ -245,7 +245,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.CommCellEntity commCell {
+        public CvEntitiesDataContract.CommCellEntity commCell {
             get {
                 return this.commCellField;
             }
@@ -267,7 +267,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.StoragePolicyEntity logStoragePolicy {
+        public CvEntitiesDataContract.StoragePolicyEntity logStoragePolicy {
             get {
                 return this.logStoragePolicyField;
             }
@@ -500,7 +500,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.PlanEntity plan {
+        public CvEntitiesDataContract.PlanEntity plan {
             get {
                 return this.planField;
             }
@@ -520,7 +520,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.StoragePolicyEntity incrementalStoragePolicy {
+        public CvEntitiesDataContract.StoragePolicyEntity incrementalStoragePolicy {
             get {
                 return this.incrementalStoragePolicyField;
             }
@@ -540,7 +540,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.WorkloadEntity workloadType {
+        public CvEntitiesDataContract.WorkloadEntity workloadType {
             get {
                 return this.workloadTypeField;
             }
@@ -600,7 +600,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.ClientGroupEntity clientGroup {
+        public CvEntitiesDataContract.ClientGroupEntity clientGroup {
             get {
                 return this.clientGroupField;
             }
@@ -681,7 +681,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.RegionEntity mediaAgentRegion {
+        public CvEntitiesDataContract.RegionEntity mediaAgentRegion {
             get {
                 return this.mediaAgentRegionField;
             }
@@ -764,7 +764,7 @@ namespace AppDataContract {
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.StoragePolicyEntity useGlobalPolicy {
+        public CvEntitiesDataContract.StoragePolicyEntity useGlobalPolicy {
             get {
                 return this.useGlobalPolicyField;
             }
@@ -864,7 +864,7 @@ namespace AppDataContract {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.RegionEntity region {
+        public CvEntitiesDataContract.RegionEntity region {
             get {
                 return this.regionField;
             }
@@ -884,7 +884,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.CompanyEntity associatedCompany {
+        public CvEntitiesDataContract.CompanyEntity associatedCompany {
             get {
                 return this.associatedCompanyField;
             }
@@ -946,7 +946,7 @@ namespace AppDataContract {
                         // value, not fieldValue, tells whether the field is present.
                         if (this.commCell == null)
                         {
-                            fieldValue = new WelmeRix.CommCellEntity();
+                            fieldValue = new CvEntitiesDataContract.CommCellEntity();
                             return false;
                         }
                         fieldValue = this.commCell;
@@ -981,7 +981,7 @@ namespace AppDataContract {
                     if (fieldId == 15713961) {
                         if (this.logStoragePolicy == null)
                         {
-                            fieldValue = new WelmeRix.StoragePolicyEntity();
+                            fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                             return false;
                         }
                         fieldValue = this.logStoragePolicy;
@@ -991,7 +991,7 @@ namespace AppDataContract {
                         if (fieldId == 920401) {
                             if (this.workloadType == null)
                             {
-                                fieldValue = new WelmeRix.WorkloadEntity();
+                                fieldValue = new CvEntitiesDataContract.WorkloadEntity();
                                 return false;
                             }
                             fieldValue = this.workloadType;
@@ -1026,7 +1026,7 @@ namespace AppDataContract {
                         if (fieldId == 11212252) {
                             if (this.useGlobalPolicy == null)
                             {
-                                fieldValue = new WelmeRix.StoragePolicyEntity();
+                                fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                                 return false;
                             }
                             fieldValue = this.useGlobalPolicy;
@@ -1107,7 +1107,7 @@ namespace AppDataContract {
                                     if (fieldId == 4728564) {
                                         if (this.region == null)
                                         {
-                                            fieldValue = new WelmeRix.RegionEntity();
+                                            fieldValue = new CvEntitiesDataContract.RegionEntity();
                                             // Returns false with a placeholder RegionEntity. The
                                             // same pattern is used for mediaAgentRegion further
                                             // down.
@@ -1150,7 +1150,7 @@ namespace AppDataContract {
                                     if (fieldId == 9213395) {
                                         if (this.incrementalStoragePolicy == null)
                                         {
-                                            fieldValue = new WelmeRix.StoragePolicyEntity();
+                                            fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                                             return false;
                                         }
                                         fieldValue = this.incrementalStoragePolicy;
@@ -1160,7 +1160,7 @@ namespace AppDataContract {
                                         if (fieldId == 12279765) {
                                             if (this.mediaAgentRegion == null)
                                             {
-                                                fieldValue = new WelmeRix.RegionEntity();
+                                                fieldValue = new CvEntitiesDataContract.RegionEntity();
                                                 return false;
                                             }
                                             fieldValue = this.mediaAgentRegion;
@@ -1202,7 +1202,7 @@ namespace AppDataContract {
                         if (fieldId == 3443497) {
                             if (this.plan == null)
                             {
-                                fieldValue = new WelmeRix.PlanEntity();
+                                fieldValue = new CvEntitiesDataContract.PlanEntity();
                                 return false;
                             }
                             fieldValue = this.plan;
@@ -1220,7 +1220,7 @@ namespace AppDataContract {
                         if (this.clientGroup == null)
                         {
                             // Bucket 8 holds only clientGroup (5421428 % 10 = 8).
-                            fieldValue = new WelmeRix.ClientGroupEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientGroupEntity();
                             return false;
                         }
                         fieldValue = this.clientGroup;
@@ -1234,7 +1234,7 @@ namespace AppDataContract {
                         {
                             // The last-digit bucket 9 holds only associatedCompany (15428759 % 10
                             // = 9), so every other id ending in 9 returns false.
-                            fieldValue = new WelmeRix.CompanyEntity();
+                            fieldValue = new CvEntitiesDataContract.CompanyEntity();
                             return false;
                         }
                         fieldValue = this.associatedCompany;
@@ -1264,7 +1264,7 @@ namespace AppDataContract {
                         // The assignment goes through the property, not the backing field, so the
                         // Specified flag is raised here as well. A null fieldValue is cast without
                         // error and marks the field present with a null value.
-                        commCell = (WelmeRix.CommCellEntity)fieldValue;
+                        commCell = (CvEntitiesDataContract.CommCellEntity)fieldValue;
                     }
                     else
                         if (fieldId == 3575610) {
@@ -1280,11 +1280,11 @@ namespace AppDataContract {
                     break;
                 case 1:
                     if (fieldId == 15713961) {
-                        logStoragePolicy = (WelmeRix.StoragePolicyEntity)fieldValue;
+                        logStoragePolicy = (CvEntitiesDataContract.StoragePolicyEntity)fieldValue;
                     }
                     else
                         if (fieldId == 920401) {
-                            workloadType = (WelmeRix.WorkloadEntity)fieldValue;
+                            workloadType = (CvEntitiesDataContract.WorkloadEntity)fieldValue;
                         }
                         else
                             if (fieldId == 2535361) {
@@ -1301,7 +1301,7 @@ namespace AppDataContract {
                     }
                     else
                         if (fieldId == 11212252) {
-                            useGlobalPolicy = (WelmeRix.StoragePolicyEntity)fieldValue;
+                            useGlobalPolicy = (CvEntitiesDataContract.StoragePolicyEntity)fieldValue;
                         }
                         else
                             if (fieldId == 10981342) {
@@ -1354,7 +1354,7 @@ namespace AppDataContract {
                                 }
                                 else
                                     if (fieldId == 4728564) {
-                                        region = (WelmeRix.RegionEntity)fieldValue;
+                                        region = (CvEntitiesDataContract.RegionEntity)fieldValue;
                                     }
                     break;
                 case 5:
@@ -1380,11 +1380,11 @@ namespace AppDataContract {
                                 }
                                 else
                                     if (fieldId == 9213395) {
-                                        incrementalStoragePolicy = (WelmeRix.StoragePolicyEntity)fieldValue;
+                                        incrementalStoragePolicy = (CvEntitiesDataContract.StoragePolicyEntity)fieldValue;
                                     }
                                     else
                                         if (fieldId == 12279765) {
-                                            mediaAgentRegion = (WelmeRix.RegionEntity)fieldValue;
+                                            mediaAgentRegion = (CvEntitiesDataContract.RegionEntity)fieldValue;
                                         }
                     break;
                 case 6:
@@ -1410,7 +1410,7 @@ namespace AppDataContract {
                     }
                     else
                         if (fieldId == 3443497) {
-                            plan = (WelmeRix.PlanEntity)fieldValue;
+                            plan = (CvEntitiesDataContract.PlanEntity)fieldValue;
                         }
                         else
                             if (fieldId == 16236567) {
@@ -1419,12 +1419,12 @@ namespace AppDataContract {
                     break;
                 case 8:
                     if (fieldId == 5421428) {
-                        clientGroup = (WelmeRix.ClientGroupEntity)fieldValue;
+                        clientGroup = (CvEntitiesDataContract.ClientGroupEntity)fieldValue;
                     }
                     break;
                 case 9:
                     if (fieldId == 15428759) {
-                        associatedCompany = (WelmeRix.CompanyEntity)fieldValue;
+                        associatedCompany = (CvEntitiesDataContract.CompanyEntity)fieldValue;
                     }
                     break;
             }

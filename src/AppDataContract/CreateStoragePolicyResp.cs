@@ -21,7 +21,7 @@ namespace AppDataContract
         /// The copy entity of the created policy; it stays null until set, and getFieldValue then
         /// hands back a fresh empty entity rather than null.
         /// </summary>
-        private WelmeRix.StoragePolicyCopyEntity archiveGroupCopyField;
+        private CvEntitiesDataContract.StoragePolicyCopyEntity archiveGroupCopyField;
         
         /// <summary>
         /// Public so XML serialization can read it as the FieldSpecified companion of the field;
@@ -37,7 +37,7 @@ namespace AppDataContract
         
         public bool responseTypeFieldSpecified;
         
-        private WelmeRix.StoragePolicyCopyEntity dependentArchiveGroupCopyField;
+        private CvEntitiesDataContract.StoragePolicyCopyEntity dependentArchiveGroupCopyField;
         
         public bool dependentArchiveGroupCopyFieldSpecified;
         
@@ -55,7 +55,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.StoragePolicyCopyEntity archiveGroupCopy
+        public CvEntitiesDataContract.StoragePolicyCopyEntity archiveGroupCopy
         {
             get
             {
@@ -110,7 +110,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.StoragePolicyCopyEntity dependentArchiveGroupCopy
+        public CvEntitiesDataContract.StoragePolicyCopyEntity dependentArchiveGroupCopy
         {
             get
             {
@@ -204,7 +204,7 @@ namespace AppDataContract
                             // trusting it.
                             if(Equals(this.archiveGroupCopy,null))
                             {
-                                fieldValue = new WelmeRix.StoragePolicyCopyEntity();
+                                fieldValue = new CvEntitiesDataContract.StoragePolicyCopyEntity();
                                 return false;
                             }
                             fieldValue = this.archiveGroupCopy;
@@ -241,7 +241,7 @@ namespace AppDataContract
                         case 13085969:
                             if(Equals(this.dependentArchiveGroupCopy,null))
                             {
-                                fieldValue = new WelmeRix.StoragePolicyCopyEntity();
+                                fieldValue = new CvEntitiesDataContract.StoragePolicyCopyEntity();
                                 return false;
                             }
                             fieldValue = this.dependentArchiveGroupCopy;
@@ -279,7 +279,7 @@ namespace AppDataContract
                     {
                         case 4242418:
                             // Assigns through the property so the Specified flag is raised too.
-                            this.archiveGroupCopy = (WelmeRix.StoragePolicyCopyEntity)fieldValue;
+                            this.archiveGroupCopy = (CvEntitiesDataContract.StoragePolicyCopyEntity)fieldValue;
                             break;
                         default: break;
                     }
@@ -306,7 +306,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 13085969:
-                            this.dependentArchiveGroupCopy = (WelmeRix.StoragePolicyCopyEntity)fieldValue;
+                            this.dependentArchiveGroupCopy = (CvEntitiesDataContract.StoragePolicyCopyEntity)fieldValue;
                             break;
                         default: break;
                     }

@@ -2,7 +2,7 @@ namespace AppDataContract
 {
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using WelmeRix;
+    using CvEntitiesDataContract;
     using System;
     using XmlManagedMsg;
     using System.Collections.Generic;
@@ -25,7 +25,7 @@ namespace AppDataContract
         public bool regionFieldSpecified = false;
 
         [System.Xml.Serialization.XmlElementAttribute("workloads", Form = XmlSchemaForm.Unqualified)]
-        [ListAttribute("WelmeRix.WorkloadEntity")]
+        [ListAttribute("CvEntitiesDataContract.WorkloadEntity")]
         [DataMember]
         public List<WorkloadEntity> workloads
         {

@@ -12,7 +12,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_CrmArchiveChildEntity", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CrmArchiveChildEntity : XmlManagedMsg.CSMessageBase
+    public class CrmArchiveChildEntity : AppDataContract.CSMessageBase
     {
         
         private List<string> parentFieldsField;

@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_CrmArchiveQuery", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CrmArchiveQuery : XmlManagedMsg.CSMessageBase
+    public class CrmArchiveQuery : AppDataContract.CSMessageBase
     {
         
         private QueryBuilderBlock blockQueryField;

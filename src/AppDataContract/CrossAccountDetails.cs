@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace AppDataContract {
     /// <summary>
@@ -14,7 +14,7 @@ namespace AppDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CrossAccountDetails", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class CrossAccountDetails : XmlManagedMsg.CSMessageBase {
+    public class CrossAccountDetails : AppDataContract.CSMessageBase {
         
         private long accountIdField;
 

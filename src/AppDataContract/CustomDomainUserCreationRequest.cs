@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CustomDomainUserCreationRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CustomDomainUserCreationRequest : XmlManagedMsg.CSMessageBase {
+    public class CustomDomainUserCreationRequest : AppDataContract.CSMessageBase {
         
         private int ownerCompanyField;
         

@@ -15,7 +15,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CustomDomainUserCreationResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CustomDomainUserCreationResp : XmlManagedMsg.CSMessageBase {
+    public class CustomDomainUserCreationResp : AppDataContract.CSMessageBase {
         
         private string errorStringField;
         

@@ -2,7 +2,7 @@ namespace AppDataContract{
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("App_DBWorkloadOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class DBWorkloadOption : XmlManagedMsg.CSMessageBase{
+    public class DBWorkloadOption : AppDataContract.CSMessageBase{
         private bool isLongTermRetentionField;
         
         /// <summary>
@@ -179,7 +179,7 @@ break;
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("App_FSWorkloadOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class FSWorkloadOption : XmlManagedMsg.CSMessageBase{
+    public class FSWorkloadOption : AppDataContract.CSMessageBase{
         
         public override XmlManagedMsg.Cdef getClassDef(){
             return new  XmlManagedMsg.Cdef("FSWorkloadOption", "AppDataContract", 503334137);
@@ -234,7 +234,7 @@ break;
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("App_ProtectionGroupDiscoveryRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class ProtectionGroupDiscoveryRequest : XmlManagedMsg.CSMessageBase{
+    public class ProtectionGroupDiscoveryRequest : AppDataContract.CSMessageBase{
         /// <summary>
         /// An int defaults to 0, so protectionGroupIdFieldSpecified is the only way to tell an
         /// omitted id from an id of 0.
@@ -342,7 +342,7 @@ break;
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("App_CloudInventoryInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class CloudInventoryInfo : XmlManagedMsg.CSMessageBase{
+    public class CloudInventoryInfo : AppDataContract.CSMessageBase{
         private string pathField;
         
         public bool pathFieldSpecified;

@@ -10,7 +10,7 @@ namespace AppDataContract
 	[Serializable] // IMWS
 	[System.Xml.Serialization.XmlRootAttribute("App_DataPath", Namespace="", IsNullable=false)] // IMWS
 	[System.Runtime.Serialization.DataContractAttribute] // IMWS
-	public class DataPath: XmlManagedMsg.CSMessageBase
+	public class DataPath: AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// The public "Specified" flags can be written directly, so callers and serializers may

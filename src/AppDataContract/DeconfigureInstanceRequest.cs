@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class DeconfigureInstanceRequest : CSMessageBase {
         
-        private WelmeRix.InstanceEntity instanceField;
+        private CvEntitiesDataContract.InstanceEntity instanceField;
         
         public bool instanceFieldSpecified;
 
@@ -20,7 +20,7 @@ namespace AppDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.InstanceEntity instance {
+        public CvEntitiesDataContract.InstanceEntity instance {
             get {
                 return this.instanceField;
             }
@@ -53,7 +53,7 @@ namespace AppDataContract
 	            //instance
 	            case 1479829: {
 	                if (null == (object)this.instance) { 
-	                   fieldValue = new WelmeRix.InstanceEntity();  
+	                   fieldValue = new CvEntitiesDataContract.InstanceEntity();  
                            return false;
 	                } 
 	                else { 
@@ -77,7 +77,7 @@ namespace AppDataContract
                 switch (fieldId) {
 	            //instance
 	            case 1479829: {
-	                this.instance = (WelmeRix.InstanceEntity)fieldValue;
+	                this.instance = (CvEntitiesDataContract.InstanceEntity)fieldValue;
 	                this.instanceFieldSpecified = true;
 	                break;
 	            }

@@ -13,14 +13,14 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteDistributedStorageRequest", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class DeleteDistributedStorageRequest : XmlManagedMsg.CSMessageBase
+    public class DeleteDistributedStorageRequest : AppDataContract.CSMessageBase
     {
 
-        private WelmeRix.DistributedStorageEntity distributedStorageField;
+        private CvEntitiesDataContract.DistributedStorageEntity distributedStorageField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMemberAttribute()]
-        public WelmeRix.DistributedStorageEntity distributedStorage
+        public CvEntitiesDataContract.DistributedStorageEntity distributedStorage
         {
             get
             {
@@ -78,7 +78,7 @@ namespace AppDataContract
                             // null.
                             if ((this.distributedStorage == null))
                             {
-                                fieldValue = new WelmeRix.DistributedStorageEntity();
+                                fieldValue = new CvEntitiesDataContract.DistributedStorageEntity();
                                 return false;
                             }
                             fieldValue = this.distributedStorage;
@@ -105,7 +105,7 @@ namespace AppDataContract
 
                         case 13178456:
                             // A wrong runtime type throws at the cast; an unknown id does nothing.
-                            this.distributedStorage = (WelmeRix.DistributedStorageEntity)fieldValue;
+                            this.distributedStorage = (CvEntitiesDataContract.DistributedStorageEntity)fieldValue;
                             break;
                     }
                     break;

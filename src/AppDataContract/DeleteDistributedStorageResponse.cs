@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteDistributedStorageResponse", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class DeleteDistributedStorageResponse : XmlManagedMsg.CSMessageBase
+    public class DeleteDistributedStorageResponse : AppDataContract.CSMessageBase
     {
 
         private GenericResp errorField;

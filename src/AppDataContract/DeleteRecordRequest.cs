@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteRecordRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
     [Serializable]
-    public class DeleteRecordRequest : XmlManagedMsg.CSMessageBase
+    public class DeleteRecordRequest : AppDataContract.CSMessageBase
     {
         private RecordInfo recordInfoField;
 

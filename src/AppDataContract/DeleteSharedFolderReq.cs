@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteSharedFolderReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class DeleteSharedFolderReq : XmlManagedMsg.CSMessageBase
+    public class DeleteSharedFolderReq : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -20,17 +20,17 @@ namespace AppDataContract
         /// Null until set; getFieldValue substitutes an empty entity and returns false while it is
         /// null.
         /// </summary>
-        private WelmeRix.StoragePolicyEntity archiveGroupField;
+        private CvEntitiesDataContract.StoragePolicyEntity archiveGroupField;
         
         public bool archiveGroupFieldSpecified;
         
-        private WelmeRix.CommCellEntity commCellField;
+        private CvEntitiesDataContract.CommCellEntity commCellField;
         
         public bool commCellFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.StoragePolicyEntity archiveGroup
+        public CvEntitiesDataContract.StoragePolicyEntity archiveGroup
         {
             get
             {
@@ -53,7 +53,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.CommCellEntity commCell
+        public CvEntitiesDataContract.CommCellEntity commCell
         {
             get
             {
@@ -96,7 +96,7 @@ namespace AppDataContract
                         case 542350:
                             if(Equals(this.commCell,null))
                             {
-                                fieldValue = new WelmeRix.CommCellEntity();
+                                fieldValue = new CvEntitiesDataContract.CommCellEntity();
                                 return false;
                             }
                             fieldValue = this.commCell;
@@ -109,7 +109,7 @@ namespace AppDataContract
                         case 5066461:
                             if(Equals(this.archiveGroup,null))
                             {
-                                fieldValue = new WelmeRix.StoragePolicyEntity();
+                                fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                                 return false;
                             }
                             fieldValue = this.archiveGroup;
@@ -132,7 +132,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 542350:
-                            this.commCell = (WelmeRix.CommCellEntity)fieldValue;
+                            this.commCell = (CvEntitiesDataContract.CommCellEntity)fieldValue;
                             break;
                         default: break;
                     }
@@ -141,7 +141,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 5066461:
-                            this.archiveGroup = (WelmeRix.StoragePolicyEntity)fieldValue;
+                            this.archiveGroup = (CvEntitiesDataContract.StoragePolicyEntity)fieldValue;
                             break;
                         default: break;
                     }

@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_DelineaCredInfo", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DelineaCredInfo : XmlManagedMsg.CSMessageBase {
+    public class DelineaCredInfo : AppDataContract.CSMessageBase {
         
         private string secretNameField;
         

@@ -20,7 +20,7 @@ namespace AppDataContract
         /// </summary>
         public bool fileSystemIdFieldSpecified;
 
-        private WelmeRix.CredentialEntity credentialsField;
+        private CvEntitiesDataContract.CredentialEntity credentialsField;
         public bool credentialsFieldSpecified;
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.CredentialEntity credentials
+        public CvEntitiesDataContract.CredentialEntity credentials
         {
             get
             {
@@ -230,7 +230,7 @@ namespace AppDataContract
                     {
                         if (credentials == null)
                         {
-                            fieldValue = new WelmeRix.CredentialEntity();
+                            fieldValue = new CvEntitiesDataContract.CredentialEntity();
                             return false;
                         }
                         fieldValue = credentials;
@@ -286,7 +286,7 @@ namespace AppDataContract
                 case 8:
                     if (fieldId == 3744508)
                     {
-                        credentials = ((WelmeRix.CredentialEntity)fieldValue);
+                        credentials = ((CvEntitiesDataContract.CredentialEntity)fieldValue);
                         return;
                     }
                     break;

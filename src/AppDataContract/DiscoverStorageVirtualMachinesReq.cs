@@ -21,7 +21,7 @@ namespace AppDataContract
         /// </summary>
         public bool configMethodFieldSpecified;
 
-        private WelmeRix.CredentialEntity credentialsField;
+        private CvEntitiesDataContract.CredentialEntity credentialsField;
         public bool credentialsFieldSpecified;
 
         private CredentialRecordInfo credDetailsField;
@@ -60,7 +60,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.CredentialEntity credentials
+        public CvEntitiesDataContract.CredentialEntity credentials
         {
             get
             {
@@ -204,7 +204,7 @@ namespace AppDataContract
                     {
                         if (credentials == null)
                         {
-                            fieldValue = new WelmeRix.CredentialEntity();
+                            fieldValue = new CvEntitiesDataContract.CredentialEntity();
                             return false;
                         }
                         fieldValue = credentials;
@@ -254,7 +254,7 @@ namespace AppDataContract
                 case 8:
                     if (fieldId == 3744508)
                     {
-                        credentials = ((WelmeRix.CredentialEntity)fieldValue);
+                        credentials = ((CvEntitiesDataContract.CredentialEntity)fieldValue);
                         return;
                     }
                     break;

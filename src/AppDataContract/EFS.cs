@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace AppDataContract
 {
@@ -199,12 +199,12 @@ namespace AppDataContract
             set { }
         }
 
-        private List<WelmeRix.Tag> tagsField;
+        private List<CvEntitiesDataContract.Tag> tagsField;
 
-        [ListAttribute("WelmeRix.Tag")]
+        [ListAttribute("CvEntitiesDataContract.Tag")]
         [System.Xml.Serialization.XmlElementAttribute("tags", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMemberAttribute()]
-        public List<WelmeRix.Tag> tags
+        public List<CvEntitiesDataContract.Tag> tags
         {
             get
             {
@@ -260,7 +260,7 @@ namespace AppDataContract
                     {
                         // A null list hands back a fresh empty list and returns false, so callers
                         // can iterate without a null check. The stored field stays null.
-                        if (this.tags == null) { fieldValue = new List<WelmeRix.Tag>(); return false; }
+                        if (this.tags == null) { fieldValue = new List<CvEntitiesDataContract.Tag>(); return false; }
                         fieldValue = this.tags;
 
                         return this.tagsFieldSpecified;
@@ -330,7 +330,7 @@ namespace AppDataContract
             {
                 case 1: if (fieldId == 3552281)
                     {
-                        this.tags = (List<WelmeRix.Tag>)fieldValue;
+                        this.tags = (List<CvEntitiesDataContract.Tag>)fieldValue;
 
                         return;
                     }
@@ -396,7 +396,7 @@ namespace AppDataContract
             {
                 case 1: if (fieldId == 3552281)
                     {
-                        return new WelmeRix.Tag();
+                        return new CvEntitiesDataContract.Tag();
                     }
                     break;
                 case 3: if (fieldId == 5635753)

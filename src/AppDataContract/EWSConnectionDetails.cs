@@ -18,7 +18,7 @@ namespace AppDataContract
 	[XmlRootAttribute("App_EWSConnectionDetails", Namespace = "", IsNullable = false)]
 	[DataContract()]
 
-	public class EWSConnectionDetails : XmlManagedMsg.CSMessageBase
+	public class EWSConnectionDetails : AppDataContract.CSMessageBase
 	{
 		#region Fields
 
@@ -279,5 +279,5 @@ namespace AppDataContract
 		}
 		#endregion
 
-	} // public class EWSConnectionDetails : XmlManagedMsg.CSMessageBase
+	} // public class EWSConnectionDetails : AppDataContract.CSMessageBase
 } // namespace AppDataContract

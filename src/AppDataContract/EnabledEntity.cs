@@ -12,7 +12,7 @@ namespace AppDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_EnabledEntity", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EnabledEntity : XmlManagedMsg.CSMessageBase
+    public class EnabledEntity : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each Specified flag starts false and becomes true only through the matching property

@@ -15,7 +15,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRoot("App_EncKeyProviderProperties", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class EncKeyProviderProperties : XmlManagedMsg.CSMessageBase
+    public class EncKeyProviderProperties : AppDataContract.CSMessageBase
     {
 
         private string certFilePathField;

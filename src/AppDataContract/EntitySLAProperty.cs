@@ -16,7 +16,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_EntitySLAProperty", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EntitySLAProperty : XmlManagedMsg.CSMessageBase {
+    public class EntitySLAProperty : AppDataContract.CSMessageBase {
         
         private int slaDaysField;
         

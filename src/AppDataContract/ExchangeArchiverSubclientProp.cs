@@ -173,7 +173,7 @@ namespace AppDataContract
         }
 
 
-        #region  XmlManagedMsg.CSMessageBase Overriden methods
+        #region  AppDataContract.CSMessageBase Overriden methods
 
 
         #region Class methods
@@ -541,7 +541,7 @@ namespace AppDataContract
 
         #endregion Class methods
 
-        #endregion  XmlManagedMsg.CSMessageBase Overriden methods
+        #endregion  AppDataContract.CSMessageBase Overriden methods
 
     }
 }

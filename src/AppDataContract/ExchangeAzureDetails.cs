@@ -19,7 +19,7 @@ namespace AppDataContract
 	[XmlRootAttribute("App_ExchangeAzureDetails", Namespace="", IsNullable=false)]
 	[DataContract()]
 
-	public class ExchangeAzureDetails : XmlManagedMsg.CSMessageBase
+	public class ExchangeAzureDetails : AppDataContract.CSMessageBase
 	{
 		#region Fields
 
@@ -838,5 +838,5 @@ namespace AppDataContract
 		}
 		#endregion
 
-	} // public class ExchangeAzureDetails : XmlManagedMsg.CSMessageBase
+	} // public class ExchangeAzureDetails : AppDataContract.CSMessageBase
 } // namespace AppDataContract

@@ -10,7 +10,7 @@ namespace AppDataContract
 	[System.Runtime.Serialization.DataContract]
 	[System.Xml.Serialization.XmlRoot("App_ExchangeOnePassIdaProp", Namespace="", IsNullable=false)]
 	[System.Serializable]
-	public class ExchangeOnePassIdaProp : XmlManagedMsg.CSMessageBase
+	public class ExchangeOnePassIdaProp : AppDataContract.CSMessageBase
 	{
 		
 		private string profileNameField;

@@ -24,7 +24,7 @@ namespace AppDataContract {
         private ExchangeOnePassIdaProp onePassPropField;
         public Boolean onePassPropFieldSpecified;
         
-        private WelmeRix.MediaAgentEntity indexServerField;
+        private CvEntitiesDataContract.MediaAgentEntity indexServerField;
         public Boolean indexServerFieldSpecified;
         
         /// <summary>
@@ -46,7 +46,7 @@ namespace AppDataContract {
         private String recallServiceField;
         public Boolean recallServiceFieldSpecified;
         
-        private WelmeRix.StoragePolicyEntity dataArchiveGroupField;
+        private CvEntitiesDataContract.StoragePolicyEntity dataArchiveGroupField;
         public Boolean dataArchiveGroupFieldSpecified;
         
         private Int32 exchangeBackupStreamsField;
@@ -87,7 +87,7 @@ namespace AppDataContract {
         
         [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
         [DataMember]
-        public WelmeRix.MediaAgentEntity indexServer {
+        public CvEntitiesDataContract.MediaAgentEntity indexServer {
             get {
                 return this.indexServerField;
             }
@@ -177,7 +177,7 @@ namespace AppDataContract {
         
         [XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
         [DataMember]
-        public WelmeRix.StoragePolicyEntity dataArchiveGroup {
+        public CvEntitiesDataContract.StoragePolicyEntity dataArchiveGroup {
             get {
                 return this.dataArchiveGroupField;
             }
@@ -278,14 +278,14 @@ namespace AppDataContract {
                     switch(fieldId) {
                         case 4251317:
                             if ((this.indexServer == null)) {
-                                fieldValue = new WelmeRix.MediaAgentEntity();
+                                fieldValue = new CvEntitiesDataContract.MediaAgentEntity();
                                 return false;
                             }
                             fieldValue = this.indexServer;
                             return this.indexServerFieldSpecified;
                         case 5989287:
                             if ((this.dataArchiveGroup == null)) {
-                                fieldValue = new WelmeRix.StoragePolicyEntity();
+                                fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                                 return false;
                             }
                             fieldValue = this.dataArchiveGroup;
@@ -361,10 +361,10 @@ namespace AppDataContract {
                 case 7:
                     switch(fieldId) {
                         case 4251317:
-                            this.indexServer  = ((WelmeRix.MediaAgentEntity)(fieldValue));
+                            this.indexServer  = ((CvEntitiesDataContract.MediaAgentEntity)(fieldValue));
                             break;
                         case 5989287:
-                            this.dataArchiveGroup  = ((WelmeRix.StoragePolicyEntity)(fieldValue));
+                            this.dataArchiveGroup  = ((CvEntitiesDataContract.StoragePolicyEntity)(fieldValue));
                             break;
                     }
                     break;

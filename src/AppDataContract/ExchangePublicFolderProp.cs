@@ -30,7 +30,7 @@ namespace AppDataContract
         private string useCSVDEDiscoveryField;
         public bool useCSVDEDiscoveryFieldSpecified;
         
-        private WelmeRix.InstanceEntity instanceField;
+        private CvEntitiesDataContract.InstanceEntity instanceField;
         public bool instanceFieldSpecified;
 
         private string serverNameField;
@@ -169,7 +169,7 @@ namespace AppDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.InstanceEntity instance
+        public CvEntitiesDataContract.InstanceEntity instance
         {
             get
             {
@@ -777,7 +777,7 @@ namespace AppDataContract
                             // storing it.
                             if (instance == null)
                             {
-                                fieldValue = new WelmeRix.InstanceEntity();
+                                fieldValue = new CvEntitiesDataContract.InstanceEntity();
                                 return false;
                             }
                             fieldValue = instance;
@@ -947,7 +947,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 1479829:
-                            instance = (WelmeRix.InstanceEntity)fieldValue;
+                            instance = (CvEntitiesDataContract.InstanceEntity)fieldValue;
                             return;
                         
                         case 15846559:

@@ -12,7 +12,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_ExcludeUsersFromShareFolderReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class ExcludeUsersFromShareFolderReq : XmlManagedMsg.CSMessageBase
+    public class ExcludeUsersFromShareFolderReq : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace AppDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_Export3dfsResp", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class Export3dfsResp : XmlManagedMsg.CSMessageBase
+public class Export3dfsResp : AppDataContract.CSMessageBase
 {
     /// <summary>
     /// A backing field that is only ever written through its property, so the Specified flag below
@@ -360,7 +360,7 @@ public class Export3dfsResp : XmlManagedMsg.CSMessageBase
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_Unexport3dfsReq", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class Unexport3dfsReq : XmlManagedMsg.CSMessageBase
+public class Unexport3dfsReq : AppDataContract.CSMessageBase
 {
     
     /// <summary>

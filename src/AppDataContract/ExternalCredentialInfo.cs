@@ -2,7 +2,7 @@ namespace AppDataContract
 {
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using WelmeRix;
+    using CvEntitiesDataContract;
     using System;
     using XmlManagedMsg;
     using System.Collections.Generic;
@@ -94,7 +94,7 @@ namespace AppDataContract
         /// this message.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("accessNodes", Form = XmlSchemaForm.Unqualified)]
-        [ListAttribute("WelmeRix.ClientEntity")]
+        [ListAttribute("CvEntitiesDataContract.ClientEntity")]
         [DataMember]
         public List<ClientEntity> accessNodes
         {

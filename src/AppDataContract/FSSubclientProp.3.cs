@@ -222,7 +222,7 @@ namespace AppDataContract
 				case (int)1925980:
 					if (this.offlineCatalogingDataAccessNode == null)
 					{
-						fieldValue = new WelmeRix.ClientEntity();
+						fieldValue = new CvEntitiesDataContract.ClientEntity();
 						return false;
 					}
 					fieldValue = this.offlineCatalogingDataAccessNode;
@@ -477,7 +477,7 @@ namespace AppDataContract
 				case (int)924115:
 					if (this.backupFilesOnOrAfterDate == null)
 					{
-						fieldValue = new WelmeRix.CVDate();
+						fieldValue = new CvEntitiesDataContract.CVDate();
 						return false;
 					}
 					fieldValue = this.backupFilesOnOrAfterDate;
@@ -619,7 +619,7 @@ namespace AppDataContract
 				case (int)12217628:
 					if (this.oneTouchServer == null)
 					{
-						fieldValue = new WelmeRix.ClientEntity();
+						fieldValue = new CvEntitiesDataContract.ClientEntity();
 						return false;
 					}
 					fieldValue = this.oneTouchServer;

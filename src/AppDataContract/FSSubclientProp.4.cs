@@ -37,7 +37,7 @@ namespace AppDataContract {
                         break;
                     }
                     if (fieldId == 1925980) {
-                        offlineCatalogingDataAccessNode = (WelmeRix.ClientEntity)fieldValue;
+                        offlineCatalogingDataAccessNode = (CvEntitiesDataContract.ClientEntity)fieldValue;
                         break;
                     }
                     if (fieldId == 4392730) {
@@ -309,9 +309,9 @@ namespace AppDataContract {
                         break;
                     }
                     if (fieldId == 924115) {
-                        // The value must be a WelmeRix.CVDate or null; anything else throws
+                        // The value must be a CvEntitiesDataContract.CVDate or null; anything else throws
                         // InvalidCastException.
-                        backupFilesOnOrAfterDate = (WelmeRix.CVDate)fieldValue;
+                        backupFilesOnOrAfterDate = (CvEntitiesDataContract.CVDate)fieldValue;
                         break;
                     }
                     if (fieldId == 5266865) {
@@ -459,7 +459,7 @@ namespace AppDataContract {
                         break;
                     }
                     if (fieldId == 12217628) {
-                        oneTouchServer = (WelmeRix.ClientEntity)fieldValue;
+                        oneTouchServer = (CvEntitiesDataContract.ClientEntity)fieldValue;
                         break;
                     }
                     if (fieldId == 14920018) {

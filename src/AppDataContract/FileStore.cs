@@ -10,7 +10,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_FileStore", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class FileStore : XmlManagedMsg.CSMessageBase
+    public class FileStore : AppDataContract.CSMessageBase
     {
 
         /// <summary>

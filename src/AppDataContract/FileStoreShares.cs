@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_FileStoreShares", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class FileStoreShares : XmlManagedMsg.CSMessageBase
+    public class FileStoreShares : AppDataContract.CSMessageBase
     {
 
         private GenericResp errorField;

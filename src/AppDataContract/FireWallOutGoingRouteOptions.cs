@@ -250,7 +250,7 @@ namespace AppDataContract
             set { }
         }
 
-        #region XmlManagedMsg.CSMessageBase Overrides
+        #region AppDataContract.CSMessageBase Overrides
         /// <summary>
         /// The number is this type's class id for the message framework; it has to stay the same
         /// for code that looks the type up by id.

@@ -13,7 +13,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_FirewallExtendedProperties", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class FirewallExtendedProperties : XmlManagedMsg.CSMessageBase {
+    public class FirewallExtendedProperties : AppDataContract.CSMessageBase {
         
         private bool useWildcardProxyField;
         

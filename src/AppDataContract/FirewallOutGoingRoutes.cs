@@ -90,7 +90,7 @@ namespace AppDataContract
             set { }
         }
 
-        #region XmlManagedMsg.CSMessageBase Overrides
+        #region AppDataContract.CSMessageBase Overrides
         /// <summary>
         /// Class id of this type for the message framework; it has to stay the same.
         /// </summary>

@@ -11,7 +11,7 @@ namespace AppDataContract{
 	[Serializable()]	
 	[XmlRoot("App_GCPOAuthSignDetails", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class GCPOAuthSignDetails  : XmlManagedMsg.CSMessageBase
+	public class GCPOAuthSignDetails  : AppDataContract.CSMessageBase
 	{
 
 		/// <summary>

@@ -11,7 +11,7 @@ namespace AppDataContract{
 	[Serializable()]	
 	[XmlRoot("App_GCPOAuthTokenExchangeReq", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class GCPOAuthTokenExchangeReq  : XmlManagedMsg.CSMessageBase
+	public class GCPOAuthTokenExchangeReq  : AppDataContract.CSMessageBase
 	{
 
 		/// <summary>

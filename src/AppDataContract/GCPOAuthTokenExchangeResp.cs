@@ -11,7 +11,7 @@ namespace AppDataContract{
 	[Serializable()]	
 	[XmlRoot("App_GCPOAuthTokenExchangeResp", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class GCPOAuthTokenExchangeResp  : XmlManagedMsg.CSMessageBase
+	public class GCPOAuthTokenExchangeResp  : AppDataContract.CSMessageBase
 	{
 
 		/// <summary>

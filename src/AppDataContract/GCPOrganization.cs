@@ -11,7 +11,7 @@ namespace AppDataContract{
 	[Serializable()]	
 	[XmlRoot("App_GCPOrganization", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class GCPOrganization  : XmlManagedMsg.CSMessageBase
+	public class GCPOrganization  : AppDataContract.CSMessageBase
 	{
 
 		private string organizationIdField;

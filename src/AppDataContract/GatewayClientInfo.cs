@@ -633,7 +633,7 @@ namespace AppDataContract {
             set {}
         }
 
-        #region extra code for XmlManagedMsg.CSMessageBase
+        #region extra code for AppDataContract.CSMessageBase
         /// <summary>
         /// The name, namespace and class id here identify this type to the XmlManagedMsg layer.
         /// Renaming the class without updating this line would make the two disagree.

@@ -17,7 +17,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAllClientGroupsInTopologyReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetAllClientGroupsInTopologyReq : XmlManagedMsg.CSMessageBase {
+    public class GetAllClientGroupsInTopologyReq : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// This class id must stay unique among the classes in AppDataContract.

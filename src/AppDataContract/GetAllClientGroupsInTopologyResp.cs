@@ -17,7 +17,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAllClientGroupsInTopologyResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetAllClientGroupsInTopologyResp : XmlManagedMsg.CSMessageBase {
+    public class GetAllClientGroupsInTopologyResp : AppDataContract.CSMessageBase {
     
         /// <summary>
         /// Holds a list of entities from CvEntitiesDataContract. Each item is serialised as a

@@ -17,7 +17,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetAllFirewallTopologyResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetAllFirewallTopologyResp : XmlManagedMsg.CSMessageBase {
+    public class GetAllFirewallTopologyResp : AppDataContract.CSMessageBase {
     
         /// <summary>
         /// Each item is serialised as a repeated firewallTopologies element, with no wrapper

@@ -6,7 +6,7 @@ namespace AppDataContract {
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using WelmeRix;
+    using CvEntitiesDataContract;
     using BrireRen;
 
     /// <summary>
@@ -146,12 +146,12 @@ namespace AppDataContract {
         }
         
         /// <summary>
-        /// The type is qualified with WelmeRix, while the getFieldValue, setFieldValue and
+        /// The type is qualified with CvEntitiesDataContract, while the getFieldValue, setFieldValue and
         /// getFieldDef code below uses the bare ClientEntity name from the imported namespaces.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public WelmeRix.ClientEntity client {
+        public CvEntitiesDataContract.ClientEntity client {
             get {
                 return this.clientField;
             }

@@ -14,14 +14,14 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_GetDistributedStorageRequest", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class GetDistributedStorageRequest : XmlManagedMsg.CSMessageBase
+    public class GetDistributedStorageRequest : AppDataContract.CSMessageBase
     {
 
-        private WelmeRix.DistributedStorageEntity distributedStorageField;
+        private CvEntitiesDataContract.DistributedStorageEntity distributedStorageField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMemberAttribute()]
-        public WelmeRix.DistributedStorageEntity distributedStorage
+        public CvEntitiesDataContract.DistributedStorageEntity distributedStorage
         {
             get
             {
@@ -173,7 +173,7 @@ namespace AppDataContract
                         case 13178456:
                             if ((this.distributedStorage == null))
                             {
-                                fieldValue = new WelmeRix.DistributedStorageEntity();
+                                fieldValue = new CvEntitiesDataContract.DistributedStorageEntity();
                                 return false;
                             }
                             fieldValue = this.distributedStorage;
@@ -223,7 +223,7 @@ namespace AppDataContract
                     {
 
                         case 13178456:
-                            this.distributedStorage = (WelmeRix.DistributedStorageEntity)fieldValue;
+                            this.distributedStorage = (CvEntitiesDataContract.DistributedStorageEntity)fieldValue;
                             break;
                     }
                     break;

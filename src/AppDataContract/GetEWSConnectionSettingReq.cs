@@ -12,7 +12,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("App_GetEWSConnectionSettingReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetEWSConnectionSettingReq : XmlManagedMsg.CSMessageBase
+    public class GetEWSConnectionSettingReq : AppDataContract.CSMessageBase
     {
 
         private ExchangeAdminAccount adminAccountField;

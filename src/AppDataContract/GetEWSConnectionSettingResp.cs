@@ -13,7 +13,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("App_GetEWSConnectionSettingResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetEWSConnectionSettingResp : XmlManagedMsg.CSMessageBase
+    public class GetEWSConnectionSettingResp : AppDataContract.CSMessageBase
     {
 
         private string errorStringField;

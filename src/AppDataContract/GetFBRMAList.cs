@@ -42,13 +42,13 @@ namespace AppDataContract
             get { return osTypeFieldSpecified; }
             set { }
         }
-        private System.Collections.Generic.List<WelmeRix.GenericEntity> mediaAgentListField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> mediaAgentListField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("mediaAgentList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("WelmeRix.GenericEntity")]
+        [ListAttribute("CvEntitiesDataContract.GenericEntity")]
         [System.Runtime.Serialization.DataMember]
-        public System.Collections.Generic.List<WelmeRix.GenericEntity> mediaAgentList {
+        public System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> mediaAgentList {
             get {
                 return this.mediaAgentListField;
             }
@@ -92,7 +92,7 @@ namespace AppDataContract
                           // caller gets an object it can fill but sees the field as not specified.
                           if (this.mediaAgentList == null)
                           {
-                              object newObject = new System.Collections.Generic.List<WelmeRix.GenericEntity>();
+                              object newObject = new System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity>();
                               fieldValue = newObject;
                               return false;
                           }
@@ -123,7 +123,7 @@ namespace AppDataContract
                     break;
                 case 7:
                     if (fieldId==3190207) {
-                          this.mediaAgentList = ((System.Collections.Generic.List<WelmeRix.GenericEntity>)(fieldValue));
+                          this.mediaAgentList = ((System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity>)(fieldValue));
                           break;
                     }
                     break;
@@ -137,7 +137,7 @@ namespace AppDataContract
             switch (fieldId % 10) {
                 case 7:
                     if (fieldId==3190207) {
-                        return new WelmeRix.GenericEntity();
+                        return new CvEntitiesDataContract.GenericEntity();
                     }
                     break;
             }

@@ -15,7 +15,7 @@ namespace AppDataContract
     [Serializable()]
     [XmlRootAttribute("App_GetFavoriteItemsResponse", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetFavoriteItemsResponse : XmlManagedMsg.CSMessageBase
+    public class GetFavoriteItemsResponse : AppDataContract.CSMessageBase
     {
         #region Attributes
 

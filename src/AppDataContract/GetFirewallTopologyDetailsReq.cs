@@ -17,7 +17,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetFirewallTopologyDetailsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetFirewallTopologyDetailsReq : XmlManagedMsg.CSMessageBase {
+    public class GetFirewallTopologyDetailsReq : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// The type comes from CvEntitiesDataContract, while the response returns a

@@ -16,7 +16,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetFirewallTopologyDetailsResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetFirewallTopologyDetailsResp : XmlManagedMsg.CSMessageBase 
+    public class GetFirewallTopologyDetailsResp : AppDataContract.CSMessageBase 
     {
         /// <summary>
         /// A single FirewallTopologyInfo, the same type that CreateFirewallTopologyReq sends.

@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContract]
     public class GetMigrateServerDetailsResp : CSMessageBase {
 		
-		private WelmeRix.ClientEntity targetServerField;
+		private CvEntitiesDataContract.ClientEntity targetServerField;
 
 		/// <summary>
 		/// Becomes true on any assignment to targetServer, null included. No shown code resets it.
@@ -32,7 +32,7 @@ namespace AppDataContract
 
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.ClientEntity targetServer {
+        public CvEntitiesDataContract.ClientEntity targetServer {
 			get {
 				return this.targetServerField;
 			}
@@ -132,7 +132,7 @@ namespace AppDataContract
 				case 8:
 					if ((fieldId == 16014388)) {
 						if ((this.targetServer == null)) {
-							fieldValue = new WelmeRix.ClientEntity();
+							fieldValue = new CvEntitiesDataContract.ClientEntity();
 							return false;
 						}
 						fieldValue = this.targetServer;
@@ -164,7 +164,7 @@ namespace AppDataContract
 					break;
 				case 8:
 					if ((fieldId == 16014388)) {
-						this.targetServer = ((WelmeRix.ClientEntity)(fieldValue));
+						this.targetServer = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
 						break;
 					}
 					break;

@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetSLAPropertyReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetSLAPropertyReq : XmlManagedMsg.CSMessageBase {
+    public class GetSLAPropertyReq : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<AppDataContract.EntitySLAProperty> entitiesField;
         

@@ -8,7 +8,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetSQLDatabasesRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class GetSQLDatabasesRequest : XmlManagedMsg.CSMessageBase
+    public class GetSQLDatabasesRequest : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The name, namespace and number here identify this class to the message layer, so they

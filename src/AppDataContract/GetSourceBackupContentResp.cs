@@ -27,7 +27,7 @@ namespace AppDataContract
 
 		public bool sourceBackupContentFieldSpecified;
 
-		private WelmeRix.ClientEntity sourceServerField;
+		private CvEntitiesDataContract.ClientEntity sourceServerField;
 
 		public bool sourceServerFieldSpecified;
 
@@ -78,7 +78,7 @@ namespace AppDataContract
 
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.ClientEntity sourceServer {
+        public CvEntitiesDataContract.ClientEntity sourceServer {
 			get {
 				return this.sourceServerField;
 			}
@@ -139,7 +139,7 @@ namespace AppDataContract
 				case 8:
 					if ((fieldId == 5358398)) {
 						if ((this.sourceServer == null)) {
-							fieldValue = new WelmeRix.ClientEntity();
+							fieldValue = new CvEntitiesDataContract.ClientEntity();
 							return false;
 						}
 						fieldValue = this.sourceServer;
@@ -169,7 +169,7 @@ namespace AppDataContract
 					break;
 				case 8:
 					if ((fieldId == 5358398)) {
-						this.sourceServer = ((WelmeRix.ClientEntity)(fieldValue));
+						this.sourceServer = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
 						break;
 					}
 					break;

@@ -12,7 +12,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetSyncUserMapReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetSyncUserMapReq : XmlManagedMsg.CSMessageBase {
+    public class GetSyncUserMapReq : AppDataContract.CSMessageBase {
         
         private CvEntitiesDataContract.ClientEntity clientField;
         

@@ -45,7 +45,7 @@ namespace AppDataContract
             }
         }
 
-        // XmlManagedMsg.CSMessageBase interface implementation
+        // AppDataContract.CSMessageBase interface implementation
 
 		public override XmlManagedMsg.Cdef getClassDef()
 		{

@@ -14,7 +14,7 @@ namespace AppDataContract
   [System.Serializable()]
   [System.Xml.Serialization.XmlRootAttribute("App_GlobalEntitySearchReq", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContract]
-  public class GlobalEntitySearchReq : XmlManagedMsg.CSMessageBase {
+  public class GlobalEntitySearchReq : AppDataContract.CSMessageBase {
 
     private int startIndexField;
 
@@ -585,7 +585,7 @@ namespace AppDataContract
   [System.Serializable()]
   [System.Xml.Serialization.XmlRootAttribute("App_GlobalEntitySearchResp", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContract]
-  public class GlobalEntitySearchResp : XmlManagedMsg.CSMessageBase {
+  public class GlobalEntitySearchResp : AppDataContract.CSMessageBase {
 
     private string user_timestampField;
 
@@ -815,7 +815,7 @@ namespace AppDataContract
   [System.Serializable()]
   [System.Xml.Serialization.XmlRootAttribute("App_GlobalEntitySearchGetMultiCommCellUserInfo", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContract]
-  public class GlobalEntitySearchGetMultiCommCellUserInfo : XmlManagedMsg.CSMessageBase {
+  public class GlobalEntitySearchGetMultiCommCellUserInfo : AppDataContract.CSMessageBase {
 
     private CommCellEntity commcellField;
 

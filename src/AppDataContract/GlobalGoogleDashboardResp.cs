@@ -7,7 +7,7 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_GlobalGoogleDashboardResp", Namespace="", IsNullable=false)]
-    public class GlobalGoogleDashboardResp : XmlManagedMsg.CSMessageBase
+    public class GlobalGoogleDashboardResp : AppDataContract.CSMessageBase
     {
         
         private Office365Reports reportsField;

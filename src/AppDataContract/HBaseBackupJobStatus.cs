@@ -9,7 +9,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_HBaseTableBackupStatus", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class HBaseTableBackupStatus : XmlManagedMsg.CSMessageBase
+    public class HBaseTableBackupStatus : AppDataContract.CSMessageBase
     {
         private string databaseField;
         /// <summary>
@@ -437,7 +437,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_HBaseBackupJobStatus", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class HBaseBackupJobStatus : XmlManagedMsg.CSMessageBase
+    public class HBaseBackupJobStatus : AppDataContract.CSMessageBase
     {
         private System.Collections.Generic.List<HBaseTableBackupStatus> tableStatusListField;
         /// <summary>

@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_HadoopConfig", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class HadoopConfig : XmlManagedMsg.CSMessageBase
+    public class HadoopConfig : AppDataContract.CSMessageBase
     {
         private CvEntitiesDataContract.ClientEntity coordinatorNodeField;
         /// <summary>

@@ -11,7 +11,7 @@ namespace AppDataContract
 
 	[DataContract]
 
-	public class IdName : XmlManagedMsg.CSMessageBase {
+	public class IdName : AppDataContract.CSMessageBase {
 
 		/// <summary>
 		/// Every backing field has a matching flag. The flag, not the value, decides what

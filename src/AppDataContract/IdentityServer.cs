@@ -6,7 +6,7 @@ namespace AppDataContract
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("App_IdentityServer", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContract()]
-public class IdentityServer: XmlManagedMsg.CSMessageBase
+public class IdentityServer: AppDataContract.CSMessageBase
 {
 
     private CvEntitiesDataContract.GlobalConfigInfo globalConfigInfoField;

@@ -15,11 +15,11 @@ namespace AppDataContract
 [DataContract]
 public class ImportRemoteCommservDataReq : CSMessageBase
 {
-    private WelmeRix.CommCellEntity remoteCommcellField;
+    private CvEntitiesDataContract.CommCellEntity remoteCommcellField;
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [DataMember]
-    public WelmeRix.CommCellEntity remoteCommcell
+    public CvEntitiesDataContract.CommCellEntity remoteCommcell
     {
         get
         {
@@ -64,7 +64,7 @@ public class ImportRemoteCommservDataReq : CSMessageBase
             // When the field is null, a new empty CommCellEntity is returned with false, so
             // callers never receive null for this field.
             if (this.remoteCommcell == null) {
-              fieldValue = new WelmeRix.CommCellEntity();
+              fieldValue = new CvEntitiesDataContract.CommCellEntity();
               return false;
             }
             fieldValue = remoteCommcell;
@@ -82,7 +82,7 @@ public class ImportRemoteCommservDataReq : CSMessageBase
         switch (fieldId % 10) {
         case 0:
             if (fieldId == 8030420)
-                remoteCommcell = ((WelmeRix.CommCellEntity)fieldValue);
+                remoteCommcell = ((CvEntitiesDataContract.CommCellEntity)fieldValue);
             break;
         }
     }

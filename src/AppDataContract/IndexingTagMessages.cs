@@ -11,7 +11,7 @@ namespace AppDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_IndexingTag", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class IndexingTag : XmlManagedMsg.CSMessageBase
+public class IndexingTag : AppDataContract.CSMessageBase
 {
     private string idxTagGUIDField;
     public bool idxTagGUIDFieldSpecified = false;
@@ -680,7 +680,7 @@ public class IndexingTag : XmlManagedMsg.CSMessageBase
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_IndexingTagReq", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class IndexingTagReq : XmlManagedMsg.CSMessageBase
+public class IndexingTagReq : AppDataContract.CSMessageBase
 {
     
     /// <summary>

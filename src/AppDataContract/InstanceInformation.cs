@@ -16,7 +16,7 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     public class InstanceInformation : QuareLix.CSMessageBase
     {
-        private WelmeRix.InstanceEntity instanceField;
+        private CvEntitiesDataContract.InstanceEntity instanceField;
 
         /// <summary>
         /// Each property setter turns this flag on. The flag is also a public field, so outside
@@ -72,7 +72,7 @@ namespace AppDataContract
 
         public bool saphanaInstanceFieldSpecified;
 
-        private WelmeRix.PlanEntity planEntityField;
+        private CvEntitiesDataContract.PlanEntity planEntityField;
 
         public bool planEntityFieldSpecified;
 
@@ -199,7 +199,7 @@ namespace AppDataContract
 
         public bool excludeFromSLAFieldSpecified;
 
-        private WelmeRix.CredentialEntity credentialEntityField;
+        private CvEntitiesDataContract.CredentialEntity credentialEntityField;
 
         public bool credentialEntityFieldSpecified;
 
@@ -241,7 +241,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.InstanceEntity instance
+        public CvEntitiesDataContract.InstanceEntity instance
         {
             get => this.instanceField;
 
@@ -538,7 +538,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.PlanEntity planEntity
+        public CvEntitiesDataContract.PlanEntity planEntity
         {
             get => this.planEntityField;
 
@@ -1198,7 +1198,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.CredentialEntity credentialEntity
+        public CvEntitiesDataContract.CredentialEntity credentialEntity
         {
             get => this.credentialEntityField;
 
@@ -1788,7 +1788,7 @@ namespace AppDataContract
                         case 4364396:
                             if (this.planEntity == null)
                             {
-                                fieldValue = new WelmeRix.PlanEntity();
+                                fieldValue = new CvEntitiesDataContract.PlanEntity();
                                 return false;
                             }
                             else
@@ -1809,7 +1809,7 @@ namespace AppDataContract
                         case 16177946:
                             if (this.credentialEntity == null)
                             {
-                                fieldValue = new WelmeRix.CredentialEntity();
+                                fieldValue = new CvEntitiesDataContract.CredentialEntity();
                                 return false;
                             }
                             else
@@ -1907,7 +1907,7 @@ namespace AppDataContract
                         case 1479829:
                             if (this.instance == null)
                             {
-                                fieldValue = new WelmeRix.InstanceEntity();
+                                fieldValue = new CvEntitiesDataContract.InstanceEntity();
                                 return false;
                             }
                             else
@@ -2235,7 +2235,7 @@ namespace AppDataContract
 
                         case 4364396:
                             {
-                                this.planEntity = ((WelmeRix.PlanEntity)(fieldValue));
+                                this.planEntity = ((CvEntitiesDataContract.PlanEntity)(fieldValue));
                                 break;
                             }
 
@@ -2253,7 +2253,7 @@ namespace AppDataContract
 
                         case 16177946:
                             {
-                                this.credentialEntity = ((WelmeRix.CredentialEntity)(fieldValue));
+                                this.credentialEntity = ((CvEntitiesDataContract.CredentialEntity)(fieldValue));
                                 break;
                             }
 
@@ -2328,7 +2328,7 @@ namespace AppDataContract
                     {
                         case 1479829:
                             {
-                                this.instance = ((WelmeRix.InstanceEntity)(fieldValue));
+                                this.instance = ((CvEntitiesDataContract.InstanceEntity)(fieldValue));
                                 break;
                             }
 

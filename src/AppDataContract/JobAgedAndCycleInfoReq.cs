@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace AppDataContract
 {

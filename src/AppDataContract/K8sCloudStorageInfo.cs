@@ -13,7 +13,7 @@ namespace AppDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_K8sCloudStorageInfo", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class K8sCloudStorageInfo : XmlManagedMsg.CSMessageBase {
+    public class K8sCloudStorageInfo : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Nothing here keeps the name consistent with storagePoolId. Each can be set without the

@@ -20,7 +20,7 @@ namespace AppDataContract {
         /// </summary>
         public bool keyIdFieldSpecified;
 
-        private WelmeRix.GenericEntity entityField;
+        private CvEntitiesDataContract.GenericEntity entityField;
 
         public bool entityFieldSpecified;
 
@@ -47,7 +47,7 @@ namespace AppDataContract {
             }
 
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified), System.Runtime.Serialization.DataMember()]
-        public WelmeRix.GenericEntity entity {
+        public CvEntitiesDataContract.GenericEntity entity {
             get {
                 return this.entityField;
             }
@@ -82,7 +82,7 @@ namespace AppDataContract {
                         // A null entity yields a new empty GenericEntity so callers get an object,
                         // with false meaning it was never set.
                         if (entity == null) { 
-                            fieldValue = new WelmeRix.GenericEntity();
+                            fieldValue = new CvEntitiesDataContract.GenericEntity();
                             return false;
                         }
                         else { 
@@ -114,7 +114,7 @@ namespace AppDataContract {
                     if (fieldId == 10347491) {
                     // The cast throws for a non-GenericEntity value; null is accepted and marks
                     // the field specified.
-                    entity = ( WelmeRix.GenericEntity) fieldValue;
+                    entity = ( CvEntitiesDataContract.GenericEntity) fieldValue;
                         break;
                     }
 

@@ -14,7 +14,7 @@ namespace AppDataContract
 	[Serializable]	
 	[XmlRoot("App_LaptopUser",Namespace="",IsNullable=false)]	
 	[System.Runtime.Serialization.DataContractAttribute()]	
-	public class LaptopUser : XmlManagedMsg.CSMessageBase
+	public class LaptopUser : AppDataContract.CSMessageBase
 	{
 		
 		CvEntitiesDataContract.UserEntity userEntityField;

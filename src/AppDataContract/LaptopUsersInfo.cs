@@ -13,7 +13,7 @@ namespace AppDataContract
 	[Serializable]	
 	[XmlRoot("App_LaptopUsersInfo",Namespace="",IsNullable=false)]	
 	[System.Runtime.Serialization.DataContractAttribute()]	
-	public class LaptopUsersInfo : XmlManagedMsg.CSMessageBase
+	public class LaptopUsersInfo : AppDataContract.CSMessageBase
 	{
 		
 		System.Collections.Generic.List<LaptopUser> laptopUsersField;

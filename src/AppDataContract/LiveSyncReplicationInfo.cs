@@ -10,7 +10,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_LiveSyncReplicationInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LiveSyncReplicationInfo : XmlManagedMsg.CSMessageBase
+    public class LiveSyncReplicationInfo : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each value has a public companion flag that records whether the value was ever assigned.

@@ -14,7 +14,7 @@ namespace AppDataContract
 	[Serializable]	
 	[XmlRoot("App_LoggedInDeviceInfo",Namespace="",IsNullable=false)]	
 	[System.Runtime.Serialization.DataContractAttribute()]	
-	public class LoggedInDeviceInfo : XmlManagedMsg.CSMessageBase
+	public class LoggedInDeviceInfo : AppDataContract.CSMessageBase
 	{
 		
 		long lastLoginTimeField;

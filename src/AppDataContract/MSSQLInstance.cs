@@ -15,7 +15,7 @@ namespace AppDataContract
     [DataContract]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_MSSQLInstance", Namespace = "", IsNullable = false)]
-    public class MSSQLInstance: XmlManagedMsg.CSMessageBase
+    public class MSSQLInstance: AppDataContract.CSMessageBase
     {
         private AppDataContract.SQLServerPropertiesEx sqlPropertiesField;
 

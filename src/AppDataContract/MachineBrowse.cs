@@ -13,7 +13,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_MachineBrowseMountPathInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class MachineBrowseMountPathInfo : XmlManagedMsg.CSMessageBase
+    public class MachineBrowseMountPathInfo : AppDataContract.CSMessageBase
     {
         
         /// <summary>
@@ -588,7 +588,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_MachineBrowseMountPointInfoResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class MachineBrowseMountPointInfoResp : XmlManagedMsg.CSMessageBase
+    public class MachineBrowseMountPointInfoResp : AppDataContract.CSMessageBase
     {
         private System.Collections.Generic.List<MachineBrowseMountPathInfo> mountPathInfoField;
 

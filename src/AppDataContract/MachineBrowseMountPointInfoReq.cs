@@ -15,7 +15,7 @@ namespace AppDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_MachineBrowseMountPointInfoReq", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute]
-	public class MachineBrowseMountPointInfoReq : XmlManagedMsg.CSMessageBase
+	public class MachineBrowseMountPointInfoReq : AppDataContract.CSMessageBase
 	{
 		private ulong clientIdField;
 		/// <summary>

@@ -15,7 +15,7 @@ namespace AppDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_MachineBrowseResp", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute]
-	public class MachineBrowseResp : XmlManagedMsg.CSMessageBase
+	public class MachineBrowseResp : AppDataContract.CSMessageBase
 	{
 		private string pathField;
 		public bool pathFieldSpecified;

@@ -15,7 +15,7 @@ namespace AppDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_MachineSpaceInfo", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute]
-	public class MachineSpaceInfo : XmlManagedMsg.CSMessageBase
+	public class MachineSpaceInfo : AppDataContract.CSMessageBase
 	{     
 		/// <summary>
 		/// The block counts are signed long while blockSize is ulong. Multiplying them needs an

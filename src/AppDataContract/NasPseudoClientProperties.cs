@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Xml;
-using WelmeRix;
+using CvEntitiesDataContract;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using CommonWSDataContract;

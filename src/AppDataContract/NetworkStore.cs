@@ -14,15 +14,15 @@ namespace AppDataContract
 		/// <summary>
 		/// The three members are objects; a null member is reported as unset by getFieldValue.
 		/// </summary>
-		private WelmeRix.ClientEntity indexServerField;
+		private CvEntitiesDataContract.ClientEntity indexServerField;
 		
-		private WelmeRix.StoragePolicyEntity storagePolicyField;
+		private CvEntitiesDataContract.StoragePolicyEntity storagePolicyField;
 		
 		private NFSShares networkStoreField;
 		
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[DataMember()]
-		public WelmeRix.ClientEntity indexServer
+		public CvEntitiesDataContract.ClientEntity indexServer
 		{
 			get
 			{
@@ -46,7 +46,7 @@ namespace AppDataContract
 
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[DataMember()]
-		public WelmeRix.StoragePolicyEntity storagePolicy
+		public CvEntitiesDataContract.StoragePolicyEntity storagePolicy
 		{
 			get
 			{
@@ -114,7 +114,7 @@ namespace AppDataContract
 						 // A null member yields a new empty object and false, so callers always
 						 // receive an object, but must check the return value to know whether it
 						 // was set.
-						 fieldValue = new WelmeRix.ClientEntity();
+						 fieldValue = new CvEntitiesDataContract.ClientEntity();
 						 return false;
 					}
 					else 
@@ -130,7 +130,7 @@ namespace AppDataContract
 				{
 					if (storagePolicy == null)
 					{
-						 fieldValue = new WelmeRix.StoragePolicyEntity();
+						 fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
 						 return false;
 					}
 					else 
@@ -174,10 +174,10 @@ namespace AppDataContract
 				case 4251317: // indexServer
 					// A value of the wrong type throws InvalidCastException here, and null clears
 					// the member while marking it specified.
-					this.indexServer = (WelmeRix.ClientEntity) (fieldValue);
+					this.indexServer = (CvEntitiesDataContract.ClientEntity) (fieldValue);
 					break;
 				case 6802317: // storagePolicy
-					this.storagePolicy = (WelmeRix.StoragePolicyEntity) (fieldValue);
+					this.storagePolicy = (CvEntitiesDataContract.StoragePolicyEntity) (fieldValue);
 					break;
 				case 3005267: // networkStore
 					this.networkStore = (NFSShares) (fieldValue);

@@ -5,7 +5,7 @@ namespace AppDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_ObjectStorageEventNotificationInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class ObjectStorageEventNotificationInfo : XmlManagedMsg.CSMessageBase
+    public class ObjectStorageEventNotificationInfo : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Kept as a list so that it serializes as repeated exceptionsToFilters elements rather

@@ -6,7 +6,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365ClientAdminOperationsStatus", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class Office365ClientAdminOperationsStatus : XmlManagedMsg.CSMessageBase
+    public class Office365ClientAdminOperationsStatus : AppDataContract.CSMessageBase
     {
         private System.Collections.Generic.List<Office365SubclientAdminOpStatus> scStatusListField;
 

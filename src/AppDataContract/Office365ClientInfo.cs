@@ -13,7 +13,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_Office365ClientInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class Office365ClientInfo : XmlManagedMsg.CSMessageBase {
+    public class Office365ClientInfo : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// The backing fields hold the values; presence is tracked only by the matching

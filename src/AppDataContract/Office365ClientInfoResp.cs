@@ -10,7 +10,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_Office365ClientInfoResp", Namespace = "", IsNullable = false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class Office365ClientInfoResp : XmlManagedMsg.CSMessageBase
+    public class Office365ClientInfoResp : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365LastIndexStatsSummary", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class Office365LastIndexStatsSummary : XmlManagedMsg.CSMessageBase
+    public class Office365LastIndexStatsSummary : AppDataContract.CSMessageBase
     {
         private long lastIndexStatsTimeField;
 

@@ -8,7 +8,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365LastRetentionSummary", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class Office365LastRetentionSummary : XmlManagedMsg.CSMessageBase
+    public class Office365LastRetentionSummary : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each backing field pairs with the public flag declared just after it. Only the property

@@ -7,7 +7,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365SubclientAdminOpStatus", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class Office365SubclientAdminOpStatus : XmlManagedMsg.CSMessageBase
+    public class Office365SubclientAdminOpStatus : AppDataContract.CSMessageBase
     {
         private Office365LastIndexStatsSummary lastIndexStatsSummaryField;
 

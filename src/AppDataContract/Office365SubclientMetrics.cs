@@ -6,7 +6,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365SubclientMetrics", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Office365SubclientMetrics: XmlManagedMsg.CSMessageBase
+    public class Office365SubclientMetrics: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The four long fields are value types that read 0 when unset. Only their Specified flags

@@ -18,7 +18,7 @@ namespace AppDataContract
 	
 	public class Office365UserSelfServiceCheckReadinessResp : CSMessageBase
     {
-		private WelmeRix.UserEntity userInfoField;
+		private CvEntitiesDataContract.UserEntity userInfoField;
 
 		/// <summary>
 		/// Each public ...Specified flag is set only by the matching property setter and decides
@@ -69,7 +69,7 @@ namespace AppDataContract
 
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-		public WelmeRix.UserEntity userInfo {
+		public CvEntitiesDataContract.UserEntity userInfo {
 			get {
 				return this.userInfoField;
 			}
@@ -338,7 +338,7 @@ namespace AppDataContract
 					{
 						if(userInfo == null)
 						{
-							fieldValue = new WelmeRix.UserEntity();
+							fieldValue = new CvEntitiesDataContract.UserEntity();
 							return false;
 						}
 						else
@@ -414,7 +414,7 @@ namespace AppDataContract
 							if(fieldId == 1632025)
 							//userInfo
 							{
-								userInfo = (WelmeRix.UserEntity) fieldValue;
+								userInfo = (CvEntitiesDataContract.UserEntity) fieldValue;
 								return;			
 							}
 							if(fieldId == 14173131)

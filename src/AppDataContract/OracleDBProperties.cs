@@ -21,7 +21,7 @@ namespace AppDataContract{
  public bool instanceFieldSpecified;
  private bool useCatalogConnectField;
  public bool useCatalogConnectFieldSpecified;
- private WelmeRix.ClientEntity orClientField;
+ private CvEntitiesDataContract.ClientEntity orClientField;
  public bool orClientFieldSpecified;
  private OracleConnectString catalogConnectField;
  public bool catalogConnectFieldSpecified;
@@ -43,7 +43,7 @@ namespace AppDataContract{
  public bool userAccountFieldSpecified;
  private OracleCtrlFileAutobackup ctrlFileAutobackupField;
  public bool ctrlFileAutobackupFieldSpecified;
- private WelmeRix.ClientEntity dbClientField;
+ private CvEntitiesDataContract.ClientEntity dbClientField;
  public bool dbClientFieldSpecified;
  private OracleConnectString connectStringField;
  public bool connectStringFieldSpecified;
@@ -84,7 +84,7 @@ namespace AppDataContract{
  }
  [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
  [DataMember]
- public WelmeRix.ClientEntity orClient {
+ public CvEntitiesDataContract.ClientEntity orClient {
   get{ return orClientField; }
   set{
     orClientField = value;
@@ -222,7 +222,7 @@ namespace AppDataContract{
  }
  [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
  [DataMember]
- public WelmeRix.ClientEntity dbClient {
+ public CvEntitiesDataContract.ClientEntity dbClient {
   get{ return dbClientField; }
   set{
     dbClientField = value;
@@ -268,7 +268,7 @@ namespace AppDataContract{
     case 10532750:
      // The empty object stands in only for the caller's use; it is not stored, so orClient stays
      // null.
-     if (orClient == null) { fieldValue = new WelmeRix.ClientEntity(); return false; }
+     if (orClient == null) { fieldValue = new CvEntitiesDataContract.ClientEntity(); return false; }
      fieldValue = orClient; return orClientFieldSpecified;
     case 12522129:
      if (catalogConnect == null) { fieldValue = new OracleConnectString(); return false; }
@@ -285,7 +285,7 @@ namespace AppDataContract{
      fieldValue = userAccount; return userAccountFieldSpecified;
     case 45592: fieldValue = ctrlFileAutobackup; return ctrlFileAutobackupFieldSpecified;
     case 9442793:
-     if (dbClient == null) { fieldValue = new WelmeRix.ClientEntity(); return false; }
+     if (dbClient == null) { fieldValue = new CvEntitiesDataContract.ClientEntity(); return false; }
      fieldValue = dbClient; return dbClientFieldSpecified;
     case 2551195:
      if (connectString == null) { fieldValue = new OracleConnectString(); return false; }
@@ -302,7 +302,7 @@ namespace AppDataContract{
    switch (fieldId) {
     case 1479829: instance = (string)fieldValue; break;
     case 12577784: useCatalogConnect = (bool)fieldValue; break;
-    case 10532750: orClient = (WelmeRix.ClientEntity)fieldValue; break;
+    case 10532750: orClient = (CvEntitiesDataContract.ClientEntity)fieldValue; break;
     case 12522129: catalogConnect = (OracleConnectString)fieldValue; break;
     case 2606: blockSize = (int)fieldValue; break;
     case 4187792: oraclesid = (string)fieldValue; break;
@@ -311,7 +311,7 @@ namespace AppDataContract{
     case 11371771: appType = (int)fieldValue; break;
     case 13986786: userAccount = (CommonDataContract.UserPassword)fieldValue; break;
     case 45592: ctrlFileAutobackup = (OracleCtrlFileAutobackup)fieldValue; break;
-    case 9442793: dbClient = (WelmeRix.ClientEntity)fieldValue; break;
+    case 9442793: dbClient = (CvEntitiesDataContract.ClientEntity)fieldValue; break;
     case 2551195: connectString = (OracleConnectString)fieldValue; break;
    }
   }

@@ -13,7 +13,7 @@ namespace AppDataContract {
         /// Backing list of entity kinds to transfer. It may be null, and getFieldValue covers that
         /// by handing out an empty list.
         /// </summary>
-        private System.Collections.Generic.List<WelmeRix.EntityType> entitiesToBeTranferredField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.EntityType> entitiesToBeTranferredField;
 
         /// <summary>
         /// Each member below pairs a private value with a public presence flag. The property setter
@@ -21,11 +21,11 @@ namespace AppDataContract {
         /// </summary>
         public bool entitiesToBeTranferredFieldSpecified;
         
-        private System.Collections.Generic.List<WelmeRix.CustomEntity> transferOwnershipEntityField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.CustomEntity> transferOwnershipEntityField;
 
         public bool transferOwnershipEntityFieldSpecified;
         
-        private WelmeRix.UserGroupEntity oldUserGroupField;
+        private CvEntitiesDataContract.UserGroupEntity oldUserGroupField;
 
         public bool oldUserGroupFieldSpecified;
 
@@ -33,7 +33,7 @@ namespace AppDataContract {
 
         public bool skipOwnerTransferFieldSpecified;
         
-        private WelmeRix.UserEntity newUserField;
+        private CvEntitiesDataContract.UserEntity newUserField;
 
         public bool newUserFieldSpecified;
         
@@ -54,19 +54,19 @@ namespace AppDataContract {
         /// </summary>
         private int newUserPasswordFieldEncryptionType;
 
-        private WelmeRix.UserEntity oldUserField;
+        private CvEntitiesDataContract.UserEntity oldUserField;
 
         public bool oldUserFieldSpecified;
         
-        private WelmeRix.UserGroupEntity newUserGroupField;
+        private CvEntitiesDataContract.UserGroupEntity newUserGroupField;
 
         public bool newUserGroupFieldSpecified;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("entitiesToBeTranferred", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("WelmeRix.EntityType")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.EntityType")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<WelmeRix.EntityType> entitiesToBeTranferred {
+        public System.Collections.Generic.List<CvEntitiesDataContract.EntityType> entitiesToBeTranferred {
             get {
                 return this.entitiesToBeTranferredField;
             }
@@ -87,9 +87,9 @@ namespace AppDataContract {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("transferOwnershipEntity", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("WelmeRix.CustomEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.CustomEntity")]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Collections.Generic.List<WelmeRix.CustomEntity> transferOwnershipEntity {
+        public System.Collections.Generic.List<CvEntitiesDataContract.CustomEntity> transferOwnershipEntity {
             get {
                 return this.transferOwnershipEntityField;
             }
@@ -108,7 +108,7 @@ namespace AppDataContract {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.UserGroupEntity oldUserGroup {
+        public CvEntitiesDataContract.UserGroupEntity oldUserGroup {
             get {
                 return this.oldUserGroupField;
             }
@@ -148,7 +148,7 @@ namespace AppDataContract {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.UserEntity newUser {
+        public CvEntitiesDataContract.UserEntity newUser {
             get {
                 return this.newUserField;
             }
@@ -218,7 +218,7 @@ namespace AppDataContract {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.UserEntity oldUser {
+        public CvEntitiesDataContract.UserEntity oldUser {
             get {
                 return this.oldUserField;
             }
@@ -237,7 +237,7 @@ namespace AppDataContract {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.UserGroupEntity newUserGroup {
+        public CvEntitiesDataContract.UserGroupEntity newUserGroup {
             get {
                 return this.newUserGroupField;
             }
@@ -279,7 +279,7 @@ namespace AppDataContract {
                         // The null check comes before the flag, so a list explicitly set to null
                         // is still reported as absent.
                         if ((entitiesToBeTranferred == null)) {
-                            fieldValue = new System.Collections.Generic.List<WelmeRix.EntityType>();
+                            fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.EntityType>();
                             return false;
                         }
                         fieldValue = entitiesToBeTranferred;
@@ -290,7 +290,7 @@ namespace AppDataContract {
                 case 3:
                     if ((fieldId == 16529803)) {
                         if ((newUser == null)) {
-                            fieldValue = new WelmeRix.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         fieldValue = newUser;
@@ -306,7 +306,7 @@ namespace AppDataContract {
                 case 6:
                     if ((fieldId == 986036)) {
                         if ((newUserGroup == null)) {
-                            fieldValue = new WelmeRix.UserGroupEntity();
+                            fieldValue = new CvEntitiesDataContract.UserGroupEntity();
                             return false;
                         }
                         fieldValue = newUserGroup;
@@ -318,7 +318,7 @@ namespace AppDataContract {
                 case 7:
                     if ((fieldId == 1394887)) {
                         if ((transferOwnershipEntity == null)) {
-                            fieldValue = new System.Collections.Generic.List<WelmeRix.CustomEntity>();
+                            fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.CustomEntity>();
                             return false;
                         }
                         fieldValue = transferOwnershipEntity;
@@ -326,7 +326,7 @@ namespace AppDataContract {
                     }
                     if ((fieldId == 9318157)) {
                         if ((oldUserGroup == null)) {
-                            fieldValue = new WelmeRix.UserGroupEntity();
+                            fieldValue = new CvEntitiesDataContract.UserGroupEntity();
                             return false;
                         }
                         fieldValue = oldUserGroup;
@@ -336,7 +336,7 @@ namespace AppDataContract {
                 case 8:
                     if ((fieldId == 13148818)) {
                         if ((oldUser == null)) {
-                            fieldValue = new WelmeRix.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         fieldValue = oldUser;
@@ -369,13 +369,13 @@ namespace AppDataContract {
                     return ;
                 case 2:
                     if ((fieldId == 14247912)) {
-                        entitiesToBeTranferred = ((System.Collections.Generic.List<WelmeRix.EntityType>)(fieldValue));
+                        entitiesToBeTranferred = ((System.Collections.Generic.List<CvEntitiesDataContract.EntityType>)(fieldValue));
                         return ;
                     }
                     return ;
                 case 3:
                     if ((fieldId == 16529803)) {
-                        newUser = ((WelmeRix.UserEntity)(fieldValue));
+                        newUser = ((CvEntitiesDataContract.UserEntity)(fieldValue));
                         return ;
                     }
                     return ;
@@ -387,24 +387,24 @@ namespace AppDataContract {
                     return ;
                 case 6:
                     if ((fieldId == 986036)) {
-                        newUserGroup = ((WelmeRix.UserGroupEntity)(fieldValue));
+                        newUserGroup = ((CvEntitiesDataContract.UserGroupEntity)(fieldValue));
                         return ;
                     }
                     return ;
                 // Both ids ending in 7 are checked in turn, in the same order as in getFieldValue.
                 case 7:
                     if ((fieldId == 1394887)) {
-                        transferOwnershipEntity = ((System.Collections.Generic.List<WelmeRix.CustomEntity>)(fieldValue));
+                        transferOwnershipEntity = ((System.Collections.Generic.List<CvEntitiesDataContract.CustomEntity>)(fieldValue));
                         return ;
                     }
                     if ((fieldId == 9318157)) {
-                        oldUserGroup = ((WelmeRix.UserGroupEntity)(fieldValue));
+                        oldUserGroup = ((CvEntitiesDataContract.UserGroupEntity)(fieldValue));
                         return ;
                     }
                     return ;
                 case 8:
                     if ((fieldId == 13148818)) {
-                        oldUser = ((WelmeRix.UserEntity)(fieldValue));
+                        oldUser = ((CvEntitiesDataContract.UserEntity)(fieldValue));
                         return ;
                     }
                     return ;
@@ -425,12 +425,12 @@ namespace AppDataContract {
             switch(fieldId%10) {
                 case 2:
                     if ((fieldId == 14247912)) {
-                        return WelmeRix.EntityType.ROOT_ENTITY;
+                        return CvEntitiesDataContract.EntityType.ROOT_ENTITY;
                     }
                     return null;
                 case 7:
                     if ((fieldId == 1394887)) {
-                        return new WelmeRix.CustomEntity();
+                        return new CvEntitiesDataContract.CustomEntity();
                     }
                     return null;
             }

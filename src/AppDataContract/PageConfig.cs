@@ -13,7 +13,7 @@ namespace AppDataContract
 	[Serializable]	
 	[XmlRoot("App_PageConfig",Namespace="",IsNullable=false)]	
 	[System.Runtime.Serialization.DataContractAttribute()]	
-	public class PageConfig : XmlManagedMsg.CSMessageBase
+	public class PageConfig : AppDataContract.CSMessageBase
 	{
 		
 		SortDirection sortDirectionField;

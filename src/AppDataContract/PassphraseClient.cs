@@ -21,7 +21,7 @@ namespace AppDataContract {
         /// </summary>
         public bool filePathFieldSpecified;
 
-        private WelmeRix.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
 
         public bool clientFieldSpecified;
 
@@ -49,7 +49,7 @@ namespace AppDataContract {
             }
 
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified), System.Runtime.Serialization.DataMember()]
-        public WelmeRix.ClientEntity client {
+        public CvEntitiesDataContract.ClientEntity client {
             get {
                 return this.clientField;
             }
@@ -101,7 +101,7 @@ namespace AppDataContract {
                 {
                     if (fieldId == 1242059) {
                         if (client == null) { 
-                            fieldValue = new WelmeRix.ClientEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
                         else { 
@@ -134,7 +134,7 @@ namespace AppDataContract {
                 case 9:
                 {
                     if (fieldId == 1242059) {
-                    client = ( WelmeRix.ClientEntity) fieldValue;
+                    client = ( CvEntitiesDataContract.ClientEntity) fieldValue;
                         break;
                     }
 

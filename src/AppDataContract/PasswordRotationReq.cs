@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace AppDataContract
 {
@@ -64,11 +64,11 @@ namespace AppDataContract
             set { }
         }
 
-        private WelmeRix.EntityType entityTypeField;
+        private CvEntitiesDataContract.EntityType entityTypeField;
 
         [XmlAttributeAttribute()]
         [DataMemberAttribute()]
-        public WelmeRix.EntityType entityType
+        public CvEntitiesDataContract.EntityType entityType
         {
             get
             {
@@ -274,7 +274,7 @@ namespace AppDataContract
                     break;
                 case 5: if (fieldId == 10173885)
                     {
-                        this.entityType = (WelmeRix.EntityType)fieldValue;
+                        this.entityType = (CvEntitiesDataContract.EntityType)fieldValue;
 
                         return;
                     }

@@ -8,7 +8,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_PowerPlatformDashboardResp", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
-    public class PowerPlatformDashboardResp : XmlManagedMsg.CSMessageBase {
+    public class PowerPlatformDashboardResp : AppDataContract.CSMessageBase {
 
         private Office365Reports reportsField;
         

@@ -7,7 +7,7 @@ namespace AppDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("App_GitLabInstance", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class GitLabInstance : XmlManagedMsg.CSMessageBase{
+    public class GitLabInstance : AppDataContract.CSMessageBase{
         
         private GitAppBrowseItem expressConfigOrgsField;
         
@@ -811,7 +811,7 @@ namespace AppDataContract {
         [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_AtlassianGetTokenFromAuthcodeReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class AtlassianGetTokenFromAuthcodeReq : XmlManagedMsg.CSMessageBase {
+    public class AtlassianGetTokenFromAuthcodeReq : AppDataContract.CSMessageBase {
         
         private string redirectURIField;
         

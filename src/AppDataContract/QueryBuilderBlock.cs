@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_QueryBuilderBlock", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class QueryBuilderBlock : XmlManagedMsg.CSMessageBase
+    public class QueryBuilderBlock : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_RecordPropertyResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract ]
     [Serializable]
-    public class RecordPropertyResponse: XmlManagedMsg.CSMessageBase
+    public class RecordPropertyResponse: AppDataContract.CSMessageBase
     {
 
         private GenericResp errorField;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace AppDataContract
 {
@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_RefreshConfigRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class RefreshConfigRequest : XmlManagedMsg.CSMessageBase
+    public class RefreshConfigRequest : AppDataContract.CSMessageBase
     {
 
         private bool userCentricDataField;
@@ -26,7 +26,7 @@ namespace AppDataContract
         /// </summary>
         public bool userCentricDataFieldSpecified;
 
-        private WelmeRix.SubClientEntity subclientField;
+        private CvEntitiesDataContract.SubClientEntity subclientField;
 
         /// <summary>
         /// Assigning null through the subclient setter still makes this true. getFieldValue checks
@@ -38,11 +38,11 @@ namespace AppDataContract
 
         public bool edgeDriveDataFieldSpecified;
 
-        private WelmeRix.SyncWebFolderEntity syncFolderField;
+        private CvEntitiesDataContract.SyncWebFolderEntity syncFolderField;
 
         public bool syncFolderFieldSpecified;
 
-        private WelmeRix.ClientEntity laptopField;
+        private CvEntitiesDataContract.ClientEntity laptopField;
 
         public bool laptopFieldSpecified;
 
@@ -88,7 +88,7 @@ namespace AppDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember(Name = "subclient")]
-        public WelmeRix.SubClientEntity subclient
+        public CvEntitiesDataContract.SubClientEntity subclient
         {
             get
             {
@@ -150,7 +150,7 @@ namespace AppDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember(Name = "syncFolder")]
-        public WelmeRix.SyncWebFolderEntity syncFolder
+        public CvEntitiesDataContract.SyncWebFolderEntity syncFolder
         {
             get
             {
@@ -180,7 +180,7 @@ namespace AppDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember(Name = "laptop")]
-        public WelmeRix.ClientEntity laptop
+        public CvEntitiesDataContract.ClientEntity laptop
         {
             get
             {
@@ -239,7 +239,7 @@ namespace AppDataContract
                         // flag is true.
                         if (this.laptop == null)
                         {
-                            fieldValue = new WelmeRix.ClientEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
                         else
@@ -263,7 +263,7 @@ namespace AppDataContract
                     {
                         if (this.subclient == null)
                         {
-                            fieldValue = new WelmeRix.SubClientEntity();
+                            fieldValue = new CvEntitiesDataContract.SubClientEntity();
                             return false;
                         }
                         else
@@ -276,7 +276,7 @@ namespace AppDataContract
                     {
                         if (this.syncFolder == null)
                         {
-                            fieldValue = new WelmeRix.SyncWebFolderEntity();
+                            fieldValue = new CvEntitiesDataContract.SyncWebFolderEntity();
                             return false;
                         }
                         else
@@ -315,7 +315,7 @@ namespace AppDataContract
                     {
                         // Reference cast: null is accepted and stored, and it still marks laptop
                         // as specified. A value of another type throws InvalidCastException.
-                        this.laptop = (WelmeRix.ClientEntity)fieldValue;
+                        this.laptop = (CvEntitiesDataContract.ClientEntity)fieldValue;
                         return;
                     }
 
@@ -331,12 +331,12 @@ namespace AppDataContract
                 case 9:
                     if (fieldId == 14483979)
                     {
-                        this.subclient = (WelmeRix.SubClientEntity)fieldValue;
+                        this.subclient = (CvEntitiesDataContract.SubClientEntity)fieldValue;
                         return;
                     }
                     else if (fieldId == 14844649)
                     {
-                        this.syncFolder = (WelmeRix.SyncWebFolderEntity)fieldValue;
+                        this.syncFolder = (CvEntitiesDataContract.SyncWebFolderEntity)fieldValue;
                         return;
                     }
 

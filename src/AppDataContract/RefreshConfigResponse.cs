@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace AppDataContract
 {
@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_RefreshConfigResponse", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class RefreshConfigResponse : XmlManagedMsg.CSMessageBase
+    public class RefreshConfigResponse : AppDataContract.CSMessageBase
     {
 
         private System.Collections.Generic.List<AppDataContract.UserCentricClientInfo> userCentricSubclientInfoField;

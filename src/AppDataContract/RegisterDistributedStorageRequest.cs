@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_RegisterDistributedStorageRequest", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class RegisterDistributedStorageRequest : XmlManagedMsg.CSMessageBase
+    public class RegisterDistributedStorageRequest : AppDataContract.CSMessageBase
     {
 
         private DistributedStorageInfo distributedStorageInfoField;

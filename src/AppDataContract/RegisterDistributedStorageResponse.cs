@@ -14,14 +14,14 @@ namespace AppDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_RegisterDistributedStorageResponse", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class RegisterDistributedStorageResponse : XmlManagedMsg.CSMessageBase
+    public class RegisterDistributedStorageResponse : AppDataContract.CSMessageBase
     {
 
-        private WelmeRix.DistributedStorageEntity distributedStorageField;
+        private CvEntitiesDataContract.DistributedStorageEntity distributedStorageField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMemberAttribute()]
-        public WelmeRix.DistributedStorageEntity distributedStorage
+        public CvEntitiesDataContract.DistributedStorageEntity distributedStorage
         {
             get
             {
@@ -131,7 +131,7 @@ namespace AppDataContract
                             // Same null handling for the entity: an empty instance plus false.
                             if ((this.distributedStorage == null))
                             {
-                                fieldValue = new WelmeRix.DistributedStorageEntity();
+                                fieldValue = new CvEntitiesDataContract.DistributedStorageEntity();
                                 return false;
                             }
                             fieldValue = this.distributedStorage;
@@ -169,7 +169,7 @@ namespace AppDataContract
                     {
 
                         case 13178456:
-                            this.distributedStorage = (WelmeRix.DistributedStorageEntity)fieldValue;
+                            this.distributedStorage = (CvEntitiesDataContract.DistributedStorageEntity)fieldValue;
                             break;
                     }
                     break;

@@ -10,7 +10,7 @@ namespace AppDataContract
 
 	[DataContract]
 
-	public class GenericResp : XmlManagedMsg.CSMessageBase {
+	public class GenericResp : AppDataContract.CSMessageBase {
 
 		/// <summary>
 		/// Every backing field is paired with a public flag that its property setter sets.
@@ -322,7 +322,7 @@ namespace AppDataContract
 
 	[DataContract]
 
-	public class GenericAsyncResp : XmlManagedMsg.CSMessageBase {
+	public class GenericAsyncResp : AppDataContract.CSMessageBase {
 
 		private int warningCodeField;
 		public bool warningCodeFieldSpecified;

@@ -12,21 +12,21 @@ namespace AppDataContract {
 	[System.Xml.Serialization.XmlRootAttribute("App_RestoreClient", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
 	public class RestoreClient : CSMessageBase {
-		private WelmeRix.AgentTypeEntity agentTypeField;
+		private CvEntitiesDataContract.AgentTypeEntity agentTypeField;
 			
 		/// <summary>
 		/// Becomes true whenever agentType is assigned, including an assignment of null.
 		/// </summary>
 		public bool agentTypeFieldSpecified;
 		
-		private WelmeRix.ClientEntity clientField;
+		private CvEntitiesDataContract.ClientEntity clientField;
 			
 		public bool clientFieldSpecified;
 		
 		
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-		public WelmeRix.AgentTypeEntity agentType {
+		public CvEntitiesDataContract.AgentTypeEntity agentType {
 			get {
 				return this.agentTypeField;
 			}
@@ -49,7 +49,7 @@ namespace AppDataContract {
 		
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-		public WelmeRix.ClientEntity client {
+		public CvEntitiesDataContract.ClientEntity client {
 			get {
 				return this.clientField;
 			}
@@ -85,7 +85,7 @@ namespace AppDataContract {
 				case 3:
 					if( fieldId == 10238943 ) {
 						if ((this.agentType == null))  {
-							fieldValue = new WelmeRix.AgentTypeEntity();
+							fieldValue = new CvEntitiesDataContract.AgentTypeEntity();
 							return false;
 						}
 						fieldValue = this.agentType;
@@ -95,7 +95,7 @@ namespace AppDataContract {
 				case 9:
 					if( fieldId == 1242059 ) {
 						if ((this.client == null))  {
-							fieldValue = new WelmeRix.ClientEntity();
+							fieldValue = new CvEntitiesDataContract.ClientEntity();
 							return false;
 						}
 						fieldValue = this.client;
@@ -116,12 +116,12 @@ namespace AppDataContract {
 			switch( fieldId % 10 ) {
 				case 3:
 					if( fieldId == 10238943 ) {
-						this.agentType = ((WelmeRix.AgentTypeEntity)(fieldValue));
+						this.agentType = ((CvEntitiesDataContract.AgentTypeEntity)(fieldValue));
 					}
 					break;
 				case 9:
 					if( fieldId == 1242059 ) {
-						this.client = ((WelmeRix.ClientEntity)(fieldValue));
+						this.client = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
 					}
 					break;
 			}

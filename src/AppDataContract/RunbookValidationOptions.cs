@@ -32,16 +32,16 @@ namespace AppDataContract
         public bool customPostRecoveryVMScriptsFieldSpecified;
 
         [XmlElement("guestCredentials", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ListAttribute("WelmeRix.CredentialEntity")]
+        [ListAttribute("CvEntitiesDataContract.CredentialEntity")]
         [DataMember]
-        public List<WelmeRix.CredentialEntity> guestCredentials
+        public List<CvEntitiesDataContract.CredentialEntity> guestCredentials
         {
             get { return this.guestCredentialsField; }
             set { this.guestCredentialsField = value; this.guestCredentialsFieldSpecified = true; }
         }
 
         public bool isguestCredentialsSet { get { return this.guestCredentialsFieldSpecified; } set { } }
-        private List<WelmeRix.CredentialEntity> guestCredentialsField;
+        private List<CvEntitiesDataContract.CredentialEntity> guestCredentialsField;
 
         public bool guestCredentialsFieldSpecified;
 
@@ -103,7 +103,7 @@ namespace AppDataContract
             case 8:
                 if (fieldId == 7734788) {
                     if (this.guestCredentials == null) {
-                        fieldValue = new List<WelmeRix.CredentialEntity>();
+                        fieldValue = new List<CvEntitiesDataContract.CredentialEntity>();
                         return false;
                     } else {
                         fieldValue = guestCredentials;
@@ -140,7 +140,7 @@ namespace AppDataContract
                 break;
             case 8:
                 if (fieldId == 7734788) {
-                    this.guestCredentials = (List<WelmeRix.CredentialEntity>)fieldValue;
+                    this.guestCredentials = (List<CvEntitiesDataContract.CredentialEntity>)fieldValue;
                     break;
                 }
                 break;
@@ -166,7 +166,7 @@ namespace AppDataContract
                 return null;
             case 8:
                 if (fieldId == 7734788) {
-                    return new WelmeRix.CredentialEntity();
+                    return new CvEntitiesDataContract.CredentialEntity();
                 }
                 return null;
             default:

@@ -26,11 +26,11 @@ namespace AppDataContract
         /// </summary>
         public bool configuredFieldSpecified;
 
-        private WelmeRix.ClientEntity clientUsedForLogField;
+        private CvEntitiesDataContract.ClientEntity clientUsedForLogField;
 
         public bool clientUsedForLogFieldSpecified;
 
-        private WelmeRix.ClientEntity primaryReplicaClientField;
+        private CvEntitiesDataContract.ClientEntity primaryReplicaClientField;
 
         public bool primaryReplicaClientFieldSpecified;
 
@@ -46,7 +46,7 @@ namespace AppDataContract
 
         public bool SQLAvailabilityGroupListenerListFieldSpecified;
 
-        private WelmeRix.ClientEntity clientUsedForIncrField;
+        private CvEntitiesDataContract.ClientEntity clientUsedForIncrField;
 
         public bool clientUsedForIncrFieldSpecified;
 
@@ -54,7 +54,7 @@ namespace AppDataContract
 
         public bool backupPreferenceFieldSpecified;
 
-        private WelmeRix.ClientEntity clientUsedForFullField;
+        private CvEntitiesDataContract.ClientEntity clientUsedForFullField;
 
         public bool clientUsedForFullFieldSpecified;
 
@@ -97,7 +97,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.ClientEntity clientUsedForLog
+        public CvEntitiesDataContract.ClientEntity clientUsedForLog
         {
             get => clientUsedForLogField;
             set
@@ -121,7 +121,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.ClientEntity primaryReplicaClient
+        public CvEntitiesDataContract.ClientEntity primaryReplicaClient
         {
             get => primaryReplicaClientField;
             set
@@ -211,7 +211,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.ClientEntity clientUsedForIncr
+        public CvEntitiesDataContract.ClientEntity clientUsedForIncr
         {
             get => clientUsedForIncrField;
             set
@@ -255,7 +255,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.ClientEntity clientUsedForFull
+        public CvEntitiesDataContract.ClientEntity clientUsedForFull
         {
             get => clientUsedForFullField;
             set
@@ -354,7 +354,7 @@ namespace AppDataContract
                         case 9944001:
                             if (this.primaryReplicaClient == null)
                             {
-                                fieldValue = new WelmeRix.ClientEntity();
+                                fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
                             }
                             else
@@ -387,7 +387,7 @@ namespace AppDataContract
                         case 3013552:
                             if (this.clientUsedForFull == null)
                             {
-                                fieldValue = new WelmeRix.ClientEntity();
+                                fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
                             }
                             else
@@ -430,7 +430,7 @@ namespace AppDataContract
                         case 3095925:
                             if (this.clientUsedForIncr == null)
                             {
-                                fieldValue = new WelmeRix.ClientEntity();
+                                fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
                             }
                             else
@@ -458,7 +458,7 @@ namespace AppDataContract
                         case 4432387:
                             if (this.clientUsedForLog == null)
                             {
-                                fieldValue = new WelmeRix.ClientEntity();
+                                fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
                             }
                             else
@@ -503,7 +503,7 @@ namespace AppDataContract
                         case 9944001:
                             // A null passed for a message or string field is stored as null but
                             // still marks the field as specified.
-                            this.primaryReplicaClient = (WelmeRix.ClientEntity)fieldValue;
+                            this.primaryReplicaClient = (CvEntitiesDataContract.ClientEntity)fieldValue;
                             return;
                     }
                     break;
@@ -515,7 +515,7 @@ namespace AppDataContract
                             this.SQLAvailabilityGroupListenerList = (List<SQLAvailabilityGroupListener>)fieldValue;
                             return;
                         case 3013552:
-                            this.clientUsedForFull = (WelmeRix.ClientEntity)fieldValue;
+                            this.clientUsedForFull = (CvEntitiesDataContract.ClientEntity)fieldValue;
                             return;
                     }
                     break;
@@ -545,7 +545,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 3095925:
-                            this.clientUsedForIncr = (WelmeRix.ClientEntity)fieldValue;
+                            this.clientUsedForIncr = (CvEntitiesDataContract.ClientEntity)fieldValue;
                             return;
                     }
                     break;
@@ -563,7 +563,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 4432387:
-                            this.clientUsedForLog = (WelmeRix.ClientEntity)fieldValue;
+                            this.clientUsedForLog = (CvEntitiesDataContract.ClientEntity)fieldValue;
                             return;
                         case 3373707:
                             this.name = (System.String)fieldValue;

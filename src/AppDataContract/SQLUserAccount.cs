@@ -9,7 +9,7 @@ namespace AppDataContract
 	[Serializable] // IMWS
 	[System.Xml.Serialization.XmlRootAttribute("App_SQLUserAccount", Namespace="", IsNullable=false)] // IMWS
 	[System.Runtime.Serialization.DataContractAttribute] // IMWS
-	public class SQLUserAccount: XmlManagedMsg.CSMessageBase
+	public class SQLUserAccount: AppDataContract.CSMessageBase
 	{
 		private  bool useLocalSystemAccountField;
 		public  bool useLocalSystemAccountFieldSpecified;

@@ -13,7 +13,7 @@ namespace AppDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_SalesforceInstance", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContract]
-public class SalesforceInstance : XmlManagedMsg.CSMessageBase {
+public class SalesforceInstance : AppDataContract.CSMessageBase {
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMember()]
     public bool isArchivingInstance {

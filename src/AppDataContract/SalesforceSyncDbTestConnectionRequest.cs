@@ -35,7 +35,7 @@ namespace AppDataContract
 
 		public bool backupsetFieldSpecified;
 
-		private WelmeRix.BackupSetEntity entityField;
+		private CvEntitiesDataContract.BackupSetEntity entityField;
 
 		public bool entityFieldSpecified;
 
@@ -156,7 +156,7 @@ namespace AppDataContract
 
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public WelmeRix.BackupSetEntity entity
+		public CvEntitiesDataContract.BackupSetEntity entity
 		{
 			get
 			{
@@ -210,7 +210,7 @@ namespace AppDataContract
 					// null value yields false even if the flag is true, because null was assigned.
 					if(entity == null)
 					{
-						fieldValue = new WelmeRix.BackupSetEntity();
+						fieldValue = new CvEntitiesDataContract.BackupSetEntity();
 						return(false);
 					}
 					fieldValue = this.entity;
@@ -291,7 +291,7 @@ namespace AppDataContract
 			case 1:
 				if(fieldId == 10347491)
 				{
-					this.entity = (WelmeRix.BackupSetEntity)fieldValue;
+					this.entity = (CvEntitiesDataContract.BackupSetEntity)fieldValue;
 					return;
 				}
 				break;

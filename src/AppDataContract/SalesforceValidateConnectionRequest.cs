@@ -36,7 +36,7 @@ namespace AppDataContract
 
 		public bool salesforceAccountFieldSpecified;
 
-		private WelmeRix.BackupSetEntity entityField;
+		private CvEntitiesDataContract.BackupSetEntity entityField;
 
 		public bool entityFieldSpecified;
 
@@ -183,7 +183,7 @@ namespace AppDataContract
 
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		public WelmeRix.BackupSetEntity entity
+		public CvEntitiesDataContract.BackupSetEntity entity
 		{
 			get
 			{
@@ -247,7 +247,7 @@ namespace AppDataContract
 					
 					if(entity == null)
 					{
-						fieldValue = new WelmeRix.BackupSetEntity();
+						fieldValue = new CvEntitiesDataContract.BackupSetEntity();
 						return(false);
 					}
 					fieldValue = this.entity;
@@ -338,7 +338,7 @@ namespace AppDataContract
 
 				if(fieldId == 10347491)
 				{
-					this.entity = (WelmeRix.BackupSetEntity)fieldValue;
+					this.entity = (CvEntitiesDataContract.BackupSetEntity)fieldValue;
 					return;
 				}
 				break;

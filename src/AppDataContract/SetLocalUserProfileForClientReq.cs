@@ -12,7 +12,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SetLocalUserProfileForClientReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SetLocalUserProfileForClientReq : XmlManagedMsg.CSMessageBase {
+    public class SetLocalUserProfileForClientReq : AppDataContract.CSMessageBase {
         
         private ListOperationType clientUserProfilesOperationTypeField;
         

@@ -16,7 +16,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SetSLAPropertyReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SetSLAPropertyReq : XmlManagedMsg.CSMessageBase {
+    public class SetSLAPropertyReq : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<AppDataContract.EntitySLAProperty> entitiesField;
         

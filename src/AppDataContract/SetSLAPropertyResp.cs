@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SetSLAPropertyResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SetSLAPropertyResp : XmlManagedMsg.CSMessageBase {
+    public class SetSLAPropertyResp : AppDataContract.CSMessageBase {
         
         private AppDataContract.GenericResp msgField;
         

@@ -22,9 +22,9 @@ namespace AppDataContract
             public bool mappingsFieldSpecified;
 
             /// <summary>
-            /// Nested entity type taken from WelmeRix. It is serialized as a child element.
+            /// Nested entity type taken from CvEntitiesDataContract. It is serialized as a child element.
             /// </summary>
-            private WelmeRix.BackupSetEntity associationField;
+            private CvEntitiesDataContract.BackupSetEntity associationField;
 
             public bool associationFieldSpecified;
 
@@ -66,7 +66,7 @@ namespace AppDataContract
 
             [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
             [System.Runtime.Serialization.DataMemberAttribute()]
-            public WelmeRix.BackupSetEntity association {
+            public CvEntitiesDataContract.BackupSetEntity association {
                 get {
                     return this.associationField;
                 }
@@ -157,7 +157,7 @@ namespace AppDataContract
                             {
                                 // A null association yields a blank BackupSetEntity together with
                                 // false.
-                                if (this.association == null) { fieldValue = new WelmeRix.BackupSetEntity(); return false; }
+                                if (this.association == null) { fieldValue = new CvEntitiesDataContract.BackupSetEntity(); return false; }
                                 fieldValue = this.association;
                                 return this.associationFieldSpecified;
                             }
@@ -205,7 +205,7 @@ namespace AppDataContract
                         {
                             case 13163649:
                             {
-                                this.association = (WelmeRix.BackupSetEntity) fieldValue;
+                                this.association = (CvEntitiesDataContract.BackupSetEntity) fieldValue;
                                 break;
                             }
                         }

@@ -484,18 +484,18 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_ActivateClientReassociation", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class ActivateClientReassociation : CSMessageBase {
-      private WelmeRix.PlanEntity newPlanField;
+      private CvEntitiesDataContract.PlanEntity newPlanField;
       public bool newPlanFieldSpecified;
-      private WelmeRix.ClientEntity clientField;
+      private CvEntitiesDataContract.ClientEntity clientField;
       public bool clientFieldSpecified;
-      private WelmeRix.UserEntity userField;
+      private CvEntitiesDataContract.UserEntity userField;
       public bool userFieldSpecified;
       private bool bUpdateUsersDefaultAssociationToPlanField;
       public bool bUpdateUsersDefaultAssociationToPlanFieldSpecified;
    
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [System.Runtime.Serialization.DataMemberAttribute()]
-      public WelmeRix.PlanEntity newPlan
+      public CvEntitiesDataContract.PlanEntity newPlan
       {
         set
         {
@@ -521,7 +521,7 @@ namespace AppDataContract {
    
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [System.Runtime.Serialization.DataMemberAttribute()]
-      public WelmeRix.ClientEntity client
+      public CvEntitiesDataContract.ClientEntity client
       {
         set
         {
@@ -547,7 +547,7 @@ namespace AppDataContract {
    
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [System.Runtime.Serialization.DataMemberAttribute()]
-      public WelmeRix.UserEntity user
+      public CvEntitiesDataContract.UserEntity user
       {
         set
         {
@@ -610,7 +610,7 @@ namespace AppDataContract {
               // returned. The caller therefore always gets a non-null object, but must check the
               // result before using it.
               if (newPlan == null) {
-                fieldValue = new WelmeRix.PlanEntity();
+                fieldValue = new CvEntitiesDataContract.PlanEntity();
                 return false;
               } else {
                 fieldValue = newPlan;
@@ -631,7 +631,7 @@ namespace AppDataContract {
           case 7:
             if (fieldId == 3599307) { // user
               if (user == null) {
-                fieldValue = new WelmeRix.UserEntity();
+                fieldValue = new CvEntitiesDataContract.UserEntity();
                 return false;
               } else {
                 fieldValue = user;
@@ -644,7 +644,7 @@ namespace AppDataContract {
             // under case 9.
             if (fieldId == 1242059) { // client
               if (client == null) {
-                fieldValue = new WelmeRix.ClientEntity();
+                fieldValue = new CvEntitiesDataContract.ClientEntity();
                 return false;
               } else {
                 fieldValue = client;
@@ -660,7 +660,7 @@ namespace AppDataContract {
         switch (fieldId % 10) {
           case 3:
             if (fieldId == 16373993) { // newPlan
-              newPlan = (WelmeRix.PlanEntity)fieldValue;
+              newPlan = (CvEntitiesDataContract.PlanEntity)fieldValue;
             }
             break;
           case 5:
@@ -670,12 +670,12 @@ namespace AppDataContract {
             break;
           case 7:
             if (fieldId == 3599307) { // user
-              user = (WelmeRix.UserEntity)fieldValue;
+              user = (CvEntitiesDataContract.UserEntity)fieldValue;
             }
             break;
           case 9:
             if (fieldId == 1242059) { // client
-              client = (WelmeRix.ClientEntity)fieldValue;
+              client = (CvEntitiesDataContract.ClientEntity)fieldValue;
             }
             break;
         }
@@ -991,7 +991,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_LaptopReassociationResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class LaptopReassociationResp : CSMessageBase {
-      private WelmeRix.ClientEntity clientField;
+      private CvEntitiesDataContract.ClientEntity clientField;
       public bool clientFieldSpecified;
       /// <summary>
       /// error carries a GenericResp alongside client; which of the two a caller fills is left to
@@ -1002,7 +1002,7 @@ namespace AppDataContract {
    
       [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [System.Runtime.Serialization.DataMemberAttribute()]
-      public WelmeRix.ClientEntity client
+      public CvEntitiesDataContract.ClientEntity client
       {
         set
         {
@@ -1075,7 +1075,7 @@ namespace AppDataContract {
           case 9:
             if (fieldId == 1242059) { // client
               if (client == null) {
-                fieldValue = new WelmeRix.ClientEntity();
+                fieldValue = new CvEntitiesDataContract.ClientEntity();
                 return false;
               } else {
                 fieldValue = client;
@@ -1096,7 +1096,7 @@ namespace AppDataContract {
             break;
           case 9:
             if (fieldId == 1242059) { // client
-              client = (WelmeRix.ClientEntity)fieldValue;
+              client = (CvEntitiesDataContract.ClientEntity)fieldValue;
             }
             break;
         }

@@ -25,7 +25,7 @@ namespace AppDataContract
 		/// by the flag.
 		/// </summary>
 		private Int32 credAssocIdField;
-		private WelmeRix.CredentialEntity stagingCredentialsField;
+		private CvEntitiesDataContract.CredentialEntity stagingCredentialsField;
 		public Boolean stagingCredentialsFieldSpecified;
 		private string stagingPathField;
 		public Boolean stagingPathFieldSpecified;
@@ -154,7 +154,7 @@ namespace AppDataContract
 		}
 		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[DataMember]
-		public WelmeRix.CredentialEntity  stagingCredentials
+		public CvEntitiesDataContract.CredentialEntity  stagingCredentials
 		{
 			get
 			{
@@ -226,7 +226,7 @@ namespace AppDataContract
 						// A null credential is replaced with an empty CredentialEntity and
 						// reported as not set, even if null was assigned explicitly.
 						if (stagingCredentials == null) {
-							fieldValue = new WelmeRix.CredentialEntity();
+							fieldValue = new CvEntitiesDataContract.CredentialEntity();
 							return false;
 						}
 						fieldValue = stagingCredentials;
@@ -300,7 +300,7 @@ namespace AppDataContract
 				case 5:
 					// stagingCredentials
 					if (fieldId == 7262145) {
-						this.stagingCredentials = (WelmeRix.CredentialEntity) fieldValue;
+						this.stagingCredentials = (CvEntitiesDataContract.CredentialEntity) fieldValue;
 						return;
 					}
 					break;

@@ -1,4 +1,4 @@
-using WelmeRix;
+using CvEntitiesDataContract;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

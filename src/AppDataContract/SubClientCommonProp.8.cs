@@ -8,7 +8,7 @@ namespace AppDataContract {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("App_SubClientCommonProp", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public partial class SubClientCommonProp : XmlManagedMsg.CSMessageBase {
+	public partial class SubClientCommonProp : AppDataContract.CSMessageBase {
 		// ------------------------------------------------------------------------
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			// Reports at run time the same markers the class declares, so callers can read them

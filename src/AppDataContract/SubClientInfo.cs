@@ -194,7 +194,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.GenericEntity taPlanParentEntity {
+        public CvEntitiesDataContract.GenericEntity taPlanParentEntity {
             get {
                 return this.taPlanParentEntityField;
             }
@@ -350,7 +350,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.PlanEntity taPlanEntity {
+        public CvEntitiesDataContract.PlanEntity taPlanEntity {
             get {
                 return this.taPlanEntityField;
             }
@@ -721,7 +721,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.PlanRuleEntity planRule {
+        public CvEntitiesDataContract.PlanRuleEntity planRule {
             get {
                 return this.planRuleField;
             }
@@ -765,7 +765,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.ClientEntity proxyClient {
+        public CvEntitiesDataContract.ClientEntity proxyClient {
             get {
                 return this.proxyClientField;
             }
@@ -833,7 +833,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.PlanEntity dcPlanEntity {
+        public CvEntitiesDataContract.PlanEntity dcPlanEntity {
             get {
                 return this.dcPlanEntityField;
             }
@@ -941,7 +941,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.SubClientEntity subClientEntity {
+        public CvEntitiesDataContract.SubClientEntity subClientEntity {
             get {
                 return this.subClientEntityField;
             }
@@ -1101,7 +1101,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.GenericEntity dcPlanParentEntity {
+        public CvEntitiesDataContract.GenericEntity dcPlanParentEntity {
             get {
                 return this.dcPlanParentEntityField;
             }
@@ -1173,7 +1173,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.RegionEntity region {
+        public CvEntitiesDataContract.RegionEntity region {
             get {
                 return this.regionField;
             }

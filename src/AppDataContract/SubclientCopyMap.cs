@@ -6,7 +6,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SubclientCopyMap", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SubclientCopyMap: XmlManagedMsg.CSMessageBase
+    public class SubclientCopyMap: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each Specified flag is public and is the only record of whether the paired field was

@@ -6,7 +6,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SyncExternalGroupFromADRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SyncExternalGroupFromADRequest: XmlManagedMsg.CSMessageBase
+    public class SyncExternalGroupFromADRequest: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// This is a value-type field, so it reads false both when it was never set and when it was

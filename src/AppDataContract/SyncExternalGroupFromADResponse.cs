@@ -6,7 +6,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SyncExternalGroupFromADResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SyncExternalGroupFromADResponse: XmlManagedMsg.CSMessageBase
+    public class SyncExternalGroupFromADResponse: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// errorObj is written as a child element and emailId as an XML attribute, as the property

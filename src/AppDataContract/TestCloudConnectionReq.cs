@@ -27,7 +27,7 @@ namespace AppDataContract
         /// region is a nested element with no name given. The XML element name therefore defaults
         /// to the property name, region.
         /// </summary>
-        private WelmeRix.RegionEntity regionField;
+        private CvEntitiesDataContract.RegionEntity regionField;
         public bool regionFieldSpecified;
         /// <summary>
         /// Gateway ids are sent as repeated backupGatewayIds elements of int.
@@ -107,7 +107,7 @@ namespace AppDataContract
         
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-	    public WelmeRix.RegionEntity region
+	    public CvEntitiesDataContract.RegionEntity region
         {
 		    get {
                 return this.regionField;
@@ -200,7 +200,7 @@ namespace AppDataContract
 						// supplied. The flag alone decides whether the value is meaningful.
 						if (region == null)
 						{
-							fieldValue = new WelmeRix.RegionEntity();
+							fieldValue = new CvEntitiesDataContract.RegionEntity();
 							return false;
 						}
 						else
@@ -254,7 +254,7 @@ namespace AppDataContract
 				case 4:
 					if (fieldId == 4728564)
 					{
-						region = (WelmeRix.RegionEntity)fieldValue;
+						region = (CvEntitiesDataContract.RegionEntity)fieldValue;
 						return;
 					}
 					break;

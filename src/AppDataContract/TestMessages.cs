@@ -12,7 +12,7 @@ namespace AppDataContract {
 	[Serializable]
 	[XmlRootAttribute("App_TestMessage1", IsNullable=false)]
 	[DataContract]
-	public class TestMessage1 : XmlManagedMsg.CSMessageBase {
+	public class TestMessage1 : AppDataContract.CSMessageBase {
 
 		private int f1Field;
 		
@@ -344,7 +344,7 @@ namespace AppDataContract {
 	[Serializable]
 	[XmlRootAttribute("App_TestMessage2", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class TestMessage2 : XmlManagedMsg.CSMessageBase {
+	public class TestMessage2 : AppDataContract.CSMessageBase {
 		
 		private float floatFieldField;
 		

@@ -16,7 +16,7 @@ namespace AppDataContract
     [System.Runtime.Serialization.DataContract]
     public class UpdateMigrateServerDetailsReq : CSMessageBase {
 		
-		private WelmeRix.ClientEntity targetServerField;
+		private CvEntitiesDataContract.ClientEntity targetServerField;
 
 		public bool targetServerFieldSpecified;
 
@@ -46,7 +46,7 @@ namespace AppDataContract
 
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.ClientEntity targetServer {
+        public CvEntitiesDataContract.ClientEntity targetServer {
 			get {
 				return this.targetServerField;
 			}
@@ -186,7 +186,7 @@ namespace AppDataContract
 				case 8:
 					if ((fieldId == 16014388)) {
 						if ((this.targetServer == null)) {
-							fieldValue = new WelmeRix.ClientEntity();
+							fieldValue = new CvEntitiesDataContract.ClientEntity();
 							return false;
 						}
 						fieldValue = this.targetServer;
@@ -231,7 +231,7 @@ namespace AppDataContract
 					break;
 				case 8:
 					if ((fieldId == 16014388)) {
-						this.targetServer = ((WelmeRix.ClientEntity)(fieldValue));
+						this.targetServer = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
 						break;
 					}
 					if ((fieldId == 6306678)) {

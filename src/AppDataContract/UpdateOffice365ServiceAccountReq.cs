@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("App_UpdateOffice365ServiceAccountReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateOffice365ServiceAccountReq : XmlManagedMsg.CSMessageBase
+    public class UpdateOffice365ServiceAccountReq : AppDataContract.CSMessageBase
     {
 
         private int clientIdField;

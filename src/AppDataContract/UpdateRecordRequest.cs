@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.Xml.Serialization.XmlRootAttribute("App_UpdateRecordRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
     [Serializable]
-    public class UpdateRecordRequest : XmlManagedMsg.CSMessageBase
+    public class UpdateRecordRequest : AppDataContract.CSMessageBase
     {
         private RecordInfo recordInfoField;
 

@@ -11,7 +11,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_UpdateSalesforcePropertiesRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class UpdateSalesforcePropertiesRequest : XmlManagedMsg.CSMessageBase
+    public class UpdateSalesforcePropertiesRequest : AppDataContract.CSMessageBase
         
     {
         

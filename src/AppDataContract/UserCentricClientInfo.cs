@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace AppDataContract
 {
@@ -15,10 +15,10 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_UserCentricClientInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class UserCentricClientInfo : XmlManagedMsg.CSMessageBase
+    public class UserCentricClientInfo : AppDataContract.CSMessageBase
     {
 
-        private WelmeRix.ClientEntity physicalClientField;
+        private CvEntitiesDataContract.ClientEntity physicalClientField;
 
         /// <summary>
         /// Raised by the physicalClient setter, including when it is set to null. Never cleared
@@ -30,7 +30,7 @@ namespace AppDataContract
 
         public bool associatedPlanFieldSpecified;
 
-        private WelmeRix.UserEntity userField;
+        private CvEntitiesDataContract.UserEntity userField;
 
         public bool userFieldSpecified;
 
@@ -38,13 +38,13 @@ namespace AppDataContract
         /// Starts as null, not as an empty list. getFieldValue returns false until a list is
         /// assigned.
         /// </summary>
-        private System.Collections.Generic.List<WelmeRix.SubClientEntity> userCentricSubclientsField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity> userCentricSubclientsField;
 
         public bool userCentricSubclientsFieldSpecified;
 
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember(Name = "physicalClient")]
-        public WelmeRix.ClientEntity physicalClient
+        public CvEntitiesDataContract.ClientEntity physicalClient
         {
             get
             {
@@ -99,7 +99,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember(Name = "user")]
-        public WelmeRix.UserEntity user
+        public CvEntitiesDataContract.UserEntity user
         {
             get
             {
@@ -128,9 +128,9 @@ namespace AppDataContract
         /// userCentricSubclients element, with no wrapper element around them.
         /// </summary>
         [System.Xml.Serialization.XmlElement("userCentricSubclients", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("WelmeRix.SubClientEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.SubClientEntity")]
         [System.Runtime.Serialization.DataMember(Name = "userCentricSubclients")]
-        public System.Collections.Generic.List<WelmeRix.SubClientEntity> userCentricSubclients
+        public System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity> userCentricSubclients
         {
             get
             {
@@ -179,7 +179,7 @@ namespace AppDataContract
                     {
                         if (this.physicalClient == null)
                         {
-                            fieldValue = new WelmeRix.ClientEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
                         else
@@ -197,7 +197,7 @@ namespace AppDataContract
                         // empty list is reported as itself plus true.
                         if (this.userCentricSubclients == null)
                         {
-                            fieldValue = new System.Collections.Generic.List<WelmeRix.SubClientEntity>();
+                            fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity>();
                             return false;
                         }
                         else
@@ -229,7 +229,7 @@ namespace AppDataContract
                     {
                         if (this.user == null)
                         {
-                            fieldValue = new WelmeRix.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         else
@@ -256,7 +256,7 @@ namespace AppDataContract
                 case 0:
                     if (fieldId == 7832450)
                     {
-                        this.physicalClient = (WelmeRix.ClientEntity)fieldValue;
+                        this.physicalClient = (CvEntitiesDataContract.ClientEntity)fieldValue;
                         return;
                     }
 
@@ -266,7 +266,7 @@ namespace AppDataContract
                     {
                         // The whole list reference is replaced, not merged. A value of the wrong
                         // type throws InvalidCastException.
-                        this.userCentricSubclients = (System.Collections.Generic.List<WelmeRix.SubClientEntity>)fieldValue;
+                        this.userCentricSubclients = (System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity>)fieldValue;
                         return;
                     }
 
@@ -282,7 +282,7 @@ namespace AppDataContract
                 case 7:
                     if (fieldId == 3599307)
                     {
-                        this.user = (WelmeRix.UserEntity)fieldValue;
+                        this.user = (CvEntitiesDataContract.UserEntity)fieldValue;
                         return;
                     }
 
@@ -300,7 +300,7 @@ namespace AppDataContract
             {
                 case 1:
                     if (fieldId == 13590721)
-                        return new WelmeRix.SubClientEntity();
+                        return new CvEntitiesDataContract.SubClientEntity();
 
                     break;
             }

@@ -15,15 +15,15 @@ namespace AppDataContract
     public class UserPermissionCheckRequest : CSMessageBase
     {
 
-        private System.Collections.Generic.List<WelmeRix.PermissionEntity> permissionsField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.PermissionEntity> permissionsField;
 
         public bool permissionsFieldSpecified;
 
-        private WelmeRix.EntityType typeField;
+        private CvEntitiesDataContract.EntityType typeField;
 
         public bool typeFieldSpecified;
 
-        private WelmeRix.SubClientEntity entityField;
+        private CvEntitiesDataContract.SubClientEntity entityField;
 
         /// <summary>
         /// Each field has a Specified flag that any assignment sets. Callers use it to tell "not
@@ -32,9 +32,9 @@ namespace AppDataContract
         public bool entityFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("permissions", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("WelmeRix.PermissionEntity")]
+        [XmlManagedMsg.List("CvEntitiesDataContract.PermissionEntity")]
         [System.Runtime.Serialization.DataMember]
-        public System.Collections.Generic.List<WelmeRix.PermissionEntity> permissions
+        public System.Collections.Generic.List<CvEntitiesDataContract.PermissionEntity> permissions
         {
             get
             {
@@ -52,7 +52,7 @@ namespace AppDataContract
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMember]
 
-        public WelmeRix.EntityType type
+        public CvEntitiesDataContract.EntityType type
         {
             get
             {
@@ -71,7 +71,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.SubClientEntity entity
+        public CvEntitiesDataContract.SubClientEntity entity
         {
             get
             {
@@ -115,7 +115,7 @@ namespace AppDataContract
                         // empty entity is handed back and false is returned.
                         if ((object)entity == null)
                         {
-                            fieldValue = new WelmeRix.SubClientEntity();
+                            fieldValue = new CvEntitiesDataContract.SubClientEntity();
                             return false;
                         }
                         else
@@ -132,7 +132,7 @@ namespace AppDataContract
                         // the field as not present.
                         if (permissions == null)
                         {
-                            fieldValue = new System.Collections.Generic.List<WelmeRix.PermissionEntity>();
+                            fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.PermissionEntity>();
                             return false;
                         }
                         else
@@ -158,21 +158,21 @@ namespace AppDataContract
                     {
                         // The cast fails if fieldValue is null or not a boxed value of this enum
                         // type.
-                        type = (WelmeRix.EntityType)fieldValue;
+                        type = (CvEntitiesDataContract.EntityType)fieldValue;
                         return;
                     }
                     break;
                 case 1:
                     if (fieldId == 10347491)
                     {
-                        entity = (WelmeRix.SubClientEntity)fieldValue;
+                        entity = (CvEntitiesDataContract.SubClientEntity)fieldValue;
                         return;
                     }
                     break;
                 case 2:
                     if (fieldId == 9630852)
                     {
-                        permissions = (System.Collections.Generic.List<WelmeRix.PermissionEntity>)fieldValue;
+                        permissions = (System.Collections.Generic.List<CvEntitiesDataContract.PermissionEntity>)fieldValue;
                         return;
                     }
                     break;
@@ -191,7 +191,7 @@ namespace AppDataContract
                 case 2:
                     if (fieldId == 9630852)
                     {
-                        return new WelmeRix.PermissionEntity();
+                        return new CvEntitiesDataContract.PermissionEntity();
                     }
                     return null;
                 default:

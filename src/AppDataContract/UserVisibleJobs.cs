@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Xml.Schema;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 using System.Runtime.Serialization;
 
@@ -28,7 +28,7 @@ namespace AppDataContract
         /// </summary>
         public bool jobIdsFieldSpecified = false;
                 
-        private WelmeRix.UserEntity userField;
+        private CvEntitiesDataContract.UserEntity userField;
         
         public bool userFieldSpecified = false;
         
@@ -62,7 +62,7 @@ namespace AppDataContract
           
         [XmlElement(Form=XmlSchemaForm.Unqualified)]
 		[DataMember]
-        public WelmeRix.UserEntity user
+        public CvEntitiesDataContract.UserEntity user
         {
             get
             {
@@ -100,7 +100,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
                 case 1: if (fieldId == 2854331) { if (this.jobIds == null) {fieldValue = new List<int>(); return false; } fieldValue = this.jobIds; return this.jobIdsFieldSpecified; } break;
-                case 7: if (fieldId == 3599307) { if (this.user == null) {fieldValue = new WelmeRix.UserEntity(); return false; } fieldValue = this.user; return this.userFieldSpecified; } break;
+                case 7: if (fieldId == 3599307) { if (this.user == null) {fieldValue = new CvEntitiesDataContract.UserEntity(); return false; } fieldValue = this.user; return this.userFieldSpecified; } break;
                 default: break;
             }
             return false;
@@ -115,7 +115,7 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
                 case 1: if (fieldId == 2854331) { this.jobIds = (List<int>)fieldValue; break; } break;
-                case 7: if (fieldId == 3599307) {this.user = (WelmeRix.UserEntity)fieldValue; break; } break;
+                case 7: if (fieldId == 3599307) {this.user = (CvEntitiesDataContract.UserEntity)fieldValue; break; } break;
                 default: break;
             }
         }

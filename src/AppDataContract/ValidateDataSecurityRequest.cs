@@ -23,13 +23,13 @@ namespace AppDataContract {
         /// </summary>
         private int passwordFieldEncryptionType;
 
-        private WelmeRix.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
         public bool clientFieldSpecified;
 
         private AuthorizationType authTypeField;
         public bool authTypeFieldSpecified;
 
-        private WelmeRix.UserEntity userField;
+        private CvEntitiesDataContract.UserEntity userField;
         public bool userFieldSpecified;
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace AppDataContract {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.ClientEntity client {
+        public CvEntitiesDataContract.ClientEntity client {
             get {
                 return this.clientField;
             }
@@ -109,7 +109,7 @@ namespace AppDataContract {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.UserEntity user {
+        public CvEntitiesDataContract.UserEntity user {
             get {
                 return this.userField;
             }
@@ -171,7 +171,7 @@ namespace AppDataContract {
                           // it without the message itself changing.
                           if (this.user == null)
                           {
-                              object newObject = new WelmeRix.UserEntity();
+                              object newObject = new CvEntitiesDataContract.UserEntity();
                               fieldValue = newObject;
                               return false;
                           }
@@ -202,7 +202,7 @@ namespace AppDataContract {
                     if (fieldId==1242059) {
                           if (this.client == null)
                           {
-                              object newObject = new WelmeRix.ClientEntity();
+                              object newObject = new CvEntitiesDataContract.ClientEntity();
                               fieldValue = newObject;
                               return false;
                           }
@@ -237,7 +237,7 @@ namespace AppDataContract {
                     break;
                 case 7:
                     if (fieldId==3599307) {
-                          this.user = ((WelmeRix.UserEntity)(fieldValue));
+                          this.user = ((CvEntitiesDataContract.UserEntity)(fieldValue));
                           break;
                     }
                     if (fieldId==7162627) {
@@ -247,7 +247,7 @@ namespace AppDataContract {
                     break;
                 case 9:
                     if (fieldId==1242059) {
-                          this.client = ((WelmeRix.ClientEntity)(fieldValue));
+                          this.client = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                           break;
                     }
                     break;

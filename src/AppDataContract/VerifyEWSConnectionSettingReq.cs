@@ -13,7 +13,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("App_VerifyEWSConnectionSettingReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VerifyEWSConnectionSettingReq : XmlManagedMsg.CSMessageBase
+    public class VerifyEWSConnectionSettingReq : AppDataContract.CSMessageBase
     {
 
         private string ewsConnectionUrlField;

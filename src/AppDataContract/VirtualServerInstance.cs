@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using CommonDataContract;
-using WelmeRix;
+using CvEntitiesDataContract;
 using XmlManagedMsg;
 
 namespace AppDataContract

@@ -13,7 +13,7 @@ namespace AppDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_VirtualServerRetention", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class VirtualServerRetention : XmlManagedMsg.CSMessageBase {
+    public class VirtualServerRetention : AppDataContract.CSMessageBase {
         
         private bool retentionOverrideField;
 

@@ -30,7 +30,7 @@ namespace AppDataContract
         
         private int maxCoresField;
         
-        private WelmeRix.VMAllocationPolicyEntity vmallocPolicyField;
+        private CvEntitiesDataContract.VMAllocationPolicyEntity vmallocPolicyField;
         
         private bool isCustomAppEnabledField;
         
@@ -209,7 +209,7 @@ namespace AppDataContract
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
 
-        public WelmeRix.VMAllocationPolicyEntity vmallocPolicy {
+        public CvEntitiesDataContract.VMAllocationPolicyEntity vmallocPolicy {
             get {
                 return this.vmallocPolicyField;
             }
@@ -360,10 +360,10 @@ namespace AppDataContract
                         // A null complex member yields a new empty instance and false, so callers
                         // never receive null through fieldValue.
                         if ((object) vmallocPolicy == null) {
-                            fieldValue = new WelmeRix.VMAllocationPolicyEntity();
+                            fieldValue = new CvEntitiesDataContract.VMAllocationPolicyEntity();
                             return false;
                         }
-                        fieldValue = (vmallocPolicy as WelmeRix.VMAllocationPolicyEntity);
+                        fieldValue = (vmallocPolicy as CvEntitiesDataContract.VMAllocationPolicyEntity);
                         return vmallocPolicyFieldSpecified;
                     }
 
@@ -472,7 +472,7 @@ namespace AppDataContract
                     if (fieldId == 565680) {
                         // A null passed here still marks vmallocPolicy as set, since the setter
                         // sets its flag regardless of the value.
-                        vmallocPolicy = ((WelmeRix.VMAllocationPolicyEntity) fieldValue);
+                        vmallocPolicy = ((CvEntitiesDataContract.VMAllocationPolicyEntity) fieldValue);
                         break;
                     }
 

@@ -13,7 +13,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_VmGuestScript", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VmGuestScript : XmlManagedMsg.CSMessageBase {
+    public class VmGuestScript : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Backing store for the scriptContent property. Reads and writes from outside go through

@@ -9,7 +9,7 @@ namespace AppDataContract {
 	[Serializable]
 	[XmlRootAttribute("App_YugabyteDBEntity", Namespace="", IsNullable=false)]
 	[DataContractAttribute]
-	public class YugabyteDBEntity : XmlManagedMsg.CSMessageBase
+	public class YugabyteDBEntity : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// The string fields have explicit Specified flags because null or empty strings are still

@@ -8,12 +8,12 @@ namespace AppDataContract
     public class GetServiceCommcellPropertiesListRequest : CSMessageBase
     {
         
-        private WelmeRix.UserEntity userEntityField;
+        private CvEntitiesDataContract.UserEntity userEntityField;
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.UserEntity userEntity
+        public CvEntitiesDataContract.UserEntity userEntity
         {
             get
             {
@@ -78,12 +78,12 @@ namespace AppDataContract
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool commcellIdFieldSpecified;
         
-        private WelmeRix.ClientEntity webconsoleClientField;
+        private CvEntitiesDataContract.ClientEntity webconsoleClientField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.ClientEntity webconsoleClient
+        public CvEntitiesDataContract.ClientEntity webconsoleClient
         {
             get
             {
@@ -109,12 +109,12 @@ namespace AppDataContract
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool webconsoleClientFieldSpecified;
         
-        private WelmeRix.ClientEntity serviceCommcellClientField;
+        private CvEntitiesDataContract.ClientEntity serviceCommcellClientField;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.ClientEntity serviceCommcellClient
+        public CvEntitiesDataContract.ClientEntity serviceCommcellClient
         {
             get
             {
@@ -160,7 +160,7 @@ namespace AppDataContract
                         // returns false, so the caller gets an object to work with and is told the
                         // field is not set.
                         if ((this.userEntity == null)) {
-                            fieldValue = new WelmeRix.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         fieldValue = this.userEntity;
@@ -189,7 +189,7 @@ namespace AppDataContract
                 case 8:
                     if ((fieldId == 3368238)) {
                         if ((this.webconsoleClient == null)) {
-                            fieldValue = new WelmeRix.ClientEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
                         fieldValue = this.webconsoleClient;
@@ -200,7 +200,7 @@ namespace AppDataContract
                     }
                     if ((fieldId == 3201518)) {
                         if ((this.serviceCommcellClient == null)) {
-                            fieldValue = new WelmeRix.ClientEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
                         fieldValue = this.serviceCommcellClient;
@@ -228,7 +228,7 @@ namespace AppDataContract
                 if ((fieldId == 11433870)) {
                     // Assigning through the property also sets the specified flag, so even a null
                     // passed here marks the field as set.
-                    this.userEntity = ((WelmeRix.UserEntity)(fieldValue));
+                    this.userEntity = ((CvEntitiesDataContract.UserEntity)(fieldValue));
                 }
             }
             else {
@@ -240,11 +240,11 @@ namespace AppDataContract
                 else {
                     if ((num == 8)) {
                         if ((fieldId == 3368238)) {
-                            this.webconsoleClient = ((WelmeRix.ClientEntity)(fieldValue));
+                            this.webconsoleClient = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                         }
                         else {
                             if ((fieldId == 3201518)) {
-                                this.serviceCommcellClient = ((WelmeRix.ClientEntity)(fieldValue));
+                                this.serviceCommcellClient = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                             }
                         }
                     }

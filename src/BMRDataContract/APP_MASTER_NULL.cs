@@ -19,7 +19,7 @@ namespace BMRDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("BMR_CV_CLIENT_FILES_SERVER_INFO", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class CV_CLIENT_FILES_SERVER_INFO : XmlManagedMsg.CSMessageBase
+    public class CV_CLIENT_FILES_SERVER_INFO : AppDataContract.CSMessageBase
     {
         private string m_sServerPasswordField;
         /// <summary>
@@ -566,7 +566,7 @@ namespace BMRDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("BMR_CV_CLIENT_FILES_DRIVERS", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class CV_CLIENT_FILES_DRIVERS : XmlManagedMsg.CSMessageBase
+    public class CV_CLIENT_FILES_DRIVERS : AppDataContract.CSMessageBase
     {
 
         private System.Collections.Generic.List<string> m_PnPDriverSetField;
@@ -960,7 +960,7 @@ namespace BMRDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("BMR_CV_CLIENT_FILES_DISTRIBUTION", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class CV_CLIENT_FILES_DISTRIBUTION : XmlManagedMsg.CSMessageBase
+    public class CV_CLIENT_FILES_DISTRIBUTION : AppDataContract.CSMessageBase
     {
         private string m_OsFolderNameField;
         /// <summary>
@@ -1167,7 +1167,7 @@ namespace BMRDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("BMR_CV_CREATE_FILES_CVINF", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class CV_CREATE_FILES_CVINF : XmlManagedMsg.CSMessageBase
+    public class CV_CREATE_FILES_CVINF : AppDataContract.CSMessageBase
     {
         private string m_sClientNameField;
         /// <summary>

@@ -4,7 +4,7 @@ namespace BlockReplicationDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("BlockReplication_BlockReplicationInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class BlockReplicationInfo : XmlManagedMsg.CSMessageBase {
+    public class BlockReplicationInfo : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Every value field below has a public Specified flag beside it. Only the property setter

@@ -1,6 +1,6 @@
 namespace CNSessionDataContract {
     using System.Xml.Serialization;
-    using CSMessageBase = XmlManagedMsg.CSMessageBase;
+    using CSMessageBase = AppDataContract.CSMessageBase;
     
     
     /// <summary>

@@ -13,7 +13,7 @@ namespace CalviTec
     [Serializable()]
     [System.Xml.Serialization.XmlRoot("Ida_ADGroupsInfo", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class ADGroupsInfo : XmlManagedMsg.CSMessageBase
+    public class ADGroupsInfo : AppDataContract.CSMessageBase
     {
         private long mailboxCountField;
 

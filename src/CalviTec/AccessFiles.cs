@@ -66,7 +66,7 @@ namespace CalviTec {
 			// Field ids are bucketed by their remainder modulo ID_BASE, then matched exactly; an
 			// id in no bucket, or in a bucket without an exact match, returns false and leaves
 			// fieldValue untouched.
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 6:
 				
 					switch( fieldId) {
@@ -87,7 +87,7 @@ namespace CalviTec {
 		/// specified, null included.
 		/// </summary>
 		public override void setFieldValue( int fieldId, object fieldValue) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 6:
 				
 					switch( fieldId) {
@@ -108,7 +108,7 @@ namespace CalviTec {
 		/// create.
 		/// </summary>
 		public override object getElementInstance( int fieldId) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				default:
 					return null;
 			}
@@ -127,7 +127,7 @@ namespace CalviTec {
 			return 0;
 		}
 		public override XmlManagedMsg.Fdef getFieldDef( int fieldId) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 6:
 				
 					switch( fieldId) {
@@ -155,7 +155,7 @@ namespace CalviTec {
 		/// Both fields are XML attributes; any other attribute kind asked for returns null.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 6:
 					switch( fieldId) {
 						case 3143036:
@@ -282,7 +282,7 @@ namespace CalviTec {
 		public override bool getFieldValue( int fieldId, ref object fieldValue) {
 			// The buckets here are 3, 5 and 7; each field id sits in the bucket given by its
 			// remainder, so moving an id to another bucket breaks every lookup for it.
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 3:
 				
 					switch( fieldId) {
@@ -311,7 +311,7 @@ namespace CalviTec {
 			return false;
 		}
 		public override void setFieldValue( int fieldId, object fieldValue) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 3:
 				
 					switch( fieldId) {
@@ -340,7 +340,7 @@ namespace CalviTec {
 			}
 		}
 		public override object getElementInstance( int fieldId) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				default:
 					return null;
 			}
@@ -357,7 +357,7 @@ namespace CalviTec {
 			return 0;
 		}
 		public override XmlManagedMsg.Fdef getFieldDef( int fieldId) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 3:
 				
 					switch( fieldId) {
@@ -391,7 +391,7 @@ namespace CalviTec {
 		}
 
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 3:
 					switch( fieldId) {
 						case 1250303:
@@ -493,7 +493,7 @@ namespace CalviTec {
 			return new XmlManagedMsg.Cdef("MADataPathsListCache", "CalviTec", 378273588); 
 		}
 		public override bool getFieldValue( int fieldId, ref object fieldValue) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 5:
 				
 					switch( fieldId) {
@@ -513,7 +513,7 @@ namespace CalviTec {
 			return false;
 		}
 		public override void setFieldValue( int fieldId, object fieldValue) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 5:
 				
 					switch( fieldId) {
@@ -531,7 +531,7 @@ namespace CalviTec {
 		/// fields.
 		/// </summary>
 		public override object getElementInstance( int fieldId) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 5:
 				
 					switch( fieldId) {
@@ -550,7 +550,7 @@ namespace CalviTec {
 			return 0;
 		}
 		public override XmlManagedMsg.Fdef getFieldDef( int fieldId) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 5:
 				
 					switch( fieldId) {
@@ -570,7 +570,7 @@ namespace CalviTec {
 		}
 
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 5:
 					switch( fieldId) {
 						case 9432675:
@@ -751,7 +751,7 @@ namespace CalviTec {
 		public override bool getFieldValue( int fieldId, ref object fieldValue) {
 			// Buckets 0 to 4 are used; nodeName and oracleHome share bucket 3 and are told apart
 			// by the inner exact match.
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 0:
 				
 					switch( fieldId) {
@@ -799,7 +799,7 @@ namespace CalviTec {
 			return false;
 		}
 		public override void setFieldValue( int fieldId, object fieldValue) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 0:
 				
 					switch( fieldId) {
@@ -848,7 +848,7 @@ namespace CalviTec {
 			}
 		}
 		public override object getElementInstance( int fieldId) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				default:
 					return null;
 			}
@@ -871,7 +871,7 @@ namespace CalviTec {
 			return 0;
 		}
 		public override XmlManagedMsg.Fdef getFieldDef( int fieldId) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 0:
 				
 					switch( fieldId) {
@@ -927,7 +927,7 @@ namespace CalviTec {
 		}
 
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-			switch( fieldId % XmlManagedMsg.CSMessageBase.ID_BASE) {
+			switch( fieldId % AppDataContract.CSMessageBase.ID_BASE) {
 				case 0:
 					switch( fieldId) {
 						case 340160:

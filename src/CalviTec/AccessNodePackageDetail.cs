@@ -14,7 +14,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_AccessNodePackageDetail", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class AccessNodePackageDetail : XmlManagedMsg.CSMessageBase
+    public class AccessNodePackageDetail : AppDataContract.CSMessageBase
     {
 
         //

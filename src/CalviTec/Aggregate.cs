@@ -9,7 +9,7 @@ namespace CalviTec
    [System.SerializableAttribute()]
    [System.Xml.Serialization.XmlRootAttribute("Ida_Aggregate", Namespace="", IsNullable=false)]
    [System.Runtime.Serialization.DataContractAttribute()]
-   public  class Aggregate : XmlManagedMsg.CSMessageBase
+   public  class Aggregate : AppDataContract.CSMessageBase
    {
       /// <summary>
       /// Every value field is paired with a Specified flag. Each flag starts false and is set to

@@ -13,7 +13,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_AutoScaleManagement", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-    public class AutoScaleManagement : XmlManagedMsg.CSMessageBase {
+    public class AutoScaleManagement : AppDataContract.CSMessageBase {
         
         private AzureResourceGroup resourceGroupField;
         

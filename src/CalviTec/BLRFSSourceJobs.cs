@@ -15,7 +15,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [XmlRootAttribute("Ida_BLRFSSourceJobs", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class BLRFSSourceJobs : XmlManagedMsg.CSMessageBase {
+    public class BLRFSSourceJobs : AppDataContract.CSMessageBase {
         
         private int ParentCommCellIdField;
         

@@ -11,7 +11,7 @@ namespace CalviTec
 [System.Xml.Serialization.XmlRootAttribute("Ida_CMap", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
 [System.Runtime.Serialization.DataContract]
-public class CMap : XmlManagedMsg.CSMessageBase
+public class CMap : AppDataContract.CSMessageBase
 {
 
     private string VField;

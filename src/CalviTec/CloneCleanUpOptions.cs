@@ -14,7 +14,7 @@ Summary :          Managed Code Classes for IMWS Service
 */
 namespace CalviTec {
     [Serializable, XmlRoot("Ida_CloneCleanUpOptions", Namespace="", IsNullable=false), DataContract]
-    public partial class CloneCleanUpOptions : XmlManagedMsg.CSMessageBase
+    public partial class CloneCleanUpOptions : AppDataContract.CSMessageBase
     {
 
 

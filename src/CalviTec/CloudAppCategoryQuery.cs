@@ -11,7 +11,7 @@ namespace CalviTec
     [System.Xml.Serialization.XmlRootAttribute("Ida_CloudAppCategoryQuery", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContract()]
-    public class CloudAppCategoryQuery : XmlManagedMsg.CSMessageBase
+    public class CloudAppCategoryQuery : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Before it is set, this holds the default value of the enum.

@@ -21,7 +21,7 @@ namespace CalviTec
     [XmlRoot("Ida_CloudAppDiscoverResp", Namespace = "", IsNullable = false)]
 #endif
     [DataContract]
-    public class CloudAppDiscoverResp : XmlManagedMsg.CSMessageBase
+    public class CloudAppDiscoverResp : AppDataContract.CSMessageBase
     {
 
         private int percentageDoneField;

@@ -258,7 +258,7 @@ namespace CalviTec
         }
 
 
-        #region XmlManagedMsg.CSMessageBase
+        #region AppDataContract.CSMessageBase
         /// <summary>
         /// The class id passed here goes with the field ids below. Changing any of these numbers
         /// changes how this record is identified by the message layer.
@@ -648,6 +648,6 @@ namespace CalviTec
                 return null;
             }
         }
-        #endregion XmlManagedMsg.CSMessageBase
+        #endregion AppDataContract.CSMessageBase
      }
 }

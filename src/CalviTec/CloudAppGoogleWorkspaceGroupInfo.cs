@@ -78,7 +78,7 @@ namespace CalviTec
         }
 
 
-        #region XmlManagedMsg.CSMessageBase
+        #region AppDataContract.CSMessageBase
         /// <summary>
         /// The class id is specific to this record. The field ids are the same ones
         /// CloudAppMSPowerPlatformGroupInfo uses for fields of the same names.
@@ -244,6 +244,6 @@ namespace CalviTec
                 return null;
             }
         }
-        #endregion XmlManagedMsg.CSMessageBase
+        #endregion AppDataContract.CSMessageBase
      }
 }

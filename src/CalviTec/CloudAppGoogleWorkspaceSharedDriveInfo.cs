@@ -75,7 +75,7 @@ namespace CalviTec
         }
 
 
-        #region XmlManagedMsg.CSMessageBase
+        #region AppDataContract.CSMessageBase
         public override XmlManagedMsg.Cdef getClassDef()
         {
             return new XmlManagedMsg.Cdef("CloudAppGoogleWorkspaceSharedDriveInfo","CalviTec", 380438371);
@@ -241,6 +241,6 @@ namespace CalviTec
                 return null;
             }
         }
-        #endregion XmlManagedMsg.CSMessageBase
+        #endregion AppDataContract.CSMessageBase
      }
 }

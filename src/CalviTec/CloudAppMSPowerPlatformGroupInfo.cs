@@ -75,7 +75,7 @@ namespace CalviTec
         }
 
 
-        #region XmlManagedMsg.CSMessageBase
+        #region AppDataContract.CSMessageBase
         /// <summary>
         /// This class id, not the field ids, is what tells this record apart from the other group
         /// record.
@@ -239,6 +239,6 @@ namespace CalviTec
                 return null;
             }
         }
-        #endregion XmlManagedMsg.CSMessageBase
+        #endregion AppDataContract.CSMessageBase
      }
 }

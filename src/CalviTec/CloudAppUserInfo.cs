@@ -19,7 +19,7 @@ namespace CalviTec
     [System.Xml.Serialization.XmlRootAttribute("Ida_CloudAppUserInfo", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContract()]
-    public class CloudAppUserInfo : XmlManagedMsg.CSMessageBase
+    public class CloudAppUserInfo : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The flag is public and separate from the value, so it can be cleared or raised without

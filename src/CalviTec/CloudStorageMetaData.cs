@@ -11,7 +11,7 @@ namespace CalviTec
 [System.Xml.Serialization.XmlRootAttribute("Ida_CloudStorageMetaData", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
 [System.Runtime.Serialization.DataContract]
-public class CloudStorageMetaData : XmlManagedMsg.CSMessageBase
+public class CloudStorageMetaData : AppDataContract.CSMessageBase
 {
 
     private System.Collections.Generic.List<CalviTec.CMap> MMField;

@@ -16,7 +16,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DAGCreateClientReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DAGCreateClientReq : XmlManagedMsg.CSMessageBase {
+    public class DAGCreateClientReq : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Each of the five fields has its own presence flag, so any subset may be sent.

@@ -15,7 +15,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DAGCreateClientResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DAGCreateClientResp : XmlManagedMsg.CSMessageBase {
+    public class DAGCreateClientResp : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// The flag becomes true on any assignment, including null.

@@ -15,7 +15,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DAGDiscoverResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DAGDiscoverResp : XmlManagedMsg.CSMessageBase {
+    public class DAGDiscoverResp : AppDataContract.CSMessageBase {
 
         private List<DAGSetup> dagSetupsField;
         public bool dagSetupsFieldSpecified;

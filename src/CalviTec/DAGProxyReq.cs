@@ -15,7 +15,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DAGProxyReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DAGProxyReq : XmlManagedMsg.CSMessageBase {
+    public class DAGProxyReq : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// This class number is the only thing that tells this request apart on the wire.

@@ -16,7 +16,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DAGProxyResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DAGProxyResp : XmlManagedMsg.CSMessageBase {
+    public class DAGProxyResp : AppDataContract.CSMessageBase {
 
         private List<CvEntitiesDataContract.ClientEntity> proxyClientsField;
         public bool proxyClientsFieldSpecified;

@@ -13,7 +13,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DBExtendedInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DBExtendedInfo : XmlManagedMsg.CSMessageBase
+    public class DBExtendedInfo : AppDataContract.CSMessageBase
     {
         
         private int subclientIdField;

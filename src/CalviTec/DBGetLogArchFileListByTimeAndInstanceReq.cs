@@ -52,10 +52,10 @@ namespace CalviTec {
         /// Starts out null. getFieldValue hands back a new empty InstanceEntity instead of null,
         /// with false as the set result.
         /// </summary>
-        private WelmeRix.InstanceEntity instanceField;
+        private CvEntitiesDataContract.InstanceEntity instanceField;
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public WelmeRix.InstanceEntity instance {
+        public CvEntitiesDataContract.InstanceEntity instance {
             get {
                 return this.instanceField;
             }
@@ -153,7 +153,7 @@ namespace CalviTec {
                         // A missing instance is replaced by a new empty InstanceEntity so callers
                         // get an object to walk, but the false result marks it as absent.
                         if( instance==null ) {
-                            fieldValue = new WelmeRix.InstanceEntity();
+                            fieldValue = new CvEntitiesDataContract.InstanceEntity();
                             return false;
                         }
                         else {   
@@ -205,7 +205,7 @@ namespace CalviTec {
                 {
                     if( fieldId==1479829 ) 
                     {
-                        instance = (WelmeRix.InstanceEntity) fieldValue;
+                        instance = (CvEntitiesDataContract.InstanceEntity) fieldValue;
                     }
                     break;
                 }

@@ -14,7 +14,7 @@ namespace CalviTec
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("Ida_DLPUserReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DLPUserReq : global::XmlManagedMsg.CSMessageBase
+    public class DLPUserReq : global::AppDataContract.CSMessageBase
     {
 
         private string fileNameField;

@@ -8,7 +8,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_EmailAssociationsResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EmailAssociationsResp: XmlManagedMsg.CSMessageBase {
+    public class EmailAssociationsResp: AppDataContract.CSMessageBase {
         
         private CalviTec.GenericResp respField;
         /// <summary>

@@ -11,7 +11,7 @@ namespace CalviTec {
     [SerializableAttribute()]
     [XmlRootAttribute("Ida_EmailDiscoveryCommonInfo", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class EmailDiscoveryCommonInfo : XmlManagedMsg.CSMessageBase {
+    public class EmailDiscoveryCommonInfo : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Each value field is paired with a public Specified flag. A property setter raises the

@@ -13,7 +13,7 @@ namespace CalviTec {
   [System.Xml.Serialization.XmlRootAttribute("Ida_EnterpriseAppsReqResp", Namespace="", IsNullable=false)]
   [System.Serializable()]
   [DataContract()]
-  public class EnterpriseAppsReqResp : XmlManagedMsg.CSMessageBase {
+  public class EnterpriseAppsReqResp : AppDataContract.CSMessageBase {
     
     private EnterpriseAppsMsgType msgTypeField;
     

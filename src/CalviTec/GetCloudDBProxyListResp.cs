@@ -16,7 +16,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [XmlRootAttribute("Ida_GetCloudDBProxyListResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class GetCloudDBProxyListResp : XmlManagedMsg.CSMessageBase {
+    public class GetCloudDBProxyListResp : AppDataContract.CSMessageBase {
         
         private List<int> clientListField;
         

@@ -16,7 +16,7 @@ namespace CalviTec
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("Ida_GetDrivingTableSchemaReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetDrivingTableSchemaReq : global::XmlManagedMsg.CSMessageBase
+    public class GetDrivingTableSchemaReq : global::AppDataContract.CSMessageBase
     {
 
         private string drivingTableNameField;

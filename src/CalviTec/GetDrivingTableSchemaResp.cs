@@ -14,7 +14,7 @@ namespace CalviTec
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("Ida_GetDrivingTableSchemaResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class GetDrivingTableSchemaResp : global::XmlManagedMsg.CSMessageBase
+    public class GetDrivingTableSchemaResp : global::AppDataContract.CSMessageBase
     {
 
         private List<TableInfo> tablesField;

@@ -21,7 +21,7 @@ namespace CalviTec
     [XmlRoot("Ida_GetOffice365SPV2MemberServerReq", Namespace = "", IsNullable = false)]
 #endif
     [DataContract]
-    public class GetOffice365SPV2MemberServerReq : XmlManagedMsg.CSMessageBase
+    public class GetOffice365SPV2MemberServerReq : AppDataContract.CSMessageBase
     {
 
         private int clientIdField;

@@ -21,7 +21,7 @@ namespace CalviTec
     [XmlRoot("Ida_GetOffice365SPV2PseudoClientsReq", Namespace = "", IsNullable = false)]
 #endif
     [DataContract]
-    public class GetOffice365SPV2PseudoClientsReq : XmlManagedMsg.CSMessageBase
+    public class GetOffice365SPV2PseudoClientsReq : AppDataContract.CSMessageBase
     {
 
         private int forLicensingField;

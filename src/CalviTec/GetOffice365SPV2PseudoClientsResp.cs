@@ -21,7 +21,7 @@ namespace CalviTec
     [XmlRoot("Ida_GetOffice365SPV2PseudoClientsResp", Namespace = "", IsNullable = false)]
 #endif
     [DataContract]
-    public class GetOffice365SPV2PseudoClientsResp : XmlManagedMsg.CSMessageBase
+    public class GetOffice365SPV2PseudoClientsResp : AppDataContract.CSMessageBase
     {
 
         private List<CvEntitiesDataContract.ClientEntity> pseudoClientsField;

@@ -13,7 +13,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetSubclientsForFileContentIndexPolicyReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetSubclientsForFileContentIndexPolicyReq : XmlManagedMsg.CSMessageBase
+    public class GetSubclientsForFileContentIndexPolicyReq : AppDataContract.CSMessageBase
     {
         
         private IDAConfigurationPolicyType policyDetailTypeField;

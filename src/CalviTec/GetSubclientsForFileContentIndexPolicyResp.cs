@@ -13,7 +13,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetSubclientsForFileContentIndexPolicyResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetSubclientsForFileContentIndexPolicyResp : XmlManagedMsg.CSMessageBase
+    public class GetSubclientsForFileContentIndexPolicyResp : AppDataContract.CSMessageBase
     {
         
         private System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity> subclientListField;

@@ -18,7 +18,7 @@ namespace CalviTec
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("Ida_MongoDbClientCache", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class MongoDbClientCache : XmlManagedMsg.CSMessageBase
+    public class MongoDbClientCache : AppDataContract.CSMessageBase
     {
         
         private string hostNameField;

@@ -12,7 +12,7 @@ namespace CalviTec {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Ida_MountConfig", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class MountConfig : global::XmlManagedMsg.CSMessageBase {
+public class MountConfig : global::AppDataContract.CSMessageBase {
     
     private string mountPathField;
 

@@ -12,7 +12,7 @@ namespace CalviTec {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Ida_MountConfigList", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class MountConfigList : global::XmlManagedMsg.CSMessageBase {
+public class MountConfigList : global::AppDataContract.CSMessageBase {
     
     /// <summary>
     /// Stored by reference, like the lists in MountConfig.

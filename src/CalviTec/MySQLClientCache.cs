@@ -19,7 +19,7 @@ namespace CalviTec {
     [System.Serializable()]
     [XmlRoot("Ida_MySQLClientCache", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MySQLClientCache : XmlManagedMsg.CSMessageBase {
+    public class MySQLClientCache : AppDataContract.CSMessageBase {
         /// <summary>
         /// A new instance starts with every value at its default and every flag false. The lookup
         /// methods therefore report each field as unset until something is assigned.

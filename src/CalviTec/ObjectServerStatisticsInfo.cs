@@ -14,7 +14,7 @@ namespace CalviTec
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("Ida_ObjectServerStatisticsInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class ObjectServerStatisticsInfo : XmlManagedMsg.CSMessageBase{
+    public class ObjectServerStatisticsInfo : AppDataContract.CSMessageBase{
         override public Cdef getClassDef() {
             // The class name and namespace passed here match the class declared in this file.
             return new Cdef("ObjectServerStatisticsInfo", "CalviTec", 385099923);

@@ -13,7 +13,7 @@ namespace CalviTec {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Ida_OraDataSize", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class OraDataSize : global::XmlManagedMsg.CSMessageBase {
+public class OraDataSize : global::AppDataContract.CSMessageBase {
     
     /// <summary>
     /// Each backing field is paired with a public *FieldSpecified flag. Only the property setter

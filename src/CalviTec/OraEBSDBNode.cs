@@ -15,7 +15,7 @@ namespace CalviTec
     [System.Xml.Serialization.XmlRootAttribute("Ida_OraEBSDBNode", Namespace="", IsNullable=false)]
     [DataContractAttribute()]
     [SerializableAttribute()]
-    public class OraEBSDBNode : XmlManagedMsg.CSMessageBase
+    public class OraEBSDBNode : AppDataContract.CSMessageBase
     {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace CalviTec
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("Ida_OracleSnapRmanAndQueisceScript", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class OracleSnapRmanAndQueisceScript : XmlManagedMsg.CSMessageBase
+    public class OracleSnapRmanAndQueisceScript : AppDataContract.CSMessageBase
     {
 
         /// <summary>

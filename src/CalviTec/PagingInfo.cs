@@ -11,7 +11,7 @@ namespace CalviTec
     [System.Xml.Serialization.XmlRootAttribute("Ida_PagingInfo", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContract()]
-    public class PagingInfo : XmlManagedMsg.CSMessageBase
+    public class PagingInfo : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The flag goes true only through the property setter. Writing the backing field directly

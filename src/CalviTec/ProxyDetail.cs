@@ -16,7 +16,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_ProxyDetail", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class ProxyDetail : XmlManagedMsg.CSMessageBase {
+    public class ProxyDetail : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Backing fields sit beside public "Specified" flags. Only the property setters raise a

@@ -14,7 +14,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_PublicIPPrefixDetails", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class PublicIPPrefixDetails : XmlManagedMsg.CSMessageBase
+    public class PublicIPPrefixDetails : AppDataContract.CSMessageBase
     {
 
         //

@@ -14,7 +14,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [XmlRootAttribute("Ida_RackAwareAppData", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class RackAwareAppData : XmlManagedMsg.CSMessageBase {
+    public class RackAwareAppData : AppDataContract.CSMessageBase {
         
         private List<DINameValue> NodeRackMapField;
         

@@ -10,7 +10,7 @@ namespace CalviTec
     [System.Xml.Serialization.XmlRootAttribute("Ida_SearchInfo", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContract()]
-    public class SearchInfo : XmlManagedMsg.CSMessageBase
+    public class SearchInfo : AppDataContract.CSMessageBase
     {
 
         /// <summary>

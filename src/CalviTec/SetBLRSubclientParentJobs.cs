@@ -15,7 +15,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [XmlRootAttribute("Ida_SetBLRSubclientParentJobs", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class SetBLRSubclientParentJobs : XmlManagedMsg.CSMessageBase {
+    public class SetBLRSubclientParentJobs : AppDataContract.CSMessageBase {
         
         private int BLRSubclientIdField;
         

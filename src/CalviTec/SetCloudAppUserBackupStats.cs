@@ -21,7 +21,7 @@ namespace CalviTec
     [XmlRoot("Ida_SetCloudAppUserBackupStats", Namespace = "", IsNullable = false)]
 #endif
     [DataContract]
-    public class SetCloudAppUserBackupStats : XmlManagedMsg.CSMessageBase
+    public class SetCloudAppUserBackupStats : AppDataContract.CSMessageBase
     {
 
         private CloudAppPolicyAssociation userAssociationField;

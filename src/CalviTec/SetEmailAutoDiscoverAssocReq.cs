@@ -10,7 +10,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_SetEmailAutoDiscoverAssocReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SetEmailAutoDiscoverAssocReq: XmlManagedMsg.CSMessageBase {
+    public class SetEmailAutoDiscoverAssocReq: AppDataContract.CSMessageBase {
         private CalviTec.EmailAdditionalOptions advanceOptionsField;
         /// <summary>
         /// Set to true by the property setter, even when the value assigned is null. Clearing it

@@ -13,7 +13,7 @@ namespace CalviTec
 [System.Xml.Serialization.XmlRootAttribute("Ida_SubclientContentList", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
 [System.Runtime.Serialization.DataContract]
-public class SubclientContentList : XmlManagedMsg.CSMessageBase
+public class SubclientContentList : AppDataContract.CSMessageBase
 {
 
     private List<string> exceptionsToFiltersField;

@@ -13,7 +13,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_SybaseSystemDevices", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class SybaseSystemDevices : XmlManagedMsg.CSMessageBase
+    public class SybaseSystemDevices : AppDataContract.CSMessageBase
     {
         private int sybDeviceNumberField;
 

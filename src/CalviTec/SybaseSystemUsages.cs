@@ -14,7 +14,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_SybaseSystemUsages", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class SybaseSystemUsages : XmlManagedMsg.CSMessageBase
+    public class SybaseSystemUsages : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Every int field starts at 0 with its flag false. An unset field and one set to 0 return

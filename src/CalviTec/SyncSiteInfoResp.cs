@@ -13,7 +13,7 @@ namespace CalviTec
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("Ida_SyncSiteInfoResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class SyncSiteInfoResp : XmlManagedMsg.CSMessageBase
+    public class SyncSiteInfoResp : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Holds the per-site entries; stays null until the SiteStatus setter runs, and

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace CalviTec
 {

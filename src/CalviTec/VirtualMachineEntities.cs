@@ -14,7 +14,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_VirtualMachineEntities", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class VirtualMachineEntities : XmlManagedMsg.CSMessageBase
+    public class VirtualMachineEntities : AppDataContract.CSMessageBase
     {
 
         //

@@ -6,7 +6,7 @@ namespace CalviTec
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_VmGuestScript", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class VmGuestScript : XmlManagedMsg.CSMessageBase
+    public partial class VmGuestScript : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Every backing field is paired with a public ...FieldSpecified flag. The property setters
@@ -621,7 +621,7 @@ namespace CalviTec
 
 
     #region CSMessage Functions
-    public partial class VmGuestScript : XmlManagedMsg.CSMessageBase
+    public partial class VmGuestScript : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Get Class definition
@@ -639,7 +639,7 @@ namespace CalviTec
 
 
     #region Reflection Functions
-    public partial class VmGuestScript : XmlManagedMsg.CSMessageBase
+    public partial class VmGuestScript : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Get field value of the field number

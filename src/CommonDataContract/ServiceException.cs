@@ -14,6 +14,12 @@ namespace CommonDataContract
     [DataContract]
     public partial class ServiceException: ICloneable
     {
+        [XmlAttribute]
+        public uint errorCode;
+
+        [XmlAttribute]
+        public string errorString;
+
         #region Constructor
 
         /// <summary>
@@ -60,9 +66,9 @@ namespace CommonDataContract
 
 		public object Clone()
 		{
-			// Uses the string overload, so the copy's errorString is rebuilt by the mapper from
-			// errorCode, with this errorString passed as its only localized parameter.
-			ServiceException retObj = new ServiceException(this.errorCode, this.errorString);
+			// The copy keeps this errorString as it is.
+			ServiceException retObj = new ServiceException(this.errorCode);
+			retObj.errorString = this.errorString;
 			return retObj;
 		}
 

@@ -16,7 +16,7 @@ namespace CvEntitiesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_ClientGroupEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientGroupEntity : XmlManagedMsg.CSMessageBase {
+    public class ClientGroupEntity : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// With no value given, this field reads as 0 and is reported as unset.

@@ -16,7 +16,7 @@ namespace CvEntitiesDataContract
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_MobilePolicyEntity", Namespace ="", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class MobilePolicyEntity : XmlManagedMsg.CSMessageBase
+    public class MobilePolicyEntity : AppDataContract.CSMessageBase
     {
        
         /// <summary>

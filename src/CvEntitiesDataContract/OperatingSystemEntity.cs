@@ -13,7 +13,7 @@ namespace CvEntitiesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CvEntities_OperatingSystemEntity", Namespace="", IsNullable=false)]
 	[DataContract]
-public class OperatingSystemEntity : XmlManagedMsg.CSMessageBase {
+public class OperatingSystemEntity : AppDataContract.CSMessageBase {
 	private int workloadRegionIdField;
 
 	public bool workloadRegionIdFieldSpecified;

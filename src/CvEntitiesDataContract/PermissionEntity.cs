@@ -13,7 +13,7 @@ namespace CvEntitiesDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_PermissionEntity", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class PermissionEntity : global::XmlManagedMsg.CSMessageBase
+    public class PermissionEntity : global::AppDataContract.CSMessageBase
     {
 
         /// <summary>

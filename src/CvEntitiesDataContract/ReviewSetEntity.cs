@@ -12,7 +12,7 @@ namespace CvEntitiesDataContract {
     [SerializableAttribute()]
     [XmlRootAttribute("CvEntities_ReviewSetEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class ReviewSetEntity : XmlManagedMsg.CSMessageBase {
+    public class ReviewSetEntity : AppDataContract.CSMessageBase {
         /// <summary>
         /// This default applies before any setter runs, but _type_FieldSpecified stays false. So
         /// the type is held yet not reported as set.

@@ -13,7 +13,7 @@ namespace CvEntitiesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CvEntities_Tape2TapeCopyEntity", Namespace="", IsNullable=false)]
 	[DataContract]
-public class Tape2TapeCopyEntity : XmlManagedMsg.CSMessageBase {
+public class Tape2TapeCopyEntity : AppDataContract.CSMessageBase {
 	/// <summary>
 	/// The type default is set at construction but is reported as unset until _type_ is assigned.
 	/// </summary>

@@ -10,7 +10,7 @@ namespace CvEntitiesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CvEntities_UserGroupEntity", Namespace = "", IsNullable = false)]
 	[DataContract()]
-	public class UserGroupEntity : XmlManagedMsg.CSMessageBase
+	public class UserGroupEntity : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// Every field is paired with a public "...FieldSpecified" flag. Only the property setters

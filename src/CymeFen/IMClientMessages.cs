@@ -16,7 +16,7 @@ namespace CymeFen {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("LANBETECServer_QLNDiscoveryReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class QLNDiscoveryReq : XmlManagedMsg.CSMessageBase {
+	public class QLNDiscoveryReq : AppDataContract.CSMessageBase {
 		
 		private uint jobIdField;
 		
@@ -444,7 +444,7 @@ namespace CymeFen {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("LANBETECServer_QLNDiscoveryResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class QLNDiscoveryResp : XmlManagedMsg.CSMessageBase {
+	public class QLNDiscoveryResp : AppDataContract.CSMessageBase {
 		
 		private QReqHeaderMsg headerField;
 		
@@ -646,7 +646,7 @@ namespace CymeFen {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("LANBETECServer_LNDocument", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class LNDocument : XmlManagedMsg.CSMessageBase {
+	public class LNDocument : AppDataContract.CSMessageBase {
 		
 		private int typeField;
 		
@@ -775,7 +775,7 @@ namespace CymeFen {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("LANBETECServer_QFLDProcessFileListReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class QFLDProcessFileListReq : XmlManagedMsg.CSMessageBase {
+	public class QFLDProcessFileListReq : AppDataContract.CSMessageBase {
 		
 		private long jobIdField;
 		

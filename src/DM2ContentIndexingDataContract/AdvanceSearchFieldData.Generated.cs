@@ -17,7 +17,7 @@ namespace DM2ContentIndexingDataContract {
     [SerializableAttribute()]
     [XmlRootAttribute("DM2ContentIndexing_AdvanceSearchFieldData", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class AdvanceSearchFieldData : XmlManagedMsg.CSMessageBase {
+    public class AdvanceSearchFieldData : AppDataContract.CSMessageBase {
         
         private string containerField;
         

@@ -12,7 +12,7 @@ namespace DM2ContentIndexingDataContract
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AnalyticsNodeInfo", Namespace="", IsNullable=false)]
-	public class AnalyticsNodeInfo : XmlManagedMsg.CSMessageBase
+	public class AnalyticsNodeInfo : AppDataContract.CSMessageBase
 	{
 		private bool isDefaultCIServerField;
 		[System.Runtime.Serialization.DataMemberAttribute()]

@@ -9,7 +9,7 @@ namespace DM2ContentIndexingDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AppGetDataSourceInfoBySubclientReq", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class AppGetDataSourceInfoBySubclientReq : global::XmlManagedMsg.CSMessageBase
+    public class AppGetDataSourceInfoBySubclientReq : global::AppDataContract.CSMessageBase
     {
         private int appIdField;
         /// <summary>

@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using PriroRex;
-using WelmeRix;
+using CvEntitiesDataContract;
 using System.Runtime.Serialization;
 
 namespace DM2ContentIndexingDataContract
@@ -37,7 +37,7 @@ namespace DM2ContentIndexingDataContract
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMember()]
-		public WelmeRix.WebConsoleApplications application
+		public CvEntitiesDataContract.WebConsoleApplications application
         {
             get
             {
@@ -150,7 +150,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         // Unboxing needs exactly this enum type; another boxed type or null
                         // throws.
-                        this.application = ((WelmeRix.WebConsoleApplications)(fieldValue));
+                        this.application = ((CvEntitiesDataContract.WebConsoleApplications)(fieldValue));
                         break;
                     }
                     break; // end of application

@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using PriroRex;
-using WelmeRix;
+using CvEntitiesDataContract;
 using System.Runtime.Serialization;
 
 namespace DM2ContentIndexingDataContract
@@ -29,7 +29,7 @@ namespace DM2ContentIndexingDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-		public WelmeRix.UserEntity loginUser
+		public CvEntitiesDataContract.UserEntity loginUser
         {
             get
             {
@@ -84,7 +84,7 @@ namespace DM2ContentIndexingDataContract
                         // returned in place of null.
                         if ((object)loginUser == null)
                         {
-                            fieldValue = new WelmeRix.UserEntity(); // the default field value
+                            fieldValue = new CvEntitiesDataContract.UserEntity(); // the default field value
                             return false;
                         }
                         else
@@ -113,7 +113,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         // Wrong-typed values throw on the cast; null is stored and marks the field
                         // specified.
-                        this.loginUser = (WelmeRix.UserEntity)fieldValue;
+                        this.loginUser = (CvEntitiesDataContract.UserEntity)fieldValue;
                         break;
                     }
                     break; // end of loginUser

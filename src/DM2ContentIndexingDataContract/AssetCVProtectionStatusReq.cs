@@ -8,7 +8,7 @@ namespace DM2ContentIndexingDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_AssetCVProtectionStatusReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AssetCVProtectionStatusReq : XmlManagedMsg.CSMessageBase {
+    public class AssetCVProtectionStatusReq : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// The value fields start at their type defaults (0, null, or the enum's zero value) until

@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using PriroRex;
-using WelmeRix;
+using CvEntitiesDataContract;
 using System.Runtime.Serialization;
 
 namespace DM2ContentIndexingDataContract

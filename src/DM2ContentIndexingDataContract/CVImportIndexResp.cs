@@ -12,7 +12,7 @@ namespace DM2ContentIndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CVImportIndexResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CVImportIndexResp : XmlManagedMsg.CSMessageBase
+    public class CVImportIndexResp : AppDataContract.CSMessageBase
     {
 
         private string importJobTokenField;

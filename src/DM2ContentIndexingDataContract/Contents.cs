@@ -2,7 +2,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_Contents", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Contents : XmlManagedMsg.CSMessageBase {
+    public class Contents : AppDataContract.CSMessageBase {
         
         private CvEntitiesDataContract.SyncWebFolderEntity shareFolderField;
         

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingDataContract {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CvEventResp", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CvEventResp : XmlManagedMsg.CSMessageBase {
+    public class CvEventResp : AppDataContract.CSMessageBase {
         
         private int totalEventsField;
         

@@ -15,7 +15,7 @@ namespace DM2ContentIndexingDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CVSchema", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CVSchema : XmlManagedMsg.CSMessageBase
+    public class CVSchema : AppDataContract.CSMessageBase
     {
         
         /// <summary>
@@ -614,7 +614,7 @@ namespace DM2ContentIndexingDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SEProperty", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class SEProperty : XmlManagedMsg.CSMessageBase
+    public class SEProperty : AppDataContract.CSMessageBase
     {
         
         /// <summary>

@@ -15,7 +15,7 @@ namespace DM2ContentIndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetTemplatesWithIdsResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class IGAppMgrGetTemplatesWithIdsResp : XmlManagedMsg.CSMessageBase
+    public class IGAppMgrGetTemplatesWithIdsResp : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each value field has a public Specified flag beside it; the property setter raises the
@@ -366,7 +366,7 @@ namespace DM2ContentIndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetAllCIServers", Namespace="", IsNullable=false)]
     [DataContract]
-    public class IGAppMgrGetAllCIServers : XmlManagedMsg.CSMessageBase
+    public class IGAppMgrGetAllCIServers : AppDataContract.CSMessageBase
     {
         private string userGuidField;
         
@@ -592,7 +592,7 @@ namespace DM2ContentIndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_PlaceholderTagGetFastServers", Namespace="", IsNullable=false)]
     [DataContract]
-    public class PlaceholderTagGetFastServers : XmlManagedMsg.CSMessageBase
+    public class PlaceholderTagGetFastServers : AppDataContract.CSMessageBase
     {
         public override XmlManagedMsg.Cdef getClassDef()
               { return new XmlManagedMsg.Cdef("PlaceholderTagGetFastServers", "DM2ContentIndexingDataContract", 248912261); }
@@ -677,7 +677,7 @@ namespace DM2ContentIndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_PlaceholderTagGetSearchServers", Namespace="", IsNullable=false)]
     [DataContract]
-    public class PlaceholderTagGetSearchServers : XmlManagedMsg.CSMessageBase
+    public class PlaceholderTagGetSearchServers : AppDataContract.CSMessageBase
     {
         public override XmlManagedMsg.Cdef getClassDef()
               { return new XmlManagedMsg.Cdef("PlaceholderTagGetSearchServers", "DM2ContentIndexingDataContract", 238814841); }
@@ -761,7 +761,7 @@ namespace DM2ContentIndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrAppValidateIndexServerRoleReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class IGAppMgrAppValidateIndexServerRoleReq : XmlManagedMsg.CSMessageBase
+    public class IGAppMgrAppValidateIndexServerRoleReq : AppDataContract.CSMessageBase
     {
         private string inputXmlField;
         
@@ -1030,7 +1030,7 @@ namespace DM2ContentIndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetSolrCloudRoleInfo", Namespace="", IsNullable=false)]
     [DataContract]
-    public class IGAppMgrGetSolrCloudRoleInfo : XmlManagedMsg.CSMessageBase
+    public class IGAppMgrGetSolrCloudRoleInfo : AppDataContract.CSMessageBase
     {
         private int cloudIdField;
         

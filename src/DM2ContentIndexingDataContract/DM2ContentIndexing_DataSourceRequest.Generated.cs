@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 namespace DM2ContentIndexingDataContract {
 [Serializable, XmlRoot("DM2ContentIndexing_DataSourceRequest", Namespace="", IsNullable=false), System.Runtime.Serialization.DataContract]
-public class DataSourceRequest : XmlManagedMsg.CSMessageBase
+public class DataSourceRequest : AppDataContract.CSMessageBase
 {
     [XmlAttribute, System.Runtime.Serialization.DataMember]
     public  Int32 parentRequestId {

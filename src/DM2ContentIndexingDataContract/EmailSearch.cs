@@ -14,7 +14,7 @@ namespace DM2ContentIndexingDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_EmailSearch", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class EmailSearch: XmlManagedMsg.CSMessageBase {
+    public class EmailSearch: AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Each backing field is followed by its flag. A flag starts false and becomes true on the

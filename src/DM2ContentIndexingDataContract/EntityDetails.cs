@@ -14,7 +14,7 @@ namespace DM2ContentIndexingDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_EntityDetails", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class EntityDetails : XmlManagedMsg.CSMessageBase
+    public class EntityDetails : AppDataContract.CSMessageBase
     {
         [System.Xml.Serialization.XmlAttribute()]
         [System.Runtime.Serialization.DataMember]

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IndexServerStatus", Namespace="", IsNullable=false)]
     [DataContract]
-    public class IndexServerStatus : XmlManagedMsg.CSMessageBase
+    public class IndexServerStatus : AppDataContract.CSMessageBase
     {
 
         private int clientIdField;

@@ -11,7 +11,7 @@ namespace DM2ContentIndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IndexUtilOp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class IndexUtilOp : XmlManagedMsg.CSMessageBase
+    public class IndexUtilOp : AppDataContract.CSMessageBase
     {
 
         private int cloudIdField;

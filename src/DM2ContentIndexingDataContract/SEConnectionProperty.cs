@@ -14,7 +14,7 @@ namespace DM2ContentIndexingDataContract
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SEConnectionProperty", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SEConnectionProperty : XmlManagedMsg.CSMessageBase
+    public class SEConnectionProperty : AppDataContract.CSMessageBase
     {
 
         private string passwordField;

@@ -13,7 +13,7 @@ namespace DM2ContentIndexingDataContract
   [global::System.SerializableAttribute()]
   [global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SearchRequest", Namespace = "", IsNullable = false)]
   [System.Runtime.Serialization.DataContractAttribute()]
-  public class SearchRequest : XmlManagedMsg.CSMessageBase
+  public class SearchRequest : AppDataContract.CSMessageBase
   {
     
 

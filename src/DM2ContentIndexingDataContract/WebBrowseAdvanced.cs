@@ -14,7 +14,7 @@ namespace DM2ContentIndexingDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("DM2ContentIndexing_WebBrowseAdvanced", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class WebBrowseAdvanced: XmlManagedMsg.CSMessageBase
+    public class WebBrowseAdvanced: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Defaults to true, but its Specified flag starts false. So a new message reads true here

@@ -13,7 +13,7 @@ namespace DM2ContentIndexingDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("DM2ContentIndexing_WebFindFilesOption", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class WebFindFilesOption: XmlManagedMsg.CSMessageBase
+    public class WebFindFilesOption: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Starts null and unspecified. An explicit null or empty assignment is still reported as

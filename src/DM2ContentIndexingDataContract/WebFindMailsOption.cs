@@ -13,7 +13,7 @@ namespace DM2ContentIndexingDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("DM2ContentIndexing_WebFindMailsOption", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class WebFindMailsOption: XmlManagedMsg.CSMessageBase
+    public class WebFindMailsOption: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Like every string here, this starts null and unspecified. Assigning null or empty

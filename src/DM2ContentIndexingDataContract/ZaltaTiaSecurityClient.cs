@@ -18,7 +18,7 @@ namespace DM2ContentIndexingDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_ZaltaTiaSecurityClient", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class ZaltaTiaSecurityClient : XmlManagedMsg.CSMessageBase 
+    public class ZaltaTiaSecurityClient : AppDataContract.CSMessageBase 
     {
       /////////////////////////
       //  DM2ContentIndexingDataContract.ZaltaTiaSecurityClient Constructors

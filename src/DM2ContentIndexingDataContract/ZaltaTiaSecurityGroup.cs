@@ -18,7 +18,7 @@ namespace DM2ContentIndexingDataContract
     [Serializable()]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_ZaltaTiaSecurityGroup", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class ZaltaTiaSecurityGroup : XmlManagedMsg.CSMessageBase 
+    public class ZaltaTiaSecurityGroup : AppDataContract.CSMessageBase 
     {
       /////////////////////////
       //  DM2ContentIndexingDataContract.ZaltaTiaSecurityGroup Constructors

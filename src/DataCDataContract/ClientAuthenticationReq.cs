@@ -12,7 +12,7 @@ namespace DataCDataContract
 	[System.SerializableAttribute]
 	[System.Xml.Serialization.XmlRootAttribute("DataC_ClientAuthenticationReq", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class ClientAuthenticationReq : XmlManagedMsg.CSMessageBase {
+	public class ClientAuthenticationReq : AppDataContract.CSMessageBase {
 		
 		private string pwdField;
 		

@@ -10,7 +10,7 @@ namespace DataCDataContract
 	[System.SerializableAttribute]
 	[System.Xml.Serialization.XmlRootAttribute("DataC_DefragReq", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class DefragReq : XmlManagedMsg.CSMessageBase {
+	public class DefragReq : AppDataContract.CSMessageBase {
 		
 		private string volumeNameField;
 		

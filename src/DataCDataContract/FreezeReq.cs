@@ -11,7 +11,7 @@ namespace DataCDataContract
 	[System.SerializableAttribute]
 	[System.Xml.Serialization.XmlRootAttribute("DataC_FreezeReq", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class FreezeReq : XmlManagedMsg.CSMessageBase {
+	public class FreezeReq : AppDataContract.CSMessageBase {
 		
 		private string volumeNameField;
 		

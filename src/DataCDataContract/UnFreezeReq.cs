@@ -11,7 +11,7 @@ namespace DataCDataContract
 	[System.SerializableAttribute]
 	[System.Xml.Serialization.XmlRootAttribute("DataC_UnFreezeReq", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class UnFreezeReq : XmlManagedMsg.CSMessageBase {
+	public class UnFreezeReq : AppDataContract.CSMessageBase {
 		
 		private string volumeNameField;
 		

@@ -11,7 +11,7 @@ namespace DataCDataContract
 	[System.SerializableAttribute]
 	[System.Xml.Serialization.XmlRootAttribute("DataC_VolumeFailOverReq", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class VolumeFailOverReq : XmlManagedMsg.CSMessageBase {
+	public class VolumeFailOverReq : AppDataContract.CSMessageBase {
 		
 		private uint dummyField;
 		

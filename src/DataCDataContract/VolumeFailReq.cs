@@ -11,7 +11,7 @@ namespace DataCDataContract
 	[System.SerializableAttribute]
 	[System.Xml.Serialization.XmlRootAttribute("DataC_VolumeFailReq", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class VolumeFailReq : XmlManagedMsg.CSMessageBase {
+	public class VolumeFailReq : AppDataContract.CSMessageBase {
 		
 		private uint dummyField;
 		

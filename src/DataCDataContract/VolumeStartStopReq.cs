@@ -11,7 +11,7 @@ namespace DataCDataContract
 	[System.SerializableAttribute]
 	[System.Xml.Serialization.XmlRootAttribute("DataC_VolumeStartStopReq", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class VolumeStartStopReq : XmlManagedMsg.CSMessageBase {
+	public class VolumeStartStopReq : AppDataContract.CSMessageBase {
 		
 		private uint startStopField;
 		

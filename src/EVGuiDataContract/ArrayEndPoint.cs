@@ -12,7 +12,7 @@ namespace EVGuiDataContract
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_ArrayEndPoint", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
 	public class ArrayEndPoint
-	:XmlManagedMsg.CSMessageBase
+	:AppDataContract.CSMessageBase
 	{
 		private string addressField;
 

@@ -16,11 +16,11 @@ public class ArraySubclientInfo:CSMessageBase
     /// </summary>
     private System.Collections.Generic.List<string> contentsField;
     public bool contentsFieldSpecified;
-    private WelmeRix.SubClientEntity nameField;
+    private CvEntitiesDataContract.SubClientEntity nameField;
     public bool nameFieldSpecified;
-    private WelmeRix.BackupSetEntity backupsetField;
+    private CvEntitiesDataContract.BackupSetEntity backupsetField;
     public bool backupsetFieldSpecified;
-    private WelmeRix.StoragePolicyEntity storagePolicyField;
+    private CvEntitiesDataContract.StoragePolicyEntity storagePolicyField;
     public bool storagePolicyFieldSpecified;
     [System.Xml.Serialization.XmlElementAttribute("contents", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("String")]
@@ -46,7 +46,7 @@ public class ArraySubclientInfo:CSMessageBase
     }
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [System.Runtime.Serialization.DataMember()]
-    public WelmeRix.SubClientEntity name {
+    public CvEntitiesDataContract.SubClientEntity name {
         get {
             return this.nameField;
         }
@@ -63,7 +63,7 @@ public class ArraySubclientInfo:CSMessageBase
     }
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [System.Runtime.Serialization.DataMember()]
-    public WelmeRix.BackupSetEntity backupset {
+    public CvEntitiesDataContract.BackupSetEntity backupset {
         get {
             return this.backupsetField;
         }
@@ -80,7 +80,7 @@ public class ArraySubclientInfo:CSMessageBase
     }
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [System.Runtime.Serialization.DataMember()]
-    public WelmeRix.StoragePolicyEntity storagePolicy {
+    public CvEntitiesDataContract.StoragePolicyEntity storagePolicy {
         get {
             return this.storagePolicyField;
         }
@@ -129,7 +129,7 @@ public class ArraySubclientInfo:CSMessageBase
           }
           if (fieldId == 13195104) {
              if (this.backupset==null) {
-                fieldValue = new WelmeRix.BackupSetEntity();
+                fieldValue = new CvEntitiesDataContract.BackupSetEntity();
                  return false;
              } else {
                  fieldValue = this.backupset;
@@ -142,7 +142,7 @@ public class ArraySubclientInfo:CSMessageBase
        {
           if (fieldId == 3373707) {
              if (this.name==null) {
-                fieldValue = new WelmeRix.SubClientEntity();
+                fieldValue = new CvEntitiesDataContract.SubClientEntity();
                  return false;
              } else {
                  fieldValue = this.name;
@@ -151,7 +151,7 @@ public class ArraySubclientInfo:CSMessageBase
           }
           if (fieldId == 6802317) {
              if (this.storagePolicy==null) {
-                fieldValue = new WelmeRix.StoragePolicyEntity();
+                fieldValue = new CvEntitiesDataContract.StoragePolicyEntity();
                  return false;
              } else {
                  fieldValue = this.storagePolicy;
@@ -176,7 +176,7 @@ public class ArraySubclientInfo:CSMessageBase
              break;
           }
           if (fieldId == 13195104) {
-             this.backupset = (WelmeRix.BackupSetEntity)fieldValue;
+             this.backupset = (CvEntitiesDataContract.BackupSetEntity)fieldValue;
              break;
           }
           break;
@@ -184,11 +184,11 @@ public class ArraySubclientInfo:CSMessageBase
        case 7: 
        {
           if (fieldId == 3373707) {
-             this.name = (WelmeRix.SubClientEntity)fieldValue;
+             this.name = (CvEntitiesDataContract.SubClientEntity)fieldValue;
              break;
           }
           if (fieldId == 6802317) {
-             this.storagePolicy = (WelmeRix.StoragePolicyEntity)fieldValue;
+             this.storagePolicy = (CvEntitiesDataContract.StoragePolicyEntity)fieldValue;
              break;
           }
           break;

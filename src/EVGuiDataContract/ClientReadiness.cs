@@ -13,7 +13,7 @@ namespace EVGuiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ClientReadiness", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientReadiness : XmlManagedMsg.CSMessageBase
+    public class ClientReadiness : AppDataContract.CSMessageBase
     {
         private string DRStatusField;
 
@@ -269,7 +269,7 @@ namespace EVGuiDataContract {
                 234642111);
             }
 
-        // to access object field using XmlManagedMsg.CSMessageBase
+        // to access object field using AppDataContract.CSMessageBase
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
             // Field ids here must match getNameToFieldId, getFieldDef, getAllFields and
@@ -339,7 +339,7 @@ namespace EVGuiDataContract {
             }
         }
 
-        // to set object field using XmlManagedMsg.CSMessageBase
+        // to set object field using AppDataContract.CSMessageBase
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
             // Every case goes through the public setter, so each call also sets the matching
@@ -382,7 +382,7 @@ namespace EVGuiDataContract {
             }
         }
 
-        // to get object field instance using XmlManagedMsg.CSMessageBase
+        // to get object field instance using AppDataContract.CSMessageBase
         public override Object getElementInstance(int fieldId)
         {
             // No field of this class needs a created element instance, so every id yields null.

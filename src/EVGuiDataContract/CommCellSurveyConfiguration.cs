@@ -13,7 +13,7 @@ namespace EVGuiDataContract {
 [System.Xml.Serialization.XmlRootAttribute("EVGui_CommCellSurveyConfiguration", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
 
-public class CommCellSurveyConfiguration : XmlManagedMsg.CSMessageBase {
+public class CommCellSurveyConfiguration : AppDataContract.CSMessageBase {
     
     /// <summary>
     /// Each field follows the same pattern: a private backing field, a public property, an is...Set

@@ -8,7 +8,7 @@ namespace EVGuiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_DataPathContents", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class DataPathContents : XmlManagedMsg.CSMessageBase {
+    public class DataPathContents : AppDataContract.CSMessageBase {
         
         private ulong itemIdField;
         

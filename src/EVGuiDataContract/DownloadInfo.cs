@@ -12,7 +12,7 @@ namespace EVGuiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("EVGui_DownloadInfo", Namespace="", IsNullable=false)]
 	[DataContract]
-    public class DownloadInfo : XmlManagedMsg.CSMessageBase {
+    public class DownloadInfo : AppDataContract.CSMessageBase {
         
         private long totalDownloadSizeField;
         

@@ -93,7 +93,7 @@ namespace EVGuiDataContract
 
         public bool driveIdFieldSpecified;
 
-        private WelmeRix.LibraryEntity libraryField;
+        private CvEntitiesDataContract.LibraryEntity libraryField;
 
         public bool libraryFieldSpecified;
 
@@ -351,7 +351,7 @@ namespace EVGuiDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public  WelmeRix.LibraryEntity  library {
+        public  CvEntitiesDataContract.LibraryEntity  library {
             get {
                 return this.libraryField;
             }
@@ -554,7 +554,7 @@ namespace EVGuiDataContract
                         // every call while the field is null.
                         if ( this.library == null)
                         {
-                            fieldValue = new WelmeRix.LibraryEntity();
+                            fieldValue = new CvEntitiesDataContract.LibraryEntity();
                             return false;
                         }
                         fieldValue =  this.library ;
@@ -704,7 +704,7 @@ namespace EVGuiDataContract
                     }
                     else if (fieldId == 15213755)
                     {
-                        this.library = ( WelmeRix.LibraryEntity ) fieldValue ;
+                        this.library = ( CvEntitiesDataContract.LibraryEntity ) fieldValue ;
                     }
                     break;
 

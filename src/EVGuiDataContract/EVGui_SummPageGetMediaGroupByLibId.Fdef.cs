@@ -3,7 +3,7 @@ namespace EVGuiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("EVGui_SummPageGetMediaGroupByLibId", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public partial class @SummPageGetMediaGroupByLibId : XmlManagedMsg.CSMessageBase
+    public partial class @SummPageGetMediaGroupByLibId : AppDataContract.CSMessageBase
     {
         #region Message field id constants
 

@@ -1,6 +1,6 @@
 namespace EVGuiDataContract
 {
-    public partial class @SummPageGetMediaGroupByLibId : XmlManagedMsg.CSMessageBase
+    public partial class @SummPageGetMediaGroupByLibId : AppDataContract.CSMessageBase
 {
         // returns the message definition
         public override XmlManagedMsg.Cdef getClassDef()

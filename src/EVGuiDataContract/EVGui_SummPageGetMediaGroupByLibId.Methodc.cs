@@ -1,6 +1,6 @@
 namespace EVGuiDataContract
 {
-public partial class @SummPageGetMediaGroupByLibId : XmlManagedMsg.CSMessageBase
+public partial class @SummPageGetMediaGroupByLibId : AppDataContract.CSMessageBase
 {
 
         // processes for functions that return IMessage

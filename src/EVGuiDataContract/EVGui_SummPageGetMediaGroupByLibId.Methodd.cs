@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace EVGuiDataContract
 {
-    public partial class @SummPageGetMediaGroupByLibId : XmlManagedMsg.CSMessageBase
+    public partial class @SummPageGetMediaGroupByLibId : AppDataContract.CSMessageBase
     {
 
         // returns field id that maps to the string field name

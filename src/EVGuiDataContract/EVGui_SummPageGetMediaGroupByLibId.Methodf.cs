@@ -3,7 +3,7 @@ using System;
 
 namespace EVGuiDataContract
 {
-    public partial class @SummPageGetMediaGroupByLibId : XmlManagedMsg.CSMessageBase
+    public partial class @SummPageGetMediaGroupByLibId : AppDataContract.CSMessageBase
 {
 
         // returns the extended attribute for the field

@@ -13,7 +13,7 @@ namespace EVGuiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("EVGui_GUIPatchDownloadReq", Namespace="", IsNullable=false)]
 	[DataContract]
-    public class GUIPatchDownloadReq : XmlManagedMsg.CSMessageBase {
+    public class GUIPatchDownloadReq : AppDataContract.CSMessageBase {
         
         private string osVersionField;
         

@@ -12,7 +12,7 @@ namespace EVGuiDataContract
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_GetArrayDetailsReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
 	public class GetArrayDetailsReq
-	:XmlManagedMsg.CSMessageBase
+	:AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// A long defaults to 0, so only arrayControlIdFieldSpecified shows whether an id was

@@ -9,7 +9,7 @@ namespace EVGuiDataContract {
      [System.Serializable]
      [System.Xml.Serialization.XmlRoot("EVGui_GetArrayMediaAgentsReq", Namespace="", IsNullable=false)]
      [System.Runtime.Serialization.DataContract]
-    public class GetArrayMediaAgentsReq : XmlManagedMsg.CSMessageBase {
+    public class GetArrayMediaAgentsReq : AppDataContract.CSMessageBase {
         
         private CvEntitiesDataContract.ClientEntity mediaAgentField;
         

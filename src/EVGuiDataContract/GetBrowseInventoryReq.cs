@@ -9,7 +9,7 @@ namespace EVGuiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetBrowseInventoryReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetBrowseInventoryReq : XmlManagedMsg.CSMessageBase {
+    public class GetBrowseInventoryReq : AppDataContract.CSMessageBase {
 
         private CommonDataContract.UserPassword userPasswordField;
 

@@ -15,7 +15,7 @@ namespace EVGuiDataContract {
 
     [System.Xml.Serialization.XmlRootAttribute("EVGui_LibrarySummarySPData", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LibrarySummarySPData : XmlManagedMsg.CSMessageBase {
+    public class LibrarySummarySPData : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Each value field has a public companion flag ending in Specified. Only the matching

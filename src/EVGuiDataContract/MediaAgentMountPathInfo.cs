@@ -9,7 +9,7 @@ namespace EVGuiDataContract {
      [System.Serializable]
      [System.Xml.Serialization.XmlRoot("EVGui_MediaAgentMountPathInfo", Namespace="", IsNullable=false)]
      [System.Runtime.Serialization.DataContract]
-    public class MediaAgentMountPathInfo : XmlManagedMsg.CSMessageBase {
+    public class MediaAgentMountPathInfo : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// The field is null until it is assigned. The getter never creates the list itself.

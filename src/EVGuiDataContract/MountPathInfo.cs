@@ -8,7 +8,7 @@ namespace EVGuiDataContract {
      [System.Serializable]
      [System.Xml.Serialization.XmlRoot("EVGui_MountPathInfo", Namespace="", IsNullable=false)]
      [System.Runtime.Serialization.DataContract]
-    public class MountPathInfo : XmlManagedMsg.CSMessageBase {
+    public class MountPathInfo : AppDataContract.CSMessageBase {
         
         private ArrayVolume volumeField;
         

@@ -12,7 +12,7 @@ namespace EVGuiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("EVGui_PatchFile", Namespace="", IsNullable=false)]
 	[DataContract]
-    public class PatchFile : XmlManagedMsg.CSMessageBase {
+    public class PatchFile : AppDataContract.CSMessageBase {
         
         private int modifiedTimeField;
         

@@ -9,7 +9,7 @@ namespace EVGuiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_PreviewInventoryBulkReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PreviewInventoryBulkReq : XmlManagedMsg.CSMessageBase {
+    public class PreviewInventoryBulkReq : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// The list is null until it is assigned. Assigning an empty list still marks the field as

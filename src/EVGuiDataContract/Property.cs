@@ -12,7 +12,7 @@ namespace EVGuiDataContract
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_Property", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
 	public class Property
-	:XmlManagedMsg.CSMessageBase
+	:AppDataContract.CSMessageBase
 	{
 		private string nameField;
 

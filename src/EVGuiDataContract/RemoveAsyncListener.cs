@@ -11,7 +11,7 @@ namespace EVGuiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("EVGui_RemoveAsyncListener", Namespace="", IsNullable=false)]
 	[DataContract]
-    public class RemoveAsyncListener : XmlManagedMsg.CSMessageBase {
+    public class RemoveAsyncListener : AppDataContract.CSMessageBase {
         
         private int sequenceNumField;
         

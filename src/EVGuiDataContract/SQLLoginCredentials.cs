@@ -10,7 +10,7 @@ namespace EVGuiDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SQLLoginCredentials", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SQLLoginCredentials : XmlManagedMsg.CSMessageBase {
+    public class SQLLoginCredentials : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// The default value counts as unset: the Specified flag stays false until the setter runs,

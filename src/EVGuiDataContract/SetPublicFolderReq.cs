@@ -12,7 +12,7 @@ namespace EVGuiDataContract
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_SetPublicFolderReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
 	public class SetPublicFolderReq
-	:XmlManagedMsg.CSMessageBase
+	:AppDataContract.CSMessageBase
 	{
 		private EVGuiDataContract.PublicFolder folderField;
 

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace EVGuiDataContract
 {

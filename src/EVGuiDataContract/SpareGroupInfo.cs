@@ -4,7 +4,7 @@ namespace EVGuiDataContract {
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SpareGroupInfo", Namespace="", IsNullable=false)]
-    public class SpareGroupInfo : XmlManagedMsg.CSMessageBase {
+    public class SpareGroupInfo : AppDataContract.CSMessageBase {
         
         private int spareGroupIdField;
 

@@ -19,7 +19,7 @@ namespace EVGuiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_SummPageGetMADetails", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SummPageGetMADetails : XmlManagedMsg.CSMessageBase {
+    public class SummPageGetMADetails : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Each value field is paired with a public "...FieldSpecified" flag. The property setter

@@ -14,7 +14,7 @@ namespace EVGuiDataContract
     [XmlRootAttribute("EVGui_TapeMediaOperationsReq", Namespace = "", IsNullable = false)]
     [System.Serializable]
     [System.Runtime.Serialization.DataContract]
-    public class TapeMediaOperationsReq : XmlManagedMsg.CSMessageBase 
+    public class TapeMediaOperationsReq : AppDataContract.CSMessageBase 
     {
 
         public TapeMediaOperationsReq() { }

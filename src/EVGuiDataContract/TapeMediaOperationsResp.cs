@@ -13,7 +13,7 @@ namespace EVGuiDataContract
     [XmlRootAttribute("EVGui_TapeMediaOperationsResp", Namespace = "", IsNullable = false)]
     [System.Serializable]
     [System.Runtime.Serialization.DataContract]
-    public class TapeMediaOperationsResp : XmlManagedMsg.CSMessageBase 
+    public class TapeMediaOperationsResp : AppDataContract.CSMessageBase 
     {
 
         public TapeMediaOperationsResp() { }

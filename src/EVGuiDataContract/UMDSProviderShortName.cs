@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CSMessageBaseType=XmlManagedMsg.CSMessageBase;
+using CSMessageBaseType=AppDataContract.CSMessageBase;
 using CdefType=XmlManagedMsg.Cdef;
 using FdefType=XmlManagedMsg.Fdef;
 using PrimitiveType=XmlManagedMsg.PrimitiveType;

@@ -12,7 +12,7 @@ namespace ElleRix
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_NASSingleSubclientResponse", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-    public class NASSingleSubclientResponse : XmlManagedMsg.CSMessageBase
+    public class NASSingleSubclientResponse : AppDataContract.CSMessageBase
     {
         
         private System.Collections.Generic.List<ElleRix.SRMFileDistByTime> distByAccessTimeField;
@@ -464,7 +464,7 @@ namespace ElleRix
 	[System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_NASNetworkShareUsage", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class NASNetworkShareUsage : XmlManagedMsg.CSMessageBase
+    public class NASNetworkShareUsage : AppDataContract.CSMessageBase
     {
         
         private string pathField;

@@ -9,7 +9,7 @@ namespace ExchangeVirtualAgentDataContract {
     [System.Xml.Serialization.XmlRoot("ExchangeVirtualAgent_BackupSpecificMetaData", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class BackupSpecificMetaData : XmlManagedMsg.CSMessageBase {
+    public class BackupSpecificMetaData : AppDataContract.CSMessageBase {
         /// <summary>
         /// Each value has a public flag beside it that records whether it was ever assigned. The
         /// flag starts false and only the property setter turns it on. Nothing in this class turns

@@ -13,7 +13,7 @@ namespace ExchangeVirtualAgentDataContract {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_EWSLoginInfo", Namespace = "", IsNullable = false)]
   [System.Runtime.Serialization.DataContract]
-  public class EWSLoginInfo : XmlManagedMsg.CSMessageBase {
+  public class EWSLoginInfo : AppDataContract.CSMessageBase {
     
     /// <summary>
     /// Every field/flag pair follows the same rule. The flag is public, so a caller can also clear
@@ -641,7 +641,7 @@ namespace ExchangeVirtualAgentDataContract {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_SISection", Namespace = "", IsNullable = false)]
   [System.Runtime.Serialization.DataContract]
-  public class SISection : XmlManagedMsg.CSMessageBase {
+  public class SISection : AppDataContract.CSMessageBase {
     
     /// <summary>
     /// siLength and siOffset are uint, so each ranges from 0 to 4294967295. Nothing here checks
@@ -886,7 +886,7 @@ namespace ExchangeVirtualAgentDataContract {
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_SISectionList", Namespace="", IsNullable=false)]
   [System.Runtime.Serialization.DataContract]
-  public class SISectionList : XmlManagedMsg.CSMessageBase {
+  public class SISectionList : AppDataContract.CSMessageBase {
     
     private System.Collections.Generic.List<SISection> listSISectionsField;
     public bool listSISectionsFieldSpecified;

@@ -7,7 +7,7 @@ namespace ExchangeVirtualAgentDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_MAPIProfileInfo", Namespace="", IsNullable=false)]
     [DataContract]
-    public class MAPIProfileInfo : XmlManagedMsg.CSMessageBase {
+    public class MAPIProfileInfo : AppDataContract.CSMessageBase {
         /// <summary>
         /// Each value field is paired with a public Specified flag. The flag starts false and is
         /// set true by any assignment through the property, including assigning null or the default

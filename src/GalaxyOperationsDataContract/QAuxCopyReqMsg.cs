@@ -6,7 +6,7 @@ namespace GalaxyOperationsDataContract;
 [global::System.SerializableAttribute()]
 [global::System.Xml.Serialization.XmlRootAttribute("GalaxyOperations_QAuxCopyReqMsg", Namespace="", IsNullable=false)]
 [global::System.Runtime.Serialization.DataContractAttribute()]
-public partial class QAuxCopyReqMsg : global::XmlManagedMsg.CSMessageBase
+public partial class QAuxCopyReqMsg : global::AppDataContract.CSMessageBase
 {
     private int startNewMediaField;
 

@@ -163,7 +163,7 @@ namespace GalaxyUtilitiesDataContract {
 			return new XmlManagedMsg.Cdef("QDeleteStoragePolicyReqMsg", "GalaxyUtilitiesDataContract", 100663372);
 		}
 
-		// XmlManagedMsg.CSMessageBase
+		// AppDataContract.CSMessageBase
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// Bucketing by last digit: 5276310 % 10 = 0, 11270351 % 10 = 1, 1236468 % 10 = 8,
 			// 210628 % 10 = 8, 3465869 % 10 = 9. Name and id share bucket 8, so both need exact
@@ -306,7 +306,7 @@ namespace GalaxyUtilitiesDataContract {
 
 
 
-		// XmlManagedMsg.CSMessageBase
+		// AppDataContract.CSMessageBase
 		public override int getNameToFieldId(string fieldName) {
 
 			// Names are matched case-sensitively. Anything else returns 0, which no field uses.

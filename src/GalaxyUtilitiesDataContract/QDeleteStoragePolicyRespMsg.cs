@@ -83,7 +83,7 @@ namespace GalaxyUtilitiesDataContract {
 			return new XmlManagedMsg.Cdef("QDeleteStoragePolicyRespMsg", "GalaxyUtilitiesDataContract", 100663373);
 		}
 
-		// XmlManagedMsg.CSMessageBase
+		// AppDataContract.CSMessageBase
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// Same bucketing as the other messages: 12898824 % 10 = 4 and 3465869 % 10 = 9. Every
 			// other last digit falls to the default case and reports unset.
@@ -172,7 +172,7 @@ namespace GalaxyUtilitiesDataContract {
 
 
 
-		// XmlManagedMsg.CSMessageBase
+		// AppDataContract.CSMessageBase
 		public override int getNameToFieldId(string fieldName) {
 
 			// An unknown name returns 0, which matches no field id.

@@ -13,7 +13,7 @@ namespace GalaxyUtilitiesDataContract {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetGalaxyUsersReqMsg", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class QGetGalaxyUsersReqMsg : XmlManagedMsg.CSMessageBase {
+	public class QGetGalaxyUsersReqMsg : AppDataContract.CSMessageBase {
 
 		/// <summary>
 		/// Each private backing field is paired with a public "Specified" flag. The setters turn

@@ -13,7 +13,7 @@ namespace GalaxyUtilitiesDataContract {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QGetGalaxyUsersRespMsg", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class QGetGalaxyUsersRespMsg : XmlManagedMsg.CSMessageBase {
+	public class QGetGalaxyUsersRespMsg : AppDataContract.CSMessageBase {
 
 		/// <summary>
 		/// The pairs of private field and public "Specified" flag follow the same rule as in the

@@ -10,7 +10,7 @@ namespace GalaxyUtilitiesDataContract
 	[System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRoot("GalaxyUtilities_QGetVSBackupsetPropReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-	public class QGetVSBackupsetPropReq : XmlManagedMsg.CSMessageBase
+	public class QGetVSBackupsetPropReq : AppDataContract.CSMessageBase
 	{
         private int subclientIdField;
 		

@@ -9,7 +9,7 @@ namespace GalaxyUtilitiesDataContract
 	[System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRoot("GalaxyUtilities_QGetVSBackupsetPropResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-	public class QGetVSBackupsetPropResp : XmlManagedMsg.CSMessageBase
+	public class QGetVSBackupsetPropResp : AppDataContract.CSMessageBase
 	{
         private QHeaderMsg headerField;
 		

@@ -13,7 +13,7 @@ namespace GalaxyUtilitiesDataContract {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QQuickMedia", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class QQuickMedia : XmlManagedMsg.CSMessageBase {
+	public class QQuickMedia : AppDataContract.CSMessageBase {
 
 		/// <summary>
 		/// Eight of the fields are strings, where null reads as unset, but the flag is still what

@@ -112,7 +112,7 @@ namespace GalaxyUtilitiesDataContract {
 			return new XmlManagedMsg.Cdef("QSetStoragePoliciesRespMsg", "GalaxyUtilitiesDataContract", 100663371);
 		}
 
-		// XmlManagedMsg.CSMessageBase
+		// AppDataContract.CSMessageBase
 		public override bool getFieldValue(int fieldId, ref object fieldValue) {
 			// Ids are first grouped by their last digit, and the inner switch must then match the
 			// exact id. For example, 12898824 % 10 = 4, 210628 % 10 = 8 and 3465869 % 10 = 9. A
@@ -227,7 +227,7 @@ namespace GalaxyUtilitiesDataContract {
 
 
 
-		// XmlManagedMsg.CSMessageBase
+		// AppDataContract.CSMessageBase
 		public override int getNameToFieldId(string fieldName) {
 
 			// An unknown name returns 0, which matches no case in the id-based methods and so

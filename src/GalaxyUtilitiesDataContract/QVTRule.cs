@@ -16,7 +16,7 @@ namespace GalaxyUtilitiesDataContract
     [System.Xml.Serialization.XmlRootAttribute("GalaxyUtilities_QVTRule", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class QVTRule
-        : XmlManagedMsg.CSMessageBase
+        : AppDataContract.CSMessageBase
     {
         private int RuleIdField;
 

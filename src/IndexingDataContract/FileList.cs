@@ -13,7 +13,7 @@ using System.Xml.Serialization;
 [System.SerializableAttribute()]
 [XmlRoot("Indexing_FileList", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class FileList : XmlManagedMsg.CSMessageBase
+public class FileList : AppDataContract.CSMessageBase
 {
     
     private string subDirectoryNameField;

@@ -15,7 +15,7 @@ namespace IndexingDataContract
 	[System.Serializable()]
         [XmlRoot("Indexing_GetArchFileInfoForJobs", Namespace="", IsNullable=false)]
         [DataContract()]
-        public class GetArchFileInfoForJobs : XmlManagedMsg.CSMessageBase
+        public class GetArchFileInfoForJobs : AppDataContract.CSMessageBase
 
         {
         [XmlAttribute()]

@@ -11,7 +11,7 @@ using System.Xml.Schema;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Indexing_GetLogStashInfoReq", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class GetLogStashInfoReq : XmlManagedMsg.CSMessageBase
+public class GetLogStashInfoReq : AppDataContract.CSMessageBase
 {
         /// <summary>
         /// The presence flag is raised by the setter even when the value assigned is null.

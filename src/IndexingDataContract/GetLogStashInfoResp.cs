@@ -11,7 +11,7 @@ using System.Xml.Schema;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Indexing_GetLogStashInfoResp", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class GetLogStashInfoResp : XmlManagedMsg.CSMessageBase
+public class GetLogStashInfoResp : AppDataContract.CSMessageBase
 {
         /// <summary>
         /// Both fields carry specified flags that only their setters raise and nothing clears.

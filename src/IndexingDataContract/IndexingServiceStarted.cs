@@ -12,7 +12,7 @@ using System.Xml.Serialization;
 [System.SerializableAttribute()]
 [XmlRoot("Indexing_IndexingServiceStarted", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class IndexingServiceStarted : XmlManagedMsg.CSMessageBase
+public class IndexingServiceStarted : AppDataContract.CSMessageBase
 {
     
     /// <summary>

@@ -13,7 +13,7 @@ using System.Xml.Serialization;
 [System.SerializableAttribute()]
 [XmlRoot("Indexing_IndexingSubProcessRun", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class IndexingSubProcessRun : XmlManagedMsg.CSMessageBase
+public class IndexingSubProcessRun : AppDataContract.CSMessageBase
 {
     
     private ulong jobIdField;

@@ -11,7 +11,7 @@ using System.Xml.Schema;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Indexing_LogsCacheInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class LogsCacheInfo : XmlManagedMsg.CSMessageBase
+public class LogsCacheInfo : AppDataContract.CSMessageBase
 {
         /// <summary>
         /// Each field has a specified flag that is set only by its property setter and is never

@@ -11,7 +11,7 @@ using System.Xml.Schema;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Indexing_MaStreamDetails", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class MaStreamDetails : XmlManagedMsg.CSMessageBase
+public class MaStreamDetails : AppDataContract.CSMessageBase
 {
         /// <summary>
         /// Each backing field pairs with a public ...FieldSpecified flag. Every property setter

@@ -11,7 +11,7 @@ using System.Xml.Schema;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Indexing_MaStreamDetailsList", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class MaStreamDetailsList : XmlManagedMsg.CSMessageBase
+public class MaStreamDetailsList : AppDataContract.CSMessageBase
 {
         /// <summary>
         /// Same presence-flag scheme as the other messages: setters raise the flag and nothing

@@ -8,7 +8,7 @@ namespace IndexingDataContract
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_ReserveOnDiskRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReserveOnDiskRequest : XmlManagedMsg.CSMessageBase
+    public class ReserveOnDiskRequest : AppDataContract.CSMessageBase
     {
         public ReserveOnDiskRequest()
         {

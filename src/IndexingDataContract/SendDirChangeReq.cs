@@ -12,7 +12,7 @@ using System.Xml.Serialization;
 [System.SerializableAttribute()]
 [XmlRoot("Indexing_SendDirChangeReq", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class SendDirChangeReq : XmlManagedMsg.CSMessageBase
+public class SendDirChangeReq : AppDataContract.CSMessageBase
 {
     
     private ulong jobIdField;

@@ -1,7 +1,7 @@
 namespace IndexingDataContract {
 
     using System.Xml.Serialization;
-    using WelmeRix;
+    using CvEntitiesDataContract;
     using System.Collections.Generic;
     using System;
     using System.Runtime.Serialization;
@@ -206,7 +206,7 @@ namespace IndexingDataContract {
                 // use the out value without a null check. The false return still marks it as
                 // absent.
                 if ((this.bkpSetEntity == null)) {
-                    fieldValue = new WelmeRix.BackupSetEntity();
+                    fieldValue = new CvEntitiesDataContract.BackupSetEntity();
                     return false;
                 }
                 else {

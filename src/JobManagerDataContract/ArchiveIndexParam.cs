@@ -13,7 +13,7 @@ namespace JobManagerDataContract
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ArchiveIndexParam", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ArchiveIndexParam : XmlManagedMsg.CSMessageBase
+    public class ArchiveIndexParam : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Backing store for backupSetGuid. It stays null until it is assigned.

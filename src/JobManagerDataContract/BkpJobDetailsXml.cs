@@ -15,7 +15,7 @@ namespace JobManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_BkpJobDetailsXml", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class BkpJobDetailsXml : XmlManagedMsg.CSMessageBase
+    public class BkpJobDetailsXml : AppDataContract.CSMessageBase
     {
         private OracleIDAJob oracleJobField;
         /// <summary>

@@ -6,7 +6,7 @@ namespace JobManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ClientListForStorageReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientListForStorageReq : XmlManagedMsg.CSMessageBase
+    public class ClientListForStorageReq : AppDataContract.CSMessageBase
     {
         private int copyIdField;
 

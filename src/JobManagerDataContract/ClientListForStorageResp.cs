@@ -7,7 +7,7 @@ namespace JobManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ClientListForStorageResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientListForStorageResp : XmlManagedMsg.CSMessageBase
+    public class ClientListForStorageResp : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The elements are ClientEntity objects from another data-contract namespace. Their layout

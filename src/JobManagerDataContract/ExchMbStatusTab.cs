@@ -9,7 +9,7 @@ namespace JobManagerDataContract
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ExchMbStatusTab", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract()]
-    public class ExchMbStatusTab : XmlManagedMsg.CSMessageBase
+    public class ExchMbStatusTab : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each backing field is paired with a public flag. The flag turns true only through the

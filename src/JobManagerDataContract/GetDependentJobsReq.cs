@@ -7,7 +7,7 @@ namespace JobManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_GetDependentJobsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetDependentJobsReq : XmlManagedMsg.CSMessageBase
+    public class GetDependentJobsReq : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// copyId uses the same id, 4239216, as in ClientListForStorageReq, so generic code that

@@ -8,7 +8,7 @@ namespace JobManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_GetJobsOnStorageResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetJobsOnStorageResp : XmlManagedMsg.CSMessageBase
+    public class GetJobsOnStorageResp : AppDataContract.CSMessageBase
     {
         private System.Collections.Generic.List<JobDetailForCopy> jobsField;
 

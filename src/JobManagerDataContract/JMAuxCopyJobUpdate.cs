@@ -10,7 +10,7 @@ namespace JobManagerDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JMAuxCopyJobUpdate", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JMAuxCopyJobUpdate : XmlManagedMsg.CSMessageBase
+    public class JMAuxCopyJobUpdate : AppDataContract.CSMessageBase
     {  
         
         private long dataProcessedField;

@@ -17,7 +17,7 @@ namespace JobManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JMBkpJobUpdate", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JMBkpJobUpdate : XmlManagedMsg.CSMessageBase
+    public class JMBkpJobUpdate : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each backing field is paired with a public flag right after it. The property setter

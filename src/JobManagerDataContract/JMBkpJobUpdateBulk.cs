@@ -12,7 +12,7 @@ namespace JobManagerDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JMBkpJobUpdateBulk", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JMBkpJobUpdateBulk : XmlManagedMsg.CSMessageBase
+    public class JMBkpJobUpdateBulk : AppDataContract.CSMessageBase
     {  
         
         private long jobIDField;

@@ -12,7 +12,7 @@ namespace JobManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JobFilter", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class JobFilter : XmlManagedMsg.CSMessageBase {
+    public class JobFilter : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<CvEntitiesDataContract.ClientGroupEntity> clientGroupIdListField;
 

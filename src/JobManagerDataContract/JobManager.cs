@@ -9,7 +9,7 @@ namespace JobManagerDataContract
     [Serializable()]
     [XmlRoot(Namespace="", IsNullable=false, ElementName="JobManager_RestoreJob")]
     [DataContract()]
-    public class RestoreJob : XmlManagedMsg.CSMessageBase
+    public class RestoreJob : AppDataContract.CSMessageBase
     {
         
         private long mailboxesFailedField;
@@ -270,7 +270,7 @@ namespace JobManagerDataContract
     [System.SerializableAttribute()]
     [XmlRoot(Namespace="", IsNullable=false, ElementName="JobManager_ContentIndexingJob")]
     [DataContract()]
-    public class ContentIndexingJob : XmlManagedMsg.CSMessageBase
+    public class ContentIndexingJob : AppDataContract.CSMessageBase
     {
         
         private long itemsFailedField;
@@ -639,7 +639,7 @@ namespace JobManagerDataContract
     [System.SerializableAttribute()]
     [XmlRoot(Namespace="", IsNullable=false, ElementName="JobManager_IndexOperationJob")]
     [DataContract()]
-    public class IndexOperationJob : XmlManagedMsg.CSMessageBase
+    public class IndexOperationJob : AppDataContract.CSMessageBase
     {
         
         private long successCountField;

@@ -30,7 +30,7 @@ namespace JobManagerDataContract
 
         public bool jobsPreparingToTransferFieldSpecified;
 
-        private WelmeRix.ZenlaLio timeField;
+        private CvEntitiesDataContract.ZenlaLio timeField;
         public bool timeFieldSpecified;
         private long jobsTranferringField;
 
@@ -102,7 +102,7 @@ namespace JobManagerDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.ZenlaLio time
+        public CvEntitiesDataContract.ZenlaLio time
         {
             get
             {
@@ -205,7 +205,7 @@ if ( fieldId == 3560141)
                         // receive an object, and false marks it as absent.
                         if (time == null)
                         {
-                            fieldValue = new WelmeRix.ZenlaLio();
+                            fieldValue = new CvEntitiesDataContract.ZenlaLio();
                             return false;
                         }
                         fieldValue = this.time;
@@ -259,7 +259,7 @@ if ( fieldId == 3560141)
                     { //time
                         // Assigning through the property raises timeFieldSpecified even when the
                         // value is null.
-                        this.time = (WelmeRix.ZenlaLio)fieldValue;
+                        this.time = (CvEntitiesDataContract.ZenlaLio)fieldValue;
                     }
                     else 
 if ( fieldId == 7133281)  

@@ -14,7 +14,7 @@ namespace JobManagerDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_RefreshClientCacheResponse", Namespace="", IsNullable=false)]
 [DataContract]
-public class RefreshClientCacheResponse : XmlManagedMsg.CSMessageBase {
+public class RefreshClientCacheResponse : AppDataContract.CSMessageBase {
 
     private StatelessJobControlInfo jobControlInfoField;
 

@@ -10,7 +10,7 @@ namespace LogMonitoringDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("LogMonitoring_GetMIFIDPolicyProp", Namespace = "", IsNullable = false)]
 [System.Runtime.Serialization.DataContract()]
-public class GetMIFIDPolicyProp : XmlManagedMsg.CSMessageBase
+public class GetMIFIDPolicyProp : AppDataContract.CSMessageBase
 {
 	/// <summary>
 	/// Defaults to 0 until set, and 0 is returned by getFieldValue even when unset.

@@ -193,11 +193,11 @@ namespace LogMonitoringDataContract
         /// Serialized as a child element rather than an attribute, since it holds a structure, not
         /// a scalar.
         /// </summary>
-        private WelmeRix.TemplateEntity LMTemplateEntityField;
+        private CvEntitiesDataContract.TemplateEntity LMTemplateEntityField;
 
         [DataMember()]
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public WelmeRix.TemplateEntity LMTemplateEntity
+        public CvEntitiesDataContract.TemplateEntity LMTemplateEntity
         {
             get
             {
@@ -323,7 +323,7 @@ namespace LogMonitoringDataContract
                             // while the false result still reports the field as unset.
                             if (LMTemplateEntity == null)
                             {
-                                fieldValue = new WelmeRix.TemplateEntity();
+                                fieldValue = new CvEntitiesDataContract.TemplateEntity();
                                 return false;
                             }
 
@@ -392,7 +392,7 @@ namespace LogMonitoringDataContract
                             return;
 
                         case 4225246: // LMTemplateEntity
-                            LMTemplateEntity = (WelmeRix.TemplateEntity)fieldValue;
+                            LMTemplateEntity = (CvEntitiesDataContract.TemplateEntity)fieldValue;
                             return;
                     }
                     break;

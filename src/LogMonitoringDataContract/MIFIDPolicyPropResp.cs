@@ -11,7 +11,7 @@ namespace LogMonitoringDataContract {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("LogMonitoring_MIFIDPolicyPropResp", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class MIFIDPolicyPropResp : XmlManagedMsg.CSMessageBase
+	public class MIFIDPolicyPropResp : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// The cloud id stays 0 until set, and the flag is what separates a set 0 from unset.

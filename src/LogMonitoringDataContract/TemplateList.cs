@@ -13,7 +13,7 @@ namespace LogMonitoringDataContract {
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("LogMonitoring_TemplateList", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class TemplateList : XmlManagedMsg.CSMessageBase
+	public class TemplateList : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// The property name LMTemplates is also the XML element name, so renaming it changes the

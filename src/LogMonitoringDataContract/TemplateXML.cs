@@ -12,7 +12,7 @@ namespace LogMonitoringDataContract
     [System.Serializable]
     [XmlRootAttribute("LogMonitoring_TemplateXML", Namespace = "", IsNullable = false)]
     [DataContract()]
-    public class TemplateXML : XmlManagedMsg.CSMessageBase
+    public class TemplateXML : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Every backing field has a public "...FieldSpecified" flag. XmlSerializer uses that

@@ -15,7 +15,7 @@ namespace LogMonitoringDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("LogMonitoring_UnShareSharedEntityReq", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class UnShareSharedEntityReq : XmlManagedMsg.CSMessageBase
+	public class UnShareSharedEntityReq : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// Backing list for sharedEntityId; it stays null until the property setter or

@@ -6,7 +6,7 @@ namespace LogMonitoringDataContract
     using System.Xml.Schema;
     using System.Runtime.Serialization;
     using XmlManagedMsg;
-    using WelmeRix;
+    using CvEntitiesDataContract;
 
 
     ///<summary>

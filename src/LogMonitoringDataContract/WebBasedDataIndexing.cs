@@ -12,7 +12,7 @@ namespace LogMonitoringDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("LogMonitoring_WebBasedDataIndexing", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class WebBasedDataIndexing : XmlManagedMsg.CSMessageBase
+	public class WebBasedDataIndexing : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// This is null until set; getFieldValue substitutes an empty entity when it is null.

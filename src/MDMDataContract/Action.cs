@@ -7,7 +7,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_Action", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Action : XmlManagedMsg.CSMessageBase {
+    public class Action : AppDataContract.CSMessageBase {
         private string actionValueField;
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_DeviceUserAssoc", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DeviceUserAssoc : XmlManagedMsg.CSMessageBase {
+    public class DeviceUserAssoc : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// The Specified flags here become true on any assignment through the property, even an

@@ -6,7 +6,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_Location", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Location : XmlManagedMsg.CSMessageBase {
+    public class Location : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Since 0.0 is a valid coordinate, only latitudeFieldSpecified tells an unset value from a

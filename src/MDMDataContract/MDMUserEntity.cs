@@ -5,7 +5,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_MDMUserEntity", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MDMUserEntity : XmlManagedMsg.CSMessageBase {
+    public class MDMUserEntity : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// A nested element. The Specified flag beside it becomes true on any assignment, even an

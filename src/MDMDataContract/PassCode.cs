@@ -5,7 +5,7 @@ namespace MDMDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MDM_PassCode", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PassCode : XmlManagedMsg.CSMessageBase {
+    public class PassCode : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// An unsigned 64-bit value written as an XML attribute. Since 0 is a valid value, only the

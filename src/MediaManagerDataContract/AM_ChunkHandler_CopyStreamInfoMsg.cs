@@ -11,7 +11,7 @@ namespace MediaManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_AM_ChunkHandler_CopyStreamInfoMsg", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class AM_ChunkHandler_CopyStreamInfoMsg : XmlManagedMsg.CSMessageBase
+    public class AM_ChunkHandler_CopyStreamInfoMsg : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each value sits in a private backing field, paired with a public bool that records

@@ -11,7 +11,7 @@ namespace MediaManagerDataContract
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchAgeJobsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.Serializable()]
-    public class ArchAgeJobsReq : XmlManagedMsg.CSMessageBase
+    public class ArchAgeJobsReq : AppDataContract.CSMessageBase
     {
         
         private long reservedField;

@@ -11,7 +11,7 @@ namespace MediaManagerDataContract
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchAgeJobsResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.Serializable()]
-    public class ArchAgeJobsResp : XmlManagedMsg.CSMessageBase
+    public class ArchAgeJobsResp : AppDataContract.CSMessageBase
     {
         
         private int retStatusField;

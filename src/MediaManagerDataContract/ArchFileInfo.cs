@@ -13,7 +13,7 @@ namespace MediaManagerDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchFileInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class ArchFileInfo : XmlManagedMsg.CSMessageBase {
+public class ArchFileInfo : AppDataContract.CSMessageBase {
 
     /// <summary>
     /// The backing fields start as null and their Specified flags start as false until the matching

@@ -13,7 +13,7 @@ namespace MediaManagerDataContract
 	[SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("MediaManager_GenericResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class GenericResp : XmlManagedMsg.CSMessageBase {
+	public class GenericResp : AppDataContract.CSMessageBase {
 		
 		private string errorMessageField;
 		

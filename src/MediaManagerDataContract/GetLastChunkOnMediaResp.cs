@@ -12,7 +12,7 @@ namespace MediaManagerDataContract
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_GetLastChunkOnMediaResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.Serializable()]
-    public class GetLastChunkOnMediaResp : XmlManagedMsg.CSMessageBase
+    public class GetLastChunkOnMediaResp : AppDataContract.CSMessageBase
     {
         
         /// <summary>

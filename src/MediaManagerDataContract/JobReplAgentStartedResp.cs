@@ -9,7 +9,7 @@ namespace MediaManagerDataContract{
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_JobReplAgentStartedResp", Namespace="", IsNullable=false)]
-    public  class JobReplAgentStartedResp: XmlManagedMsg.CSMessageBase {
+    public  class JobReplAgentStartedResp: AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Value-type fields default to 0 until they are set. Their Specified flags let a receiver

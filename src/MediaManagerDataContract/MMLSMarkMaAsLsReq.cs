@@ -15,7 +15,7 @@ namespace MediaManagerDataContract
 	[SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("MediaManager_MMLSMarkMaAsLsReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class MMLSMarkMaAsLsReq : XmlManagedMsg.CSMessageBase {
+	public class MMLSMarkMaAsLsReq : AppDataContract.CSMessageBase {
 		
 		private int isLSMAField;
 		

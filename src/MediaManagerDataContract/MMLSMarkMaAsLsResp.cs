@@ -14,7 +14,7 @@ namespace MediaManagerDataContract
 	[SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("MediaManager_MMLSMarkMaAsLsResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class MMLSMarkMaAsLsResp : XmlManagedMsg.CSMessageBase {
+	public class MMLSMarkMaAsLsResp : AppDataContract.CSMessageBase {
 		
 		private int flagsField;
 		

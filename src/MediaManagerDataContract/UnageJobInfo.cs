@@ -14,7 +14,7 @@ namespace MediaManagerDataContract
 	[SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("MediaManager_UnageJobInfo", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class UnageJobInfo : XmlManagedMsg.CSMessageBase {
+	public class UnageJobInfo : AppDataContract.CSMessageBase {
 		
 		/// <summary>
 		/// This is uint, so the setter path only accepts a boxed uint. A boxed int would fail the

@@ -10,7 +10,7 @@ namespace MediaManagerDataContract{
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_checkMediaAgentsOfflineStatusResp", Namespace="", IsNullable=false)]
-    public  class checkMediaAgentsOfflineStatusResp: XmlManagedMsg.CSMessageBase {
+    public  class checkMediaAgentsOfflineStatusResp: AppDataContract.CSMessageBase {
 
         /// <summary>
         /// The list of agent statuses is exposed to the serializer under field id 11229282.

@@ -9,7 +9,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlertCategoryIdNameValue", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class AlertCategoryIdNameValue : XmlManagedMsg.CSMessageBase
+    public class AlertCategoryIdNameValue : AppDataContract.CSMessageBase
     {
 
         private string nameField;

@@ -9,7 +9,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlertCriteriaIdNameValue", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class AlertCriteriaIdNameValue : XmlManagedMsg.CSMessageBase
+    public class AlertCriteriaIdNameValue : AppDataContract.CSMessageBase
     {
 
         private NotificationCriteriaOptions notificationCriteriaField;

@@ -9,7 +9,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlertRuleGenericResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class AlertRuleGenericResp : XmlManagedMsg.CSMessageBase
+    public class AlertRuleGenericResp : AppDataContract.CSMessageBase
     {
 
         private int errorCodeField;

@@ -10,7 +10,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlertRulesDetailsList", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class AlertRulesDetailsList : XmlManagedMsg.CSMessageBase
+    public class AlertRulesDetailsList : AppDataContract.CSMessageBase
     {
 
         private System.Collections.Generic.List<AlertRuleQueryEntityDetails> queryEntitiesField;

@@ -15,7 +15,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_AllowedFeatures",Namespace="",IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AllowedFeatures : XmlManagedMsg.CSMessageBase
+    public class AllowedFeatures : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The two settings objects are plain references. They stay null until assigned, and

@@ -14,7 +14,7 @@ namespace PrireVio
 [global::System.SerializableAttribute()]
 [global::System.Xml.Serialization.XmlRootAttribute("CVModels_AmazonS3BucketContent", Namespace="", IsNullable=false)]
 [global::System.Runtime.Serialization.DataContractAttribute()]
-public class AmazonS3BucketContent : global::XmlManagedMsg.CSMessageBase
+public class AmazonS3BucketContent : global::AppDataContract.CSMessageBase
 {
 private AccessType accessField;
 public bool accessFieldSpecified;

@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_AssocMAWithStoragePoolReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AssocMAWithStoragePoolReq : XmlManagedMsg.CSMessageBase {
+    public class AssocMAWithStoragePoolReq : AppDataContract.CSMessageBase {
         private string accessTypeField;
                 
         public bool accessTypeFieldSpecified;

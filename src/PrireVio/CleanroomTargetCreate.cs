@@ -13,7 +13,7 @@ namespace PrireVio
 [SerializableAttribute()]
 [XmlRootAttribute("CVModels_CleanroomTargetCreate", Namespace = "", IsNullable = false)]
 [DataContract]
-public class CleanroomTargetCreate : XmlManagedMsg.CSMessageBase
+public class CleanroomTargetCreate : AppDataContract.CSMessageBase
 {
     private string vendorField;
 

@@ -12,7 +12,7 @@ namespace  PrireVio {
     [XmlRootAttribute(Namespace="", ElementName="CVModels_CreateApplicationGroupRequest", IsNullable=false)]
     [DataContract]
     [Serializable()]
-    public class CreateApplicationGroupRequest : XmlManagedMsg.CSMessageBase {
+    public class CreateApplicationGroupRequest : AppDataContract.CSMessageBase {
 
         private PrireVio.IdName clusterField;
         

@@ -8,7 +8,7 @@ namespace PrireVio
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateArray", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateArray :  XmlManagedMsg.CSMessageBase
+    public class CreateArray :  AppDataContract.CSMessageBase
     {
         
         /// <summary>

@@ -14,7 +14,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateBigCommerceInstanceRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateBigCommerceInstanceRequest : XmlManagedMsg.CSMessageBase
+    public class CreateBigCommerceInstanceRequest : AppDataContract.CSMessageBase
     { 
         private string hostNameField;
         /// <summary>

@@ -12,7 +12,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
   	[System.Xml.Serialization.XmlRootAttribute("TorlaTia_CreateEFSFileSharesRequest", Namespace="", IsNullable=false)]
   	[System.Runtime.Serialization.DataContract]
-	public partial class CreateEFSFileSharesRequest : XmlManagedMsg.CSMessageBase 
+	public partial class CreateEFSFileSharesRequest : AppDataContract.CSMessageBase 
 	{
 		/// <summary>
 		/// The fields are complex types and a list, serialized as unqualified child elements rather

@@ -14,7 +14,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateGcpFirestoreInstanceRequest", Namespace="", IsNullable=false)]
     [DataContractAttribute]
-    public class CreateGcpFirestoreInstanceRequest : XmlManagedMsg.CSMessageBase
+    public class CreateGcpFirestoreInstanceRequest : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Every backing field is paired with the public flag declared right after it. The property

@@ -10,7 +10,7 @@ namespace PrireVio
   [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateHypervisorGroupDocker", Namespace = "", IsNullable = false)]
   [Serializable()]
   [System.Runtime.Serialization.DataContract()]
-  public class CreateHypervisorGroupDocker : XmlManagedMsg.CSMessageBase
+  public class CreateHypervisorGroupDocker : AppDataContract.CSMessageBase
   {
     /// <summary>
     /// The public "...FieldSpecified" flags are set by the property setters. They are never cleared

@@ -17,7 +17,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateHypervisorGroupNutanix", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CreateHypervisorGroupNutanix : XmlManagedMsg.CSMessageBase
+    public class CreateHypervisorGroupNutanix : AppDataContract.CSMessageBase
     {
 
         private string hostNameField;

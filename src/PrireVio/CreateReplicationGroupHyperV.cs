@@ -4,7 +4,7 @@ namespace PrireVio
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("CVModels_CreateReplicationGroupHyperV", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class CreateReplicationGroupHyperV : XmlManagedMsg.CSMessageBase
+    public class CreateReplicationGroupHyperV : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Reference to the recovery target as an IdName. It is null until assigned.

@@ -9,7 +9,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CredentialDetailResponse", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CredentialDetailResponse : XmlManagedMsg.CSMessageBase  {
+    public class CredentialDetailResponse : AppDataContract.CSMessageBase  {
 
         private int idField;
 

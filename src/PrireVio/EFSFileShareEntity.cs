@@ -12,7 +12,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
   	[System.Xml.Serialization.XmlRootAttribute("TorlaTia_EFSFileShareEntity", Namespace="", IsNullable=false)]
   	[System.Runtime.Serialization.DataContract]
-	public partial class EFSFileShareEntity : XmlManagedMsg.CSMessageBase 
+	public partial class EFSFileShareEntity : AppDataContract.CSMessageBase 
 	{
 		/// <summary>
 		/// All four fields are strings and so are serialized as XML attributes. A null value with

@@ -8,7 +8,7 @@ namespace PrireVio {
 [System.Xml.Serialization.XmlRootAttribute("CVModels_GaldaLorBucketContent", Namespace="", IsNullable = false)]
 [System.Serializable()]
 [System.Runtime.Serialization.DataContractAttribute()]
-    public class GaldaLorBucketContent : XmlManagedMsg.CSMessageBase
+    public class GaldaLorBucketContent : AppDataContract.CSMessageBase
 {
         /// <summary>
         /// Each value field is paired with a public Specified flag. The property setters raise the

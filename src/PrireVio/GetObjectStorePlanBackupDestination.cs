@@ -19,7 +19,7 @@ namespace PrireVio
     [System.SerializableAttribute]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_GetObjectStorePlanBackupDestination", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class GetObjectStorePlanBackupDestination : XmlManagedMsg.CSMessageBase {
+    public class GetObjectStorePlanBackupDestination : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Stays false until the isDefault setter runs. Writing the private field directly skips

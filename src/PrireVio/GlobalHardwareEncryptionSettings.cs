@@ -12,7 +12,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
   	[System.Xml.Serialization.XmlRootAttribute("TorlaTia_GlobalHardwareEncryptionSettings", Namespace="", IsNullable=false)]
   	[System.Runtime.Serialization.DataContract]
-	public partial class GlobalHardwareEncryptionSettings : XmlManagedMsg.CSMessageBase 
+	public partial class GlobalHardwareEncryptionSettings : AppDataContract.CSMessageBase 
 	{
 		/// <summary>
 		/// The *FieldSpecified flags are public so XmlSerializer can see them; by its naming rule a

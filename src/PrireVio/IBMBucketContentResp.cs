@@ -15,7 +15,7 @@ namespace PrireVio
     /// Specified flag that records whether it was assigned.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("CVModels_IBMBucketContentResp", Namespace = "", IsNullable = false), System.SerializableAttribute(), DataContract]
-    public class IBMBucketContentResp : XmlManagedMsg.CSMessageBase
+    public class IBMBucketContentResp : AppDataContract.CSMessageBase
     {
         private AccessType accessField;
         /// <summary>

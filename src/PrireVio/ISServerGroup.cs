@@ -7,7 +7,7 @@ namespace PrireVio
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ISServerGroup", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ISServerGroup :  XmlManagedMsg.CSMessageBase
+    public class ISServerGroup :  AppDataContract.CSMessageBase
     {
         
         /// <summary>

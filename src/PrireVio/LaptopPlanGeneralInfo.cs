@@ -14,7 +14,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_LaptopPlanGeneralInfo",Namespace="",IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LaptopPlanGeneralInfo : XmlManagedMsg.CSMessageBase
+    public class LaptopPlanGeneralInfo : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The list is never created by this class. It stays null until a caller assigns one, and

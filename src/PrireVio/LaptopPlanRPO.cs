@@ -14,7 +14,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_LaptopPlanRPO",Namespace="",IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class LaptopPlanRPO : XmlManagedMsg.CSMessageBase
+    public class LaptopPlanRPO : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// SLA stays null until assigned, and getFieldValue turns that into an empty object marked

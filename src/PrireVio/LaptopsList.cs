@@ -15,7 +15,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[XmlRootAttribute("CVModels_LaptopsList", Namespace="", IsNullable=false )]
 	[DataContractAttribute()]
-	public class LaptopsList : XmlManagedMsg.CSMessageBase
+	public class LaptopsList : AppDataContract.CSMessageBase
 	{
 
 		#region XmlManagedMsg methods

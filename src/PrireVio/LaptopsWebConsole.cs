@@ -16,7 +16,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[XmlRootAttribute("CVModels_LaptopsWebConsole", Namespace="", IsNullable=false )]
 	[DataContractAttribute()]
-	public class LaptopsWebConsole : XmlManagedMsg.CSMessageBase
+	public class LaptopsWebConsole : AppDataContract.CSMessageBase
 	{
 		private LastBackupJobInfo lastBackupJobInfoField;
 		/// <summary>

@@ -11,7 +11,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_MediaAgentProps", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MediaAgentProps : XmlManagedMsg.CSMessageBase
+    public class MediaAgentProps : AppDataContract.CSMessageBase
     {
         private bool isRansomwareProtectedField;
 

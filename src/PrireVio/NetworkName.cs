@@ -13,7 +13,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_NetworkName", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class NetworkName: XmlManagedMsg.CSMessageBase
+    public class NetworkName: AppDataContract.CSMessageBase
     {
         private string networkNameField;
         public bool networkNameFieldSpecified;

@@ -10,7 +10,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_NodeOperatingSystem", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class NodeOperatingSystem : XmlManagedMsg.CSMessageBase
+    public class NodeOperatingSystem : AppDataContract.CSMessageBase
     {
         private string TypeField;
 

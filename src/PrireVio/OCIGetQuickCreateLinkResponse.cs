@@ -10,7 +10,7 @@ namespace PrireVio
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_OCIGetQuickCreateLinkResponse", Namespace="", IsNullable=false)]
-	public class OCIGetQuickCreateLinkResponse : XmlManagedMsg.CSMessageBase
+	public class OCIGetQuickCreateLinkResponse : AppDataContract.CSMessageBase
 	{
 		private string quickLinkUrlField;
 		

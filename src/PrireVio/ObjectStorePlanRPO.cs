@@ -18,7 +18,7 @@ namespace PrireVio
     [System.SerializableAttribute]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ObjectStorePlanRPO", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class ObjectStorePlanRPO : XmlManagedMsg.CSMessageBase {
+    public class ObjectStorePlanRPO : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Holds the list reference that was assigned. The setter raises the flag once. Adding to

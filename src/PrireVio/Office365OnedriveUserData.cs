@@ -8,7 +8,7 @@ namespace PrireVio
 	[global::System.Xml.Serialization.XmlRootAttribute("CVModels_Office365OnedriveUserData", Namespace = "", IsNullable = false)]
 	[global::System.SerializableAttribute]
 	[System.Runtime.Serialization.DataContract]
-	public class Office365OnedriveUserData : global::XmlManagedMsg.CSMessageBase
+	public class Office365OnedriveUserData : global::AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// A flag turns true whenever its property setter runs, even when the value assigned is

@@ -10,7 +10,7 @@ namespace PrireVio
 	[global::System.SerializableAttribute()]
 	[global::System.Xml.Serialization.XmlRootAttribute("CVModels_OpenStackBucketContentResp", Namespace="", IsNullable=false)]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class OpenStackBucketContentResp : XmlManagedMsg.CSMessageBase
+	public class OpenStackBucketContentResp : AppDataContract.CSMessageBase
 	{
 		private System.String containerField;
 		public Boolean containerFieldSpecified;

@@ -13,7 +13,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_OverrideReplicationOptionsHyperV", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class OverrideReplicationOptionsHyperV : XmlManagedMsg.CSMessageBase
+    public class OverrideReplicationOptionsHyperV : AppDataContract.CSMessageBase
     {
         private List<NetworkName> networkAdapterField;
         public bool networkAdapterFieldSpecified;

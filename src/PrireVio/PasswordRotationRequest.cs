@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_PasswordRotationRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class PasswordRotationRequest : XmlManagedMsg.CSMessageBase
+    public class PasswordRotationRequest : AppDataContract.CSMessageBase
     {
         private string passwordField;
 

@@ -16,7 +16,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[XmlRootAttribute("CVModels_RMConfigureRequest", Namespace="", IsNullable=false )]
 	[DataContractAttribute()]
-	public class RMConfigureRequest : XmlManagedMsg.CSMessageBase
+	public class RMConfigureRequest : AppDataContract.CSMessageBase
 	{
 		private List<IdNameDisplayName> approversField;
 		public bool approversFieldSpecified = false;

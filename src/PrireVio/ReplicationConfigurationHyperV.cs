@@ -15,7 +15,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ReplicationConfigurationHyperV", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
 
-    public class ReplicationConfigurationHyperV : XmlManagedMsg.CSMessageBase
+    public class ReplicationConfigurationHyperV : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -4,7 +4,7 @@ namespace PrireVio
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("CVModels_ReplicationGroupAdvOptionsHyperV", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class ReplicationGroupAdvOptionsHyperV : XmlManagedMsg.CSMessageBase
+    public class ReplicationGroupAdvOptionsHyperV : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Backing value for validateDestinationVM. A bool defaults to false, so this alone cannot

@@ -12,7 +12,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_RetentionOption", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class RetentionOption : XmlManagedMsg.CSMessageBase
+	public class RetentionOption : AppDataContract.CSMessageBase
 	{
 
 		private RetentionType retentionTypeField;
@@ -418,7 +418,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_RetentionStorageCopies", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class RetentionStorageCopies : XmlManagedMsg.CSMessageBase
+	public class RetentionStorageCopies : AppDataContract.CSMessageBase
 	{
 
 		private int copyIdField;

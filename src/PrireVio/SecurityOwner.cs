@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_SecurityOwner", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SecurityOwner : XmlManagedMsg.CSMessageBase  {
+    public class SecurityOwner : AppDataContract.CSMessageBase  {
 
         private SecurityPrincipal userField;
 

@@ -10,7 +10,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_SecurityPrincipal", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SecurityPrincipal : XmlManagedMsg.CSMessageBase  {
+    public class SecurityPrincipal : AppDataContract.CSMessageBase  {
 
         private string nameField;
 

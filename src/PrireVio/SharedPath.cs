@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_SharedPath", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SharedPath : XmlManagedMsg.CSMessageBase
+    public class SharedPath : AppDataContract.CSMessageBase
     {
         private string osTypeField;
 

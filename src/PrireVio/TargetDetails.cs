@@ -14,7 +14,7 @@ namespace PrireVio
 [SerializableAttribute()]
 [XmlRootAttribute("CVModels_TargetDetails", Namespace = "", IsNullable = false)]
 [DataContract]
-public class TargetDetails : XmlManagedMsg.CSMessageBase
+public class TargetDetails : AppDataContract.CSMessageBase
 {
     private TargetGeneral generalField;
 

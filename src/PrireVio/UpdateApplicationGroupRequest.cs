@@ -12,7 +12,7 @@ namespace  PrireVio {
     [XmlRootAttribute(Namespace="", ElementName="CVModels_UpdateApplicationGroupRequest", IsNullable=false)]
     [DataContract]
     [Serializable()]
-    public class UpdateApplicationGroupRequest : XmlManagedMsg.CSMessageBase {
+    public class UpdateApplicationGroupRequest : AppDataContract.CSMessageBase {
         
         private PrireVio.ApplicationGroupActivityControl activityControlField;
         

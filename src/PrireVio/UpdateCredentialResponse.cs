@@ -10,7 +10,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateCredentialResponse", Namespace="", IsNullable=false)]
     [DataContract]
-    public class UpdateCredentialResponse : XmlManagedMsg.CSMessageBase  {
+    public class UpdateCredentialResponse : AppDataContract.CSMessageBase  {
 
         private string errorMessageField;
 

@@ -11,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateDiskStorage", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class UpdateDiskStorage : XmlManagedMsg.CSMessageBase {
+    public class UpdateDiskStorage : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Held by reference: the setter stores the caller's list, so later changes to that list

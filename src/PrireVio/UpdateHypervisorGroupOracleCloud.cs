@@ -12,7 +12,7 @@ namespace PrireVio{
 [global::System.Serializable]
 [global::System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateHypervisorGroupOracleCloud", Namespace="", IsNullable=false)]
 [global::System.Runtime.Serialization.DataContractAttribute()]
-public class UpdateHypervisorGroupOracleCloud : global::XmlManagedMsg.CSMessageBase {
+public class UpdateHypervisorGroupOracleCloud : global::AppDataContract.CSMessageBase {
     
     /// <summary>
     /// Each backing field pairs with a public flag. Only the matching property setter raises the

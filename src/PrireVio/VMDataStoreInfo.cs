@@ -15,7 +15,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VMDataStoreInfo", Namespace="", IsNullable=false)]
 	[DataContract]
-    public class VMDataStoreInfo : XmlManagedMsg.CSMessageBase {
+    public class VMDataStoreInfo : AppDataContract.CSMessageBase {
         
         private long totalSizeInBytesField;
 

@@ -7,7 +7,7 @@ namespace PrireVio
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VendorCapabilities", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VendorCapabilities :  XmlManagedMsg.CSMessageBase
+    public class VendorCapabilities :  AppDataContract.CSMessageBase
     {
         
         /// <summary>

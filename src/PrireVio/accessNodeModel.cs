@@ -15,7 +15,7 @@ using System.Xml.Serialization;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_accessNodeModel", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class accessNodeModel : XmlManagedMsg.CSMessageBase
+public class accessNodeModel : AppDataContract.CSMessageBase
 {
     
     private bool isScaleProfileField;

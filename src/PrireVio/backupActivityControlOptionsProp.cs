@@ -10,7 +10,7 @@ namespace PrireVio
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_backupActivityControlOptionsProp", Namespace="", IsNullable=false)]
-	public class backupActivityControlOptionsProp : XmlManagedMsg.CSMessageBase
+	public class backupActivityControlOptionsProp : AppDataContract.CSMessageBase
 	{
 		private IdName timeZoneField;
 		

@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_fileExceptionsDetail", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class fileExceptionsDetail : XmlManagedMsg.CSMessageBase {
+    public class fileExceptionsDetail : AppDataContract.CSMessageBase {
         
         private bool useGroupFiltersField;
         
@@ -280,7 +280,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_blackoutWindowDetails", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class blackoutWindowDetails : XmlManagedMsg.CSMessageBase {
+    public class blackoutWindowDetails : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Each value field is paired with a public flag recording whether it was explicitly
@@ -729,7 +729,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("CVModels_doNotRunJobDetails", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class doNotRunJobDetails : XmlManagedMsg.CSMessageBase {
+    public class doNotRunJobDetails : AppDataContract.CSMessageBase {
         
         private int dayTimeEndField;
         

@@ -11,7 +11,7 @@ namespace PrireVio
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_hypervisorCommonProps", Namespace="", IsNullable=false)]
-	public class hypervisorCommonProps : XmlManagedMsg.CSMessageBase
+	public class hypervisorCommonProps : AppDataContract.CSMessageBase
 	{
 		private bool isRegionBasedBackupField;
 		

@@ -9,7 +9,7 @@ namespace PrireVio
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_quickCreateLinkResp", Namespace="", IsNullable=false)]
-	public class quickCreateLinkResp : XmlManagedMsg.CSMessageBase
+	public class quickCreateLinkResp : AppDataContract.CSMessageBase
 	{
 		private string quickLinkUrlField;
 		

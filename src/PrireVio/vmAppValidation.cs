@@ -16,7 +16,7 @@ using System.Xml.Serialization;
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_vmAppValidation", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class vmAppValidation : XmlManagedMsg.CSMessageBase
+public class vmAppValidation : AppDataContract.CSMessageBase
 {
     
     private IdName recoveryTargetField;

@@ -9,7 +9,7 @@ namespace ReportPlusDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_InputSummary", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class InputSummary : XmlManagedMsg.CSMessageBase {
+    public class InputSummary : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<NameValuePair> valuesField;
 
@@ -196,7 +196,7 @@ namespace ReportPlusDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_DataSetsExport", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DataSetsExport : XmlManagedMsg.CSMessageBase {
+    public class DataSetsExport : AppDataContract.CSMessageBase {
         
         private string headerField;
 
@@ -539,7 +539,7 @@ namespace ReportPlusDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_QueryPlan", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QueryPlan : XmlManagedMsg.CSMessageBase {
+    public class QueryPlan : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Defaults to HTTP, but collectionTypeFieldSpecified stays false until the setter runs. An

@@ -6,7 +6,7 @@ namespace ReportPlusDataContract {
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_RptTable", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     public class RptTable :
-            XmlManagedMsg.CSMessageBase {
+            AppDataContract.CSMessageBase {
         
         private CSS cssField;
         

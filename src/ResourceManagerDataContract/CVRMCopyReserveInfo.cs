@@ -12,7 +12,7 @@ namespace ResourceManagerDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("ResourceManager_CVRMCopyReserveInfo", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class CVRMCopyReserveInfo : XmlManagedMsg.CSMessageBase
+public class CVRMCopyReserveInfo : AppDataContract.CSMessageBase
 {
 	    /// <summary>
 	    /// A reference-typed field with its flag still false can hold null. getFieldValue then

@@ -7,7 +7,7 @@ namespace ResourceManagerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_CVRMErrors", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CVRMErrors : XmlManagedMsg.CSMessageBase {
+    public class CVRMErrors : AppDataContract.CSMessageBase {
         
         private DatabaseInfo dbInfoField;
 

@@ -4,7 +4,7 @@ namespace ResourceManagerDataContract
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_CvRMCounters", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class CvRMCounters : XmlManagedMsg.CSMessageBase
+    public class CvRMCounters : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace ResourceManagerDataContract {
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_ErrorInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.Serializable()]
-    public partial class ErrorInfo : XmlManagedMsg.CSMessageBase {
+    public partial class ErrorInfo : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Assigning null still sets errorStringFieldSpecified to true.

@@ -6,7 +6,7 @@ namespace ResourceManagerDataContract {
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_Header", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.Serializable()]
-    public partial class Header : XmlManagedMsg.CSMessageBase {
+    public partial class Header : AppDataContract.CSMessageBase {
 
       /// <summary>
       /// The number is one higher than the class number of ErrorInfo and the other contracts in

@@ -6,7 +6,7 @@ namespace ResourceManagerDataContract {
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_IdName", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.Serializable()]
-    public partial class IdName : XmlManagedMsg.CSMessageBase {
+    public partial class IdName : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Assigning null still marks name as specified.

@@ -12,7 +12,7 @@ namespace ResourceManagerDataContract
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_RMHostInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
 
-   public partial class RMHostInfo : XmlManagedMsg.CSMessageBase
+   public partial class RMHostInfo : AppDataContract.CSMessageBase
 	{
         /// <summary>
         /// Each value is paired with a public Specified flag. Only the property setter raises the

@@ -12,7 +12,7 @@ namespace ResourceManagerDataContract
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_RMMountPathInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
 
-   public partial class RMMountPathInfo : XmlManagedMsg.CSMessageBase
+   public partial class RMMountPathInfo : AppDataContract.CSMessageBase
 	{
         /// <summary>
         /// Every field follows the same pattern: a private value plus a public Specified flag that

@@ -6,7 +6,7 @@ namespace ResourceManagerDataContract {
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_utf8IdName", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.Serializable()]
-    public partial class utf8IdName : XmlManagedMsg.CSMessageBase {
+    public partial class utf8IdName : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Assigning null still sets nameFieldSpecified.

@@ -6,7 +6,7 @@ namespace ResponseFileDataContract {
     [System.Xml.Serialization.XmlRootAttribute("ResponseFile_RestoreFileUser", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     [System.Serializable()]
-    public partial class RestoreFileUser : XmlManagedMsg.CSMessageBase {
+    public partial class RestoreFileUser : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Assigning through this setter also marks the field as specified, even when the value

@@ -11,7 +11,7 @@ namespace SRMReportsDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_ExecuteReportReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class ExecuteReportReq : XmlManagedMsg.CSMessageBase
+    public class ExecuteReportReq : AppDataContract.CSMessageBase
     {
 
         private int trendingAlgorithmField;

@@ -121,7 +121,7 @@ namespace SRMReportsDataContract
 		/// Note: It is applicable only for List&lt;&gt;
 		/// </summary>
 		/// <param name="fieldId">The field ID of field type List&lt;&gt;</param>
-		/// <returns>Return object of type XmlManagedMsg.CSMessageBase</returns>
+		/// <returns>Return object of type AppDataContract.CSMessageBase</returns>
 		public override object getElementInstance(int fieldId)
 		{
 			switch (fieldId % 10)

@@ -9,7 +9,7 @@ namespace TBLDataContract
     [System.Xml.Serialization.XmlRootAttribute("TBL_ClientPropTableRow", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
     public class ClientPropTableRow:
-        XmlManagedMsg.CSMessageBase
+        AppDataContract.CSMessageBase
     {
         private ulong componentNameIdField;
         /// <summary>

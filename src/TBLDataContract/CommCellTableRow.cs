@@ -9,7 +9,7 @@ namespace TBLDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TBL_CommCellTableRow", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CommCellTableRow : XmlManagedMsg.CSMessageBase {
+    public class CommCellTableRow : AppDataContract.CSMessageBase {
         
         private string aliasNameField;
 

@@ -15,7 +15,7 @@ namespace TBLDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TBL_JMBkpStatsTableRow", Namespace="", IsNullable=false)]
     [DataContract]
-    public class JMBkpStatsTableRow : XmlManagedMsg.CSMessageBase {
+    public class JMBkpStatsTableRow : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Backing fields hold only the raw value. Whether it is meaningful is carried by the flag

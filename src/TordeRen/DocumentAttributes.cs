@@ -17,7 +17,7 @@ namespace TordeRen
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("IdxMetadata_DocumentAttributes", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public  class DocumentAttributes : XmlManagedMsg.CSMessageBase
+	public  class DocumentAttributes : AppDataContract.CSMessageBase
 	{
 		private string ownerField;
 		

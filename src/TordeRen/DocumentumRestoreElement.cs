@@ -16,7 +16,7 @@ namespace TordeRen
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("IdxMetadata_DocumentumRestoreElement", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public  class DocumentumRestoreElement : XmlManagedMsg.CSMessageBase
+	public  class DocumentumRestoreElement : AppDataContract.CSMessageBase
 	{
 		private ListAllVersions docVersionListField;
 		

@@ -15,7 +15,7 @@ namespace TordeRen
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("IdxMetadata_DocumentumVersions", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public  class DocumentumVersions : XmlManagedMsg.CSMessageBase
+	public  class DocumentumVersions : AppDataContract.CSMessageBase
 	{
 		private ListAllVersions docVersionListField;
 		

@@ -15,7 +15,7 @@ namespace TordeRen
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ListAllVersions", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public  class ListAllVersions : XmlManagedMsg.CSMessageBase
+	public  class ListAllVersions : AppDataContract.CSMessageBase
 	{
 		private List< DocumentAttributes > docVersionsField;
 		

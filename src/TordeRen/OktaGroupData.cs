@@ -8,7 +8,7 @@ namespace TordeRen
     [global::System.Xml.Serialization.XmlRootAttribute("IdxMetadata_OktaGroupData", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContract]
     public class OktaGroupData
-			: global::XmlManagedMsg.CSMessageBase
+			: global::AppDataContract.CSMessageBase
 	{
         private string mailField;
         public bool mailFieldSpecified;

@@ -9,7 +9,7 @@ namespace TordeRen
     [global::System.Xml.Serialization.XmlRootAttribute("IdxMetadata_OktaTenantData", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContract]
     public class OktaTenantData
-			: global::XmlManagedMsg.CSMessageBase
+			: global::AppDataContract.CSMessageBase
 	{
         /// <summary>
         /// The public "Specified" flags follow the XmlSerializer naming convention, so an attribute

@@ -9,7 +9,7 @@ namespace TordeRen
     [global::System.Xml.Serialization.XmlRootAttribute("IdxMetadata_OktaUserData", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContract]
     public class OktaUserData
-			: global::XmlManagedMsg.CSMessageBase
+			: global::AppDataContract.CSMessageBase
 	{
         /// <summary>
         /// Because userTypeId is an int, it reads as 0 until it is assigned. Check

@@ -10,7 +10,7 @@ namespace TordeRen
     //------<added decorator to make this a data contract for WCF services>------------
     [System.Runtime.Serialization.DataContractAttribute()]
     //---------------------------------------------------------------------
-    public class StorageReclamationFields : XmlManagedMsg.CSMessageBase
+    public class StorageReclamationFields : AppDataContract.CSMessageBase
     {
         
 

@@ -10,7 +10,7 @@ namespace UpdatePatchesDataContract {
     [System.Xml.Serialization.XmlRootAttribute("UpdatePatches_AdditionalInfo", Namespace="", IsNullable=false)]
     [Serializable]
     [System.Runtime.Serialization.DataContract()]
-    public class AdditionalInfo : XmlManagedMsg.CSMessageBase {
+    public class AdditionalInfo : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Each option is a value/flag pair. The flag records whether the value was set at all, so

@@ -9,7 +9,7 @@ namespace UpdatePatchesDataContract
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("UpdatePatches_SPVersion", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class SPVersion : XmlManagedMsg.CSMessageBase 
+	public class SPVersion : AppDataContract.CSMessageBase 
 	{
 		private int LTSReleaseField;
 		/// <summary>

@@ -16,7 +16,7 @@ namespace UpdatePatchesDataContract
 	[SerializableAttribute()]
 	[XmlRoot("UpdatePatches_PlatSupported", Namespace="", IsNullable=false)]	
 	[System.Runtime.Serialization.DataContract]
-	public class PlatSupported : XmlManagedMsg.CSMessageBase
+	public class PlatSupported : AppDataContract.CSMessageBase
 	{
 		public PlatSupported()
 		{
@@ -382,7 +382,7 @@ namespace UpdatePatchesDataContract
 	[SerializableAttribute()]
 	[XmlRoot("UpdatePatches_PlatSupportedList", Namespace="", IsNullable=false)]	
 	[System.Runtime.Serialization.DataContract]
-	public class PlatSupportedList : XmlManagedMsg.CSMessageBase
+	public class PlatSupportedList : AppDataContract.CSMessageBase
 	{
 		public PlatSupportedList()
 		{
@@ -628,7 +628,7 @@ namespace UpdatePatchesDataContract
 	[SerializableAttribute()]
 	[XmlRoot("UpdatePatches_BinDepLst", Namespace="", IsNullable=false)]	
 	[System.Runtime.Serialization.DataContract]
-	public class BinDepLst : XmlManagedMsg.CSMessageBase
+	public class BinDepLst : AppDataContract.CSMessageBase
 	{
 		public BinDepLst()
 		{
@@ -867,7 +867,7 @@ namespace UpdatePatchesDataContract
 	[SerializableAttribute()]
 	[XmlRoot("UpdatePatches_UnixPkgDepends", Namespace="", IsNullable=false)]	
 	[System.Runtime.Serialization.DataContract]
-	public class UnixPkgDepends : XmlManagedMsg.CSMessageBase
+	public class UnixPkgDepends : AppDataContract.CSMessageBase
 	{
 		public UnixPkgDepends()
 		{
@@ -1191,7 +1191,7 @@ namespace UpdatePatchesDataContract
 	[SerializableAttribute()]
 	[XmlRoot("UpdatePatches_UnixPkgDepList", Namespace="", IsNullable=false)]	
 	[System.Runtime.Serialization.DataContract]
-	public class UnixPkgDepList : XmlManagedMsg.CSMessageBase
+	public class UnixPkgDepList : AppDataContract.CSMessageBase
 	{
 		public UnixPkgDepList()
 		{

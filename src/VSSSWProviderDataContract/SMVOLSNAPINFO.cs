@@ -12,7 +12,7 @@ namespace VSSSWProviderDataContract
  	[SerializableAttribute]
  	[XmlRootAttribute(Namespace = "",IsNullable = false,ElementName = "VSSSWProvider_SMVOLSNAPINFO")]
  	[System.Runtime.Serialization.DataContractAttribute]
- 	public class SMVOLSNAPINFO:XmlManagedMsg.CSMessageBase
+ 	public class SMVOLSNAPINFO:AppDataContract.CSMessageBase
  	{
  		/// <summary>
  		/// Every XxxField has an XxxFieldSpecified flag. The flag starts false and only becomes

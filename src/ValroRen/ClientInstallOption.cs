@@ -10,7 +10,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRoot("TMMsg_ClientInstallOption", Namespace="", IsNullable=false)]
     [DataContract]
-    public class ClientInstallOption : XmlManagedMsg.CSMessageBase
+    public class ClientInstallOption : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Every option below follows one pattern: a private backing field, a public property whose

@@ -11,7 +11,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_DRNotification", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DRNotification : XmlManagedMsg.CSMessageBase {
+    public class DRNotification : AppDataContract.CSMessageBase {
         
         private string dRParamsField;
         

@@ -11,7 +11,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_JobOption", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class JobOption : XmlManagedMsg.CSMessageBase
+    public class JobOption : AppDataContract.CSMessageBase
     {
         #region Member Variable Declarations
         /// <summary>

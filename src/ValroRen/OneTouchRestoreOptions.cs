@@ -12,7 +12,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_OneTouchRestoreOptions", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class OneTouchRestoreOptions : XmlManagedMsg.CSMessageBase {
+    public class OneTouchRestoreOptions : AppDataContract.CSMessageBase {
         
         private string virtualizeMEParentJobTokenField;
         

@@ -12,7 +12,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_RunbookJobOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RunbookJobOption : XmlManagedMsg.CSMessageBase {
+    public class RunbookJobOption : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Stays null until assigned. getFieldValue then hands back a fresh empty RunbookEntity and

@@ -8,7 +8,7 @@ namespace ValroRen
     [XmlRootAttribute("TMMsg_ServerOptions", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ServerOptions : XmlManagedMsg.CSMessageBase
+    public class ServerOptions : AppDataContract.CSMessageBase
     {
         
         /// <summary>

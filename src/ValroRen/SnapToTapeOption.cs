@@ -10,7 +10,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_SnapToTapeOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SnapToTapeOption : XmlManagedMsg.CSMessageBase {
+    public class SnapToTapeOption : AppDataContract.CSMessageBase {
         
         private bool allowMaximumField;
         

@@ -15,7 +15,7 @@ namespace ValroRen {
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_VMIPAddressOptions", Namespace="", IsNullable=false)]
     [System.Serializable]
     [DataContract]
-    public class VMIPAddressOptions : XmlManagedMsg.CSMessageBase {
+    public class VMIPAddressOptions : AppDataContract.CSMessageBase {
         
         private string masqueradeSubnetField;
         

@@ -28,7 +28,7 @@ namespace ValroRen {
 
 		public bool invokeWorkflowperJobFieldSpecified ;
 
-		private WelmeRix.WorkflowEntity workflowField ;
+		private CvEntitiesDataContract.WorkflowEntity workflowField ;
 
 		public bool workflowFieldSpecified ;
 
@@ -60,7 +60,7 @@ namespace ValroRen {
 
 		public bool vmNamePrefixSuffixFieldSpecified ;
 
-		private System.Collections.Generic.List< WelmeRix.ClientEntity> cachedIPsForClientsField ;
+		private System.Collections.Generic.List< CvEntitiesDataContract.ClientEntity> cachedIPsForClientsField ;
 
 		public bool cachedIPsForClientsFieldSpecified ;
 
@@ -76,7 +76,7 @@ namespace ValroRen {
 
 		public bool vmNamePrefixSuffixTypeFieldSpecified ;
 
-		private WelmeRix.VirtualAppEntity vAppEntityField ;
+		private CvEntitiesDataContract.VirtualAppEntity vAppEntityField ;
 
 		public bool vAppEntityFieldSpecified ;
 
@@ -92,7 +92,7 @@ namespace ValroRen {
 
 		public bool operationTypeFieldSpecified ;
 
-		private WelmeRix.GenericEntity validationEntityField ;
+		private CvEntitiesDataContract.GenericEntity validationEntityField ;
 
 		public bool validationEntityFieldSpecified ;
 
@@ -175,7 +175,7 @@ namespace ValroRen {
 
 		[global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] 
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public WelmeRix.WorkflowEntity workflow { 
+		public CvEntitiesDataContract.WorkflowEntity workflow { 
 			get { return this.workflowField;}
 			set { this.workflowField = value;
 			      workflowFieldSpecified =true; } 
@@ -286,9 +286,9 @@ namespace ValroRen {
 		}
 
 		[global::System.Xml.Serialization.XmlElementAttribute("cachedIPsForClients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified) ]
-		[XmlManagedMsg.ListAttribute("WelmeRix.ClientEntity")]
+		[XmlManagedMsg.ListAttribute("CvEntitiesDataContract.ClientEntity")]
 		[global::System.Runtime.Serialization.DataMember()]
-		public System.Collections.Generic.List< WelmeRix.ClientEntity> cachedIPsForClients { 
+		public System.Collections.Generic.List< CvEntitiesDataContract.ClientEntity> cachedIPsForClients { 
 			get { return this.cachedIPsForClientsField;}
 			set { this.cachedIPsForClientsField = value;
 			      cachedIPsForClientsFieldSpecified = true;} 
@@ -332,7 +332,7 @@ namespace ValroRen {
 
 		[global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] 
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public WelmeRix.VirtualAppEntity vAppEntity { 
+		public CvEntitiesDataContract.VirtualAppEntity vAppEntity { 
 			get { return this.vAppEntityField;}
 			set { this.vAppEntityField = value;
 			      vAppEntityFieldSpecified =true; } 
@@ -388,7 +388,7 @@ namespace ValroRen {
 
 		[global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)] 
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
-		public WelmeRix.GenericEntity validationEntity { 
+		public CvEntitiesDataContract.GenericEntity validationEntity { 
 			get { return this.validationEntityField;}
 			set { this.validationEntityField = value;
 			      validationEntityFieldSpecified =true; } 
@@ -492,7 +492,7 @@ namespace ValroRen {
 						    return this.invokeWorkflowperJobFieldSpecified;
 						case 1824703:
                             if (this.workflow == null) {
-                                fieldValue = new WelmeRix.WorkflowEntity(); 
+                                fieldValue = new CvEntitiesDataContract.WorkflowEntity(); 
 							    return false;
 						    }
 						    fieldValue = this.workflow;					
@@ -531,7 +531,7 @@ namespace ValroRen {
 						    return this.liveMountOptionFieldSpecified;
 						case 10885564:
                             if (this.validationEntity == null) {
-                                fieldValue = new WelmeRix.GenericEntity(); 
+                                fieldValue = new CvEntitiesDataContract.GenericEntity(); 
 							    return false;
 						    }
 						    fieldValue = this.validationEntity;					
@@ -556,7 +556,7 @@ namespace ValroRen {
 						    return this.usersFieldSpecified;
 						case 8040846:
                             if (this.vAppEntity == null) {
-                                fieldValue = new WelmeRix.VirtualAppEntity(); 
+                                fieldValue = new CvEntitiesDataContract.VirtualAppEntity(); 
 							    return false;
 						    }
 						    fieldValue = this.vAppEntity;					
@@ -581,7 +581,7 @@ namespace ValroRen {
 						    return this.restoreOptionFieldSpecified;
 						case 7939177:
                             if (this.cachedIPsForClients == null) {
-                                fieldValue = new System.Collections.Generic.List< WelmeRix.ClientEntity>(); 
+                                fieldValue = new System.Collections.Generic.List< CvEntitiesDataContract.ClientEntity>(); 
 							    return false;
 						    }
 						    fieldValue = this.cachedIPsForClients;					
@@ -662,7 +662,7 @@ namespace ValroRen {
 							this.invokeWorkflowperJob = (bool) fieldValue;
 							break;
 						case 1824703:
-							this.workflow = (WelmeRix.WorkflowEntity) fieldValue;
+							this.workflow = (CvEntitiesDataContract.WorkflowEntity) fieldValue;
 							break;
 						case 6962053:
 							this.vmNamePrefixSuffix = (string) fieldValue;
@@ -689,7 +689,7 @@ namespace ValroRen {
 							this.liveMountOption = (System.Collections.Generic.List< CalviTec.LiveMountResp>) fieldValue;
 							break;
 						case 10885564:
-							this.validationEntity = (WelmeRix.GenericEntity) fieldValue;
+							this.validationEntity = (CvEntitiesDataContract.GenericEntity) fieldValue;
 							break;
 					}	
 					break; 
@@ -702,7 +702,7 @@ namespace ValroRen {
 							this.users = (System.Collections.Generic.List< string>) fieldValue;
 							break;
 						case 8040846:
-							this.vAppEntity = (WelmeRix.VirtualAppEntity) fieldValue;
+							this.vAppEntity = (CvEntitiesDataContract.VirtualAppEntity) fieldValue;
 							break;
 					}	
 					break; 
@@ -715,7 +715,7 @@ namespace ValroRen {
 							this.restoreOption = (System.Collections.Generic.List< ValroRen.VirtualServerRestoreOption>) fieldValue;
 							break;
 						case 7939177:
-							this.cachedIPsForClients = (System.Collections.Generic.List< WelmeRix.ClientEntity>) fieldValue;
+							this.cachedIPsForClients = (System.Collections.Generic.List< CvEntitiesDataContract.ClientEntity>) fieldValue;
 							break;
 						case 10502737:
 							this.virtualMachineOption = (System.Collections.Generic.List< CalviTec.VMOpReq>) fieldValue;
@@ -770,7 +770,7 @@ namespace ValroRen {
 						case 6923427:
 							return new ValroRen.VirtualServerRestoreOption();
 						case 7939177:
-							return new WelmeRix.ClientEntity();
+							return new CvEntitiesDataContract.ClientEntity();
 						case 10502737:
 							return new CalviTec.VMOpReq();
 					}

@@ -11,7 +11,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_WorkflowOption", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WorkflowOption : XmlManagedMsg.CSMessageBase
+    public class WorkflowOption : AppDataContract.CSMessageBase
     {
         #region Member Variable Declarations
         /// <summary>

@@ -9,7 +9,7 @@ namespace VirtualServerDataContract
 	[SerializableAttribute()]
    	[XmlRootAttribute("VirtualServer_NutanixPDSnapshot", Namespace="", IsNullable=false)]
 	[DataContractAttribute]
-	public class NutanixPDSnapshot : XmlManagedMsg.CSMessageBase
+	public class NutanixPDSnapshot : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// A single id ending in 0. Every other remainder goes straight to default.

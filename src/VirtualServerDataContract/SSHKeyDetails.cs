@@ -6,7 +6,7 @@ namespace VirtualServerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_SSHKeyDetails", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public partial class SSHKeyDetails : XmlManagedMsg.CSMessageBase {
+    public partial class SSHKeyDetails : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// The key file path; it is sent as an XML attribute.

@@ -9,7 +9,7 @@ namespace VirtualServerDataContract
 	[SerializableAttribute()]
    	[XmlRootAttribute("VirtualServer_ShadowSnapInfoForVM", Namespace="", IsNullable=false)]
 	[DataContractAttribute]
-	public class ShadowSnapInfoForVM : XmlManagedMsg.CSMessageBase
+	public class ShadowSnapInfoForVM : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// Each id's last decimal digit picks its switch bucket in the lookup methods, so ids may

@@ -14,7 +14,7 @@ namespace VirtualServerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMCBTDriverVersion", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class VMCBTDriverVersion : XmlManagedMsg.CSMessageBase
+    public class VMCBTDriverVersion : AppDataContract.CSMessageBase
     {
         private string servicePackField;
         public bool servicePackFieldSpecified;

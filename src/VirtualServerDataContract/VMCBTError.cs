@@ -14,7 +14,7 @@ namespace VirtualServerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMCBTError", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class VMCBTError : XmlManagedMsg.CSMessageBase
+    public class VMCBTError : AppDataContract.CSMessageBase
     {
         private string strLastErrorField;
         /// <summary>

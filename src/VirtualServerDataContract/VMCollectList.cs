@@ -6,7 +6,7 @@ namespace VirtualServerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMCollectList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public partial class VMCollectList : XmlManagedMsg.CSMessageBase {
+    public partial class VMCollectList : AppDataContract.CSMessageBase {
         
         private uint jobidField;
 

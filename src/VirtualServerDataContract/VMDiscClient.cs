@@ -6,7 +6,7 @@ namespace VirtualServerDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMDiscClient", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public partial class VMDiscClient : XmlManagedMsg.CSMessageBase {
+    public partial class VMDiscClient : AppDataContract.CSMessageBase {
         
         private string hostNameField;
 

@@ -15,7 +15,7 @@ namespace VirtualServerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMRestoreCtxList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class VMRestoreCtxList : XmlManagedMsg.CSMessageBase
+    public class VMRestoreCtxList : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Every field pairs a private value with a public Specified flag. The flag starts false

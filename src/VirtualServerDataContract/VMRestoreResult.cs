@@ -14,7 +14,7 @@ namespace VirtualServerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMRestoreResult", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class VMRestoreResult : XmlManagedMsg.CSMessageBase
+    public class VMRestoreResult : AppDataContract.CSMessageBase
     {
         private System.String vmNameField;
         public bool vmNameFieldSpecified;

@@ -13,7 +13,7 @@ namespace VirtualServerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VSSnapInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class VSSnapInfo : XmlManagedMsg.CSMessageBase
+    public class VSSnapInfo : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// A null snapFailoverESXHosts list and an unset one are treated alike when read, because

@@ -15,7 +15,7 @@ namespace VirtualServerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_ValidateVMCBTInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class ValidateVMCBTInfo : XmlManagedMsg.CSMessageBase
+    public class ValidateVMCBTInfo : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Stays null until the setter runs. Callers that read the list directly must handle null,

@@ -17,7 +17,7 @@ namespace VirtualServerDataContract
 	[Serializable]
 	[XmlRoot("VirtualServer_XenVIFRecord", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class XenVIFRecord : XmlManagedMsg.CSMessageBase
+	public class XenVIFRecord : AppDataContract.CSMessageBase
 	{
 		
 

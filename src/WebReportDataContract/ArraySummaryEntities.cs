@@ -15,7 +15,7 @@ namespace WebReportDataContract {
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
     [System.Runtime.Serialization.DataContract()]
 
-    public class ArraySummaryEntities : XmlManagedMsg.CSMessageBase {
+    public class ArraySummaryEntities : AppDataContract.CSMessageBase {
 
         private System.Collections.Generic.List<ArraySummaryEntity> entitiesField;
 

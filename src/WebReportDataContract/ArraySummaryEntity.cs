@@ -15,7 +15,7 @@ namespace WebReportDataContract {
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
     [System.Runtime.Serialization.DataContract()]
 
-    public class ArraySummaryEntity : XmlManagedMsg.CSMessageBase {
+    public class ArraySummaryEntity : AppDataContract.CSMessageBase {
 
         private long snapSizeMBField;
 

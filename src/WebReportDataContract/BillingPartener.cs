@@ -8,7 +8,7 @@ namespace WebReportDataContract {
 	/// </summary>
 	[System.SerializableAttribute(), System.Xml.Serialization.XmlRootAttribute("WebReport_BillingPartener", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class BillingPartener : XmlManagedMsg.CSMessageBase {
+	public class BillingPartener : AppDataContract.CSMessageBase {
 
         private uint serviceProviderIdField;
 

@@ -6,7 +6,7 @@ namespace WebReportDataContract {
 	/// </summary>
 	[System.SerializableAttribute(), System.Xml.Serialization.XmlRootAttribute("WebReport_BillingPartenerListResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class BillingPartenerListResp : XmlManagedMsg.CSMessageBase {
+	public class BillingPartenerListResp : AppDataContract.CSMessageBase {
 
         private AppDataContract.GenericResp msgField;
 

@@ -6,7 +6,7 @@ namespace WebReportDataContract {
 	/// </summary>
 	[System.SerializableAttribute(), System.Xml.Serialization.XmlRootAttribute("WebReport_BillingPartenerResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class BillingPartenerResp : XmlManagedMsg.CSMessageBase {
+	public class BillingPartenerResp : AppDataContract.CSMessageBase {
 
         private AppDataContract.GenericResp msgField;
 

@@ -7,7 +7,7 @@ namespace WebReportDataContract {
 	/// </summary>
 	[System.SerializableAttribute(), System.Xml.Serialization.XmlRootAttribute("WebReport_BillingServiceProviderAssociation", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class BillingServiceProviderAssociation : XmlManagedMsg.CSMessageBase {
+	public class BillingServiceProviderAssociation : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// float holds about 7 significant digits, so large or very precise fee amounts get

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using WelmeRix;
+using CvEntitiesDataContract;
 namespace WebReportDataContract {
    #pragma warning disable 109
    #pragma warning disable 114
@@ -245,7 +245,7 @@ public class CloudCompanyInfo:CSMessageBase {
          break;
        case 3:
          if (fieldId == 1488383) {
-           this.ccGroup = (WelmeRix.ClientGroupEntity)fieldValue;
+           this.ccGroup = (CvEntitiesDataContract.ClientGroupEntity)fieldValue;
          }
          break;
        case 5:
@@ -264,7 +264,7 @@ public class CloudCompanyInfo:CSMessageBase {
          break;
        case 7:
          if (fieldId == 10959997) {
-           this.company = (WelmeRix.UserGroupEntity)fieldValue;
+           this.company = (CvEntitiesDataContract.UserGroupEntity)fieldValue;
          }
          break;
      }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using WelmeRix;
+using CvEntitiesDataContract;
 namespace WebReportDataContract {
    #pragma warning disable 109
    #pragma warning disable 114
@@ -118,7 +118,7 @@ public class CommCellEntityInfo:CSMessageBase {
      switch (fieldId % 10) {
        case 2:
          if (fieldId == 1495662) {
-           this.commcell = (WelmeRix.CommCellEntity)fieldValue;
+           this.commcell = (CvEntitiesDataContract.CommCellEntity)fieldValue;
          }
          break;
        case 7:

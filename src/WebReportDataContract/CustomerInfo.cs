@@ -10,7 +10,7 @@ namespace WebReportDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CustomerInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class CustomerInfo : XmlManagedMsg.CSMessageBase {
+    public class CustomerInfo : AppDataContract.CSMessageBase {
 
         private string overviewField;
 

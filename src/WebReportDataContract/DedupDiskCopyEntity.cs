@@ -9,7 +9,7 @@ namespace WebReportDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_DedupDiskCopyEntity", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class DedupDiskCopyEntity : XmlManagedMsg.CSMessageBase
+    public class DedupDiskCopyEntity : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Every value has a public Specified flag that only its property setter raises. Reading a

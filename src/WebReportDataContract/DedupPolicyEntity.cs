@@ -10,7 +10,7 @@ namespace WebReportDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_DedupPolicyEntity", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class DedupPolicyEntity : XmlManagedMsg.CSMessageBase
+    public class DedupPolicyEntity : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each backing field is paired with a Specified flag. The property setter is the only

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using XmlManagedMsg.Common;
-using WelmeRix;
+using CvEntitiesDataContract;
 
 namespace WebReportDataContract
 {

@@ -14,7 +14,7 @@ namespace WebReportDataContract
     [System.Xml.Serialization.XmlRootAttribute("WebReport_FrequencyDetails", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
     #pragma warning restore 1591
-    public class FrequencyDetails : global::XmlManagedMsg.CSMessageBase
+    public class FrequencyDetails : global::AppDataContract.CSMessageBase
     {
         
 #pragma warning disable 1591

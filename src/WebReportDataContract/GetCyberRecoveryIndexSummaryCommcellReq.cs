@@ -19,7 +19,7 @@ using System.Runtime.Serialization;
 [System.SerializableAttribute()]
 [DataContract]
 
-public class GetCyberRecoveryIndexSummaryCommcellReq : XmlManagedMsg.CSMessageBase
+public class GetCyberRecoveryIndexSummaryCommcellReq : AppDataContract.CSMessageBase
 {
   /// <summary>
   /// Exposes commcellIdFieldSpecified for reading only; the empty setter discards assignments.

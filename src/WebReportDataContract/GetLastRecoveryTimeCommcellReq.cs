@@ -19,7 +19,7 @@ using System.Runtime.Serialization;
 [System.SerializableAttribute()]
 [DataContract]
 
-public class GetLastRecoveryTimeCommcellReq : XmlManagedMsg.CSMessageBase
+public class GetLastRecoveryTimeCommcellReq : AppDataContract.CSMessageBase
 {
   /// <summary>
   /// Exposes commcellIdFieldSpecified for reading only; the empty setter discards assignments.

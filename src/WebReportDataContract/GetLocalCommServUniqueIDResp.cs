@@ -18,7 +18,7 @@ using System.Runtime.Serialization;
 [System.SerializableAttribute()]
 [DataContract]
 
-public class GetLocalCommServUniqueIDResp : XmlManagedMsg.CSMessageBase
+public class GetLocalCommServUniqueIDResp : AppDataContract.CSMessageBase
 {
   /// <summary>
   /// Exposes CommServUniqueIDFieldSpecified for reading only; the empty setter discards

@@ -10,7 +10,7 @@ namespace WebReportDataContract {
 	[Serializable]
 	[System.Xml.Serialization.XmlRoot( "WebReport_JobDetailItem", Namespace = "", IsNullable = false )]
 	[System.Runtime.Serialization.DataContract]
-	public class JobDetailItem : XmlManagedMsg.CSMessageBase
+	public class JobDetailItem : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// Each private backing field is paired with a public Specified flag. Only the property

@@ -8,7 +8,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_MediaDetailList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class MediaDetailList : XmlManagedMsg.CSMessageBase {
+    public partial class MediaDetailList : AppDataContract.CSMessageBase {
         /// <summary>
         /// Each value field is paired with a public Specified flag. The flag records whether the
         /// value was ever assigned, so an unset field can be told apart from one holding its

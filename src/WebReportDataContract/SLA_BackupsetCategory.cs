@@ -8,7 +8,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_SLA_BackupsetCategory", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SLA_BackupsetCategory : XmlManagedMsg.CSMessageBase
+    public class SLA_BackupsetCategory : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each value field is paired with a public Specified flag. XmlSerializer treats a public

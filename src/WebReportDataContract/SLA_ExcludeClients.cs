@@ -35,7 +35,7 @@ namespace WebReportDataContract {
     [global::System.Serializable()]
     [global::System.Xml.Serialization.XmlRoot("WebReport_SLA_ExcludeClients", Namespace = "", IsNullable = false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class SLA_ExcludeClients : XmlManagedMsg.CSMessageBase {
+    public class SLA_ExcludeClients : AppDataContract.CSMessageBase {
         /// <summary>
         /// XML Msg Str
         /// 

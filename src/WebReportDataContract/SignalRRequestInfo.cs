@@ -19,7 +19,7 @@ using System.Runtime.Serialization;
 [System.SerializableAttribute()]
 [DataContract]
 
-public class SignalRRequestInfo : XmlManagedMsg.CSMessageBase
+public class SignalRRequestInfo : AppDataContract.CSMessageBase
 {
   /// <summary>
   /// Read-only view of CSGuidFieldSpecified. The empty setter drops any assignment, so a serializer

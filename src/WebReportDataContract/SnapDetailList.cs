@@ -15,7 +15,7 @@ namespace WebReportDataContract {
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
     [System.Runtime.Serialization.DataContract()]
 
-    public class SnapDetailList : XmlManagedMsg.CSMessageBase {
+    public class SnapDetailList : AppDataContract.CSMessageBase {
 
         private uint pageNoField;
 

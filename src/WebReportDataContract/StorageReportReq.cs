@@ -11,7 +11,7 @@ namespace WebReportDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("WebReport_StorageReportReq", Namespace = "", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContract()]
-    public class StorageReportReq : XmlManagedMsg.CSMessageBase
+    public class StorageReportReq : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each backing field is paired with a public xxxFieldSpecified flag. The flag, not the

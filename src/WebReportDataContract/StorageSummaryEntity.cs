@@ -8,7 +8,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_StorageSummaryEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public partial class StorageSummaryEntity : XmlManagedMsg.CSMessageBase {
+    public partial class StorageSummaryEntity : AppDataContract.CSMessageBase {
         /// <summary>
         /// Each value field is paired with a public Specified flag. The flag records assignment, so
         /// an unset id or count can be told apart from a real zero, and an unset name from a null

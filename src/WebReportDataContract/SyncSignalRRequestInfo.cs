@@ -20,7 +20,7 @@ using System.Runtime.Serialization;
 [System.SerializableAttribute()]
 [DataContract]
 
-public class SyncSignalRRequestInfo : XmlManagedMsg.CSMessageBase
+public class SyncSignalRRequestInfo : AppDataContract.CSMessageBase
 {
   /// <summary>
   /// Exposes RequestInfoFieldSpecified for reading only; the empty setter discards assignments.

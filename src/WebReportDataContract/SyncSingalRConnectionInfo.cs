@@ -20,7 +20,7 @@ using System.Runtime.Serialization;
 [System.SerializableAttribute()]
 [DataContract]
 
-public class SyncSingalRConnectionInfo : XmlManagedMsg.CSMessageBase
+public class SyncSingalRConnectionInfo : AppDataContract.CSMessageBase
 {
   /// <summary>
   /// Exposes ConnectionInfoFieldSpecified for reading only; the empty setter discards assignments.

@@ -9,7 +9,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_TileCategoryInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TileCategoryInfo : XmlManagedMsg.CSMessageBase {
+    public class TileCategoryInfo : AppDataContract.CSMessageBase {
         /// <summary>
         /// The value is kept apart from its Specified flag, so a null name and a name that was
         /// never set can be told apart.

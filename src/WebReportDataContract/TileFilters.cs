@@ -8,7 +8,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_TileFilters", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TileFilters : XmlManagedMsg.CSMessageBase {
+    public class TileFilters : AppDataContract.CSMessageBase {
         /// <summary>
         /// A null list is allowed and means the filter was not given. getFieldValue then hands back
         /// an empty list rather than null.

@@ -8,7 +8,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_OutcomeProp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class OutcomeProp : XmlManagedMsg.CSMessageBase {
+    public class OutcomeProp : AppDataContract.CSMessageBase {
         /// <summary>
         /// An enum defaults to its zero value. styleFieldSpecified tells whether that value was
         /// chosen or is only the default.
@@ -186,7 +186,7 @@ namespace WebReportDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_TileOutcome", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TileOutcome : XmlManagedMsg.CSMessageBase {
+    public class TileOutcome : AppDataContract.CSMessageBase {
         /// <summary>
         /// The enum and int fields default to zero. Only their Specified flags show whether a value
         /// was supplied.
