@@ -6,7 +6,7 @@ using System;using System.ComponentModel;using System.Collections.Generic;using 
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetAvailabilityDatabasesReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetAvailabilityDatabasesReq : CVDotNetXMLBase.Managed.DotNetCore.CSMessageBase {
+    public class GetAvailabilityDatabasesReq : AppDataContract.CSMessageBase {
         
         private CvEntitiesDataContract.ClientEntity sqlClientForDiscoverField;
         /// <remarks/>

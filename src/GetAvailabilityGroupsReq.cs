@@ -6,7 +6,7 @@ using System;using System.ComponentModel;using System.Collections.Generic;using 
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetAvailabilityGroupsReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetAvailabilityGroupsReq : CVDotNetXMLBase.Managed.DotNetCore.CSMessageBase {
+    public class GetAvailabilityGroupsReq : AppDataContract.CSMessageBase {
         
         private CvEntitiesDataContract.ClientEntity sqlClientField;
         /// <remarks/>

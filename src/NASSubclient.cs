@@ -7,7 +7,7 @@ using System;using System.ComponentModel;using System.Collections.Generic;using 
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_NASSubclient", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class NASSubclient : CVDotNetXMLBase.Managed.DotNetCore.CSMessageBase {
+    public class NASSubclient : AppDataContract.CSMessageBase {
         
         private bool excludeQuotaTreesField;
         /// <remarks/>

@@ -6,7 +6,7 @@ using System;using System.ComponentModel;using System.Collections.Generic;using 
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("App_SQLAvailabilityDatabase", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SQLAvailabilityDatabase : CVDotNetXMLBase.Managed.DotNetCore.CSMessageBase {
+    public class SQLAvailabilityDatabase : AppDataContract.CSMessageBase {
         
         private ulong DBIdField;
         /// <remarks/>

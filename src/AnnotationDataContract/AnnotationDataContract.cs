@@ -11,7 +11,7 @@ namespace AnnotationDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Annotation_Backward", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class Backward : CVIMWSDataContractStandard.CSMessageBase {
+public class Backward : AppDataContract.CSMessageBase {
 [System.Xml.Serialization.XmlAttributeAttribute()]
 [System.Runtime.Serialization.DataMemberAttribute()]
 public Version version {
@@ -182,7 +182,7 @@ namespace AnnotationDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Annotation_DefaultValue", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class DefaultValue : CVIMWSDataContractStandard.CSMessageBase {
+public class DefaultValue : AppDataContract.CSMessageBase {
 [System.Xml.Serialization.XmlAttributeAttribute()]
 [System.Runtime.Serialization.DataMemberAttribute()]
 public string value {
@@ -397,7 +397,7 @@ namespace AnnotationDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Annotation_Deprecation", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class Deprecation : CVIMWSDataContractStandard.CSMessageBase {
+public class Deprecation : AppDataContract.CSMessageBase {
         public override Cdef getClassDef() {
             return new Cdef("Deprecation", "AnnotationDataContract",457312596);
         }
@@ -488,7 +488,7 @@ namespace AnnotationDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Annotation_SummaryHeader", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class SummaryHeader : CVIMWSDataContractStandard.CSMessageBase {
+public class SummaryHeader : AppDataContract.CSMessageBase {
         public override Cdef getClassDef() {
             return new Cdef("SummaryHeader", "AnnotationDataContract",468767155);
         }
@@ -576,7 +576,7 @@ namespace AnnotationDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Annotation_IndexAttr", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class IndexAttr : CVIMWSDataContractStandard.CSMessageBase {
+public class IndexAttr : AppDataContract.CSMessageBase {
 [System.Xml.Serialization.XmlAttributeAttribute()]
 [System.Runtime.Serialization.DataMemberAttribute()]
 public bool indexedMetadata {
@@ -719,7 +719,7 @@ namespace AnnotationDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Annotation_StoredProcedure", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class StoredProcedure : CVIMWSDataContractStandard.CSMessageBase {
+public class StoredProcedure : AppDataContract.CSMessageBase {
 [System.Xml.Serialization.XmlAttributeAttribute()]
 [System.Runtime.Serialization.DataMemberAttribute()]
 public string name {
@@ -861,7 +861,7 @@ namespace AnnotationDataContract {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Annotation_DoNotAudit", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class DoNotAudit : CVIMWSDataContractStandard.CSMessageBase {
+public class DoNotAudit : AppDataContract.CSMessageBase {
         public override Cdef getClassDef() {
             return new Cdef("DoNotAudit", "AnnotationDataContract",458907283);
         }

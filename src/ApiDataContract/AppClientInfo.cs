@@ -167,7 +167,7 @@ namespace ApiDataContract
         {
             switch (attributeName)
             {
-                case (AttributeEnum.XMLSERIALIZE):
+                case (AttributeEnum.Serializable):
                     return new SerializableAttribute();
                 case (AttributeEnum.XMLROOT):
                     // Must match the XmlRoot attribute on the class. A mismatch would make generic

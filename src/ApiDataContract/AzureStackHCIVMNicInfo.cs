@@ -148,7 +148,7 @@ namespace ApiDataContract {
         {
             case AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
-            case AttributeEnum.XmlType:
+            case AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("Api_AzureStackHCIVMNicInfo") { Namespace = "", IsNullable = false };
             case AttributeEnum.DataContract:
                 return new XmlManagedMsg.IMWSDataContract();

@@ -349,7 +349,7 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
@@ -363,7 +363,7 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:

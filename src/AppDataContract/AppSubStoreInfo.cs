@@ -473,7 +473,7 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
@@ -490,7 +490,7 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
@@ -507,7 +507,7 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
@@ -524,7 +524,7 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
@@ -541,7 +541,7 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
@@ -555,7 +555,7 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:

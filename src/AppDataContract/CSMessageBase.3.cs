@@ -27,5 +27,20 @@ namespace AppDataContract
 		public abstract List<XmlManagedMsg.Fdef> getAllFields();
 		public abstract Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName);
 		public abstract Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName);
+		/// <summary>
+		/// Returns whether the field was set: the same answer as getFieldValue's return value.
+		/// </summary>
+		public virtual bool fieldIsInitialized(int fieldId)
+		{
+			object fieldValue = null;
+			return getFieldValue(fieldId, ref fieldValue);
+		}
+		/// <summary>
+		/// Base of the nested FieldID classes that hold a message's field ids. Written from its callers,
+		/// which only derive from it.
+		/// </summary>
+		public class FieldID
+		{
+		}
 	}
 }

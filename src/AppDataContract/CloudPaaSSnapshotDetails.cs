@@ -368,7 +368,7 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.XML:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLRoot:
                     return new XmlRootAttribute("App_CloudPaaSSnapshotDetails") { Namespace = "", IsNullable = false };

@@ -226,7 +226,7 @@ namespace AppDataContract
 				case 0:
 					if(fieldId == 14357840) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -236,7 +236,7 @@ namespace AppDataContract
 				case 4:
 					if(fieldId == 3076014) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -246,7 +246,7 @@ namespace AppDataContract
 				case 6:
 					if(fieldId == 13190126) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();

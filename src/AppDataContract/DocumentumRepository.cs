@@ -408,7 +408,7 @@ namespace AppDataContract
             switch (attributeName)
             {
                 case AttributeEnum.Serializable: return new SerializableAttribute();
-                case AttributeEnum.Xml: return new XmlRootAttribute("App_DocumentumRepository") { Namespace = "", IsNullable = false };
+                case AttributeEnum.XmlRoot: return new XmlRootAttribute("App_DocumentumRepository") { Namespace = "", IsNullable = false };
                 case AttributeEnum.DataContract: return new IMWSDataContract();
             }
             return null;

@@ -623,7 +623,7 @@ private string completedJobField;
             switch (attributeName)
                 {
                 case XmlManagedMsg.AttributeEnum.Serializable : return new SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.Xml : 
+                case XmlManagedMsg.AttributeEnum.XmlRoot : 
                     return new XmlRootAttribute("App_EventBasedScanProperties") { Namespace = "", IsNullable = false };
                 }
             if (attributeName == XmlManagedMsg.AttributeEnum.DataContract)

@@ -193,7 +193,7 @@ namespace AppDataContract
 			case 2:
 				if (fieldId == 633272) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XmlType:
+					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();
@@ -204,7 +204,7 @@ namespace AppDataContract
 			case 6:
 				if (fieldId == 2438726) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XmlType:
+					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();

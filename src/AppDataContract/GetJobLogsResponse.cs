@@ -241,7 +241,7 @@ namespace AppDataContract
 			case 3:
 				if (fieldId == 10268693) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XmlType:
+					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();
@@ -250,7 +250,7 @@ namespace AppDataContract
 				}
 				if (fieldId == 2857543) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XmlType:
+					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();
@@ -261,7 +261,7 @@ namespace AppDataContract
 			case 5:
 				if (fieldId == 13334585) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XmlType:
+					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();

@@ -138,7 +138,7 @@ namespace AppDataContract
 			case 4:
 				if (fieldId == 6339904) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XmlType:
+					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();

@@ -404,7 +404,7 @@ namespace AppDataContract {
             {
                 case XmlManagedMsg.AttributeEnum.Default:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.Type:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_GlobalRunbookMethods") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();

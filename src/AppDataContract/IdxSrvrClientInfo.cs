@@ -412,75 +412,75 @@ namespace AppDataContract{
 			switch(fieldId %10){
 			case 1:			switch(fieldId){
 				case 7317271:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				}
 				break;			case 3:			switch(fieldId){
 				case 349703:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				case 3941083:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				}
 				break;			case 4:			switch(fieldId){
 				case 11732214:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				case 11425144:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				case 786034:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				case 14417444:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				}
 				break;			case 5:			switch(fieldId){
 				case 4645335:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				}
 				break;			case 6:			switch(fieldId){
 				case 2438726:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				case 9874016:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				case 10956336:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				}
 				break;			case 7:			switch(fieldId){
 				case 3050537:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				case 2643997:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				}
 				break;			case 9:			switch(fieldId){
 				case 1232979:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				case 2315609:					switch(attributeName){
-					case AttributeEnum.XmlElementAttribute:						return new XmlAttributeAttribute  (  ); 
+					case AttributeEnum.XmlAttribute:						return new XmlAttributeAttribute  (  ); 
 					case AttributeEnum.DataMemberAttribute:						return new IMWSDataMember  (  ); 
 					}
 					break;				}

@@ -301,7 +301,7 @@ namespace AppDataContract {
               switch (fieldId){ 
                case 633272:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }
@@ -315,7 +315,7 @@ namespace AppDataContract {
               switch (fieldId){ 
                case 16197824:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }
@@ -329,7 +329,7 @@ namespace AppDataContract {
               switch (fieldId){ 
                case 11270185:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }
@@ -343,7 +343,7 @@ namespace AppDataContract {
               switch (fieldId){ 
                case 4768089:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }
@@ -351,7 +351,7 @@ namespace AppDataContract {
                }
                case 10519439:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }

@@ -391,7 +391,7 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.XML:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLRoot:
                     return new XmlRootAttribute("App_JobOptionsRFCDetails") { Namespace = "", IsNullable = false };

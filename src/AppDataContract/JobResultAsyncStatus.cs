@@ -234,7 +234,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute( XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlType: {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("App_WorkQueueRequestStatus") { Namespace = "", IsNullable = false };
                 }
                 case XmlManagedMsg.AttributeEnum.CMessage: {
@@ -411,7 +411,7 @@ namespace AppDataContract {
 
         public override System.Attribute getClassAttribute( XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlType: {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("App_WorkQueueRequestStatusList") { Namespace = "", IsNullable = false };
                 }
                 case XmlManagedMsg.AttributeEnum.CMessage: {

@@ -310,7 +310,7 @@ namespace AppDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute( XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XmlType: {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("App_MailboxUsageEntity") { Namespace = "", IsNullable = false };
                 }
                 case XmlManagedMsg.AttributeEnum.CMessage: {

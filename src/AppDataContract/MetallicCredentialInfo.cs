@@ -722,7 +722,7 @@ namespace AppDataContract
                 case 6440330:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -744,7 +744,7 @@ namespace AppDataContract
                 case 15715261:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -766,7 +766,7 @@ namespace AppDataContract
                 case 13703472:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -788,7 +788,7 @@ namespace AppDataContract
                 case 2310853:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -802,7 +802,7 @@ namespace AppDataContract
                 case 12939423:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -816,7 +816,7 @@ namespace AppDataContract
                 case 14836573:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -838,7 +838,7 @@ namespace AppDataContract
                 case 2212714:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -860,7 +860,7 @@ namespace AppDataContract
                 case 6586138:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -882,7 +882,7 @@ namespace AppDataContract
                 case 8473729:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -896,7 +896,7 @@ namespace AppDataContract
                 case 375649:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:

@@ -287,7 +287,7 @@ namespace AppDataContract
                 case 1054726:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -309,7 +309,7 @@ namespace AppDataContract
                 case 14400367:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:
@@ -323,7 +323,7 @@ namespace AppDataContract
                 case 3253207:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:

@@ -370,7 +370,7 @@ namespace AppDataContract {
               switch (fieldId){ 
                case 6934981:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }
@@ -384,7 +384,7 @@ namespace AppDataContract {
               switch (fieldId){ 
                case 14215512:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }
@@ -392,7 +392,7 @@ namespace AppDataContract {
                }
                case 4641062:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }
@@ -406,7 +406,7 @@ namespace AppDataContract {
               switch (fieldId){ 
                case 6642893:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }
@@ -420,7 +420,7 @@ namespace AppDataContract {
               switch (fieldId){ 
                case 11746276:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }
@@ -434,7 +434,7 @@ namespace AppDataContract {
               switch (fieldId){ 
                case 15026898:{ 
                 switch(attributeName){
-                 case AttributeEnum.XmlType: return new System.Xml.Serialization.XmlAttributeAttribute();
+                 case AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                  case AttributeEnum.ManagedType: return new IMWSDataMember();
                  default: break;
                 }

@@ -430,7 +430,7 @@ namespace AppDataContract
             switch (attributeName)
                 {
                 case XmlManagedMsg.AttributeEnum.Serializable : return new SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.Xml : 
+                case XmlManagedMsg.AttributeEnum.XmlRoot : 
                     return new XmlRootAttribute("App_ObjectStorageSubclientScanInfo") { Namespace = "", IsNullable = false };
                 }
             if (attributeName == XmlManagedMsg.AttributeEnum.DataContract)

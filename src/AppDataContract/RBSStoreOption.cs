@@ -223,7 +223,7 @@ namespace AppDataContract
             switch (attributeName)
             {
                 case AttributeEnum.Serializable: return new SerializableAttribute();
-                case AttributeEnum.Xml: return new XmlRootAttribute("App_RBSStoreOption") { Namespace = "", IsNullable = false };
+                case AttributeEnum.XmlRoot: return new XmlRootAttribute("App_RBSStoreOption") { Namespace = "", IsNullable = false };
                 case AttributeEnum.DataContract: return new IMWSDataContract();
             }
             return null;

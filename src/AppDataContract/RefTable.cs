@@ -255,9 +255,9 @@ namespace AppDataContract {
             switch (attributeName) {
                 case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case AttributeEnum.XML:
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("App_RefTable") {Namespace = "", IsNullable = false};
-                case AttributeEnum.Message:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
             }
             return null;

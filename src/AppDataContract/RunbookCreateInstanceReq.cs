@@ -221,7 +221,7 @@ namespace AppDataContract {
 			switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.Default:
 					return new System.SerializableAttribute(); 
-				case XmlManagedMsg.AttributeEnum.Type: 
+				case XmlManagedMsg.AttributeEnum.XmlRoot: 
 					return new System.Xml.Serialization.XmlRootAttribute("App_RunbookCreateInstanceReq") { Namespace = "", IsNullable = false }; 
 				case XmlManagedMsg.AttributeEnum.DataContract:
 					return new XmlManagedMsg.IMWSDataContract();

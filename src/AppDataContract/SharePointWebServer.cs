@@ -246,7 +246,7 @@ namespace AppDataContract {
               {
                 switch( attributeName )
                 {
-                  case XmlManagedMsg.AttributeEnum.XML_SERIALIZABLE:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
                       return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     break;
                     case XmlManagedMsg.AttributeEnum.DATA_MEMBER:

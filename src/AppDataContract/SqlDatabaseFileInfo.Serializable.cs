@@ -477,7 +477,7 @@ namespace AppDataContract {
                     switch(fieldId) {
                         case 3790640:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -489,7 +489,7 @@ namespace AppDataContract {
                     switch(fieldId) {
                         case 14507572:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -497,7 +497,7 @@ namespace AppDataContract {
                             return null;
                         case 2677462:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -505,7 +505,7 @@ namespace AppDataContract {
                             return null;
                         case 9511822:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -517,7 +517,7 @@ namespace AppDataContract {
                     switch(fieldId) {
                         case 14798334:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -529,7 +529,7 @@ namespace AppDataContract {
                     switch(fieldId) {
                         case 15180916:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -541,7 +541,7 @@ namespace AppDataContract {
                     switch(fieldId) {
                         case 4351288:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -553,7 +553,7 @@ namespace AppDataContract {
                     switch(fieldId) {
                         case 15118309:
                             switch(attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                     return new XmlManagedMsg.IMWSDataMember();

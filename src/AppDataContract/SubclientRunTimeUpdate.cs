@@ -358,7 +358,7 @@ namespace AppDataContract {
                     switch (attributeName) {
                     // Subclient is the only element field here, so it answers Xml instead of
                     // XmlAttribute.
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                         };

@@ -202,7 +202,7 @@ namespace AppDataContract {
             case 8:
                 if (fieldId==12795848) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("subclients") {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                         };

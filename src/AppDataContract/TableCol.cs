@@ -397,9 +397,9 @@ namespace AppDataContract {
             switch (attributeName) {
                 case AttributeEnum.Serializable:
                     return new SerializableAttribute();
-                case AttributeEnum.XML:
+                case AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("App_TableCol") {Namespace = "", IsNullable = false};
-                case AttributeEnum.Message:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
             }
             return null;

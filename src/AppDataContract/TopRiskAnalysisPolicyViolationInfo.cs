@@ -643,7 +643,7 @@ namespace AppDataContract
 				case 1:
 					if(fieldId == 10037741) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -653,7 +653,7 @@ namespace AppDataContract
 				case 2:
 					if(fieldId == 14531672) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -663,7 +663,7 @@ namespace AppDataContract
 				case 4:
 					if(fieldId == 1666794) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -671,7 +671,7 @@ namespace AppDataContract
 					}
 					if(fieldId == 179454) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -681,7 +681,7 @@ namespace AppDataContract
 				case 5:
 					if(fieldId == 1905405) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -689,7 +689,7 @@ namespace AppDataContract
 					}
 					if(fieldId == 7881135) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -699,7 +699,7 @@ namespace AppDataContract
 				case 6:
 					if(fieldId == 2438726) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -707,7 +707,7 @@ namespace AppDataContract
 					}
 					if(fieldId == 8516916) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -715,7 +715,7 @@ namespace AppDataContract
 					}
 					if(fieldId == 5798976) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -723,7 +723,7 @@ namespace AppDataContract
 					}
 					if(fieldId == 2929776) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -733,7 +733,7 @@ namespace AppDataContract
 				case 9:
 					if(fieldId == 82499) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -741,7 +741,7 @@ namespace AppDataContract
 					}
 					if(fieldId == 16296669) {
 						switch(attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.MEMBER:
 								return new XmlManagedMsg.IMWSDataMember();

@@ -171,7 +171,7 @@ namespace AppDataContract
                 case 12481966:
                     switch (attributeName)
                     {
-                    case AttributeEnum.XML_ELEMENT:
+                    case AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute ();
                     
                     case AttributeEnum.DATA_MEMBER:

@@ -10,7 +10,6 @@ using System.Runtime.Serialization;
 ********************************************************/
 
 
-using CVIMWSShared;
 
 namespace BMRDataContract
 {

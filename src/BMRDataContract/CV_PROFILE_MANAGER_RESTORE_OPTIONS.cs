@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using ProtoComXMLBase_;
 using System.Runtime.Serialization.Formatters.Binary;
 namespace BMRDataContract {
 	/// <summary>

@@ -10,7 +10,7 @@ namespace BMRDataContract
 	[SerializableAttribute()]
 	[XmlRootAttribute("BMR_CV_VDS_VOLUME_EXTENT_INFORMATION", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class CV_VDS_VOLUME_EXTENT_INFORMATION : DCCSMessage.CSMessageBase 
+	public class CV_VDS_VOLUME_EXTENT_INFORMATION : AppDataContract.CSMessageBase 
 	{
 		/// <summary>
 		/// Each value has a public flag that its property setter raises. The flag starts false and

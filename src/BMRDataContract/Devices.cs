@@ -10,7 +10,7 @@ namespace BMRDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("BMR_Devices", Namespace = "", IsNullable = false)]
-    public class Devices : BMRDataContract.CSMessageBase        
+    public class Devices : AppDataContract.CSMessageBase        
     {
 
         private System.Collections.Generic.List<BMRDataContract.StorageController> storageControllerField;

@@ -1,4 +1,3 @@
-using CVDotNetXMLBase;
 using XmlManagedMsg;
 using System;
 using System.Collections.Generic;

@@ -10,7 +10,7 @@ namespace BMRDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("BMR_Driver", Namespace = "", IsNullable = false)]
-    public class Driver : BMRDataContract.CSMessageBase        
+    public class Driver : AppDataContract.CSMessageBase        
     {
 
         private string serviceField;

@@ -10,7 +10,7 @@ namespace BMRDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("BMR_Drivers", Namespace = "", IsNullable = false)]
-    public class Drivers : BMRDataContract.CSMessageBase        
+    public class Drivers : AppDataContract.CSMessageBase        
     {
 
         private System.Collections.Generic.List<BMRDataContract.Driver> storageDriverField;

@@ -10,7 +10,7 @@ namespace BMRDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("BMR_OneTouchClientData", Namespace = "", IsNullable = false)]
-    public class OneTouchClientData : BMRDataContract.CSMessageBase        
+    public class OneTouchClientData : AppDataContract.CSMessageBase        
     {
 
         private BMRDataContract.Devices devicesField;

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
+using ResponseFileDataContract;
 
 namespace BMRDataContract
 {

@@ -10,7 +10,7 @@ namespace BMRDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("BMR_OneTouchISO", Namespace = "", IsNullable = false)]
-    public class OneTouchISO : BMRDataContract.CSMessageBase        
+    public class OneTouchISO : AppDataContract.CSMessageBase        
     {
 
         private string tagField;

@@ -2,7 +2,6 @@ namespace BelvoLio{
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;
-    using sUtil = CVInfraCommon.SerializerUtils;
     
     
     /// <summary>
@@ -14,7 +13,7 @@ namespace BelvoLio{
     [System.SerializableAttribute()]
     [DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("IXTETEC_VSABLKUnmountVMResp", Namespace="", IsNullable=false)]
-    public class VSABLKUnmountVMResp : CVInfraCommon.CSMessageBase {
+    public class VSABLKUnmountVMResp : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Field ids are grouped by their last decimal digit (fieldId % 10) in every lookup below.

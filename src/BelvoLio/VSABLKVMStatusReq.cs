@@ -2,7 +2,6 @@ namespace BelvoLio{
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;
-    using sUtil = CVInfraCommon.SerializerUtils;
     
     /// <summary>
     /// Request asking for a machine's mount status. It uses the same set-tracking and id-bucket
@@ -11,7 +10,7 @@ namespace BelvoLio{
     [System.SerializableAttribute()]
     [DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("IXTETEC_VSABLKVMStatusReq", Namespace="", IsNullable=false)]
-    public class VSABLKVMStatusReq : CVInfraCommon.CSMessageBase {
+    public class VSABLKVMStatusReq : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// The last digit of each id selects its switch branch: SourceProcess is in bucket 4,

@@ -2,7 +2,6 @@ namespace BelvoLio{
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;
-    using sUtil = CVInfraCommon.SerializerUtils;
     
     /// <summary>
     /// Response to a status request. It uses the same set-tracking and id-bucket scheme. Two fields
@@ -12,7 +11,7 @@ namespace BelvoLio{
     [System.SerializableAttribute()]
     [DataContract()]
     [System.Xml.Serialization.XmlRootAttribute("IXTETEC_VSABLKVMStatusResp", Namespace="", IsNullable=false)]
-    public class VSABLKVMStatusResp : CVInfraCommon.CSMessageBase {
+    public class VSABLKVMStatusResp : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Buckets by last digit: Status 6, displayMsgId 4, MountStatus 7, err 9, Resp 0, message

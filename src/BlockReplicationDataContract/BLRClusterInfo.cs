@@ -122,9 +122,9 @@ namespace BlockReplicationDataContract
 		/// The id passed here names this class to the messaging layer and must stay fixed for peers
 		/// to recognise the type.
 		/// </summary>
-		public override CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Cdef getClassDef()
+		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Cdef("BLRClusterInfo", "BlockReplicationDataContract", 1968498528);
+			return new XmlManagedMsg.Cdef("BLRClusterInfo", "BlockReplicationDataContract", 1968498528);
 		}
 
 		/// <summary>
@@ -252,29 +252,29 @@ namespace BlockReplicationDataContract
 		/// The wire types here, UINT32 for the ids and STRING for moRef and name, must agree with
 		/// the casts in setFieldValue.
 		/// </summary>
-		public override CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			switch (fieldId % 10)
  			{
 			/* Field "vClientId" : FieldId=9094364 */
  			case 4:
 				if (fieldId == 9094364)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("vClientId", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.UINT32, 9094364, false, false);
+					return new XmlManagedMsg.Fdef("vClientId", XmlManagedMsg.PrimitiveType.UINT32, 9094364, false, false);
 				break;
  			/* Field "name" : FieldId=3373707 */
  			case 7:
 				if (fieldId == 3373707)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("name", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
+					return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
 				break;
  			/* Field "instanceId" : FieldId=12831888 */
  			case 8:
 				if (fieldId == 12831888)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("instanceId", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.UINT32, 12831888, false, false);
+					return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UINT32, 12831888, false, false);
 				break;
  			/* Field "moRef" : FieldId=3389329 */
  			case 9:
 				if (fieldId == 3389329)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("moRef", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.STRING, 3389329, false, false);
+					return new XmlManagedMsg.Fdef("moRef", XmlManagedMsg.PrimitiveType.STRING, 3389329, false, false);
 				break;
 			default:
 				return null;
@@ -286,17 +286,17 @@ namespace BlockReplicationDataContract
 		/// Builds a new list on every call in declaration order, and must be kept in step with the
 		/// switches when fields change.
 		/// </summary>
-		public override List<CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef> getAllFields()
+		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
-            List<CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef> fDefList = new List<CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef>();
+            List<XmlManagedMsg.Fdef> fDefList = new List<XmlManagedMsg.Fdef>();
  			/* Field "moRef" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("moRef", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.STRING, 3389329, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("moRef", XmlManagedMsg.PrimitiveType.STRING, 3389329, false, false));
  			/* Field "instanceId" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("instanceId", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.UINT32, 12831888, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.UINT32, 12831888, false, false));
  			/* Field "vClientId" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("vClientId", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.UINT32, 9094364, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("vClientId", XmlManagedMsg.PrimitiveType.UINT32, 9094364, false, false));
  			/* Field "name" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("name", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false));
 			return fDefList;
 		}
 
@@ -304,7 +304,7 @@ namespace BlockReplicationDataContract
 		/// Every field is an XML attribute and a data member. Any other attribute kind or an
 		/// unknown id returns null.
 		/// </summary>
-		public override System.Attribute getFieldAttribute(int fieldId, CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum attributeName)
+		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
 			switch (fieldId % 10)
  			{
@@ -314,10 +314,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -329,10 +329,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -344,10 +344,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -359,10 +359,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -377,17 +377,17 @@ namespace BlockReplicationDataContract
 		/// <summary>
 		/// The root name here must stay the same as the XmlRoot attribute on the class declaration.
 		/// </summary>
-		public override System.Attribute getClassAttribute(CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum attributeName)
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 		{
 			switch(attributeName)
 			{
-			case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.SerializableAttribute:
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new SerializableAttribute();
-			case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 				return new XmlRootAttribute("BlockReplication_BLRClusterInfo") { Namespace = "", IsNullable = false };
 			}
-			if (attributeName == CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.DataContractAttribute)
-				return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataContract();
+			if (attributeName == XmlManagedMsg.AttributeEnum.DataContractAttribute)
+				return new XmlManagedMsg.IMWSDataContract();
 			return null;
 		}
 	}

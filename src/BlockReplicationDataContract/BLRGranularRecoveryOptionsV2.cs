@@ -273,9 +273,9 @@ namespace BlockReplicationDataContract
 		/// id the messaging layer uses for the class and must not change while peers still depend
 		/// on it.
 		/// </summary>
-		public override CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Cdef getClassDef()
+		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Cdef("BLRGranularRecoveryOptionsV2", "BlockReplicationDataContract", 1964185021);
+			return new XmlManagedMsg.Cdef("BLRGranularRecoveryOptionsV2", "BlockReplicationDataContract", 1964185021);
 		}
 
 		/// <summary>
@@ -520,53 +520,53 @@ namespace BlockReplicationDataContract
 		/// must agree with the casts in setFieldValue: rpStoreId is UINT32, useOffPeakSchedule is
 		/// BOOL and rpStoreName is STRING.
 		/// </summary>
-		public override CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			switch (fieldId % 10)
  			{
 			/* Field "ccrpInterval" : FieldId=10702211 */
  			case 1:
 				if (fieldId == 10702211)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("ccrpInterval", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 10702211, false, false);
+					return new XmlManagedMsg.Fdef("ccrpInterval", XmlManagedMsg.PrimitiveType.INT, 10702211, false, false);
  			/* Field "pairCount" : FieldId=1947221 */
 				if (fieldId == 1947221)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("pairCount", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 1947221, false, false);
+					return new XmlManagedMsg.Fdef("pairCount", XmlManagedMsg.PrimitiveType.INT, 1947221, false, false);
 				break;
  			/* Field "rpRetention" : FieldId=11277952 */
  			case 2:
 				if (fieldId == 11277952)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("rpRetention", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 11277952, false, false);
+					return new XmlManagedMsg.Fdef("rpRetention", XmlManagedMsg.PrimitiveType.INT, 11277952, false, false);
  			/* Field "useOffPeakSchedule" : FieldId=4046622 */
 				if (fieldId == 4046622)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("useOffPeakSchedule", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.BOOL, 4046622, false, false);
+					return new XmlManagedMsg.Fdef("useOffPeakSchedule", XmlManagedMsg.PrimitiveType.BOOL, 4046622, false, false);
 				break;
  			/* Field "acrpInterval" : FieldId=4195013 */
  			case 3:
 				if (fieldId == 4195013)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("acrpInterval", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 4195013, false, false);
+					return new XmlManagedMsg.Fdef("acrpInterval", XmlManagedMsg.PrimitiveType.INT, 4195013, false, false);
 				break;
  			/* Field "rpStoreId" : FieldId=15070654 */
  			case 4:
 				if (fieldId == 15070654)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("rpStoreId", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.UINT32, 15070654, false, false);
+					return new XmlManagedMsg.Fdef("rpStoreId", XmlManagedMsg.PrimitiveType.UINT32, 15070654, false, false);
 				break;
  			/* Field "maxRpInterval" : FieldId=10374567 */
  			case 7:
 				if (fieldId == 10374567)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("maxRpInterval", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 10374567, false, false);
+					return new XmlManagedMsg.Fdef("maxRpInterval", XmlManagedMsg.PrimitiveType.INT, 10374567, false, false);
 				break;
  			/* Field "rpStoreName" : FieldId=4310638 */
  			case 8:
 				if (fieldId == 4310638)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("rpStoreName", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.STRING, 4310638, false, false);
+					return new XmlManagedMsg.Fdef("rpStoreName", XmlManagedMsg.PrimitiveType.STRING, 4310638, false, false);
 				break;
  			/* Field "maxRpStoreOfflineTime" : FieldId=10525329 */
  			case 9:
 				if (fieldId == 10525329)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("maxRpStoreOfflineTime", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 10525329, false, false);
+					return new XmlManagedMsg.Fdef("maxRpStoreOfflineTime", XmlManagedMsg.PrimitiveType.INT, 10525329, false, false);
  			/* Field "rpMergeDelay" : FieldId=7322889 */
 				if (fieldId == 7322889)
-					return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("rpMergeDelay", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 7322889, false, false);
+					return new XmlManagedMsg.Fdef("rpMergeDelay", XmlManagedMsg.PrimitiveType.INT, 7322889, false, false);
 				break;
 			default:
 				return null;
@@ -579,29 +579,29 @@ namespace BlockReplicationDataContract
 		/// Builds a new list on each call, in declaration order, covering all ten fields. Any field
 		/// added to the class has to be added here as well as to each switch.
 		/// </summary>
-		public override List<CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef> getAllFields()
+		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
-            List<CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef> fDefList = new List<CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef>();
+            List<XmlManagedMsg.Fdef> fDefList = new List<XmlManagedMsg.Fdef>();
  			/* Field "ccrpInterval" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("ccrpInterval", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 10702211, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("ccrpInterval", XmlManagedMsg.PrimitiveType.INT, 10702211, false, false));
  			/* Field "maxRpStoreOfflineTime" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("maxRpStoreOfflineTime", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 10525329, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("maxRpStoreOfflineTime", XmlManagedMsg.PrimitiveType.INT, 10525329, false, false));
  			/* Field "useOffPeakSchedule" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("useOffPeakSchedule", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.BOOL, 4046622, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("useOffPeakSchedule", XmlManagedMsg.PrimitiveType.BOOL, 4046622, false, false));
  			/* Field "acrpInterval" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("acrpInterval", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 4195013, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("acrpInterval", XmlManagedMsg.PrimitiveType.INT, 4195013, false, false));
  			/* Field "rpMergeDelay" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("rpMergeDelay", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 7322889, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("rpMergeDelay", XmlManagedMsg.PrimitiveType.INT, 7322889, false, false));
  			/* Field "pairCount" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("pairCount", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 1947221, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("pairCount", XmlManagedMsg.PrimitiveType.INT, 1947221, false, false));
  			/* Field "maxRpInterval" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("maxRpInterval", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 10374567, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("maxRpInterval", XmlManagedMsg.PrimitiveType.INT, 10374567, false, false));
  			/* Field "rpStoreId" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("rpStoreId", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.UINT32, 15070654, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("rpStoreId", XmlManagedMsg.PrimitiveType.UINT32, 15070654, false, false));
  			/* Field "rpRetention" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("rpRetention", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.INT, 11277952, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("rpRetention", XmlManagedMsg.PrimitiveType.INT, 11277952, false, false));
  			/* Field "rpStoreName" */
-			fDefList.Add(new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.Fdef("rpStoreName", CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.PrimitiveType.STRING, 4310638, false, false));
+			fDefList.Add(new XmlManagedMsg.Fdef("rpStoreName", XmlManagedMsg.PrimitiveType.STRING, 4310638, false, false));
 			return fDefList;
 		}
 
@@ -609,7 +609,7 @@ namespace BlockReplicationDataContract
 		/// Reports the attributes declared on a field. Every field here is an XML attribute and a
 		/// data member. Any other attribute kind, or an unknown id, gives null.
 		/// </summary>
-		public override System.Attribute getFieldAttribute(int fieldId, CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum attributeName)
+		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
 			switch (fieldId % 10)
  			{
@@ -621,10 +621,10 @@ namespace BlockReplicationDataContract
 					// match on ccrpInterval falls through to the pairCount test below.
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -634,10 +634,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -649,10 +649,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -662,10 +662,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -677,10 +677,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -692,10 +692,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -707,10 +707,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -722,10 +722,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -737,10 +737,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -750,10 +750,10 @@ namespace BlockReplicationDataContract
 				{
 					switch (attributeName)
 					{
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+					case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 						return new XmlAttributeAttribute();
-					case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-						return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataMember();
+					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+						return new XmlManagedMsg.IMWSDataMember();
 					default:
 						return null;
 					}
@@ -770,18 +770,18 @@ namespace BlockReplicationDataContract
 		/// as the declaration above, or the two serialization paths will disagree on the root
 		/// element.
 		/// </summary>
-		public override System.Attribute getClassAttribute(CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum attributeName)
+		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 		{
 			switch(attributeName)
 			{
-			case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.SerializableAttribute:
+			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 				return new SerializableAttribute();
-			case CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
 				return new XmlRootAttribute("BlockReplication_BLRGranularRecoveryOptionsV2") { Namespace = "", IsNullable = false };
 			}
 			// Checked outside the switch. The result is the same as adding it as one more case.
-			if (attributeName == CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.AttributeEnum.DataContractAttribute)
-				return new CVXmlMsgCpp_IMWS_Bindings.XmlManagedMsg.IMWSDataContract();
+			if (attributeName == XmlManagedMsg.AttributeEnum.DataContractAttribute)
+				return new XmlManagedMsg.IMWSDataContract();
 			return null;
 		}
 	}

@@ -8,7 +8,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using ManagedMsg;
 using BlockReplicationDataContract;
 
 using System.Collections.Generic;

@@ -1,13 +1,11 @@
 namespace BlockReplicationDataContract
 {
-    using BlockReplicationMsg;
     using System.Xml.Serialization;
     using System.Collections.Generic;
 
     using System;
     using System.Xml.Schema;
 	
-	using TypeTable;
     using System.Xml;
     using XmlManagedMsg;
     using System.Runtime.Serialization;

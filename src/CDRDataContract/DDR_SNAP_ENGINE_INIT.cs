@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CVDotNetXMLBase;
 
 namespace CDRDataContract
 {

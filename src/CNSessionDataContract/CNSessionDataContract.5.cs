@@ -8,7 +8,7 @@ namespace CNSessionDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_cvsJobNetworkInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class cvsJobNetworkInfo : IMWSShared.CSMessageBase {
+    public class cvsJobNetworkInfo : AppDataContract.CSMessageBase {
 
         private long jobIdField;
 
@@ -311,7 +311,7 @@ namespace CNSessionDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverRefreshScheduleReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CSFailoverRefreshScheduleReq : IMWSShared.CSMessageBase {
+    public class CSFailoverRefreshScheduleReq : AppDataContract.CSMessageBase {
 
         private string clientNameField;
 
@@ -445,7 +445,7 @@ namespace CNSessionDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_CSFailoverRefreshScheduleResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CSFailoverRefreshScheduleResp : IMWSShared.CSMessageBase {
+    public class CSFailoverRefreshScheduleResp : AppDataContract.CSMessageBase {
 
         private bool disableAutoConfigField;
 
@@ -623,7 +623,7 @@ namespace CNSessionDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CNSession_HeartBeatNode", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class HeartBeatNode : IMWSShared.CSMessageBase {
+    public class HeartBeatNode : AppDataContract.CSMessageBase {
 
         private string mangledClientNameField;
 

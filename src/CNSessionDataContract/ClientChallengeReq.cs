@@ -13,7 +13,7 @@ namespace CNSessionDataContract
     [XmlRoot("CNSession_ClientChallengeReq", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class ClientChallengeReq  : CDotNetXmlBase.CSMessageBase {
+    public class ClientChallengeReq  : AppDataContract.CSMessageBase {
         
         private ulong ePlatTypeField;
         

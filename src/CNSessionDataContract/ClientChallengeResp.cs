@@ -12,7 +12,7 @@ namespace CNSessionDataContract
     [XmlRoot("CNSession_ClientChallengeResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class ClientChallengeResp  : CDotNetXmlBase.CSMessageBase {
+    public class ClientChallengeResp  : AppDataContract.CSMessageBase {
         
         private ulong statusField;
         

@@ -1,6 +1,5 @@
 namespace CNSessionDataContract
 {
-    using CvMultilang;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;

@@ -782,7 +782,7 @@ namespace CNSessionDataContract {
                 case 2034974:
                   switch (attributeName)
                   {
-                    case AttributeEnum.XML_ELEMENT_TYPE:
+                    case AttributeEnum.XmlElement:
                       return new XmlElementAttribute("dataBasePathList") { Form = XmlSchemaForm.Unqualified };
                     case AttributeEnum.MANAGED_MSG_LIST_ATTRIBUTE_TYPE:
                       return new XmlManagedMsg.ListAttribute("CNSessionMsg.CvFailoverCommServeDataPath");

@@ -13,7 +13,7 @@ namespace CNSessionDataContract
     [XmlRoot("CNSession_PAbortRequest", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class PAbortRequest  : CDotNetXmlBase.CSMessageBase {
+    public class PAbortRequest  : AppDataContract.CSMessageBase {
         
         private ulong timeField;
         

@@ -14,7 +14,7 @@ namespace CNSessionDataContract
     [XmlRoot("CNSession_RemotePortTypeReq71", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class RemotePortTypeReq71  : CDotNetXmlBase.CSMessageBase {
+    public class RemotePortTypeReq71  : AppDataContract.CSMessageBase {
         
         private ulong portNumber_v6Field;
         

@@ -13,7 +13,7 @@ namespace CNSessionDataContract
     [XmlRoot("CNSession_RemotePortTypeResp71", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class RemotePortTypeResp71  : CDotNetXmlBase.CSMessageBase {
+    public class RemotePortTypeResp71  : AppDataContract.CSMessageBase {
         
         private ulong portNumber_v6Field;
         

@@ -6,7 +6,7 @@ namespace CalviTec {
     [System.Xml.Serialization.XmlRootAttribute("Ida_AutoScaleUpParameters", Namespace="", IsNullable=false)]
     [System.Serializable]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class AutoScaleUpParameters : CalviTec.CSMessageBase {
+    public class AutoScaleUpParameters : AppDataContract.CSMessageBase {
         
         private string minVMTypeField;
         

@@ -675,7 +675,7 @@ namespace CalviTec
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.XmlType:
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("Ida_AzureStackDestinationInfo") { Namespace = "", IsNullable = false };
    	   	   	 		case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();

@@ -1,7 +1,6 @@
 namespace CalviTec
 {
     using System;
-    using XmlRouterWrap;
     using System.Collections.Generic;
     using PrimitiveType = XmlManagedMsg.PrimitiveType;
     using AttributeEnum = XmlManagedMsg.AttributeEnum;

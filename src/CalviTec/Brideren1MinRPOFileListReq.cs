@@ -1,7 +1,6 @@
 #pragma warning disable IDE1006 // Naming Styles
 using System;
 using System.Collections.Generic;
-using CVDotNetBaseServiceContract;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using XmlManagedMsgException;
 
 namespace CalviTec
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;              // for XmlElement, XmlAttribute decorations
 using System.Collections.Generic;
-using Pelvevel.CV_BasicMessages;
 using System.Runtime.Serialization;
 using CommonDataContract;
 using CalviTec;

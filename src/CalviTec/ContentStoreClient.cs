@@ -13,7 +13,7 @@ namespace CalviTec {
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Ida_ContentStoreClient", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ContentStoreClient : CalviTec.CSMessageBase {
+    public class ContentStoreClient : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// This field is nested as a child element, unlike the other two fields, which are

@@ -7,7 +7,6 @@ using System.Xml.Schema;
 namespace CalviTec {
     using CvEntitiesDataContract;
     using XmlManagedMsg;
-    using CVDotNetChannel;
 /// <summary>
 /// Holds up to three optional correlation rule blocks: detection, linked-threat and scan. Each is
 /// set and reported on its own.

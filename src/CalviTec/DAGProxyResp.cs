@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 using CommonDataContract;
-using CVEnumClassLibrary;
 using CvEntitiesDataContract;
-using CVAttributeClassLibrary;
 
 namespace CalviTec {
     /// <summary>

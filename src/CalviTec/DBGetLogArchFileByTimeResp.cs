@@ -206,7 +206,7 @@ namespace CalviTec {
                 case    1: 
                     if (fieldId == 12632001) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Xml: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute("archFiles") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List: 
                                 return new XmlManagedMsg.ListAttribute("IdaMsg.DBLogArchFile");
@@ -218,7 +218,7 @@ namespace CalviTec {
                 case    5: 
                     if (fieldId == 3588185) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Xml: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: 
                                 return new XmlManagedMsg.IMWSDataMember();

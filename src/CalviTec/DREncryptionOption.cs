@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using IMWebServices;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 

@@ -12,7 +12,7 @@ namespace CalviTec {
     [Serializable]
     [XmlRoot("Ida_DumpSweepCacheFileAttrInfo", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DumpSweepCacheFileAttrInfo : CalviTec.CSMessageBase {
+    public class DumpSweepCacheFileAttrInfo : AppDataContract.CSMessageBase {
         /// <summary>
         /// Each private field here is paired with the public flag after it. A new field needs the
         /// same id in every XmlManagedMsg method below.

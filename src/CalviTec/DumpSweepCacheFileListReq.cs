@@ -12,7 +12,7 @@ namespace CalviTec {
     [Serializable]
     [XmlRoot("Ida_DumpSweepCacheFileListReq", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DumpSweepCacheFileListReq : CalviTec.CSMessageBase {
+    public class DumpSweepCacheFileListReq : AppDataContract.CSMessageBase {
         /// <summary>
         /// Each private field here is paired with the public flag declared after it. If you add a
         /// field, add its flag, property, "is...Set" accessor and an entry in every XmlManagedMsg

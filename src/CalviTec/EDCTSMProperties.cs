@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using CVCSMessagingNamespace;
 using XmlManagedMsg;
 
 

@@ -5,9 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using CalviTec;
-using CVLocalizationDotNet;
-using CVDotNetXMLBase;
-using CVDateTime;
 namespace CalviTec
 {
 	[System.SerializableAttribute()]

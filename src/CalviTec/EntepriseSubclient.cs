@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using DbStoreMessages;
 
 namespace CalviTec
 {

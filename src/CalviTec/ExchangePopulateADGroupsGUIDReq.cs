@@ -13,7 +13,7 @@ namespace CalviTec {
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Ida_ExchangePopulateADGroupsGUIDReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ExchangePopulateADGroupsGUIDReq : CalviTec.CSMessageBase {
+    public class ExchangePopulateADGroupsGUIDReq : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// This stays 0 until something assigns it. Only subclientIdFieldSpecified shows whether

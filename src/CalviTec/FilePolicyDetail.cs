@@ -5,7 +5,6 @@ namespace CalviTec
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using CvEntitiesDataContract;
-    using CvDataContractSupportTypes;
     
     
     /// <summary>

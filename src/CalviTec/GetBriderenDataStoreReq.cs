@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using CVDotNetXMLBase;
 
 namespace CalviTec
 {

@@ -10,7 +10,7 @@ namespace CalviTec
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("Ida_SetCloudAppV1PolicyAssociationReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class SetCloudAppV1PolicyAssociationReq : CalviTec.CSMessageBase {
+	public class SetCloudAppV1PolicyAssociationReq : AppDataContract.CSMessageBase {
 		
 		private CalviTec.CloudAppPolicyAssociation cloudAppAssociationField;
 		
@@ -226,7 +226,7 @@ namespace CalviTec
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("Ida_GetCloudAppPolicyAssociationReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
-	public class GetCloudAppPolicyAssociationReq : CalviTec.CSMessageBase {
+	public class GetCloudAppPolicyAssociationReq : AppDataContract.CSMessageBase {
 		
 		private CalviTec.PagingInfo pagingInfoField;
 		

@@ -12,7 +12,7 @@ namespace CalviTec {
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetContentStoreClientsReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetContentStoreClientsReq : CalviTec.CSMessageBase {
+    public class GetContentStoreClientsReq : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// False is both the default and a valid choice. The Specified flag tells them apart.

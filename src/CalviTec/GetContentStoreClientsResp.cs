@@ -12,7 +12,7 @@ namespace CalviTec {
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetContentStoreClientsResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetContentStoreClientsResp : CalviTec.CSMessageBase {
+    public class GetContentStoreClientsResp : AppDataContract.CSMessageBase {
 
         private System.Collections.Generic.List<ContentStoreClient> contentStoreClientsField;
 

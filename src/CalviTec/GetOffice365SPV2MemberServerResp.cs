@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CvEntitiesMsg;
 using CvEntitiesDataContract;
 namespace CalviTec {
 #pragma warning disable CS1591

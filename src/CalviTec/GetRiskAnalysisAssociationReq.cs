@@ -5,7 +5,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetRiskAnalysisAssociationReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetRiskAnalysisAssociationReq : CalviTec.CSMessageBase {
+    public class GetRiskAnalysisAssociationReq : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// 0 when unset. issubclientIdSet tells an unset value from a real 0.

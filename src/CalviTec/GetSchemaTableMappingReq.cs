@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using CvEntities;
 using XmlManagedMsg;
 using CommonDataContract;
 using CvEntitiesDataContract;

@@ -17,7 +17,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_HyperVDestinationInfo", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class HyperVDestinationInfo : CalviTec.CSMessageBase {
+    public class HyperVDestinationInfo : AppDataContract.CSMessageBase {
         /// <summary>
         /// Each private field is paired with a public Specified flag. The flags are public fields,
         /// so code can also set or clear them directly without going through the property.

@@ -13,7 +13,7 @@ namespace CalviTec {
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Ida_ItemToDeleteFromMbx", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ItemToDeleteFromMbx : CalviTec.CSMessageBase {
+    public class ItemToDeleteFromMbx : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Null is a legitimate value here. Whether the field was set is tracked separately in

@@ -13,7 +13,7 @@ namespace CalviTec {
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Ida_ItemsToDeleteFromMbx", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ItemsToDeleteFromMbx : CalviTec.CSMessageBase {
+    public class ItemsToDeleteFromMbx : AppDataContract.CSMessageBase {
 
         private System.Collections.Generic.List<ItemToDeleteFromMbx> listOfItemsToDeleteFromMbxField;
 

@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CVFormatServices;
-using CVCommonLib;
 using XmlManagedMsg;
-using CVDataContractUtil;
 using System.Runtime.Serialization;
-using QUASARVirtualDiskDcOps;
 using System.Security;
 using System.Runtime.CompilerServices;
 

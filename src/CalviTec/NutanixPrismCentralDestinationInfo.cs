@@ -14,7 +14,7 @@ namespace CalviTec {
     [System.Xml.Serialization.XmlRootAttribute("Ida_NutanixPrismCentralDestinationInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class NutanixPrismCentralDestinationInfo : CalviTec.CSMessageBase {
+    public class NutanixPrismCentralDestinationInfo : AppDataContract.CSMessageBase {
         
         private string storageContainerField;
 

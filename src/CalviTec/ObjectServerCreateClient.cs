@@ -1,4 +1,3 @@
-using CvDotNetXMLBase;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -10,7 +10,7 @@ namespace CalviTec {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_OpenstackDestinationInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class OpenstackDestinationInfo : global::CalviTec.CSMessageBase
+    public class OpenstackDestinationInfo : AppDataContract.CSMessageBase
     {
         
         private string newInstanceNameField;

@@ -3,8 +3,6 @@ namespace CalviTec {
     using System;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using cvxmlsdk;
-    using cvxmlsdk.cvxml;
     using System.Runtime.Serialization;
 
 /// <summary>

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.Serialization;
 using System.Xml;
 using XmlManagedMsg;
-using DbStoreMessages;
 using System.Xml.Serialization;
 
 namespace CalviTec

@@ -7,7 +7,6 @@ using System.Xml.Schema;
 namespace CalviTec {
     using CvEntitiesDataContract;
     using XmlManagedMsg;
-    using CVDotNetChannel;
 /// <summary>
 /// Request to run correlation analysis for one plan and one rule type. Each field pairs with a
 /// Specified flag that records whether it was ever assigned, so an unset zero planId is told apart

@@ -7,7 +7,6 @@ using System.Xml.Schema;
 namespace CalviTec {
     using CvEntitiesDataContract;
     using XmlManagedMsg;
-    using CVDotNetChannel;
 /// <summary>
 /// Reply to the analysis request; it carries only an optional error block.
 /// </summary>

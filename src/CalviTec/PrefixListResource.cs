@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using CVTypedValueDotNet;
 using System.Runtime.Serialization;
 
 namespace CalviTec

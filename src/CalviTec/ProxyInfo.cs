@@ -6,7 +6,7 @@ namespace CalviTec {
     [System.Xml.Serialization.XmlRootAttribute("Ida_ProxyInfo", Namespace="", IsNullable=false)]
     [System.Serializable]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class ProxyInfo : CalviTec.CSMessageBase {
+    public class ProxyInfo : AppDataContract.CSMessageBase {
         
         private string hostNameField;
         

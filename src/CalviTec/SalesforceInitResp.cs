@@ -3,7 +3,6 @@ namespace CalviTec
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using CVIMWSMessage;
     using CommonDataContract;
     using CalviTec;
     

@@ -1,4 +1,3 @@
-using CvDotNetXmlBase;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

@@ -59,12 +59,12 @@ namespace CalviTec {
             set { }
         }
         
-        private CalviTec.CvEntitiesDataContract.SubClientEntity subclientEntityField;
+        private CvEntitiesDataContract.SubClientEntity subclientEntityField;
         public bool subclientEntityFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CalviTec.CvEntitiesDataContract.SubClientEntity subclientEntity {
+        public CvEntitiesDataContract.SubClientEntity subclientEntity {
             get { return subclientEntityField; }
             set { subclientEntityField = value; subclientEntityFieldSpecified = true; }
         }
@@ -109,12 +109,12 @@ namespace CalviTec {
             set { }
         }
         
-        private CalviTec.CvEntitiesDataContract.PlanEntity planField;
+        private CvEntitiesDataContract.PlanEntity planField;
         public bool planFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CalviTec.CvEntitiesDataContract.PlanEntity plan {
+        public CvEntitiesDataContract.PlanEntity plan {
             get { return planField; }
             set { planField = value; planFieldSpecified = true; }
         }
@@ -169,7 +169,7 @@ namespace CalviTec {
                     if(fieldId == 8052174)
                     {
                         if (subclientEntity == null ) { //If this is not set then set it to a empty one
-                            fieldValue = new CalviTec.CvEntitiesDataContract.SubClientEntity();
+                            fieldValue = new CvEntitiesDataContract.SubClientEntity();
                             return false;
                         }
                         fieldValue = this.subclientEntity;
@@ -180,7 +180,7 @@ namespace CalviTec {
                     if(fieldId == 3443497)
                     {
                         if (plan == null ) { //If this is not set then set it to a empty one
-                            fieldValue = new CalviTec.CvEntitiesDataContract.PlanEntity();
+                            fieldValue = new CvEntitiesDataContract.PlanEntity();
                             return false;
                         }
                         fieldValue = this.plan;
@@ -253,14 +253,14 @@ namespace CalviTec {
                         }
                     if(fieldId == 8052174)
                     {
-                        this.subclientEntity = (CalviTec.CvEntitiesDataContract.SubClientEntity)fieldValue;
+                        this.subclientEntity = (CvEntitiesDataContract.SubClientEntity)fieldValue;
                         return;
                         }
                     break;
                 case 7:
                     if(fieldId == 3443497)
                     {
-                        this.plan = (CalviTec.CvEntitiesDataContract.PlanEntity)fieldValue;
+                        this.plan = (CvEntitiesDataContract.PlanEntity)fieldValue;
                         return;
                         }
                     break;

@@ -7,7 +7,6 @@ using System.Xml.Schema;
 namespace CalviTec {
     using CvEntitiesDataContract;
     using XmlManagedMsg;
-    using CVDotNetChannel;
 /// <summary>
 /// Nodes to check, given either as a list of clients or as a client group. Both may be set, and
 /// nothing here makes them exclusive.

@@ -7,7 +7,6 @@ using System.Xml.Schema;
 namespace CalviTec {
     using CvEntitiesDataContract;
     using XmlManagedMsg;
-    using CVDotNetChannel;
 /// <summary>
 /// Scan rule settings: an age window given by minDays and maxDays, plus whether to use the last job
 /// status. Nothing here checks that minDays is at most maxDays or that either is non-negative.

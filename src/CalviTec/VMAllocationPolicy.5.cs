@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml.Schema;
-using NorroFenDataContract;
 using CommonDataContract;
 
 namespace CalviTec

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using CvEntitiesMsg;
-using IdaMsg;
 using XmlManagedMsg;
 
 namespace CalviTec

@@ -6,7 +6,7 @@ namespace CalviTec
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_Volume", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Volume : CalviTec.CSMessageBase 
+    public class Volume : AppDataContract.CSMessageBase 
     {
         
         /// <summary>

@@ -3,9 +3,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 namespace CommonDataContract {
-  using CvMsgsComponent;
-  using TargetDataContract;
-  using RequestResponseDataContract;
 
     /// <summary>
     /// Flag message listing Unix platforms. Each bool property pairs with a public "FieldSpecified"

@@ -12,7 +12,7 @@ namespace CommonDataContract {
     [System.Xml.Serialization.XmlRootAttribute(ElementName="Common_SessionInfo"
         , Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class SessionInfo : XmlManagedMsg.statics.CSMessageBase {
+    public class SessionInfo : AppDataContract.CSMessageBase {
         
         private uint clientIdField;
         
@@ -543,7 +543,7 @@ namespace CommonDataContract {
     [System.Xml.Serialization.XmlRootAttribute(ElementName="Common_Script"
         , Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class Script : XmlManagedMsg.statics.CSMessageBase {
+    public class Script : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// This initial value applies when mode is never assigned, but modeFieldSpecified stays

@@ -1,4 +1,3 @@
-using CVBaseDataContract;
 using System;
 using System.Collections.Generic;
 

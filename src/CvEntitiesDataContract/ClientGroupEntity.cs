@@ -854,7 +854,7 @@ namespace CvEntitiesDataContract {
                 {
                     switch (attributeName)
                     {
-                   case AttributeEnum.Xml :
+                   case AttributeEnum.XmlElement :
                         // The element name "tags" is given here because it is the only element
                         // with an explicit name in its declaration.
                         return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -912,7 +912,7 @@ namespace CvEntitiesDataContract {
                 {
                     switch (attributeName)
                     {
-                   case AttributeEnum.Xml :
+                   case AttributeEnum.XmlElement :
                         return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                    case AttributeEnum.IMWSDataMember :
                         return new XmlManagedMsg.IMWSDataMember();
@@ -941,7 +941,7 @@ namespace CvEntitiesDataContract {
                 {
                     switch (attributeName)
                     {
-                   case AttributeEnum.Xml :
+                   case AttributeEnum.XmlElement :
                         return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                    case AttributeEnum.IMWSDataMember :
                         return new XmlManagedMsg.IMWSDataMember();
@@ -953,7 +953,7 @@ namespace CvEntitiesDataContract {
                 {
                     switch (attributeName)
                     {
-                    case AttributeEnum.Xml:
+                    case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();

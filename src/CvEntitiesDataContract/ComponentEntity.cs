@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using XmlManagedUtils;
 
 
 namespace CvEntitiesDataContract {

@@ -981,7 +981,7 @@ namespace CvEntitiesDataContract
             {
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XML_MSG:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("CvEntities_CustomEntity") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.IMWS_DataContract:
                     return new XmlManagedMsg.IMWSDataContract();

@@ -562,8 +562,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 16493710:
@@ -576,8 +574,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 3552281:
@@ -592,8 +588,6 @@ namespace CvEntitiesDataContract {
                     return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 14146502:
@@ -606,8 +600,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 12041062:
@@ -620,8 +612,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 16683152:
@@ -634,8 +624,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 16304203:
@@ -648,8 +636,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 9835313:
@@ -662,8 +648,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 13627015:
@@ -676,8 +660,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 12311315:
@@ -690,8 +672,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 4872226:
@@ -704,8 +684,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
                 case 2199177:
@@ -718,8 +696,6 @@ namespace CvEntitiesDataContract {
                     break;
                     case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                     return new XmlManagedMsg.IMWSDataMember();
-                    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                    break;
                 }
                 break;
             }
@@ -738,8 +714,6 @@ namespace CvEntitiesDataContract {
                 case XmlManagedMsg.AttributeEnum.LIST:
                 break;
                 case XmlManagedMsg.AttributeEnum.DATAMEMBER:
-                break;
-                case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                 break;
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                 return new System.SerializableAttribute();

@@ -5,7 +5,6 @@ namespace CvEntitiesDataContract
     using System.Xml.Serialization;
     using System.Xml;
     using System.Xml.Schema;
-    using CVDotNetBaseMessage;
     using XmlManagedMsg;
     
     /// <summary>

@@ -5,9 +5,6 @@ using System.Collections.Generic;
 
 namespace CvEntitiesDataContract
 {
-	[Serializable]
-	[XmlRootAttribute("CvEntities_GenericEntity", Namespace = "", IsNullable = false)]
-	[System.Runtime.Serialization.DataContract]
 	public partial class GenericEntity : CSMessageBase
 	{
 		/// <summary>

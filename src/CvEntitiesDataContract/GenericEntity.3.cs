@@ -1,4 +1,3 @@
-using Microsoft.CVDataContracts.Base;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -6,9 +5,6 @@ namespace CvEntitiesDataContract
 {
     #region exported classes
 
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("CvEntities_GenericEntity", Namespace = "", IsNullable = false)]
-    [DataContract]
     public partial class GenericEntity : CSMessageBase
     {
 

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CvXmlMessage;
 
 namespace CvEntitiesDataContract
 {

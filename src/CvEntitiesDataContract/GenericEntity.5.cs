@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CvDotNetXMLBase;
 
 namespace CvEntitiesDataContract
 {

@@ -3,9 +3,6 @@ namespace CvEntitiesDataContract {
     using System;
     using System.Runtime.Serialization;
     
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("CvEntities_GenericEntity", Namespace="", IsNullable=false)]
-    [DataContractAttribute()]
     public partial class GenericEntity : CSMessageBase
     {
         /// <summary>

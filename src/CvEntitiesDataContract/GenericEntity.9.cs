@@ -12,9 +12,6 @@ namespace CvEntitiesDataContract
     /// <summary>
     /// GenericEntity message.
     /// </summary>
-    [Serializable]
-    [XmlRoot(ElementName = "CvEntities_GenericEntity", Namespace = "", IsNullable = false)]
-    [DataContract]
     public partial class GenericEntity : CSMessageBase
     {
         /// <summary>

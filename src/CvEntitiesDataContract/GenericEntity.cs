@@ -3,8 +3,6 @@ using XmlManagedMsg;
 namespace CvEntitiesDataContract
 {
     using System.Xml.Serialization;
-    using CvBaseMessagesDataContract;
-    using CVXMLParser;
     using System;
 
     [System.SerializableAttribute()]

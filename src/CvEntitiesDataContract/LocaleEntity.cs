@@ -1,12 +1,8 @@
-using AitCustomAttributes;
 using System;
 using System.Collections.Generic;
-using CVDefinitions;
-using CvConst;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlNodeInfo;
 
 namespace CvEntitiesDataContract
 {

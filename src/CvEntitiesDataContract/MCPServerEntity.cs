@@ -681,7 +681,7 @@ namespace CvEntitiesDataContract {
                     // This must match the XmlRootAttribute on the class, so that the generic path
                     // and XmlSerializer use the same root element name.
                     return new System.Xml.Serialization.XmlRootAttribute("CvEntities_MCPServerEntity") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.XnmIMDC:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
             }
             return null;

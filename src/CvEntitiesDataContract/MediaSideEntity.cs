@@ -661,7 +661,7 @@ public class MediaSideEntity : CSMessageBase {
                 {
                     switch(attributeName)
                     {
-                        case AttributeEnum.Xml:             return new XmlElementAttribute
+                        case AttributeEnum.XmlElement:             return new XmlElementAttribute
                                                                 { ElementName = "tags", Form = XmlSchemaForm.Unqualified };
                         // The list element type named here differs in namespace from the
                         // ListAttribute on the tags property.
@@ -705,7 +705,7 @@ public class MediaSideEntity : CSMessageBase {
                 {
                     switch(attributeName)
                     {
-                        case AttributeEnum.Xml:             return new XmlElementAttribute
+                        case AttributeEnum.XmlElement:             return new XmlElementAttribute
                                                                 { Form = XmlSchemaForm.Unqualified};
                         case AttributeEnum.IMWSDataMember:  return new IMWSDataMember();
                         default :                           return null;
@@ -717,7 +717,7 @@ public class MediaSideEntity : CSMessageBase {
                 {
                     switch(attributeName)
                     {
-                        case AttributeEnum.Xml:             return new XmlElementAttribute
+                        case AttributeEnum.XmlElement:             return new XmlElementAttribute
                                                                 { Form = XmlSchemaForm.Unqualified};
                         case AttributeEnum.IMWSDataMember:  return new IMWSDataMember();
                         default :                           return null;
@@ -727,7 +727,7 @@ public class MediaSideEntity : CSMessageBase {
                 {
                     switch(attributeName)
                     {
-                        case AttributeEnum.Xml:             return new XmlElementAttribute
+                        case AttributeEnum.XmlElement:             return new XmlElementAttribute
                                                                 { Form = XmlSchemaForm.Unqualified};
                         case AttributeEnum.IMWSDataMember:  return new IMWSDataMember();
                         default :                           return null;

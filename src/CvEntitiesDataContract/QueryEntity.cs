@@ -900,7 +900,7 @@ namespace CvEntitiesDataContract
                       {
                         return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }
@@ -924,7 +924,7 @@ namespace CvEntitiesDataContract
                       {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }
@@ -952,7 +952,7 @@ namespace CvEntitiesDataContract
                       {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }
@@ -970,7 +970,7 @@ namespace CvEntitiesDataContract
                       {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }
@@ -998,7 +998,7 @@ namespace CvEntitiesDataContract
                       {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }
@@ -1019,7 +1019,7 @@ namespace CvEntitiesDataContract
                           Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                         };
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }
@@ -1037,7 +1037,7 @@ namespace CvEntitiesDataContract
                       {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }
@@ -1068,7 +1068,7 @@ namespace CvEntitiesDataContract
                           Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                         };
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }
@@ -1089,7 +1089,7 @@ namespace CvEntitiesDataContract
                           Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                         };
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }
@@ -1117,7 +1117,7 @@ namespace CvEntitiesDataContract
                       {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }
@@ -1145,7 +1145,7 @@ namespace CvEntitiesDataContract
                       {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                       }
-                    case XmlManagedMsg.AttributeEnum.DATA_CONTRACT:
+                    case XmlManagedMsg.AttributeEnum.DataMember:
                       {
                         return new XmlManagedMsg.IMWSDataMember();
                       }

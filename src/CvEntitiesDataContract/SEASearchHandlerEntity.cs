@@ -611,7 +611,7 @@ namespace CvEntitiesDataContract {
                                     // metadata-driven serialization would name the element
                                     // differently from XmlSerializer.
                                     return new System.Xml.Serialization.XmlElementAttribute("tags") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case XmlManagedMsg.AttributeEnum.ManagedAttribute:
+                                case XmlManagedMsg.AttributeEnum.ListAttribute:
                                     return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                                 case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                                     // DataMemberAttribute requests are answered with the

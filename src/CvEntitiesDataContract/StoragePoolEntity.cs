@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using CvIMWSBaseDataContractStandard;
 
 
 namespace CvEntitiesDataContract

@@ -910,7 +910,7 @@ namespace CvEntitiesDataContract
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.serializable: return new SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.xmlType: return new XmlRootAttribute("CvEntities_SubclientPolicyEntity") { Namespace = "", IsNullable = false };
+                case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("CvEntities_SubclientPolicyEntity") { Namespace = "", IsNullable = false };
             }
             if (attributeName == XmlManagedMsg.AttributeEnum.dataContract)
                 return new XmlManagedMsg.IMWSDataContract();

@@ -819,7 +819,7 @@ namespace CvEntitiesDataContract {
                             // LIST_ATTRIBUTE is answered only for tags, because it is the only
                             // list field.
                             case XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
-                                return new XmlManagedMsg.List("CvEntitiesMsg.Tag");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTRIBUTE:
                                 return new XmlManagedMsg.IMWSDataMember();
 						}

@@ -7,7 +7,7 @@ namespace CvEntitiesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CvEntities_WorkflowEntity", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class WorkflowEntity : CvEntitiesDataContract.CSMessageBase {
+    public class WorkflowEntity : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Each value below pairs a private backing field with a public Specified flag. The

@@ -12,7 +12,7 @@ namespace CymeFen {
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VVMMemoryPerformanceInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract]
-    public class VVMMemoryPerformanceInfo : global::CSMessageBase {
+    public class VVMMemoryPerformanceInfo : AppDataContract.CSMessageBase {
         private List<VMPerfMemory> memoryField;
         
         /// <summary>
@@ -198,7 +198,7 @@ namespace CymeFen {
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VVMNetworkPerformanceInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract]
-    public class VVMNetworkPerformanceInfo : global::CSMessageBase {
+    public class VVMNetworkPerformanceInfo : AppDataContract.CSMessageBase {
         private List<VMPerfNetwork> networkField;
         
         /// <summary>
@@ -359,7 +359,7 @@ namespace CymeFen {
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VVMSystemPerformanceInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract]
-    public class VVMSystemPerformanceInfo : global::CSMessageBase {
+    public class VVMSystemPerformanceInfo : AppDataContract.CSMessageBase {
         private List<VMPerfSystem> systemField;
         
         /// <summary>

@@ -376,7 +376,7 @@ namespace CymeFen
             switch (attributeName)
             {        
                 case AttributeEnum.xmlSerializable: return new System.SerializableAttribute();
-                case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlRootAttribute("LANBETECServer_DockerProperties") { Namespace = "", IsNullable = false};
+                case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("LANBETECServer_DockerProperties") { Namespace = "", IsNullable = false};
                 case AttributeEnum.dataContract: return new IMWSDataContract();
             
                 default: break;

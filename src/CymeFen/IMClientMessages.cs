@@ -1,8 +1,5 @@
 using System;
 using XmlManagedMsg;
-using XmlManagedMsg._Fields;
-using XmlManagedMsg._Fdefs;
-using XmlManagedMsg._Cdefs;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ namespace CymeFen {
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
 	using XmlManagedMsg;
-	using XmlManagedMsg.Json;
 	using System.Runtime.Serialization;
 
 	/// <summary>

@@ -1189,7 +1189,7 @@ namespace CymeFen
                 // switch.
                 switch (attributeName)
                 {
-            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                     // Requests for the element attribute return XmlAttributeAttribute, matching
                     // how the properties are declared.
                     return new XmlAttributeAttribute() {  };

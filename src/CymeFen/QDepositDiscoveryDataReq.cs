@@ -1,6 +1,5 @@
 namespace CymeFen {
     using System;
-    using MELROVAN.DataContractBase;
     using System.Runtime.Serialization;
     
     

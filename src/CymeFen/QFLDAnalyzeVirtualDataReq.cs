@@ -4,10 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Xml;
-using Omdss;
-using Omdss.DotNetBase;
-using Omdss.Protocol;
-using Omdss.XmlManagedMsg;
+using XmlManagedMsg;
 
 namespace CymeFen {
 /// <summary>

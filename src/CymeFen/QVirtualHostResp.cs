@@ -4,8 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using QCFPrincipal;
-using QVEnCommon;
 
 namespace CymeFen
 {

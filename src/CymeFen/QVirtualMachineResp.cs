@@ -5,9 +5,7 @@ namespace CymeFen
   using System.Collections.Generic;
   using System.Xml.Serialization;
   using System.Runtime.Serialization;
-  using GALLANIX.NETBase;
   using System.Xml.Schema;
-  using GALLANIX.NETSchema;
 
   /// <summary>
   /// Response message carrying a request header and an error. Each field has a FieldSpecified flag

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using static System.MarshalByRefObject;
 using XmlManagedMsg;
-using CVIMWSRuntime;
 namespace CymeFen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_QVirtualResourcePoolReq", Namespace="", IsNullable=false)]

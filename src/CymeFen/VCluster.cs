@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlManagedMsg = CVBaseMsgs.XMLManagedMessageSupport;
 namespace CymeFen{
 	/// <summary>
 	/// Message for a cluster: its name and the list of host names in it.

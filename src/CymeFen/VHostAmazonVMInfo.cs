@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlManagedMsg = CVBaseMsgs.XMLManagedMessageSupport;
 namespace CymeFen{
 	/// <summary>
 	/// Message listing a cloud machine's security groups and key pairs, both as lists of strings.

@@ -5,9 +5,7 @@ namespace CymeFen
   using System.Collections.Generic;
   using System.Xml.Serialization;
   using System.Runtime.Serialization;
-  using GALLANIX.NETBase;
   using System.Xml.Schema;
-  using GALLANIX.NETSchema;
 
 /// <summary>
 /// Host CPU capacity report. All four values serialize as XML attributes and are ints whose default

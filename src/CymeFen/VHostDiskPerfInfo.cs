@@ -5,9 +5,7 @@ namespace CymeFen
   using System.Collections.Generic;
   using System.Xml.Serialization;
   using System.Runtime.Serialization;
-  using GALLANIX.NETBase;
   using System.Xml.Schema;
-  using GALLANIX.NETSchema;
 
 /// <summary>
 /// Per-disk performance report; it holds the repeated "disk" elements, one VHostPerfDisk each.

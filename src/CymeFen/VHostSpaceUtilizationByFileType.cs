@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlManagedMsg = CVBaseMsgs.XMLManagedMessageSupport;
 namespace CymeFen{
 	/// <summary>
 	/// Message for a host's disk space split by file type. Each value has a Specified flag that

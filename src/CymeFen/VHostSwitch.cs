@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml;
-using CVDotNetXMLBase;
 using XmlManagedMsg;
 
 namespace CymeFen {

@@ -194,7 +194,7 @@ namespace CymeFen {
             switch (attributeName) {
                    case XmlManagedMsg.AttributeEnum.SerializableTag:
                         return new System.SerializableAttribute();
-                   case XmlManagedMsg.AttributeEnum.XmlType:
+                   case XmlManagedMsg.AttributeEnum.XmlRoot:
                         // This must match the class's own XmlRoot attribute so the messaging layer
                         // and the XML serializer use the same root name.
                         return new System.Xml.Serialization.XmlRootAttribute( "LANBETECServer_VScsiController") { Namespace="", IsNullable=false };

@@ -10,7 +10,7 @@ namespace CymeFen {
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VVMDiskUsage", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract]
-    public class VVMDiskUsage : global::CSMessageBase {
+    public class VVMDiskUsage : AppDataContract.CSMessageBase {
         private long notSharedStorageField;
         
         /// <summary>

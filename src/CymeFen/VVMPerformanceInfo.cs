@@ -10,7 +10,7 @@ namespace CymeFen {
     [System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VVMPerformanceInfo", Namespace="", IsNullable=false)]
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract]
-    public class VVMPerformanceInfo : global::CSMessageBase {
+    public class VVMPerformanceInfo : AppDataContract.CSMessageBase {
         private VVMMemoryPerformanceInfo memInfoField;
         
         /// <summary>

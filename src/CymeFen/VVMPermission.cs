@@ -11,7 +11,7 @@ namespace CymeFen {
 	[System.SerializableAttribute()]
 	[XmlRoot("LANBETECServer_VVMPermission", Namespace="", IsNullable=false)]
 	[DataContract]
-	public partial class VVMPermission : CymeFen.CSMessageBase {
+	public partial class VVMPermission : AppDataContract.CSMessageBase {
 		/// <summary>
 		/// The list is exposed as is. Changing its elements does not touch
 		/// permissionsFieldSpecified; only assigning the property does.

@@ -11,7 +11,7 @@ namespace CymeFen {
 	[System.SerializableAttribute()]
 	[XmlRoot("LANBETECServer_VVMPermissionInfo", Namespace="", IsNullable=false)]
 	[DataContract]
-	public partial class VVMPermissionInfo : CymeFen.CSMessageBase {
+	public partial class VVMPermissionInfo : AppDataContract.CSMessageBase {
 		
 		/// <summary>
 		/// Nests a whole VVMRolesInfo message, so a missing rolesInfo and an empty roles list are

@@ -11,7 +11,7 @@ namespace CymeFen {
 	[System.SerializableAttribute()]
 	[XmlRoot("LANBETECServer_VVMRolesInfo", Namespace="", IsNullable=false)]
 	[DataContract]
-	public partial class VVMRolesInfo : CymeFen.CSMessageBase {	
+	public partial class VVMRolesInfo : AppDataContract.CSMessageBase {	
 		/// <summary>
 		/// Uses the same pattern as VVMPermission.permissions: the Specified flag follows
 		/// assignments to the property, not changes to the list's contents.

@@ -10,7 +10,7 @@ namespace CymeFen {
 	[System.SerializableAttribute()]
 	[XmlRoot("LANBETECServer_VVMStorageViewInfo", Namespace="", IsNullable=false)]
 	[DataContract]
-	public partial class VVMStorageViewInfo : CymeFen.CSMessageBase {
+	public partial class VVMStorageViewInfo : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Assigning any value through the nasMountInfo setter, null included, also sets

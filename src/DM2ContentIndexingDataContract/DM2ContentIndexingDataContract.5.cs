@@ -273,7 +273,7 @@ namespace DM2ContentIndexingDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XMLElement:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLRoot:
                     // Root name, empty namespace and IsNullable must stay identical to the XmlRoot
@@ -465,7 +465,7 @@ namespace DM2ContentIndexingDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XMLElement:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ClientErrLogReq"){Namespace = "", IsNullable = false};
@@ -1046,7 +1046,7 @@ namespace DM2ContentIndexingDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XMLElement:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XMLRoot:
                     // Root name, empty namespace and IsNullable must match the XmlRoot attribute

@@ -736,7 +736,7 @@ namespace DM2ContentIndexingDataContract {
                     }
                     if (fieldId == 5552626) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLSERIALIZERATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("dayOfTheWeek") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.LISTATTRIBUTE:
                                 // The list type name here uses a different namespace from the

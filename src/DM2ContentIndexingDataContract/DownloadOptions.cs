@@ -223,7 +223,7 @@ namespace DM2ContentIndexingDataContract {
 							switch (attributeName) {
 								// Every field maps to an XML attribute, matching the XmlAttribute
 								// on each property, rather than to a child element.
-								case AttributeEnum.XmlElementName:{return new XmlAttributeAttribute();}
+								case AttributeEnum.XmlAttribute:{return new XmlAttributeAttribute();}
 								case AttributeEnum.DataMember: {return new IMWSDataMember();}
 							}
 						}
@@ -235,7 +235,7 @@ namespace DM2ContentIndexingDataContract {
 					switch (fieldId) {
 						case 1534114:{
 							switch (attributeName) {
-								case AttributeEnum.XmlElementName:{return new XmlAttributeAttribute();}
+								case AttributeEnum.XmlAttribute:{return new XmlAttributeAttribute();}
 								case AttributeEnum.DataMember: {return new IMWSDataMember();}
 							}
 						}
@@ -247,7 +247,7 @@ namespace DM2ContentIndexingDataContract {
 					switch (fieldId) {
 						case 838065:{
 							switch (attributeName) {
-								case AttributeEnum.XmlElementName:{return new XmlAttributeAttribute();}
+								case AttributeEnum.XmlAttribute:{return new XmlAttributeAttribute();}
 								case AttributeEnum.DataMember: {return new IMWSDataMember();}
 							}
 						}
@@ -259,7 +259,7 @@ namespace DM2ContentIndexingDataContract {
 					switch (fieldId) {
 						case 10015706:{
 							switch (attributeName) {
-								case AttributeEnum.XmlElementName:{return new XmlAttributeAttribute();}
+								case AttributeEnum.XmlAttribute:{return new XmlAttributeAttribute();}
 								case AttributeEnum.DataMember: {return new IMWSDataMember();}
 							}
 						}
@@ -271,7 +271,7 @@ namespace DM2ContentIndexingDataContract {
 					switch (fieldId) {
 						case 2807267:{
 							switch (attributeName) {
-								case AttributeEnum.XmlElementName:{return new XmlAttributeAttribute();}
+								case AttributeEnum.XmlAttribute:{return new XmlAttributeAttribute();}
 								case AttributeEnum.DataMember: {return new IMWSDataMember();}
 							}
 						}

@@ -329,7 +329,7 @@ return new XmlManagedMsg.Cdef("IGAppMgrAnalyticsPermissionCheckReq","DM2ContentI
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: {
+                case XmlManagedMsg.AttributeEnum.Serializable: {
                     return new System.SerializableAttribute();
                     }
                 case XmlManagedMsg.AttributeEnum.XROOT_ATTRIBUTE: {

@@ -282,7 +282,7 @@ return new XmlManagedMsg.Cdef("IGAppMgrArchChunkInfoList","DM2ContentIndexingDat
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: {
+                case XmlManagedMsg.AttributeEnum.Serializable: {
                     return new System.SerializableAttribute();
                     }
                 case XmlManagedMsg.AttributeEnum.XROOT_ATTRIBUTE: {

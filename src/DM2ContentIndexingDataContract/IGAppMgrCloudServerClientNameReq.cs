@@ -204,7 +204,7 @@ return new XmlManagedMsg.Cdef("IGAppMgrCloudServerClientNameReq","DM2ContentInde
         }
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE: {
+                case XmlManagedMsg.AttributeEnum.Serializable: {
                     return new System.SerializableAttribute();
                     }
                 case XmlManagedMsg.AttributeEnum.XROOT_ATTRIBUTE: {

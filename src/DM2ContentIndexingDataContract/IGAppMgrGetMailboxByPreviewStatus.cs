@@ -241,7 +241,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }
@@ -249,7 +249,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }
@@ -259,7 +259,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }

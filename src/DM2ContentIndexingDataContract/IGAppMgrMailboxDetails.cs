@@ -468,7 +468,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }
@@ -478,7 +478,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }
@@ -488,7 +488,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }
@@ -498,7 +498,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }
@@ -506,7 +506,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }
@@ -516,7 +516,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }
@@ -526,7 +526,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }

@@ -261,7 +261,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }
@@ -271,7 +271,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.XmlSerializableAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.ImwsDataMemberAttribute: return new IMWSDataMember();
                         }
                     }

@@ -368,7 +368,7 @@ namespace DM2ContentIndexingDataContract
 			{
 				case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute(  );
 				case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute(){ ElementName = "DM2ContentIndexing_NASClientAggregate", Namespace = "", IsNullable = false };
-				case XmlManagedMsg.AttributeEnum.IMWSMessage: return new XmlManagedMsg.IMWSDataContract (  );
+				case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract (  );
 				default: return null;
 			}
 		}

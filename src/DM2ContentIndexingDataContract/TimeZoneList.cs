@@ -206,7 +206,7 @@ namespace DM2ContentIndexingDataContract {
                 case 6:
                     if (fieldId == 11122586) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLSERIALIZERATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("timezones") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.LISTATTRIBUTE:
                                 // The list type name given here uses a different namespace from

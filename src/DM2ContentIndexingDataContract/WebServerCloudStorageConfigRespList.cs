@@ -140,7 +140,7 @@ namespace DM2ContentIndexingDataContract {
 			case 4:
 				if (fieldId == 16491694) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+					case XmlManagedMsg.AttributeEnum.XmlElement:
 						return new System.Xml.Serialization.XmlElementAttribute("configRespItems") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 
 					case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE_COLLECTION:

@@ -173,7 +173,7 @@ namespace DataCDataContract
 							switch (attributeName) {
 								// Asked for XML_ELEMENT, this returns an XmlAttributeAttribute,
 								// which matches how the property itself is declared.
-								case XmlManagedMsg.AttributeEnum.XML_ELEMENT	: return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute	: return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember	: return new XmlManagedMsg.IMWSDataMember();
 								default : return null; break;
 							}

@@ -168,7 +168,7 @@ namespace DataCDataContract
 							switch (attributeName) {
 								// The property is written as an XML attribute, so XML_ELEMENT
 								// gives an XmlAttributeAttribute.
-								case XmlManagedMsg.AttributeEnum.XML_ELEMENT	: return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute	: return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember	: return new XmlManagedMsg.IMWSDataMember();
 								default : return null; break;
 							}

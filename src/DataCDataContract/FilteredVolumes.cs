@@ -11,7 +11,7 @@ namespace DataCDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_FilteredVolumes", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class FilteredVolumes : DataCDataContract.CSMessageBase {
+    public class FilteredVolumes : AppDataContract.CSMessageBase {
         
         private string filterField;
         

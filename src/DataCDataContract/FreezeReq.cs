@@ -234,7 +234,7 @@ namespace DataCDataContract
 							switch (attributeName) {
 								// Both fields are XML attributes, so XML_ELEMENT gives an
 								// XmlAttributeAttribute.
-								case XmlManagedMsg.AttributeEnum.XML_ELEMENT	: return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute	: return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember	: return new XmlManagedMsg.IMWSDataMember();
 								default : return null; break;
 							}
@@ -248,7 +248,7 @@ namespace DataCDataContract
 					switch (fieldId) {
 						case (Int32) (110987) : {
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XML_ELEMENT	: return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute	: return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember	: return new XmlManagedMsg.IMWSDataMember();
 								default : return null; break;
 							}

@@ -11,7 +11,7 @@ namespace DataCDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_GetClientInfoReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class GetClientInfoReq : DataCDataContract.CSMessageBase {
+    public class GetClientInfoReq : AppDataContract.CSMessageBase {
         
         private uint statusField;
         

@@ -11,7 +11,7 @@ namespace DataCDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_GetClientInfoResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class GetClientInfoResp : DataCDataContract.CSMessageBase {
+    public class GetClientInfoResp : AppDataContract.CSMessageBase {
         
         private Registry clientRegistryField;
         

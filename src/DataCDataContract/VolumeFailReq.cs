@@ -235,7 +235,7 @@ namespace DataCDataContract
 							switch (attributeName) {
 								// Both fields are XML attributes, so XML_ELEMENT gives an
 								// XmlAttributeAttribute.
-								case XmlManagedMsg.AttributeEnum.XML_ELEMENT	: return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute	: return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember	: return new XmlManagedMsg.IMWSDataMember();
 								default : return null; break;
 							}
@@ -249,7 +249,7 @@ namespace DataCDataContract
 					switch (fieldId) {
 						case (Int32) (12059816) : {
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XML_ELEMENT	: return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute	: return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember	: return new XmlManagedMsg.IMWSDataMember();
 								default : return null; break;
 							}

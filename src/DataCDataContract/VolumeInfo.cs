@@ -11,7 +11,7 @@ namespace DataCDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DataC_VolumeInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute]
-    public class VolumeInfo : DataCDataContract.CSMessageBase {
+    public class VolumeInfo : AppDataContract.CSMessageBase {
         
         private string volumeNameField;
         

@@ -232,7 +232,7 @@ namespace DataCDataContract
 							switch (attributeName) {
 								// Both fields are written as XML attributes, so XML_ELEMENT gives
 								// an XmlAttributeAttribute for each.
-								case XmlManagedMsg.AttributeEnum.XML_ELEMENT	: return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute	: return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember	: return new XmlManagedMsg.IMWSDataMember();
 								default : return null; break;
 							}
@@ -246,7 +246,7 @@ namespace DataCDataContract
 					switch (fieldId) {
 						case (Int32) (7518405) : {
 							switch (attributeName) {
-								case XmlManagedMsg.AttributeEnum.XML_ELEMENT	: return new System.Xml.Serialization.XmlAttributeAttribute();
+								case XmlManagedMsg.AttributeEnum.XmlAttribute	: return new System.Xml.Serialization.XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember	: return new XmlManagedMsg.IMWSDataMember();
 								default : return null; break;
 							}

@@ -25,7 +25,7 @@ namespace EVGuiDataContract
 	[Serializable()]
 	[XmlRootAttribute("EVGui_GetClientGroupsForClientReq", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class GetClientGroupsForClientReq : global::CSMessageBase {
+	public class GetClientGroupsForClientReq : global::AppDataContract.CSMessageBase {
 	
 	    private ulong clientIdField;
 	
@@ -195,7 +195,7 @@ namespace EVGuiDataContract
 	[Serializable()]
 	[XmlRootAttribute("EVGui_GetClientGroupsForClientResp", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class GetClientGroupsForClientResp : global::CSMessageBase {
+	public class GetClientGroupsForClientResp : global::AppDataContract.CSMessageBase {
 	
 	    private ulong clientIdField;
 	
@@ -402,7 +402,7 @@ namespace EVGuiDataContract
 	[Serializable()]
 	[XmlRootAttribute("EVGui_SetClientGroupsForClientReq", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class SetClientGroupsForClientReq : global::CSMessageBase {
+	public class SetClientGroupsForClientReq : global::AppDataContract.CSMessageBase {
 	
 	    private System.Collections.Generic.List<ulong> deleteClientGroupIdsField;
 	
@@ -659,7 +659,7 @@ namespace EVGuiDataContract
 	[Serializable()]
 	[XmlRootAttribute("EVGui_SyncWorkstationWithRepset", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class SyncWorkstationWithRepset : global::CSMessageBase {
+	public class SyncWorkstationWithRepset : global::AppDataContract.CSMessageBase {
 	
 	    /// <summary>
 	    /// Same XML name "clientId" as the scalar fields elsewhere, but it is serialized as
@@ -977,7 +977,7 @@ namespace EVGuiDataContract
 	[Serializable()]
 	[XmlRootAttribute("EVGui_CreateRepsetFromWorkstationPolicyResp", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class CreateRepsetFromWorkstationPolicyResp : global::CSMessageBase {
+	public class CreateRepsetFromWorkstationPolicyResp : global::AppDataContract.CSMessageBase {
 	
 	    private ulong repsetIdField;
 	
@@ -1108,7 +1108,7 @@ namespace EVGuiDataContract
 	[Serializable()]
 	[XmlRootAttribute("EVGui_GetWorkstationBackupPoliciesReq", Namespace="", IsNullable=false)]
 	[DataContract()]
-	public class GetWorkstationBackupPoliciesReq : global::CSMessageBase {
+	public class GetWorkstationBackupPoliciesReq : global::AppDataContract.CSMessageBase {
 	   	public override Cdef getClassDef(){
 			return new Cdef("GetWorkstationBackupPoliciesReq","EVGuiDataContract",218105449);
 		}

@@ -1,4 +1,3 @@
-using CVXmlMessageBase;
 using System;
 using System.Runtime.Serialization;
 using System.Xml;

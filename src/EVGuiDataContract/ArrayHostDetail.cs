@@ -3,7 +3,6 @@ namespace EVGuiDataContract
 {
     using System;
     using System.Collections.Generic;
-    using CVDotNetXMLBase;
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
 

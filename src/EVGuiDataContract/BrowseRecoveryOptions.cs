@@ -2,7 +2,6 @@ namespace EVGuiDataContract
 {
     using System;
     using System.Xml.Serialization;
-    using Extensions;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
 

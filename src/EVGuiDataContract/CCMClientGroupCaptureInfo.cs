@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using static XmlManagedMsg.XmlData;
 using System.Runtime.Serialization;
 
 namespace EVGuiDataContract {

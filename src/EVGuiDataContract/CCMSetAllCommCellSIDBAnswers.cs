@@ -253,7 +253,7 @@ namespace EVGuiDataContract
               switch ((fieldId)) { 
               case 8772823 : { // sidbPerCommCell
                  switch ((attributeName)) {
-                    case XmlManagedMsg.AttributeEnum.XML_ELEMENT_TYPE : {
+                    case XmlManagedMsg.AttributeEnum.XmlElement : {
                        return new System.Xml.Serialization.XmlElementAttribute("sidbPerCommCell") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
                     case XmlManagedMsg.AttributeEnum.LIST_TYPE : {
@@ -278,7 +278,7 @@ namespace EVGuiDataContract
               switch ((fieldId)) { 
               case 9251699 : { // devicePathsPerCommCell
                  switch ((attributeName)) {
-                    case XmlManagedMsg.AttributeEnum.XML_ELEMENT_TYPE : {
+                    case XmlManagedMsg.AttributeEnum.XmlElement : {
                        return new System.Xml.Serialization.XmlElementAttribute("devicePathsPerCommCell") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
                     case XmlManagedMsg.AttributeEnum.LIST_TYPE : {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using EVGuiDataContract;
-using CSMessageDef;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;

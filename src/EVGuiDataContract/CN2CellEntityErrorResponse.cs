@@ -15,7 +15,7 @@ namespace EVGuiDataContract {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_CN2CellEntityErrorResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     
-    public class CN2CellEntityErrorResponse : BaseClasses.CSMessageBase {
+    public class CN2CellEntityErrorResponse : AppDataContract.CSMessageBase {
         
         private string entityErrorMessageField;
         

@@ -12,7 +12,7 @@ namespace EVGuiDataContract {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_CN2CellRegSyncStatus", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     
-    public class CN2CellRegSyncStatus : BaseClasses.CSMessageBase {
+    public class CN2CellRegSyncStatus : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// An unset list reads as null, not as empty. getFieldValue substitutes an empty list for

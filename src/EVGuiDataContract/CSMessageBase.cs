@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
-using CVTypes;
 
 namespace EVGuiDataContract
 {
@@ -233,7 +232,7 @@ namespace EVGuiDataContract
         /// <remarks/>
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
        [System.Runtime.Serialization.DataMember]
-               public EVGuiDataContract.CommonDataContract.UserPassword userPassword
+               public CommonDataContract.UserPassword userPassword
 
         {
             get
@@ -625,7 +624,7 @@ namespace EVGuiDataContract
                     // specified. The caller still gets a fresh empty instance rather than null.
                     if  (this.userPassword == null) 
                     {
-                        fieldValue = new  EVGuiDataContract.CommonDataContract.UserPassword();
+                        fieldValue = new  CommonDataContract.UserPassword();
                         // Returning false here tells the caller that the placeholder instance
                         // carries no real data.
                         return false;
@@ -739,7 +738,7 @@ namespace EVGuiDataContract
                 }
                 else if (fieldId == fieldId1)
                 {
-                    this.userPassword = ( EVGuiDataContract.CommonDataContract.UserPassword) fieldValue;
+                    this.userPassword = ( CommonDataContract.UserPassword) fieldValue;
                     break;
                 }
 

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
-using static XmlManagedMsg.XmlData;
 
 namespace EVGuiDataContract {
     /// <summary>

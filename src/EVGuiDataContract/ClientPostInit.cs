@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using EVGuiDataContract;
-using CommunicationStructures;
 
 
 namespace EVGuiDataContract

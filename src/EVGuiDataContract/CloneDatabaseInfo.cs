@@ -10,7 +10,7 @@ namespace EVGuiDataContract
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRoot("EVGui_CloneDatabaseInfo", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class CloneDatabaseInfo : CVDotNetXMLBase.CSMessageBase 
+	public class CloneDatabaseInfo : AppDataContract.CSMessageBase 
 	{
 		
 		/// <summary>

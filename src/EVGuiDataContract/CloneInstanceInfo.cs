@@ -10,7 +10,7 @@ namespace EVGuiDataContract
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRoot("EVGui_CloneInstanceInfo", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class CloneInstanceInfo : CVDotNetXMLBase.CSMessageBase 
+	public class CloneInstanceInfo : AppDataContract.CSMessageBase 
 	{
 		
 		/// <summary>

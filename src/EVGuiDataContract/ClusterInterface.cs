@@ -14,7 +14,7 @@ namespace EVGuiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_ClusterInterface", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public  class ClusterInterface: CVDataContract.CSMessageBase 
+public  class ClusterInterface: AppDataContract.CSMessageBase 
 
 {
 private string nameField;

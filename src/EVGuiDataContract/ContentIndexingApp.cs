@@ -3,7 +3,6 @@ namespace EVGuiDataContract
     using System;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using CVGHCommonDataContract;
     using XmlManagedMsg;
 
     [Serializable()]

@@ -4,7 +4,6 @@ namespace EVGuiDataContract
 {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlManagedMsg.Helper;
     using System.Runtime.Serialization;
     /// <summary>
     /// Nested message holding a first and last name. Each name has its own Specified flag, raised

@@ -1,5 +1,3 @@
-using CVDataContractResourceSource;
-using CVMsgSchemaSource;
 using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
@@ -12,7 +10,7 @@ namespace EVGuiDataContract {
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_DataToBeCopied_Req",Namespace="",IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class DataToBeCopied_Req : EVGuiDataContract.CSMessageBase {
+	public class DataToBeCopied_Req : AppDataContract.CSMessageBase {
 		
 		/// <summary>
 		/// Null until assigned. getFieldValue replaces a null list with an empty one, so readers

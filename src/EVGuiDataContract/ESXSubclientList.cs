@@ -9,7 +9,7 @@ namespace EVGuiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ESXSubClientList", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ESXSubClientList : EVGuiDataContract.CSMessageBase
+    public class ESXSubClientList : AppDataContract.CSMessageBase
     {
         private System.Collections.Generic.List<EVGuiDataContract.ESXSubclient> scListField;
 

@@ -11,7 +11,7 @@ namespace EVGuiDataContract {
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GRCDataCollectionPolicy", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     
-    public class GRCDataCollectionPolicy : BaseClasses.CSMessageBase {
+    public class GRCDataCollectionPolicy : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Each value field is paired with a public "Specified" flag that the property setter

@@ -1,4 +1,3 @@
-using Contracts;
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;

@@ -9,7 +9,7 @@ namespace EVGuiDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetArrayDetailsResp", Namespace = "", IsNullable = false)]
-    public class GetArrayDetailsResp : EVGuiDataContract.CSMessageBase  {
+    public class GetArrayDetailsResp : AppDataContract.CSMessageBase  {
         
         private string biosVersionField;
 

@@ -10,7 +10,7 @@ namespace EVGuiDataContract
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRoot("EVGui_GetAvailableClonesReq", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class GetAvailableClonesReq : CVDotNetXMLBase.CSMessageBase 
+	public class GetAvailableClonesReq : AppDataContract.CSMessageBase 
 	{
 		
 		/// <summary>

@@ -10,7 +10,7 @@ namespace EVGuiDataContract
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRoot("EVGui_GetAvailableClonesResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-	public class GetAvailableClonesResp : CVDotNetXMLBase.CSMessageBase 
+	public class GetAvailableClonesResp : AppDataContract.CSMessageBase 
 	{
 		
 		/// <summary>

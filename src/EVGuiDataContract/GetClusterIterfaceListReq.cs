@@ -14,7 +14,7 @@ namespace EVGuiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_GetClusterIterfaceListReq", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public  class GetClusterIterfaceListReq: CVDataContract.CSMessageBase 
+public  class GetClusterIterfaceListReq: AppDataContract.CSMessageBase 
 
 {
 private CvEntitiesDataContract.CredentialEntity loginCredsField;

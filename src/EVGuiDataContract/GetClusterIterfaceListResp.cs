@@ -14,7 +14,7 @@ namespace EVGuiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_GetClusterIterfaceListResp", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public  class GetClusterIterfaceListResp: CVDataContract.CSMessageBase 
+public  class GetClusterIterfaceListResp: AppDataContract.CSMessageBase 
 
 {
 private System.Collections.Generic.List<ClusterInterface> interfacesField;

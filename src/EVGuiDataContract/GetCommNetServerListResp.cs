@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using EVGuiDataContract;
-using CommunicationStructures;
-using CommonMessages;
 
 
 namespace EVGuiDataContract

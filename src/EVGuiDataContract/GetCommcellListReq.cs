@@ -4,17 +4,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using AppProcessDataContract;
 using CommonDataContract;
-using CVDataContractStandard;
-using EvGuiErrorDataContract;
-using EvGuiFormDataContract;
-using EvGuiProcessDataContract;
-using EvGuiReportProcessDataContract;
-using EVGuiWidgetDataContract;
-using JobManagementDataContract;
-using TaskMgrProcessDataContract;
-using WFEDDataContract;
 
 
 namespace EVGuiDataContract {

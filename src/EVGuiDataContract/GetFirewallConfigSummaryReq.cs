@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using XmlManagedMsg = CVDotNetXMLBase.XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using CvEntitiesDataContract;

@@ -5,7 +5,6 @@ namespace EVGuiDataContract
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using XmlManagedMsg;
-    using CVEnumWS;
     
     
     /// <summary>

@@ -4,11 +4,8 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using CommonClientLib;
-using CommonClientLib.ExternalAPI;
 using CommonDataContract;
 using XmlManagedMsg;
-using XmlSupport;
 
 namespace EVGuiDataContract
 {

@@ -127,7 +127,7 @@ namespace EVGuiDataContract {
             switch (fieldId) {
                 case 3190207:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.Xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("mediaAgentList") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case XmlManagedMsg.AttributeEnum.List:
                             return new XmlManagedMsg.ListAttribute("EVGuiMsg.CCMClientEntity");

@@ -423,7 +423,7 @@ namespace EVGuiDataContract {
 		public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch ( attributeName ) {
                 case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
-				case XmlManagedMsg.AttributeEnum.XmlType: return new XmlRootAttribute("EVGui_GetMAListOfWinAndUnixResp"){Namespace = "", IsNullable = false};
+				case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("EVGui_GetMAListOfWinAndUnixResp"){Namespace = "", IsNullable = false};
 				case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
 				default: return null;
 			}

@@ -122,7 +122,7 @@ namespace EVGuiDataContract {
             switch (fieldId) {
                 case 8696884:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.Xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("filerList") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case XmlManagedMsg.AttributeEnum.List:
                             // Element type name for the list. It must match the ListAttribute on

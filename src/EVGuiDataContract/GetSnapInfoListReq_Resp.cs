@@ -17,7 +17,7 @@ namespace EVGuiDataContract
 [Serializable]
 [XmlRootAttribute("EVGui_SetSnapInfoReq", Namespace ="", IsNullable = false)]
 [System.Runtime.Serialization.DataContract] 
-public class SetSnapInfoReq : EVGuiDataContract.CSMessageBase
+public class SetSnapInfoReq : AppDataContract.CSMessageBase
 {
     /// <CS interface="per-request"/>
     [System.Xml.Serialization.XmlElementAttribute( Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -234,7 +234,7 @@ public class SetSnapInfoReq : EVGuiDataContract.CSMessageBase
 [Serializable]
 [XmlRootAttribute("EVGui_GetSnapInfoListReq", Namespace ="", IsNullable = false)]
 [System.Runtime.Serialization.DataContract] 
-public class GetSnapInfoListReq : EVGuiDataContract.CSMessageBase
+public class GetSnapInfoListReq : AppDataContract.CSMessageBase
 {
     /// <summary>
     /// This request carries no fields. Every lookup below returns empty, null, false or 0.
@@ -344,7 +344,7 @@ public class GetSnapInfoListReq : EVGuiDataContract.CSMessageBase
 [Serializable]
 [XmlRootAttribute("EVGui_GetSnapInfoListResp", Namespace ="", IsNullable = false)]
 [System.Runtime.Serialization.DataContract] 
-public class GetSnapInfoListResp : EVGuiDataContract.CSMessageBase
+public class GetSnapInfoListResp : AppDataContract.CSMessageBase
 {
     private System.Collections.Generic.List<EVGuiDataContract.SnapInfo> snapsField;
 
@@ -555,7 +555,7 @@ public class GetSnapInfoListResp : EVGuiDataContract.CSMessageBase
 [Serializable]
 [XmlRootAttribute("EVGui_RemoveSnapInfoReq", Namespace ="", IsNullable = false)]
 [System.Runtime.Serialization.DataContract] 
-public class RemoveSnapInfoReq : EVGuiDataContract.CSMessageBase
+public class RemoveSnapInfoReq : AppDataContract.CSMessageBase
 {
     /// <CS interface="per-request"/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -742,7 +742,7 @@ public class RemoveSnapInfoReq : EVGuiDataContract.CSMessageBase
 [Serializable]
 [XmlRootAttribute("EVGui_GetProxyHostReq", Namespace ="", IsNullable = false)]
 [System.Runtime.Serialization.DataContract] 
-public class GetProxyHostReq : EVGuiDataContract.CSMessageBase
+public class GetProxyHostReq : AppDataContract.CSMessageBase
 {
     /// <CS interface="per-request"/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -1098,7 +1098,7 @@ public class GetProxyHostReq : EVGuiDataContract.CSMessageBase
 [Serializable]
 [XmlRootAttribute("EVGui_GetProxyHostResp", Namespace ="", IsNullable = false)]
 [System.Runtime.Serialization.DataContract] 
-public class GetProxyHostResp : EVGuiDataContract.CSMessageBase
+public class GetProxyHostResp : AppDataContract.CSMessageBase
 {
     private System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> hostListField;
 

@@ -179,7 +179,7 @@ namespace EVGuiDataContract {
                         switch (fieldId) {
                             case 2008392:
                                 switch (attributeName) {
-                                    case XmlManagedMsg.AttributeEnum.XMLATTR:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         // No element name is given, so the XML element takes the
                                         // member name, vendor or subClientInfo.
                                         return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -193,7 +193,7 @@ namespace EVGuiDataContract {
                         switch (fieldId) {
                             case 1816953:
                                 switch (attributeName) {
-                                    case XmlManagedMsg.AttributeEnum.XMLATTR:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                     case XmlManagedMsg.AttributeEnum.IMWSDMATTR:
                                         return new IMWSDataMember();

@@ -243,7 +243,7 @@ namespace EVGuiDataContract {
                         switch (fieldId) {
                             case 14366022:
                                 switch (attributeName) {
-                                    case XmlManagedMsg.AttributeEnum.XMLATTR:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         return new System.Xml.Serialization.XmlElementAttribute("snapShotEngine") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                     case XmlManagedMsg.AttributeEnum.LIST:
                                         // As with the policies list, this name uses the EVGuiMsg
@@ -260,7 +260,7 @@ namespace EVGuiDataContract {
                         switch (fieldId) {
                             case 12898824:
                                 switch (attributeName) {
-                                    case XmlManagedMsg.AttributeEnum.XMLATTR:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                     case XmlManagedMsg.AttributeEnum.IMWSDMATTR:
                                         return new IMWSDataMember();
@@ -272,7 +272,7 @@ namespace EVGuiDataContract {
                         switch (fieldId) {
                             case 3465869:
                                 switch (attributeName) {
-                                    case XmlManagedMsg.AttributeEnum.XMLATTR:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         return new System.Xml.Serialization.XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                     case XmlManagedMsg.AttributeEnum.IMWSDMATTR:
                                         return new IMWSDataMember();

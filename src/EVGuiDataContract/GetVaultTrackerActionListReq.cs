@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using XmlManagedMsg = CVDotNetXMLBase.XmlManagedMsg;
 using CvEntitiesDataContract;
 
 

@@ -1,6 +1,5 @@
 using XmlManagedMsg;
 using CommonDataContract;
-using CvEntitiesJobDataContract;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

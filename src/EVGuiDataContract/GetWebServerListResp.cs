@@ -167,7 +167,7 @@ namespace EVGuiDataContract
               switch ((fieldId)) { 
               case 382554 : { // webServersList
                  switch ((attributeName)) {
-                    case XmlManagedMsg.AttributeEnum.XML_ELEMENT_TYPE : {
+                    case XmlManagedMsg.AttributeEnum.XmlElement : {
                        return new System.Xml.Serialization.XmlElementAttribute("webServersList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
                     case XmlManagedMsg.AttributeEnum.LIST_TYPE : {

@@ -147,7 +147,7 @@ namespace EVGuiDataContract {
                         switch (fieldId) {
                             case 10023248:
                                 switch (attributeName) {
-                                    case XmlManagedMsg.AttributeEnum.XMLATTR:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         return new System.Xml.Serialization.XmlElementAttribute("policies") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                     case XmlManagedMsg.AttributeEnum.LIST:
                                         // This list name uses the EVGuiMsg prefix, while the

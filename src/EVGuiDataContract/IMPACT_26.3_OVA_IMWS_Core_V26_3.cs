@@ -9,7 +9,7 @@ namespace EVGuiDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract()]
     [System.Xml.Serialization.XmlRoot("EVGui_ImageRegistryProps",Namespace="", IsNullable=false)]
-    public class ImageRegistryProps : global::EVGuiDataContract.CSMessageBase {
+    public class ImageRegistryProps : global::AppDataContract.CSMessageBase {
     
         private string imageRegistryUrlField;
     

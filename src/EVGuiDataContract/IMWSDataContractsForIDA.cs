@@ -7,7 +7,6 @@ namespace EVGuiDataContract
 
 	using System.Runtime.Serialization;
 
-	using CvBaseWeb;
 	using XmlManagedMsg;
 
 	/// <summary>

@@ -4,10 +4,7 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using CommonClientLib;
-using CommonClientLib.ExternalAPI;
 using XmlManagedMsg;
-using XmlSupport;
 
 namespace EVGuiDataContract
 {

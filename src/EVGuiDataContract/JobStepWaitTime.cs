@@ -9,7 +9,7 @@ namespace EVGuiDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract()]
     [System.Xml.Serialization.XmlRoot("EVGui_JobStepWaitTime",Namespace="", IsNullable=false)]
-    public class JobStepWaitTime : global::EVGuiDataContract.CSMessageBase {
+    public class JobStepWaitTime : global::AppDataContract.CSMessageBase {
     
         /// <summary>
         /// Holds the last value given to snapshotReady; it reads as zero until set, and zero alone

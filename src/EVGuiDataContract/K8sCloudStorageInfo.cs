@@ -9,7 +9,7 @@ namespace EVGuiDataContract
     [System.Serializable()]
     [System.Runtime.Serialization.DataContract()]
     [System.Xml.Serialization.XmlRoot("EVGui_K8sCloudStorageInfo", Namespace = "", IsNullable = false)]
-    public class K8sCloudStorageInfo : global::EVGuiDataContract.CSMessageBase
+    public class K8sCloudStorageInfo : global::AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using IMWSToGui;
  
 namespace EVGuiDataContract
 {

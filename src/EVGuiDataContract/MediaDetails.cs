@@ -8,7 +8,7 @@ namespace EVGuiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_MediaDetails", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()] 
-    public class MediaDetails : ConnectionService.CSMessageBase
+    public class MediaDetails : AppDataContract.CSMessageBase
     {		
         private string libraryNameField;
         /// <summary>
@@ -18,10 +18,10 @@ namespace EVGuiDataContract
         /// </summary>
         public bool libraryNameFieldSpecified;
         
-        private AdminWebServices.XmlSchema.IdName containerField;
+        private IdName containerField;
         public bool containerFieldSpecified;
         
-        private AdminWebServices.XmlSchema.SpareGroupTypes spareGroupTypeField;
+        private SpareGroupTypes spareGroupTypeField;
         public bool spareGroupTypeFieldSpecified;
         
         private int libraryIdField;
@@ -30,19 +30,19 @@ namespace EVGuiDataContract
         private long storedDataBytesField;
         public bool storedDataBytesFieldSpecified;
         
-        private AdminWebServices.XmlSchema.IdName storagePolicyField;
+        private IdName storagePolicyField;
         public bool storagePolicyFieldSpecified;
         
-        private AdminWebServices.XmlSchema.IdName mediaTypeField;
+        private IdName mediaTypeField;
         public bool mediaTypeFieldSpecified;
         
-        private AdminWebServices.XmlSchema.IdName slotField;
+        private IdName slotField;
         public bool slotFieldSpecified;
         
         private int mediaIdField;
         public bool mediaIdFieldSpecified;
         
-        private AdminWebServices.XmlSchema.IdName storagePolicyCopyField;
+        private IdName storagePolicyCopyField;
         public bool storagePolicyCopyFieldSpecified;
         
         private long lastWriteTimeField;
@@ -54,7 +54,7 @@ namespace EVGuiDataContract
         private bool isInMediaGroupField;
         public bool isInMediaGroupFieldSpecified;
         
-        private AdminWebServices.XmlSchema.IdName spareGroupField;
+        private IdName spareGroupField;
         public bool spareGroupFieldSpecified;
         
         private bool isExportedField;
@@ -63,7 +63,7 @@ namespace EVGuiDataContract
         private long guiMediaAttributeField;
         public bool guiMediaAttributeFieldSpecified;
         
-		private AdminWebServices.XmlSchema.IdName driveField;
+		private IdName driveField;
         public bool driveFieldSpecified;
         
         private string barcodeField;
@@ -99,7 +99,7 @@ namespace EVGuiDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AdminWebServices.XmlSchema.IdName container {
+        public IdName container {
             get {
                 return this.containerField;
             }
@@ -122,7 +122,7 @@ namespace EVGuiDataContract
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AdminWebServices.XmlSchema.SpareGroupTypes spareGroupType {
+        public SpareGroupTypes spareGroupType {
             get {
                 return this.spareGroupTypeField;
             }
@@ -179,7 +179,7 @@ namespace EVGuiDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AdminWebServices.XmlSchema.IdName storagePolicy {
+        public IdName storagePolicy {
             get {
                 return this.storagePolicyField;
             }
@@ -198,7 +198,7 @@ namespace EVGuiDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AdminWebServices.XmlSchema.IdName mediaType {
+        public IdName mediaType {
             get {
                 return this.mediaTypeField;
             }
@@ -217,7 +217,7 @@ namespace EVGuiDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AdminWebServices.XmlSchema.IdName slot {
+        public IdName slot {
             get {
                 return this.slotField;
             }
@@ -255,7 +255,7 @@ namespace EVGuiDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AdminWebServices.XmlSchema.IdName storagePolicyCopy {
+        public IdName storagePolicyCopy {
             get {
                 return this.storagePolicyCopyField;
             }
@@ -331,7 +331,7 @@ namespace EVGuiDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AdminWebServices.XmlSchema.IdName spareGroup {
+        public IdName spareGroup {
             get {
                 return this.spareGroupField;
             }
@@ -388,7 +388,7 @@ namespace EVGuiDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AdminWebServices.XmlSchema.IdName drive {
+        public IdName drive {
             get {
                 return this.driveField;
             }
@@ -473,7 +473,7 @@ namespace EVGuiDataContract
 					// Callers therefore never receive null for an object field and must go by the
 					// return value, not by the object, to tell whether the field was set.
 					if ( this.slot == null){
-						fieldValue = new AdminWebServices.XmlSchema.IdName();
+						fieldValue = new IdName();
 						return false; }
 
 					fieldValue = this.slot;
@@ -485,7 +485,7 @@ namespace EVGuiDataContract
                 case 9756990: // 'mediaType'
                     
 					if ( this.mediaType == null){
-						fieldValue = new AdminWebServices.XmlSchema.IdName();
+						fieldValue = new IdName();
 						return false; }
 
 					fieldValue = this.mediaType;
@@ -519,7 +519,7 @@ namespace EVGuiDataContract
                 case 7168162: // 'storagePolicyCopy'
                     
 					if ( this.storagePolicyCopy == null){
-						fieldValue = new AdminWebServices.XmlSchema.IdName();
+						fieldValue = new IdName();
 						return false; }
 
 					fieldValue = this.storagePolicyCopy;
@@ -556,7 +556,7 @@ namespace EVGuiDataContract
                 case 4080104: // 'spareGroup'
                     
 					if ( this.spareGroup == null){
-						fieldValue = new AdminWebServices.XmlSchema.IdName();
+						fieldValue = new IdName();
 						return false; }
 
 					fieldValue = this.spareGroup;
@@ -587,7 +587,7 @@ namespace EVGuiDataContract
                 case 6802317: // 'storagePolicy'
                     
 					if ( this.storagePolicy == null){
-						fieldValue = new AdminWebServices.XmlSchema.IdName();
+						fieldValue = new IdName();
 						return false; }
 
 					fieldValue = this.storagePolicy;
@@ -602,7 +602,7 @@ namespace EVGuiDataContract
                 case 11966858: // 'drive'
                     
 					if ( this.drive == null){
-						fieldValue = new AdminWebServices.XmlSchema.IdName();
+						fieldValue = new IdName();
 						return false; }
 
 					fieldValue = this.drive;
@@ -632,7 +632,7 @@ namespace EVGuiDataContract
                 case 8473729: // 'container'
                     
 					if ( this.container == null){
-						fieldValue = new AdminWebServices.XmlSchema.IdName();
+						fieldValue = new IdName();
 						return false; }
 
 					fieldValue = this.container;
@@ -659,12 +659,12 @@ namespace EVGuiDataContract
                     // Going through the property setter marks the field as specified even when
                     // fieldValue is null, so a null assignment by id still counts as set.
                     this.slot =
-                        ((AdminWebServices.XmlSchema.IdName)(
+                        ((IdName)(
                         fieldValue));
                     break;
                 case 9756990: // 'mediaType'
                     this.mediaType =
-                        ((AdminWebServices.XmlSchema.IdName)(
+                        ((IdName)(
                         fieldValue));
                     break;
                 } // end switch
@@ -690,7 +690,7 @@ namespace EVGuiDataContract
                 switch (fieldId) {
                 case 7168162: // 'storagePolicyCopy'
                     this.storagePolicyCopy =
-                        ((AdminWebServices.XmlSchema.IdName)(
+                        ((IdName)(
                         fieldValue));
                     break;
                 case 1670782: // 'storedDataBytes'
@@ -720,7 +720,7 @@ namespace EVGuiDataContract
                     break;
                 case 4080104: // 'spareGroup'
                     this.spareGroup =
-                        ((AdminWebServices.XmlSchema.IdName)(
+                        ((IdName)(
                         fieldValue));
                     break;
                 } // end switch
@@ -743,7 +743,7 @@ namespace EVGuiDataContract
                 switch (fieldId) {
                 case 6802317: // 'storagePolicy'
                     this.storagePolicy =
-                        ((AdminWebServices.XmlSchema.IdName)(
+                        ((IdName)(
                         fieldValue));
                     break;
                 } // end switch
@@ -753,7 +753,7 @@ namespace EVGuiDataContract
                 switch (fieldId) {
                 case 11966858: // 'drive'
                     this.drive =
-                        ((AdminWebServices.XmlSchema.IdName)(
+                        ((IdName)(
                         fieldValue));
                     break;
                 case 14636618: // 'isInMediaGroup'
@@ -764,7 +764,7 @@ namespace EVGuiDataContract
                     // The enum cast unboxes the value, so a boxed SpareGroupTypes or a boxed value
                     // of its underlying type is accepted, and any other boxed type throws.
                     this.spareGroupType =
-                        ((AdminWebServices.XmlSchema.SpareGroupTypes)(
+                        ((SpareGroupTypes)(
                         fieldValue));
                     break;
                 case 3747158: // 'lastWriteTime'
@@ -778,7 +778,7 @@ namespace EVGuiDataContract
                 switch (fieldId) {
                 case 8473729: // 'container'
                     this.container =
-                        ((AdminWebServices.XmlSchema.IdName)(
+                        ((IdName)(
                         fieldValue));
                     break;
                 } // end switch

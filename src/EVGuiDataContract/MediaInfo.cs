@@ -1,4 +1,3 @@
-using CVTypes;
 using XmlManagedMsg;
 using EVGuiDataContract;
 using System;

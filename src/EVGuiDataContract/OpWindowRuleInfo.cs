@@ -4,6 +4,7 @@ using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using AppDataContract;
+using WeekOfTheMonth = PrireVio.WeekOfTheMonth;
 
 namespace EVGuiDataContract
 {

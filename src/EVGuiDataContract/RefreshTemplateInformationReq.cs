@@ -226,7 +226,7 @@ namespace EVGuiDataContract {
             switch (fieldId) {
                 case 2652155:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.Xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("amiList") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case XmlManagedMsg.AttributeEnum.List:
                             return new XmlManagedMsg.ListAttribute("String");

@@ -119,7 +119,7 @@ namespace EVGuiDataContract {
             switch (fieldId) {
                 case 12898824:
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.Xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             // The unnamed element attribute matches the attribute on the error
                             // property.
                             return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};

@@ -4,7 +4,6 @@ namespace EVGuiDataContract
 {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlManagedMsg.Helper;
     using System.Runtime.Serialization;
     /// <summary>
     /// Message contract for registering an installation. Each property keeps a public Specified

@@ -13,7 +13,7 @@ namespace EVGuiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_RegistryKeyInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RegistryKeyInfo : EVGuiDataContract.CSMessageBase {
+    public class RegistryKeyInfo : AppDataContract.CSMessageBase {
         
         private string displayLabelField;
 

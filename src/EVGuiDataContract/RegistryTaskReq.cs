@@ -12,7 +12,7 @@ namespace EVGuiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_RegistryTaskReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RegistryTaskReq : EVGuiDataContract.CSMessageBase {
+    public class RegistryTaskReq : AppDataContract.CSMessageBase {
         
         private string relativepathField;
 

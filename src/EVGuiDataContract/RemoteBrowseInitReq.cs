@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CSMessageBase = XmlManagedMsg.ManagedMessageBase;
 using CommonDataContract;
 
 namespace EVGuiDataContract

@@ -1,5 +1,3 @@
-using CommBase;
-using CsiInterchangeXml.Attributes;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -17,7 +17,7 @@ namespace EVGuiDataContract
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_SetClientGroupCloudVMManagementInfoReq", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
-	public class SetClientGroupCloudVMManagementInfoReq : global::CSMessageBase {
+	public class SetClientGroupCloudVMManagementInfoReq : global::AppDataContract.CSMessageBase {
 		
 		private int cgIdField;
 

@@ -1,6 +1,5 @@
 using System;
-using CvDotNetXMLBase.XmlManagedMsg;
-using CvDotNetXMLBase.XmlManagedMsgV2;
+using XmlManagedMsg;
 
 namespace EVGuiDataContract
 {

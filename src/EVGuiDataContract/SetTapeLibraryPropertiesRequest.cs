@@ -16,7 +16,7 @@ namespace EVGuiDataContract
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_SetTapeLibraryPropertiesRequest", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
-	public class SetTapeLibraryPropertiesRequest : global::CSMessageBase {
+	public class SetTapeLibraryPropertiesRequest : global::AppDataContract.CSMessageBase {
 		
 		/// <summary>
 		/// Default false. Check isenableLibraryPropSet to tell an explicit false from a value that

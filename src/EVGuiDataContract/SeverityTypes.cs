@@ -1,5 +1,3 @@
-using CVDataContractResourceSource;
-using CVMsgSchemaSource;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Schema;

@@ -5,7 +5,6 @@ namespace EVGuiDataContract
     using System.Xml.Schema;
     using System.Xml;
     using System.Collections.Generic;
-    using CvDotNetXmlBase;
     using System.Runtime.Serialization;
     
     /// <summary>

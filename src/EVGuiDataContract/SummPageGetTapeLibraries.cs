@@ -4,7 +4,6 @@ namespace EVGuiDataContract {
   using System.Xml.Serialization;
   using XmlManagedMsg;
   using System.Runtime.Serialization;
-  using CommonControllerDataContract;
 
   /// <summary>
   /// Message class for one tape library's summary row. Each value has a backing field and a public

@@ -16,7 +16,7 @@ namespace EVGuiDataContract
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_TapeLibraryProperties", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
-	public class TapeLibraryProperties : global::CSMessageBase {
+	public class TapeLibraryProperties : global::AppDataContract.CSMessageBase {
 		
 		/// <summary>
 		/// Unsigned, but described as PRINT_INT64 in its Fdef, so that the full uint range fits in

@@ -1,6 +1,5 @@
 using System;
 using EVGuiDataContract;
-using CSMessage;
 using AppDataContract;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -1,6 +1,5 @@
 using System;
 using EVGuiDataContract;
-using CSMessage;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

@@ -1,7 +1,6 @@
 using System;
 using AppDataContract;
 using EVGuiDataContract;
-using CSMessage;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

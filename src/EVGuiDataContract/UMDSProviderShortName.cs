@@ -5,7 +5,6 @@ using CdefType=XmlManagedMsg.Cdef;
 using FdefType=XmlManagedMsg.Fdef;
 using PrimitiveType=XmlManagedMsg.PrimitiveType;
 using AttributeEnumType=XmlManagedMsg.AttributeEnum;
-using MetaAttributeAttributeType=XmlManagedMsg.MetaAttribute;
 using CDataMemberType=XmlManagedMsg.IMWSDataMember;
 using CDataContractClassAttributeType=XmlManagedMsg.IMWSDataContract;
 namespace EVGuiDataContract

@@ -10,7 +10,7 @@ namespace EVGuiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_VMEntitySubclientAssociationList", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMEntitySubclientAssociationList : EVGuiDataContract.CSMessageBase
+    public class VMEntitySubclientAssociationList : AppDataContract.CSMessageBase
     {
         private string managementversionField;
 

@@ -489,7 +489,7 @@ namespace EVGuiDataContract
 			{
 				case AttributeEnum.Serializable:
 					return new System.SerializableAttribute();
-				case AttributeEnum.Xml:
+				case AttributeEnum.XmlRoot:
 					return new System.Xml.Serialization.XmlRootAttribute("EVGui_VMPublicIPInfo") { Namespace = "", IsNullable = false };
 				case AttributeEnum.DataContract:
 					return new XmlManagedMsg.IMWSDataContract();

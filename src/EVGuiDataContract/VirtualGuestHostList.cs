@@ -11,7 +11,7 @@ namespace EVGuiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_VirtualGuestHostList", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VirtualGuestHostList : EVGuiDataContract.CSMessageBase
+    public class VirtualGuestHostList : AppDataContract.CSMessageBase
     {
         private string managementversionField;
 

@@ -9,7 +9,7 @@ namespace EVGuiDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_WildCardGuestHostSubclient", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class WildCardGuestHostSubclient : EVGuiDataContract.CSMessageBase
+    public class WildCardGuestHostSubclient : AppDataContract.CSMessageBase
     {
 
         private int subclientField;

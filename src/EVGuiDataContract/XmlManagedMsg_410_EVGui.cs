@@ -6,7 +6,7 @@ namespace EVGuiDataContract
   [System.Serializable]
   [System.Xml.Serialization.XmlRoot("EVGui_GetIsRPArchiveIndexBackupResp", Namespace="", IsNullable=false )]
   [System.Runtime.Serialization.DataContract(IsReference=false)]
-  public class GetIsRPArchiveIndexBackupResp :  EVGuiDataContract.CSMessageBase {
+  public class GetIsRPArchiveIndexBackupResp :  AppDataContract.CSMessageBase {
 
     private System.Boolean isArchiveField;
     public  System.Boolean isArchiveFieldSpecified;
@@ -161,7 +161,7 @@ namespace EVGuiDataContract
   [System.Serializable]
   [System.Xml.Serialization.XmlRoot("EVGui_ClientOwners", Namespace="", IsNullable=false )]
   [System.Runtime.Serialization.DataContract(IsReference=false)]
-  public class ClientOwners :  EVGuiDataContract.CSMessageBase {
+  public class ClientOwners :  AppDataContract.CSMessageBase {
 
     private CvEntitiesDataContract.ClientEntity clientField;
     public  System.Boolean clientFieldSpecified;
@@ -310,7 +310,7 @@ namespace EVGuiDataContract
   [System.Serializable]
   [System.Xml.Serialization.XmlRoot("EVGui_MMConfigSubSystem", Namespace="", IsNullable=false )]
   [System.Runtime.Serialization.DataContract(IsReference=false)]
-  public class MMConfigSubSystem :  EVGuiDataContract.CSMessageBase {
+  public class MMConfigSubSystem :  AppDataContract.CSMessageBase {
 
     private System.String displayStringField;
     public  System.Boolean displayStringFieldSpecified;
@@ -458,7 +458,7 @@ namespace EVGuiDataContract
   [System.Serializable]
   [System.Xml.Serialization.XmlRoot("EVGui_MMConfigCatagoryReq", Namespace="", IsNullable=false )]
   [System.Runtime.Serialization.DataContract(IsReference=false)]
-  public class MMConfigCatagoryReq :  EVGuiDataContract.CSMessageBase {
+  public class MMConfigCatagoryReq :  AppDataContract.CSMessageBase {
 
     private System.UInt32 reqDummyField;
     public  System.Boolean reqDummyFieldSpecified;
@@ -549,7 +549,7 @@ namespace EVGuiDataContract
   [System.Serializable]
   [System.Xml.Serialization.XmlRoot("EVGui_MMConfigCatagoryResp", Namespace="", IsNullable=false )]
   [System.Runtime.Serialization.DataContract(IsReference=false)]
-  public class MMConfigCatagoryResp :  EVGuiDataContract.CSMessageBase {
+  public class MMConfigCatagoryResp :  AppDataContract.CSMessageBase {
 
     private System.Collections.Generic.List<EVGuiDataContract.MMConfigSubSystem> subSytemsField;
     public  System.Boolean subSytemsFieldSpecified;
@@ -659,7 +659,7 @@ namespace EVGuiDataContract
   [System.Serializable]
   [System.Xml.Serialization.XmlRoot("EVGui_MMGetCompatibleLibrariesForMediaReq", Namespace="", IsNullable=false )]
   [System.Runtime.Serialization.DataContract(IsReference=false)]
-  public class MMGetCompatibleLibrariesForMediaReq :  EVGuiDataContract.CSMessageBase {
+  public class MMGetCompatibleLibrariesForMediaReq :  AppDataContract.CSMessageBase {
 
     private System.Collections.Generic.List<System.UInt32> mediaIdListField;
     public  System.Boolean mediaIdListFieldSpecified;

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using CommonDataContract;
-using Nvx.Messaging.WebService;
 namespace EVGuiDataContract
 {
   /// <summary>
@@ -79,9 +78,9 @@ namespace EVGuiDataContract
       }
     }
 
-    public override Nvx.Messaging.WebService.XmlManagedMsg.Cdef getClassDef()
+    public override XmlManagedMsg.Cdef getClassDef()
     {
-      return new Nvx.Messaging.WebService.XmlManagedMsg.Cdef("MMSMAddClientForArray", "EVGuiDataContract", 0x0D524622);    // /EVGui_MMSMAddClientForArray
+      return new XmlManagedMsg.Cdef("MMSMAddClientForArray", "EVGuiDataContract", 0x0D524622);    // /EVGui_MMSMAddClientForArray
     }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -165,7 +164,7 @@ namespace EVGuiDataContract
       return 0;
     }
 
-    public override Nvx.Messaging.WebService.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
       switch (unchecked((int)(fieldId % 10)))
       {
@@ -174,29 +173,29 @@ namespace EVGuiDataContract
           {
             // The arguments repeat the name, type and id used in getAllFields, and these must
             // agree.
-            return new Nvx.Messaging.WebService.XmlManagedMsg.Fdef("flags", Nvx.Messaging.WebService.XmlManagedMsg.PrimitiveType.uint64, 13627015, false, false);    // flags
+            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.uint64, 13627015, false, false);    // flags
           }
           return null;
         case 8:
           if (fieldId == 3237038)
           {
-            return new Nvx.Messaging.WebService.XmlManagedMsg.Fdef("info", Nvx.Messaging.WebService.XmlManagedMsg.PrimitiveType.obj, 3237038, false, false);    // *info
+            return new XmlManagedMsg.Fdef("info", XmlManagedMsg.PrimitiveType.obj, 3237038, false, false);    // *info
           }
           return null;
       }
       return null;
     }
 
-    public override List<Nvx.Messaging.WebService.XmlManagedMsg.Fdef> getAllFields()
+    public override List<XmlManagedMsg.Fdef> getAllFields()
     {
       // The order and contents must match getFieldDef for each id.
-      return new List<Nvx.Messaging.WebService.XmlManagedMsg.Fdef>() {
-        new Nvx.Messaging.WebService.XmlManagedMsg.Fdef("flags", Nvx.Messaging.WebService.XmlManagedMsg.PrimitiveType.uint64, 13627015, false, false),    // flags
-        new Nvx.Messaging.WebService.XmlManagedMsg.Fdef("info", Nvx.Messaging.WebService.XmlManagedMsg.PrimitiveType.obj, 3237038, false, false),    // *info
+      return new List<XmlManagedMsg.Fdef>() {
+        new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.uint64, 13627015, false, false),    // flags
+        new XmlManagedMsg.Fdef("info", XmlManagedMsg.PrimitiveType.obj, 3237038, false, false),    // *info
       };
     }
 
-    public override System.Attribute getFieldAttribute(int fieldId, Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum attributeName)
+    public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (unchecked((int)(fieldId % 10)))
       {
@@ -207,10 +206,10 @@ namespace EVGuiDataContract
             {
               // flags is written as an XML attribute, matching [XmlAttribute] on the property.
               // Keep this in step if the property's attribute changes.
-              case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.xmla:
+              case XmlManagedMsg.AttributeEnum.xmla:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
-              case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.imwsm:
-                return new Nvx.Messaging.WebService.XmlManagedMsg.IMWSDataMember();
+              case XmlManagedMsg.AttributeEnum.imwsm:
+                return new XmlManagedMsg.IMWSDataMember();
               default:
                 return null;
             }
@@ -222,10 +221,10 @@ namespace EVGuiDataContract
             switch (attributeName)
             {
               // info is an unqualified element, matching the attribute on the property.
-              case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.xmle:
+              case XmlManagedMsg.AttributeEnum.xmle:
                 return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-              case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.imwsm:
-                return new Nvx.Messaging.WebService.XmlManagedMsg.IMWSDataMember();
+              case XmlManagedMsg.AttributeEnum.imwsm:
+                return new XmlManagedMsg.IMWSDataMember();
               default:
                 return null;
             }
@@ -235,18 +234,18 @@ namespace EVGuiDataContract
       return null;
     }
 
-    public override System.Attribute getClassAttribute(Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum attributeName)
+    public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (attributeName)
       {
-        case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.serial:
+        case XmlManagedMsg.AttributeEnum.serial:
           return new System.SerializableAttribute();
-        case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.xmlr:
+        case XmlManagedMsg.AttributeEnum.xmlr:
           // The root name and settings must stay equal to the XmlRoot attribute on the class.
           // Otherwise the two paths would read or write different root elements.
           return new System.Xml.Serialization.XmlRootAttribute("EVGui_MMSMAddClientForArray") { Namespace = "", IsNullable = false };
-        case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.imwsc:
-          return new Nvx.Messaging.WebService.XmlManagedMsg.IMWSDataContract();
+        case XmlManagedMsg.AttributeEnum.imwsc:
+          return new XmlManagedMsg.IMWSDataContract();
       }
       return null;
     }
@@ -322,9 +321,9 @@ namespace EVGuiDataContract
       }
     }
 
-    public override Nvx.Messaging.WebService.XmlManagedMsg.Cdef getClassDef()
+    public override XmlManagedMsg.Cdef getClassDef()
     {
-      return new Nvx.Messaging.WebService.XmlManagedMsg.Cdef("MMSMChangeArrayCredentials", "EVGuiDataContract", 0x0D75CF4D);    // /EVGui_MMSMChangeArrayCredentials
+      return new XmlManagedMsg.Cdef("MMSMChangeArrayCredentials", "EVGuiDataContract", 0x0D75CF4D);    // /EVGui_MMSMChangeArrayCredentials
     }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -406,35 +405,35 @@ namespace EVGuiDataContract
       return 0;
     }
 
-    public override Nvx.Messaging.WebService.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
     {
       switch (unchecked((int)(fieldId % 10)))
       {
         case 3:
           if (fieldId == 1845883)
           {
-            return new Nvx.Messaging.WebService.XmlManagedMsg.Fdef("userPswd", Nvx.Messaging.WebService.XmlManagedMsg.PrimitiveType.obj, 1845883, false, false);    // *userPswd
+            return new XmlManagedMsg.Fdef("userPswd", XmlManagedMsg.PrimitiveType.obj, 1845883, false, false);    // *userPswd
           }
           return null;
         case 6:
           if (fieldId == 953476)
           {
-            return new Nvx.Messaging.WebService.XmlManagedMsg.Fdef("arrayName", Nvx.Messaging.WebService.XmlManagedMsg.PrimitiveType.obj, 953476, false, false);    // *arrayName
+            return new XmlManagedMsg.Fdef("arrayName", XmlManagedMsg.PrimitiveType.obj, 953476, false, false);    // *arrayName
           }
           return null;
       }
       return null;
     }
 
-    public override List<Nvx.Messaging.WebService.XmlManagedMsg.Fdef> getAllFields()
+    public override List<XmlManagedMsg.Fdef> getAllFields()
     {
-      return new List<Nvx.Messaging.WebService.XmlManagedMsg.Fdef>() {
-        new Nvx.Messaging.WebService.XmlManagedMsg.Fdef("userPswd", Nvx.Messaging.WebService.XmlManagedMsg.PrimitiveType.obj, 1845883, false, false),    // *userPswd
-        new Nvx.Messaging.WebService.XmlManagedMsg.Fdef("arrayName", Nvx.Messaging.WebService.XmlManagedMsg.PrimitiveType.obj, 953476, false, false),    // *arrayName
+      return new List<XmlManagedMsg.Fdef>() {
+        new XmlManagedMsg.Fdef("userPswd", XmlManagedMsg.PrimitiveType.obj, 1845883, false, false),    // *userPswd
+        new XmlManagedMsg.Fdef("arrayName", XmlManagedMsg.PrimitiveType.obj, 953476, false, false),    // *arrayName
       };
     }
 
-    public override System.Attribute getFieldAttribute(int fieldId, Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum attributeName)
+    public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (unchecked((int)(fieldId % 10)))
       {
@@ -443,10 +442,10 @@ namespace EVGuiDataContract
           {
             switch (attributeName)
             {
-              case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.xmle:
+              case XmlManagedMsg.AttributeEnum.xmle:
                 return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-              case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.imwsm:
-                return new Nvx.Messaging.WebService.XmlManagedMsg.IMWSDataMember();
+              case XmlManagedMsg.AttributeEnum.imwsm:
+                return new XmlManagedMsg.IMWSDataMember();
               default:
                 return null;
             }
@@ -457,10 +456,10 @@ namespace EVGuiDataContract
           {
             switch (attributeName)
             {
-              case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.xmle:
+              case XmlManagedMsg.AttributeEnum.xmle:
                 return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-              case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.imwsm:
-                return new Nvx.Messaging.WebService.XmlManagedMsg.IMWSDataMember();
+              case XmlManagedMsg.AttributeEnum.imwsm:
+                return new XmlManagedMsg.IMWSDataMember();
               default:
                 return null;
             }
@@ -470,17 +469,17 @@ namespace EVGuiDataContract
       return null;
     }
 
-    public override System.Attribute getClassAttribute(Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum attributeName)
+    public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
     {
       switch (attributeName)
       {
-        case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.serial:
+        case XmlManagedMsg.AttributeEnum.serial:
           return new System.SerializableAttribute();
-        case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.xmlr:
+        case XmlManagedMsg.AttributeEnum.xmlr:
           // Must stay equal to the class-level XmlRoot declaration.
           return new System.Xml.Serialization.XmlRootAttribute("EVGui_MMSMChangeArrayCredentials") { Namespace = "", IsNullable = false };
-        case Nvx.Messaging.WebService.XmlManagedMsg.AttributeEnum.imwsc:
-          return new Nvx.Messaging.WebService.XmlManagedMsg.IMWSDataContract();
+        case XmlManagedMsg.AttributeEnum.imwsc:
+          return new XmlManagedMsg.IMWSDataContract();
       }
       return null;
     }

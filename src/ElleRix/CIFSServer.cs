@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVXmlManagedMsg;
 using System.Collections.Generic;
 namespace ElleRix {
 
@@ -103,9 +102,9 @@ namespace ElleRix {
             set { return; }
         }
         public bool compNameFieldSpecified;
-        public override CVXmlManagedMsg.XmlManagedMsg.Cdef getClassDef() {
+        public override XmlManagedMsg.Cdef getClassDef() {
             // Class id continues the sequence of the two summary-page contracts.
-            return new CVXmlManagedMsg.XmlManagedMsg.Cdef("CIFSServer", "ElleRix", 268435697);
+            return new XmlManagedMsg.Cdef("CIFSServer", "ElleRix", 268435697);
         }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -172,18 +171,18 @@ namespace ElleRix {
     /// <summary>
     /// Field ids not listed fall through every case and end in null.
     /// </summary>
-    public override CVXmlManagedMsg.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % XmlManagedMsg.MODULUS) {
-            case 4: switch (fieldId) { case 3636794: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("compName", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_string, 3636794, false, false); 
+            case 4: switch (fieldId) { case 3636794: return new XmlManagedMsg.Fdef("compName", XmlManagedMsg.PrimitiveType.xs_string, 3636794, false, false); 
         }
         break;
-        case 5: switch (fieldId) { case 15614285: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("defaultFlag", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_boolean, 15614285, false, false); 
+        case 5: switch (fieldId) { case 15614285: return new XmlManagedMsg.Fdef("defaultFlag", XmlManagedMsg.PrimitiveType.xs_boolean, 15614285, false, false); 
         }
         break;
-        case 6: switch (fieldId) { case 15979716: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("domain", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_string, 15979716, false, false); 
+        case 6: switch (fieldId) { case 15979716: return new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.xs_string, 15979716, false, false); 
         }
         break;
-        case 7: switch (fieldId) { case 8034867: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("netBIOSName", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_string, 8034867, false, false); 
+        case 7: switch (fieldId) { case 8034867: return new XmlManagedMsg.Fdef("netBIOSName", XmlManagedMsg.PrimitiveType.xs_string, 8034867, false, false); 
         }
         break;
         }
@@ -193,15 +192,15 @@ namespace ElleRix {
     /// <summary>
     /// Listed in declaration order, which differs from the remainder order used by the lookups.
     /// </summary>
-    public override List<CVXmlManagedMsg.XmlManagedMsg.Fdef> getAllFields() {
-        return new List<CVXmlManagedMsg.XmlManagedMsg.Fdef> {
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("defaultFlag", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_boolean, 15614285, false, false)
+    public override List<XmlManagedMsg.Fdef> getAllFields() {
+        return new List<XmlManagedMsg.Fdef> {
+            new XmlManagedMsg.Fdef("defaultFlag", XmlManagedMsg.PrimitiveType.xs_boolean, 15614285, false, false)
         , 
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("domain", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_string, 15979716, false, false)
+            new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.xs_string, 15979716, false, false)
         , 
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("netBIOSName", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_string, 8034867, false, false)
+            new XmlManagedMsg.Fdef("netBIOSName", XmlManagedMsg.PrimitiveType.xs_string, 8034867, false, false)
         , 
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("compName", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_string, 3636794, false, false)
+            new XmlManagedMsg.Fdef("compName", XmlManagedMsg.PrimitiveType.xs_string, 3636794, false, false)
         };
     }
 
@@ -209,28 +208,28 @@ namespace ElleRix {
     /// Only the XML-attribute and data-member markers are answered; any other attribute kind gives
     /// null.
     /// </summary>
-    public override Attribute getFieldAttribute(int fieldId, CVXmlManagedMsg.XmlManagedMsg.AttributeEnum attributeName) {
+    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId % XmlManagedMsg.MODULUS) {
             case 4: switch (fieldId) { case 3636794: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
     break;
     case 5: switch (fieldId) { case 15614285: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
     break;
     case 6: switch (fieldId) { case 15979716: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
     break;
     case 7: switch (fieldId) { case 8034867: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
@@ -239,11 +238,11 @@ namespace ElleRix {
     return null;
     }
 
-    public override Attribute getClassAttribute(CVXmlManagedMsg.XmlManagedMsg.AttributeEnum attributeName) {
+    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
         case XmlManagedMsg.AttributeEnum.SerializableAttributeEnum: return new System.SerializableAttribute();
         case XmlManagedMsg.AttributeEnum.XmlRootAttributeEnum: return new System.Xml.Serialization.XmlRootAttribute("LANBETECGui_CIFSServer"){Namespace = "", IsNullable = false};
-        case XmlManagedMsg.AttributeEnum.IMWSDataContractEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataContract();
+        case XmlManagedMsg.AttributeEnum.IMWSDataContractEnum: return new XmlManagedMsg.IMWSDataContract();
         default: return null;
         }
     }

@@ -13,7 +13,7 @@ namespace ElleRix
     [System.Xml.Serialization.XmlRoot("LANBETECGui_GetSRMPseudoFromProxyClientResponse", Namespace = "",
             IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class GetSRMPseudoFromProxyClientResponse : CVTransactionalXmlJsonSerialization.CSMessageBase
+    public class GetSRMPseudoFromProxyClientResponse : AppDataContract.CSMessageBase
     {
         private System.Collections.Generic.List<SRMPseudoFromProxyClientItem> SRMPseudoFromProxyClientItemsField;
 
@@ -231,7 +231,7 @@ namespace ElleRix
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("LANBETECGui_SRMGetNASFiler", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class SRMGetNASFiler : CVTransactionalXmlJsonSerialization.CSMessageBase
+    public class SRMGetNASFiler : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Together with their flags, the zero defaults mean "not supplied", as distinct from a
@@ -560,7 +560,7 @@ namespace ElleRix
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("LANBETECGui_SRMSetNASFiler", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class SRMSetNASFiler : CVTransactionalXmlJsonSerialization.CSMessageBase
+    public class SRMSetNASFiler : AppDataContract.CSMessageBase
     {
         private ulong clientIdField;
 
@@ -937,7 +937,7 @@ namespace ElleRix
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("LANBETECGui_SRMWarehousingOptions", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class SRMWarehousingOptions : CVTransactionalXmlJsonSerialization.CSMessageBase
+    public class SRMWarehousingOptions : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The initializer sets the field directly, so the default of 1 is not marked as specified.

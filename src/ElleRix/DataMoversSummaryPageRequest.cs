@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVXmlManagedMsg;
 using System.Collections.Generic;
 namespace ElleRix {
 
@@ -13,7 +12,7 @@ namespace ElleRix {
     [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_DataMoversSummaryPageRequest", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class DataMoversSummaryPageRequest: ElleRix.CSMessageBase {
+    public class DataMoversSummaryPageRequest: AppDataContract.CSMessageBase {
     
         private ulong clientIdField;
     
@@ -62,10 +61,10 @@ namespace ElleRix {
             set { return; }
         }
         public bool filerIdFieldSpecified;
-        public override CVXmlManagedMsg.XmlManagedMsg.Cdef getClassDef() {
+        public override XmlManagedMsg.Cdef getClassDef() {
             // The class id passed to Cdef identifies this contract; it runs one above the
             // response's id, and the ids must stay unique across contracts.
-            return new CVXmlManagedMsg.XmlManagedMsg.Cdef("DataMoversSummaryPageRequest", "ElleRix", 268435695);
+            return new XmlManagedMsg.Cdef("DataMoversSummaryPageRequest", "ElleRix", 268435695);
         }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -114,14 +113,14 @@ namespace ElleRix {
         }
     }
 
-    public override CVXmlManagedMsg.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % XmlManagedMsg.MODULUS) {
             // Described as xs_int64 although the property is unsigned; values above long.MaxValue
             // may not fit the declared wire type.
-            case 6: switch (fieldId) { case 2438726: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("clientId", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_int64, 2438726, false, false); 
+            case 6: switch (fieldId) { case 2438726: return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.xs_int64, 2438726, false, false); 
         }
         break;
-        case 7: switch (fieldId) { case 654897: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("filerId", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_int64, 654897, false, false); 
+        case 7: switch (fieldId) { case 654897: return new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.xs_int64, 654897, false, false); 
         }
         break;
         }
@@ -131,24 +130,24 @@ namespace ElleRix {
     /// <summary>
     /// Order here follows declaration order, not field-id order.
     /// </summary>
-    public override List<CVXmlManagedMsg.XmlManagedMsg.Fdef> getAllFields() {
-        return new List<CVXmlManagedMsg.XmlManagedMsg.Fdef> {
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("clientId", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_int64, 2438726, false, false)
+    public override List<XmlManagedMsg.Fdef> getAllFields() {
+        return new List<XmlManagedMsg.Fdef> {
+            new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.xs_int64, 2438726, false, false)
         , 
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("filerId", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_int64, 654897, false, false)
+            new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.xs_int64, 654897, false, false)
         };
     }
 
-    public override Attribute getFieldAttribute(int fieldId, CVXmlManagedMsg.XmlManagedMsg.AttributeEnum attributeName) {
+    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId % XmlManagedMsg.MODULUS) {
             case 6: switch (fieldId) { case 2438726: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
     break;
     case 7: switch (fieldId) { case 654897: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
@@ -157,11 +156,11 @@ namespace ElleRix {
     return null;
     }
 
-    public override Attribute getClassAttribute(CVXmlManagedMsg.XmlManagedMsg.AttributeEnum attributeName) {
+    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
         case XmlManagedMsg.AttributeEnum.SerializableAttributeEnum: return new System.SerializableAttribute();
         case XmlManagedMsg.AttributeEnum.XmlRootAttributeEnum: return new System.Xml.Serialization.XmlRootAttribute("LANBETECGui_DataMoversSummaryPageRequest"){Namespace = "", IsNullable = false};
-        case XmlManagedMsg.AttributeEnum.IMWSDataContractEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataContract();
+        case XmlManagedMsg.AttributeEnum.IMWSDataContractEnum: return new XmlManagedMsg.IMWSDataContract();
         default: return null;
         }
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVXmlManagedMsg;
 using System.Collections.Generic;
 namespace ElleRix {
 
@@ -13,7 +12,7 @@ namespace ElleRix {
     [System.Xml.Serialization.XmlRootAttribute("LANBETECGui_DataMoversSummaryPageResponse", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [DataContract]
-    public class DataMoversSummaryPageResponse: ElleRix.CSMessageBase {
+    public class DataMoversSummaryPageResponse: AppDataContract.CSMessageBase {
     
         private System.Collections.Generic.List<ElleRix.NASDataMoverProps> moversField;
     
@@ -62,9 +61,9 @@ namespace ElleRix {
             set { return; }
         }
         public bool usageFieldSpecified;
-        public override CVXmlManagedMsg.XmlManagedMsg.Cdef getClassDef() {
+        public override XmlManagedMsg.Cdef getClassDef() {
             // Class id sits one above the request's, so the two are kept adjacent.
-            return new CVXmlManagedMsg.XmlManagedMsg.Cdef("DataMoversSummaryPageResponse", "ElleRix", 268435696);
+            return new XmlManagedMsg.Cdef("DataMoversSummaryPageResponse", "ElleRix", 268435696);
         }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -120,35 +119,35 @@ namespace ElleRix {
         }
     }
 
-    public override CVXmlManagedMsg.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % XmlManagedMsg.MODULUS) {
             // The true flag marks the field as a list; the element type is user-defined rather
             // than primitive.
-            case 6: switch (fieldId) { case 5478866: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("movers", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.tUserDefined, 5478866, true, false); 
+            case 6: switch (fieldId) { case 5478866: return new XmlManagedMsg.Fdef("movers", XmlManagedMsg.PrimitiveType.tUserDefined, 5478866, true, false); 
         }
         break;
-        case 7: switch (fieldId) { case 10911137: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("usage", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.tUserDefined, 10911137, true, false); 
+        case 7: switch (fieldId) { case 10911137: return new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.tUserDefined, 10911137, true, false); 
         }
         break;
         }
     return null;
     }
 
-    public override List<CVXmlManagedMsg.XmlManagedMsg.Fdef> getAllFields() {
-        return new List<CVXmlManagedMsg.XmlManagedMsg.Fdef> {
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("movers", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.tUserDefined, 5478866, true, false)
+    public override List<XmlManagedMsg.Fdef> getAllFields() {
+        return new List<XmlManagedMsg.Fdef> {
+            new XmlManagedMsg.Fdef("movers", XmlManagedMsg.PrimitiveType.tUserDefined, 5478866, true, false)
         , 
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("usage", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.tUserDefined, 10911137, true, false)
+            new XmlManagedMsg.Fdef("usage", XmlManagedMsg.PrimitiveType.tUserDefined, 10911137, true, false)
         };
     }
 
-    public override Attribute getFieldAttribute(int fieldId, CVXmlManagedMsg.XmlManagedMsg.AttributeEnum attributeName) {
+    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId % XmlManagedMsg.MODULUS) {
             case 6: switch (fieldId) { case 5478866: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlElementAttributeEnum: return new System.Xml.Serialization.XmlElementAttribute("movers"){Form =System.Xml.Schema.XmlSchemaForm.Unqualified};
             // The list element type is named under LANBETECGuiMsg here, while the property attribute
             // names ElleRix; code reading this attribute sees the LANBETECGuiMsg name.
             case XmlManagedMsg.AttributeEnum.ListEnum: return new XmlManagedMsg.ListAttribute("LANBETECGuiMsg.NASDataMoverProps");
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
@@ -156,7 +155,7 @@ namespace ElleRix {
     case 7: switch (fieldId) { case 10911137: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlElementAttributeEnum: return new System.Xml.Serialization.XmlElementAttribute("usage"){Form =System.Xml.Schema.XmlSchemaForm.Unqualified};
             // As with movers, this name differs from the one on the usage property.
             case XmlManagedMsg.AttributeEnum.ListEnum: return new XmlManagedMsg.ListAttribute("LANBETECGuiMsg.NASUsage");
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
@@ -165,11 +164,11 @@ namespace ElleRix {
     return null;
     }
 
-    public override Attribute getClassAttribute(CVXmlManagedMsg.XmlManagedMsg.AttributeEnum attributeName) {
+    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
         case XmlManagedMsg.AttributeEnum.SerializableAttributeEnum: return new System.SerializableAttribute();
         case XmlManagedMsg.AttributeEnum.XmlRootAttributeEnum: return new System.Xml.Serialization.XmlRootAttribute("LANBETECGui_DataMoversSummaryPageResponse"){Namespace = "", IsNullable = false};
-        case XmlManagedMsg.AttributeEnum.IMWSDataContractEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataContract();
+        case XmlManagedMsg.AttributeEnum.IMWSDataContractEnum: return new XmlManagedMsg.IMWSDataContract();
         default: return null;
         }
     }

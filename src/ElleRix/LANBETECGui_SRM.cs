@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using ElleRix;
-using WSDataContractBaseLib;
 using System.Runtime.Serialization;
 
 

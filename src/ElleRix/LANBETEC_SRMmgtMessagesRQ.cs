@@ -4,7 +4,6 @@ namespace ElleRix
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using CustomGlobalPropInterface;
     
         
     

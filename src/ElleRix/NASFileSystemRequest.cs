@@ -1,7 +1,6 @@
 namespace ElleRix {
     using SerializableAttribute = System.SerializableAttribute;
     using ArrayList = System.Collections.ArrayList;
-    using IMWSCommandHandlerBase = XmlManagedMsg.IMWSCommandHandlerBase;
     using XmlAttributeAttribute = System.Xml.Serialization.XmlAttributeAttribute;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;

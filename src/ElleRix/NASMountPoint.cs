@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVXmlManagedMsg;
 using System.Collections.Generic;
 namespace ElleRix {
 
@@ -100,9 +99,9 @@ namespace ElleRix {
             set { return; }
         }
         public bool fileSystemNameFieldSpecified;
-        public override CVXmlManagedMsg.XmlManagedMsg.Cdef getClassDef() {
+        public override XmlManagedMsg.Cdef getClassDef() {
             // Class id continues the sequence after CIFSServer.
-            return new CVXmlManagedMsg.XmlManagedMsg.Cdef("NASMountPoint", "ElleRix", 268435698);
+            return new XmlManagedMsg.Cdef("NASMountPoint", "ElleRix", 268435698);
         }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -155,57 +154,57 @@ namespace ElleRix {
         }
     }
 
-    public override CVXmlManagedMsg.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch (fieldId % XmlManagedMsg.MODULUS) {
             // Both bucket-0 fields resolve here; ids that only share the remainder yield null.
-            case 0: switch (fieldId) { case 4731490: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("readOnly", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_boolean, 4731490, false, false); case 6871030: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("fileSystemName", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_string, 6871030, false, false); 
+            case 0: switch (fieldId) { case 4731490: return new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.xs_boolean, 4731490, false, false); case 6871030: return new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.xs_string, 6871030, false, false); 
         }
         break;
-        case 2: switch (fieldId) { case 3956702: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("mountPath", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_string, 3956702, false, false); 
+        case 2: switch (fieldId) { case 3956702: return new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.xs_string, 3956702, false, false); 
         }
         break;
         // Declared as xs_int, matching the 32-bit property; larger values cannot be held.
-        case 7: switch (fieldId) { case 11167137: return new CVXmlManagedMsg.XmlManagedMsg.Fdef("renrilioFileSystemId", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_int, 11167137, false, false); 
+        case 7: switch (fieldId) { case 11167137: return new XmlManagedMsg.Fdef("renrilioFileSystemId", XmlManagedMsg.PrimitiveType.xs_int, 11167137, false, false); 
         }
         break;
         }
     return null;
     }
 
-    public override List<CVXmlManagedMsg.XmlManagedMsg.Fdef> getAllFields() {
-        return new List<CVXmlManagedMsg.XmlManagedMsg.Fdef> {
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("mountPath", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_string, 3956702, false, false)
+    public override List<XmlManagedMsg.Fdef> getAllFields() {
+        return new List<XmlManagedMsg.Fdef> {
+            new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.xs_string, 3956702, false, false)
         , 
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("readOnly", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_boolean, 4731490, false, false)
+            new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.xs_boolean, 4731490, false, false)
         , 
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("renrilioFileSystemId", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_int, 11167137, false, false)
+            new XmlManagedMsg.Fdef("renrilioFileSystemId", XmlManagedMsg.PrimitiveType.xs_int, 11167137, false, false)
         , 
-            new CVXmlManagedMsg.XmlManagedMsg.Fdef("fileSystemName", CVXmlManagedMsg.XmlManagedMsg.PrimitiveType.xs_string, 6871030, false, false)
+            new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.xs_string, 6871030, false, false)
         };
     }
 
-    public override Attribute getFieldAttribute(int fieldId, CVXmlManagedMsg.XmlManagedMsg.AttributeEnum attributeName) {
+    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
         switch (fieldId % XmlManagedMsg.MODULUS) {
             // Both fields in bucket 0 have their own attribute switch; an unmatched attribute kind
             // returns null without trying the other field.
             case 0: switch (fieldId) { case 4731490: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         case 6871030: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
     break;
     case 2: switch (fieldId) { case 3956702: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
     break;
     case 7: switch (fieldId) { case 11167137: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
-            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataMember();
+            case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;
             }
         }
@@ -214,13 +213,13 @@ namespace ElleRix {
     return null;
     }
 
-    public override Attribute getClassAttribute(CVXmlManagedMsg.XmlManagedMsg.AttributeEnum attributeName) {
+    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
         case XmlManagedMsg.AttributeEnum.SerializableAttributeEnum: return new System.SerializableAttribute();
         // Root name and options here must match the XmlRoot attribute on the class so both
         // descriptions agree.
         case XmlManagedMsg.AttributeEnum.XmlRootAttributeEnum: return new System.Xml.Serialization.XmlRootAttribute("LANBETECGui_NASMountPoint"){Namespace = "", IsNullable = false};
-        case XmlManagedMsg.AttributeEnum.IMWSDataContractEnum: return new CVXmlManagedMsg.XmlManagedMsg.IMWSDataContract();
+        case XmlManagedMsg.AttributeEnum.IMWSDataContractEnum: return new XmlManagedMsg.IMWSDataContract();
         default: return null;
         }
     }

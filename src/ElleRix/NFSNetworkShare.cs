@@ -237,7 +237,7 @@ namespace ElleRix
             {
                 case AttributeEnum.SerializableClass: return new System.SerializableAttribute();
                 case AttributeEnum.XmlRootElement: return new System.Xml.Serialization.XmlRootAttribute("LANBETECGui_NFSNetworkShare") { Namespace="", IsNullable=false } ;
-                case AttributeEnum.DataMemberClass : return new IMWSDataContract();
+                case AttributeEnum.DataContract : return new IMWSDataContract();
                 default: return (null);
             } 
         }

@@ -1,8 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using CVBaseCs;
-using CVBaseCs.Support;
-using CVBaseCs.Support.Collections;
 using System.Collections.Generic;
 namespace ElleRix
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CVBaseCommon;
-using CVTree;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Security.Cryptography;
 using System.Runtime.Serialization;
-using CVDataContractUtils;
 
 namespace ElleRix
 {
@@ -16,7 +15,7 @@ namespace ElleRix
     [Serializable]
     [System.Xml.Serialization.XmlRoot("LANBETECGui_SRMNetwareDeviceSummaryPageResponse", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SRMNetwareDeviceSummaryPageResponse : ElleRix.CSMessageBase 
+    public class SRMNetwareDeviceSummaryPageResponse : AppDataContract.CSMessageBase 
     {
     private  List<SRMNetwarePartition>  partitionsField;
     public bool  partitionsFieldSpecified;

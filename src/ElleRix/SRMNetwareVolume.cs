@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Security.Cryptography;
 using System.Runtime.Serialization;
-using CVDataContractUtils;
 
 namespace ElleRix
 {
@@ -16,7 +15,7 @@ namespace ElleRix
     [Serializable]
     [System.Xml.Serialization.XmlRoot("LANBETECGui_SRMNetwareVolume", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SRMNetwareVolume : ElleRix.CSMessageBase 
+    public class SRMNetwareVolume : AppDataContract.CSMessageBase 
     {
     private  long  usedSpaceField = default(long);
     /// <summary>

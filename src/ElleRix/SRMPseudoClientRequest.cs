@@ -497,7 +497,7 @@ namespace ElleRix {
                 switch(fieldId) { 
                 case 340160:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -510,7 +510,7 @@ namespace ElleRix {
                 switch(fieldId) { 
                 case 2186291:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -519,7 +519,7 @@ namespace ElleRix {
                     }
                 case 11371771:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -528,7 +528,7 @@ namespace ElleRix {
                     }
                 case 15478251:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -541,7 +541,7 @@ namespace ElleRix {
                 switch(fieldId) { 
                 case 6100692:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -550,7 +550,7 @@ namespace ElleRix {
                     }
                 case 4977462:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -563,7 +563,7 @@ namespace ElleRix {
                 switch(fieldId) { 
                 case 11732214:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -572,7 +572,7 @@ namespace ElleRix {
                     }
                 case 12772174:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -585,7 +585,7 @@ namespace ElleRix {
                 switch(fieldId) { 
                 case 2438726:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();

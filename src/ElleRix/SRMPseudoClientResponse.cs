@@ -486,7 +486,7 @@ namespace ElleRix {
                 switch(fieldId) { 
                 case 340160:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -499,7 +499,7 @@ namespace ElleRix {
                 switch(fieldId) { 
                 case 923771:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -508,7 +508,7 @@ namespace ElleRix {
                     }
                 case 11371771:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -517,7 +517,7 @@ namespace ElleRix {
                     }
                 case 15478251:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -530,7 +530,7 @@ namespace ElleRix {
                 switch(fieldId) { 
                 case 6100692:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -539,7 +539,7 @@ namespace ElleRix {
                     }
                 case 4977462:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -552,7 +552,7 @@ namespace ElleRix {
                 switch(fieldId) { 
                 case 2438726:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -565,7 +565,7 @@ namespace ElleRix {
                 switch(fieldId) { 
                 case 10794118:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -574,7 +574,7 @@ namespace ElleRix {
                     }
                 case 12831888:
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
                         return new XmlManagedMsg.IMWSDataMember();

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Xml. Serialization;
 using System.Xml.Schema;
-using System.Xml.Serialization.Advanced;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using ssCksum;
 
 
 namespace ElleRix

@@ -1,5 +1,3 @@
-using CVDataContractBase;
-using CVBaseMessageBrokerGeneratedCode;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using CVIMWSDataContractStandard;
 
 namespace ExchangeVirtualAgentDataContract
 {

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CVDotNetXMLBase;
 using System;
 
 namespace ExchangeVirtualAgentDataContract {

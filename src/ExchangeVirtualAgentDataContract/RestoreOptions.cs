@@ -1,4 +1,5 @@
 namespace ExchangeVirtualAgentDataContract {
+    using PSTRestoreOption = ValroRen.PSTRestoreOption;
     /// <summary>
     /// Options for restoring archived mailbox messages. Every member is paired with a public
     /// Specified flag so that "left at default" can be told apart from "explicitly set to the

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CVCSAUTHORIZATIONDataContract;
 
 namespace ExchangeVirtualAgentDataContract
 {

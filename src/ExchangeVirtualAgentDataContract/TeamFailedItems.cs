@@ -281,7 +281,7 @@ public class TeamFailedItems : CSMessageBase
           // Root element name must match the XmlRoot attribute on the class so both serialization
           // paths write the same element.
           case AttributeEnum.CSMessageXmlRoot: return new System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_TeamFailedItems") { Namespace="", IsNullable=false };
-          case AttributeEnum.IMWSDataMemberContract: return new IMWSDataContract();
+          case AttributeEnum.DataContract: return new IMWSDataContract();
           default: return null;
        }
     }

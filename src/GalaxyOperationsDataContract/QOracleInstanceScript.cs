@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using XmlManagedMsg;
-using GalaxyDataTypesDataContract;
 
 namespace GalaxyOperationsDataContract {
     /// <summary>

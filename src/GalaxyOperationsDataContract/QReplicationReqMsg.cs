@@ -15,7 +15,7 @@ namespace GalaxyOperationsDataContract
     [Serializable]
     [XmlRoot("GalaxyOperations_QReplicationReqMsg", Namespace="", IsNullable=false)]
     [DataContract]
-    public class QReplicationReqMsg : GalaxyOperationsDataContract.CSMessageBase
+    public class QReplicationReqMsg : AppDataContract.CSMessageBase
         {
         private int timeStampField;
         public Boolean timeStampFieldSpecified;

@@ -1,6 +1,7 @@
 #pragma warning disable CS1591
 namespace GalaxyOperationsDataContract
 {
+    using QSnapRequestMsg = GalaxyOperationsDataContract.QSnapReqMsg;
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]

@@ -15,7 +15,7 @@ namespace GalaxyOperationsDataContract
     [Serializable]
     [XmlRoot("GalaxyOperations_SearchRestoreResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SearchRestoreResp : GalaxyOperationsDataContract.CSMessageBase
+    public class SearchRestoreResp : AppDataContract.CSMessageBase
         {
         private GalaxyOperationsDataContract.QHeaderMsg headerField;
         public Boolean headerFieldSpecified;

@@ -16,7 +16,7 @@ namespace GalaxyOperationsDataContract
     [Serializable]
     [XmlRoot("GalaxyOperations_SearchRestoreStartReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SearchRestoreStartReq : GalaxyOperationsDataContract.CSMessageBase
+    public class SearchRestoreStartReq : AppDataContract.CSMessageBase
         {
         private int searchJobIdField;
         /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using CVIMWSDataContractStandard;
-using CVDotNetXMLBase;
 using System.Collections.Generic;
 namespace GalaxyUtilitiesDataContract
 {

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
+using XmlManagedMsg;
 namespace GalaxyUtilitiesDataContract
 {
     

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using XmlManagedMsg = CVDotNetXMLBase.XmlManagedMsg;
-using CVDotNetXMLBase;
 
 namespace GalaxyUtilitiesDataContract {
     

@@ -3,8 +3,6 @@ namespace GalaxyUtilitiesDataContract
    using System;
    using System.Xml.Serialization;
    using System.Collections.Generic;
-   using CVADCommonUtils;
-   using XMLBase;
    using XmlManagedMsg;
    
    /// <summary>

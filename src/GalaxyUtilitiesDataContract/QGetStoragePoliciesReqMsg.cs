@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using irms.clientcommonmessage;
 
 using System.Xml.Serialization;
 
@@ -26,7 +25,7 @@ public partial class QGetStoragePoliciesReqMsg : CSMessageBase {
     /// </summary>
     public bool commcellNoFieldSpecified;
 
-    private irms.clientmessage.QSessionInfoMsg sessionField;
+    private GalaxyUtilitiesDataContract.QSessionInfoMsg sessionField;
 
     public bool sessionFieldSpecified;
 
@@ -34,7 +33,7 @@ public partial class QGetStoragePoliciesReqMsg : CSMessageBase {
 
     public bool archGroupNameFieldSpecified;
 
-    private irms.clientcommonmessage.QHeaderMsg headerField;
+    private GalaxyUtilitiesDataContract.QHeaderMsg headerField;
 
     public bool headerFieldSpecified;
 
@@ -67,7 +66,7 @@ public partial class QGetStoragePoliciesReqMsg : CSMessageBase {
 
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [  DataMember ]
-    public irms.clientmessage.QSessionInfoMsg session {
+    public GalaxyUtilitiesDataContract.QSessionInfoMsg session {
         get {
             return this.sessionField;
         }
@@ -106,7 +105,7 @@ public partial class QGetStoragePoliciesReqMsg : CSMessageBase {
 
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [  DataMember ]
-    public irms.clientcommonmessage.QHeaderMsg header {
+    public GalaxyUtilitiesDataContract.QHeaderMsg header {
         get {
             return this.headerField;
         }
@@ -152,7 +151,7 @@ override public bool getFieldValue(int fieldId, ref object fieldValue)
                 return false;
             if(session == null)
             {
-                fieldValue = new irms.clientmessage.QSessionInfoMsg();
+                fieldValue = new GalaxyUtilitiesDataContract.QSessionInfoMsg();
                 return false;
             }
             fieldValue = this.session;
@@ -180,7 +179,7 @@ override public bool getFieldValue(int fieldId, ref object fieldValue)
                 return false;
             if(header == null)
             {
-                fieldValue = new irms.clientcommonmessage.QHeaderMsg();
+                fieldValue = new GalaxyUtilitiesDataContract.QHeaderMsg();
                 return false;
             }
             fieldValue = this.header;
@@ -203,7 +202,7 @@ override public void setFieldValue(int fieldId, object fieldValue)
         { 
             if(fieldId != 5276310)	// session
                 break;
-            this.session = (irms.clientmessage.QSessionInfoMsg) fieldValue;
+            this.session = (GalaxyUtilitiesDataContract.QSessionInfoMsg) fieldValue;
             break;
         }	
         case 1: 
@@ -224,7 +223,7 @@ override public void setFieldValue(int fieldId, object fieldValue)
         { 
             if(fieldId != 3465869)	// header
                 break;
-            this.header = (irms.clientcommonmessage.QHeaderMsg) fieldValue;
+            this.header = (GalaxyUtilitiesDataContract.QHeaderMsg) fieldValue;
             break;
         }	
     }

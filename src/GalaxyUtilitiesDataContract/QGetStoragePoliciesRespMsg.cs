@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using irms.clientcommonmessage;
 
 using System.Xml.Serialization;
 
@@ -21,11 +20,11 @@ public partial class QGetStoragePoliciesRespMsg : CSMessageBase {
 
     public bool policiesFieldSpecified;
 
-    private irms.clientcommonmessage.QHeaderMsg headerField;
+    private GalaxyUtilitiesDataContract.QHeaderMsg headerField;
 
     public bool headerFieldSpecified;
 
-    private irms.clientcommonmessage.QErrorMsg errorField;
+    private GalaxyUtilitiesDataContract.QErrorMsg errorField;
 
     public bool errorFieldSpecified;
 
@@ -36,7 +35,7 @@ public partial class QGetStoragePoliciesRespMsg : CSMessageBase {
     /// element.
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("policies", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [ irms.clientcommonmessage.CSMessageBase.ListAttribute("GalaxyUtilitiesDataContract.QStoragePolicy")]
+    [ XmlManagedMsg.ListAttribute("GalaxyUtilitiesDataContract.QStoragePolicy")]
     [  DataMember ]
     public System.Collections.Generic.List<QStoragePolicy> policies {
         get {
@@ -56,7 +55,7 @@ public partial class QGetStoragePoliciesRespMsg : CSMessageBase {
 
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [  DataMember ]
-    public irms.clientcommonmessage.QHeaderMsg header {
+    public GalaxyUtilitiesDataContract.QHeaderMsg header {
         get {
             return this.headerField;
         }
@@ -74,7 +73,7 @@ public partial class QGetStoragePoliciesRespMsg : CSMessageBase {
 
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [  DataMember ]
-    public irms.clientcommonmessage.QErrorMsg error {
+    public GalaxyUtilitiesDataContract.QErrorMsg error {
         get {
             return this.errorField;
         }
@@ -117,7 +116,7 @@ override public bool getFieldValue(int fieldId, ref object fieldValue)
                 return false;
             if(error == null)
             {
-                fieldValue = new irms.clientcommonmessage.QErrorMsg();
+                fieldValue = new GalaxyUtilitiesDataContract.QErrorMsg();
                 return false;
             }
             fieldValue = this.error;
@@ -145,7 +144,7 @@ override public bool getFieldValue(int fieldId, ref object fieldValue)
                 return false;
             if(header == null)
             {
-                fieldValue = new irms.clientcommonmessage.QHeaderMsg();
+                fieldValue = new GalaxyUtilitiesDataContract.QHeaderMsg();
                 return false;
             }
             fieldValue = this.header;
@@ -163,7 +162,7 @@ override public void setFieldValue(int fieldId, object fieldValue)
         { 
             if(fieldId != 12898824)	// error
                 break;
-            this.error = (irms.clientcommonmessage.QErrorMsg) fieldValue;
+            this.error = (GalaxyUtilitiesDataContract.QErrorMsg) fieldValue;
             break;
         }	
         case 8: 
@@ -179,7 +178,7 @@ override public void setFieldValue(int fieldId, object fieldValue)
         { 
             if(fieldId != 3465869)	// header
                 break;
-            this.header = (irms.clientcommonmessage.QHeaderMsg) fieldValue;
+            this.header = (GalaxyUtilitiesDataContract.QHeaderMsg) fieldValue;
             break;
         }	
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using XmlManagedMsg = CommServeUtilities.XmlManagedMsg;
 
 namespace GalaxyUtilitiesDataContract {
 
@@ -13,7 +12,7 @@ namespace GalaxyUtilitiesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(ElementName = "GalaxyUtilities_QJobControlRespMsg", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class QJobControlRespMsg : CommServeUtilities.CSMessageBase{
+    public class QJobControlRespMsg : AppDataContract.CSMessageBase{
 
         /// <summary>
         /// A header counts as present only once the property setter has run. Writing this field

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using XmlManagedMsg = CommServeUtilities.XmlManagedMsg;
 
 namespace GalaxyUtilitiesDataContract {
 
@@ -13,7 +12,7 @@ namespace GalaxyUtilitiesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(ElementName = "GalaxyUtilities_QJobRetentionReqMsg", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class QJobRetentionReqMsg : CommServeUtilities.CSMessageBase{
+    public class QJobRetentionReqMsg : AppDataContract.CSMessageBase{
 
         /// <summary>
         /// The value-type fields default to 0 until set. Their flags are what tell an explicit zero

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using XmlManagedMsg = CommServeUtilities.XmlManagedMsg;
 
 namespace GalaxyUtilitiesDataContract {
 
@@ -13,7 +12,7 @@ namespace GalaxyUtilitiesDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute(ElementName = "GalaxyUtilities_QJobRetentionRespMsg", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class QJobRetentionRespMsg : CommServeUtilities.CSMessageBase{
+    public class QJobRetentionRespMsg : AppDataContract.CSMessageBase{
 
         /// <summary>
         /// Presence is tracked separately. Writing this field directly leaves headerFieldSpecified

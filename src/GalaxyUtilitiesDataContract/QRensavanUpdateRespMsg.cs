@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using GalaxyUtilitiesDataContract;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using XmlManagedMsg;
 
 namespace GalaxyUtilitiesDataContract
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using irms.clientcommonmessage;
 
 using System.Xml.Serialization;
 

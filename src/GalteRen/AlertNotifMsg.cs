@@ -2,7 +2,6 @@ namespace GalteRen {
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using CVDotNetXMLBase;
     using System;
 
     [System.Serializable()]

@@ -1,4 +1,3 @@
-using Message;
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
@@ -6,9 +5,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using GalteRen;
 using XmlManagedMsg;
-using CVXMLBaseNS;
-using CvaXmlDataContract;
-using CvxXmlDataContract;
 
 namespace GalteRen
 {

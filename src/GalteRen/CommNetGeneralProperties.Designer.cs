@@ -1,6 +1,5 @@
 namespace GalteRen
 {
-    using CVMessaging;
     using System;
     using System.CodeDom;
     using System.CodeDom.Compiler;

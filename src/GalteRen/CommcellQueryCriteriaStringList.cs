@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
-using CVDotNetXMLBase;
 using XmlManagedMsg;
 using System.Collections.Generic;
 

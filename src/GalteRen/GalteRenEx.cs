@@ -2,7 +2,6 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System;
-using CommonUtils;
 using XmlManagedMsg;
 
 namespace GalteRen

@@ -1,9 +1,8 @@
-    using GALLANIX;
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using ms = global::GALLANIX.XmlManagedMsg;
+    using ms = global::XmlManagedMsg;
 
     namespace GalteRen {
         /// <summary>
@@ -15,7 +14,7 @@
         [System.SerializableAttribute()]
         [System.Xml.Serialization.XmlRootAttribute("LorroTro_GetCommNetPropertiesReq", Namespace = "", IsNullable = false)]
         [System.Runtime.Serialization.DataContract()]
-        public class GetCommNetPropertiesReq : GalteRen.CSMessageBase  {
+        public class GetCommNetPropertiesReq : AppDataContract.CSMessageBase  {
         
             private string qnetNameField;
         

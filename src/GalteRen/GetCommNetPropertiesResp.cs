@@ -1,9 +1,8 @@
-    using GALLANIX;
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using ms = global::GALLANIX.XmlManagedMsg;
+    using ms = global::XmlManagedMsg;
 
     namespace GalteRen {
         /// <summary>
@@ -15,7 +14,7 @@
         [System.SerializableAttribute()]
         [System.Xml.Serialization.XmlRootAttribute("LorroTro_GetCommNetPropertiesResp", Namespace = "", IsNullable = false)]
         [System.Runtime.Serialization.DataContract()]
-        public class GetCommNetPropertiesResp : GalteRen.CSMessageBase  {
+        public class GetCommNetPropertiesResp : AppDataContract.CSMessageBase  {
         
             private uint numCommCellsReachableOneOrMoreWeekNoSyncupField;
         

@@ -4,25 +4,10 @@ namespace GalteRen {
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;
-    using CvCXEDataContract;
-    using CvConfigManagerDataContract;
-    using CvAppManagerDataContract;
-    using CvAppDataContract;
     using CvEntitiesDataContract;
-    using CvCommonMsg;
-    using CvAppMsg;
-    using CvEntitiesMsg;
-    using CvXmlFrameworkMsg;
-    using CvSessionMsg;
     using AppDataContract;
-    using AppEntitiesDataContract;
     
-    using CommonMsg;
-    using CvappMsg;
-    using AppEntitiesMsg;
     using XmlManagedMsg;
-    using CVApplianceMsg;
-    using IdlUtilDataContract;
     
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("LorroTro_GetNetworkConfigToCSReq", Namespace = "", IsNullable = false)]

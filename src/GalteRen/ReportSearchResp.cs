@@ -1,4 +1,3 @@
-using Message;
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;

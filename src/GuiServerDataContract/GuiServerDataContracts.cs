@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CSServiceMsg;
 namespace GuiServerDataContract {
     /// <summary>
     /// A message holding three optional lists of sharing rights, for users, user groups and

@@ -10,7 +10,7 @@ namespace IndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_AppExtentValidationInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AppExtentValidationInfo : EltaDex.CSMessageBase {
+    public class AppExtentValidationInfo : AppDataContract.CSMessageBase {
         
         private long logAfileCtimeField;
         

@@ -1,4 +1,3 @@
-using IMWSDataConvertor;
 namespace IndexingDataContract {
 /// <summary>
 /// Request message for the indexing cleanup call. Each field keeps a companion Specified flag so

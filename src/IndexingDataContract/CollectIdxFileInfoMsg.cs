@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using CVDataContractBase;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 

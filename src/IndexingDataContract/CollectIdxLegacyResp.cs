@@ -1,5 +1,4 @@
 using XmlManagedMsg;
-using XmlManagedMsgExtension;
 
 namespace IndexingDataContract
 {

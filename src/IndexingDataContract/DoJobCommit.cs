@@ -1,4 +1,3 @@
-using IMWSDataConvertor;
 namespace IndexingDataContract {
 /// <summary>
 /// Request that carries a job commit together with its stream info and two skip switches. Unset

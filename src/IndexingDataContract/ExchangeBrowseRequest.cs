@@ -7,7 +7,7 @@ namespace IndexingDataContract {
     [global::System.Serializable()]
     [global::System.Xml.Serialization.XmlRootAttribute("Indexing_ExchangeBrowseRequest", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class ExchangeBrowseRequest : global::CSMessageBase {
+    public class ExchangeBrowseRequest : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// A uint gives zero until it is set, so reconTaskIdFieldSpecified is the only way to tell

@@ -1,6 +1,5 @@
 namespace IndexingDataContract
 {
-    using CVDotNetXMLBase;
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using XmlManagedMsg = CVDotNetXMLBase.XmlManagedMsg;
 using CVC = IndexingDataContract;
 using System.Runtime.Serialization;
 namespace IndexingDataContract

@@ -1,4 +1,3 @@
-using IMWSDataConvertor;
 namespace IndexingDataContract {
 /// <summary>
 /// Query for the indexing version. Every field is an XML attribute and each carries a Specified

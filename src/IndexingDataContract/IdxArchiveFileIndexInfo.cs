@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using XmlManagedMsg;
 
 namespace IndexingDataContract {
 	/// <summary> Index archive file level index info</summary>

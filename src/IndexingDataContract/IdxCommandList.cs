@@ -1,4 +1,3 @@
-using CSMessage;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -415,7 +415,7 @@ namespace IndexingDataContract
             {
                 case XmlManagedMsg.AttributeEnum.eXMASerializable: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.eXMAXMLRoot: return new System.Xml.Serialization.XmlRootAttribute("Indexing_IdxLogsStatus") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.eXMAWSContract: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
                 default: return null;
             }
         }

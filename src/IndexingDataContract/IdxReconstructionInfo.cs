@@ -8,7 +8,6 @@ using System.Xml;
 using CvEntitiesDataContract;
 using databrowseDataContract;
 using AppDataContract;
-using LiveBrowseDataContract;
 
 namespace IndexingDataContract {
     /// <summary>

@@ -1,4 +1,3 @@
-using IMWSDataConvertor;
 namespace IndexingDataContract {
 /// <summary>
 /// Message carrying a list of uint numbers, serialized as repeated afileNumbers elements.

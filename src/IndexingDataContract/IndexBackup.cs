@@ -11,7 +11,7 @@ namespace IndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_IndexBackup", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class IndexBackup : EltaDex.CSMessageBase {
+    public class IndexBackup : AppDataContract.CSMessageBase {
         
         private long jobidField;
         

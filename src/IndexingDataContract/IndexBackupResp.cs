@@ -10,7 +10,7 @@ namespace IndexingDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_IndexBackupResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class IndexBackupResp : EltaDex.CSMessageBase {
+    public class IndexBackupResp : AppDataContract.CSMessageBase {
         
         private int errorCodeField;
         

@@ -2,7 +2,6 @@ namespace IndexingDataContract
 {
     #pragma warning disable 1591
 
-    using XmlManagedMsg = global::CVCSUtilities.XmlManagedMsg;
 using System.Xml.Serialization;
 
 /// <summary>

@@ -4,7 +4,6 @@ namespace IndexingDataContract {
     using System.Collections.Generic;
     using System.Xml;
     using System.Xml.Serialization;
-    using Cv_Cs_MessageLib_Cpp_Std.CsMsg_IndexingCpp_Standard;
     
     
     /// <summary>

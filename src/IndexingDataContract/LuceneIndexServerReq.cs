@@ -6,9 +6,7 @@ using XmlManagedMsg;
 using System.Xml.Schema;
 using System.Xml;
 using CvEntitiesDataContract;
-using databrowseDataContract;
 using AppDataContract;
-using LiveBrowseDataContract;
 
 namespace IndexingDataContract {
     /// <summary>

@@ -12,7 +12,7 @@ namespace IndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_RestoreCache", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class RestoreCache : IndexingDataContract.CSMessageBase {
+    public class RestoreCache : AppDataContract.CSMessageBase {
         
         private long RestoreCacheSizeField;
         

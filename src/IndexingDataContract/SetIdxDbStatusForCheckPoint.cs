@@ -7,7 +7,7 @@ namespace IndexingDataContract {
     [global::System.Serializable()]
     [global::System.Xml.Serialization.XmlRootAttribute("Indexing_SetIdxDbStatusForCheckPoint", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class SetIdxDbStatusForCheckPoint : global::CSMessageBase {
+    public class SetIdxDbStatusForCheckPoint : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Left null until a list is assigned; getFieldValue hands out a fresh empty list in that

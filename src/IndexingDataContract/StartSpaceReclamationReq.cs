@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+using XmlManagedMsg;
 
 namespace IndexingDataContract {
 	/// <summary> Generated for request to start space reclamation on index server </summary>

@@ -324,7 +324,7 @@ namespace IndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.eXMADataFormat: return new System.Xml.Serialization.XmlElementAttribute("taskParameters") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("taskParameters") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             // The list type name here does not match the namespace used in the
                             // List attribute on the property.
                             case XmlManagedMsg.AttributeEnum.eXMAList: return new XmlManagedMsg.ListAttribute("IndexingMsg.TC_KeyValue");
@@ -344,7 +344,7 @@ namespace IndexingDataContract
             {
                 case XmlManagedMsg.AttributeEnum.eXMASerializable: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.eXMAXMLRoot: return new System.Xml.Serialization.XmlRootAttribute("Indexing_TC_Task") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.eXMAWSContract: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
                 default: return null;
             }
         }

@@ -204,7 +204,7 @@ namespace IndexingDataContract
                         {
                             // Must match the XmlElement attribute on tasks so both serialization
                             // paths produce the same element name and form.
-                            case XmlManagedMsg.AttributeEnum.eXMADataFormat: return new System.Xml.Serialization.XmlElementAttribute("tasks") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("tasks") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.eXMAList: return new XmlManagedMsg.ListAttribute("IndexingMsg.TC_Task");
                             case XmlManagedMsg.AttributeEnum.eXMAWSContract: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
@@ -233,7 +233,7 @@ namespace IndexingDataContract
             {
                 case XmlManagedMsg.AttributeEnum.eXMASerializable: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.eXMAXMLRoot: return new System.Xml.Serialization.XmlRootAttribute("Indexing_TC_TaskGroup") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.eXMAWSContract: return new XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.DataContract: return new XmlManagedMsg.IMWSDataContract();
                 default: return null;
             }
         }

@@ -2,7 +2,6 @@ namespace IndexingDataContract
 {
     #region Using Directives
 
-    using PelveVel.XMLDataContractDefinitions;
 
     using System;
     using System.Runtime.Serialization;

@@ -1,5 +1,4 @@
 using XmlManagedMsg;
-using XmlManagedMsgExtension;
 using IndexingDataContract;
 
 namespace IndexingDataContract

@@ -54,7 +54,7 @@ namespace JobManagerDataContract {
         /// <summary>
         /// Stays null until it is assigned; nothing here creates the list.
         /// </summary>
-        private System.Collections.Generic.List<NorroFenDataContract.GenericEntity> clientAndClientGroupsField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> clientAndClientGroupsField;
         
         public bool clientAndClientGroupsFieldSpecified;
         
@@ -246,7 +246,7 @@ namespace JobManagerDataContract {
         [System.Xml.Serialization.XmlElementAttribute("clientAndClientGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("NorroFenDataContract.GenericEntity")]
         [System.Runtime.Serialization.DataMember()]
-        public System.Collections.Generic.List<NorroFenDataContract.GenericEntity> clientAndClientGroups {
+        public System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> clientAndClientGroups {
             get {
                 return this.clientAndClientGroupsField;
             }
@@ -321,7 +321,7 @@ namespace JobManagerDataContract {
                             // iterates over null.
                             if (clientAndClientGroups == null)
                             {
-                                fieldValue = new System.Collections.Generic.List<NorroFenDataContract.GenericEntity>();
+                                fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity>();
                                 return false;
                             }
                             fieldValue = clientAndClientGroups;
@@ -446,7 +446,7 @@ namespace JobManagerDataContract {
 
                         if (fieldId == 16027051)  // clientAndClientGroups
                         {
-                            clientAndClientGroups = (System.Collections.Generic.List<NorroFenDataContract.GenericEntity>)fieldValue;
+                            clientAndClientGroups = (System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity>)fieldValue;
                         }
                         return;
 
@@ -514,7 +514,7 @@ namespace JobManagerDataContract {
 
                         if (fieldId == 16027051)  // clientAndClientGroups
                         {
-                            return new NorroFenDataContract.GenericEntity();
+                            return new CvEntitiesDataContract.GenericEntity();
                         }
                         return null;
 

@@ -9,7 +9,7 @@ namespace JobManagerDataContract{
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ArchiveJob", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
 [System.SerializableAttribute()]
-public class ArchiveJob : JobManagerDataContract.CSMessageBase {
+public class ArchiveJob : AppDataContract.CSMessageBase {
 
 private long mailboxesFailedField;
 

@@ -9,7 +9,7 @@ namespace JobManagerDataContract {
     [System.Runtime.Serialization.DataContract()]
     public class CatalogMigrationJobInfo : CSMessageBase {
         
-        private NorroFenDataContract.MediaAgentEntity mediaAgentField;
+        private CvEntitiesDataContract.MediaAgentEntity mediaAgentField;
         
         /// <summary>
         /// Public so XmlSerializer picks it up by the "Specified" naming pattern; while false,
@@ -27,7 +27,7 @@ namespace JobManagerDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public NorroFenDataContract.MediaAgentEntity mediaAgent {
+        public CvEntitiesDataContract.MediaAgentEntity mediaAgent {
             get {
                 return this.mediaAgentField;
             }
@@ -105,7 +105,7 @@ namespace JobManagerDataContract {
                             // supplied.
                             if (mediaAgent == null)
                             {
-                                fieldValue = new NorroFenDataContract.MediaAgentEntity();
+                                fieldValue = new CvEntitiesDataContract.MediaAgentEntity();
                                 return false;
                             }
                             fieldValue = mediaAgent;
@@ -143,7 +143,7 @@ namespace JobManagerDataContract {
 
                         if (fieldId == 15937921)  // mediaAgent
                         {
-                            mediaAgent = (NorroFenDataContract.MediaAgentEntity)fieldValue;
+                            mediaAgent = (CvEntitiesDataContract.MediaAgentEntity)fieldValue;
                         }
                         return;
 

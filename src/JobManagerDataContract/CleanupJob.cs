@@ -9,7 +9,7 @@ namespace JobManagerDataContract{
     [System.Xml.Serialization.XmlRootAttribute("JobManager_CleanupJob", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
 [System.SerializableAttribute()]
-public class CleanupJob : JobManagerDataContract.CSMessageBase {
+public class CleanupJob : AppDataContract.CSMessageBase {
 
 private long mailboxesFailedField;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CVDotNetXMLBase;
 using JobManagerDataContract;
 namespace JobManagerDataContract{
 /// <summary>
@@ -69,7 +68,7 @@ public class CleanupJobReq :  CSMessageBase {
 
 
 
-    public override CVDotNetXMLBase.XmlManagedMsg.Cdef getClassDef() {		
+    public override XmlManagedMsg.Cdef getClassDef() {		
     	// The numeric id identifies this class in the generic field protocol; changing it would
     	// break any peer that looks the class up by that number.
     	return new  XmlManagedMsg.Cdef("CleanupJobReq","JobManagerDataContract",  367433541);

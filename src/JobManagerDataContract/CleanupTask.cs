@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CVDotNetXMLBase;
 using JobManagerDataContract;
 namespace JobManagerDataContract{
 /// <summary>
@@ -60,7 +59,7 @@ public class CleanupTask :  CSMessageBase {
 
 
 
-    public override CVDotNetXMLBase.XmlManagedMsg.Cdef getClassDef() {		
+    public override XmlManagedMsg.Cdef getClassDef() {		
     	// The class id used by the generic protocol must stay stable for this message to keep
     	// being recognised.
     	return new  XmlManagedMsg.Cdef("CleanupTask","JobManagerDataContract",  353285673);

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 namespace JobManagerDataContract {
-    using XmlManagedMsg = JobManagerDataContract.XmlManagedMsg;
     
     
     /// <remarks/>

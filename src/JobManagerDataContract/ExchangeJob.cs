@@ -9,7 +9,7 @@ namespace JobManagerDataContract{
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ExchangeJob", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
 [System.SerializableAttribute()]
-public class ExchangeJob : JobManagerDataContract.CSMessageBase {
+public class ExchangeJob : AppDataContract.CSMessageBase {
 
 private int idaVersionField;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using System.Xml.Serialization.Advanced;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;

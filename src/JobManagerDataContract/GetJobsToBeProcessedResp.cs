@@ -180,7 +180,7 @@ namespace JobManagerDataContract
                         case 6977396:
                             switch (attributeName)
                             {
-                                case AttributeEnum.Xml: return new XmlElementAttribute("toProcess") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                case AttributeEnum.XmlElement: return new XmlElementAttribute("toProcess") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("JobManagerMsg.JobsToBeProcessedInfo");
                                 case AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                                 default: return null;

@@ -5,9 +5,7 @@ namespace JobManagerDataContract
     using System.Runtime.Serialization;
     using System.Collections.Generic;
     using System.Xml;
-    using CommonTypesDataContract;
     using CvEntitiesDataContract;
-    using ExternalAPIsDataContract;
     using System.Xml.Schema;
     using XmlManagedMsg;
     

@@ -202,7 +202,7 @@ namespace JobManagerDataContract
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("JobManager_JobDetailStreamResponseForO365") { Namespace = "", IsNullable = false };
-                case AttributeEnum.Message:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
                 default:
                     return null;

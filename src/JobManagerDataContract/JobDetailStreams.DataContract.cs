@@ -362,7 +362,7 @@ namespace JobManagerDataContract
                     // Must stay equal to the XmlRootAttribute on the class, because the messaging
                     // layer and XmlSerializer each read their own copy.
                     return new System.Xml.Serialization.XmlRootAttribute("JobManager_JobDetailStreams") { Namespace = "", IsNullable = false };
-                case AttributeEnum.Message:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
                 default:
                     return null;

@@ -1,10 +1,7 @@
 namespace JobManagerDataContract
 {
-    using PelveVelService.DataContracts.Services;
-    using PelveVelService.DataContracts.Job;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using PelveVelService.DataContracts.Infra;
 
     /// <summary>
     /// Values are implicit, so each member's number is its position: ONLINE is 0 and ONLINE_STANDBY

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using GALLANIX.XMLBase;
 
 namespace JobManagerDataContract
 {

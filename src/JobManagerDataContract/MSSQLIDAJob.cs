@@ -1,7 +1,6 @@
 using XmlManagedMsg;
 using System;
 using System.Collections.Generic;
-using CVIMWSDataContractLib;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CvIMWSDataContractStandard;
 using System.Diagnostics.CodeAnalysis;
 using CvXmlBase = XmlManagedMsg;
 

@@ -1,4 +1,3 @@
-using CVDotNetXMLBase;
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

@@ -1,5 +1,4 @@
 using System;
-using CSToIMWSCentral;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
@@ -474,9 +473,9 @@ namespace JobManagerDataContract
         /// The type id passed here identifies this class to the messaging layer. Changing it breaks
         /// the match with any peer that uses the old value.
         /// </summary>
-        public override CSToIMWSCentral.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CSToIMWSCentral.XmlManagedMsg.Cdef("SQLStatusTab", "JobManagerDataContract",(int) 365952053);
+            return new XmlManagedMsg.Cdef("SQLStatusTab", "JobManagerDataContract",(int) 365952053);
         }
         /// <summary>
         /// Returns whether the field was ever assigned, not whether it holds a non-default value.
@@ -775,7 +774,7 @@ namespace JobManagerDataContract
         /// Status, CurrentPhase, ConvertedJobPhase and InitiatedFrom, which pass true as the last
         /// flag. An unknown id returns null.
         /// </summary>
-        public override CSToIMWSCentral.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
@@ -784,7 +783,7 @@ namespace JobManagerDataContract
                     {
                         case 7078440:
                             // EndTime
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("EndTime", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsU8, (uint)7078440, false, false);
+                            return new XmlManagedMsg.Fdef("EndTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsU8, (uint)7078440, false, false);
                     }
                     break;
                 case 1:
@@ -792,13 +791,13 @@ namespace JobManagerDataContract
                     {
                         case 3741431:
                             // firstLSN
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("firstLSN", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)3741431, false, false);
+                            return new XmlManagedMsg.Fdef("firstLSN", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsString, (uint)3741431, false, false);
                         case 9685671:
                             // sharePointVersion
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("sharePointVersion", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsS4, (uint)9685671, false, false);
+                            return new XmlManagedMsg.Fdef("sharePointVersion", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsS4, (uint)9685671, false, false);
                         case 10148941:
                             // BackupCount
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("BackupCount", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsS4, (uint)10148941, false, false);
+                            return new XmlManagedMsg.Fdef("BackupCount", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsS4, (uint)10148941, false, false);
                     }
                     break;
                 case 2:
@@ -806,7 +805,7 @@ namespace JobManagerDataContract
                     {
                         case 1558352:
                             // ConvertedJobPhase
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("ConvertedJobPhase", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)1558352, false, true);
+                            return new XmlManagedMsg.Fdef("ConvertedJobPhase", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)1558352, false, true);
                     }
                     break;
                 case 3:
@@ -814,7 +813,7 @@ namespace JobManagerDataContract
                     {
                         case 3245393:
                             // lastLSN
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("lastLSN", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)3245393, false, false);
+                            return new XmlManagedMsg.Fdef("lastLSN", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsString, (uint)3245393, false, false);
                     }
                     break;
                 case 6:
@@ -822,10 +821,10 @@ namespace JobManagerDataContract
                     {
                         case 3324946:
                             // Status
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("Status", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)3324946, false, true);
+                            return new XmlManagedMsg.Fdef("Status", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)3324946, false, true);
                         case 8401826:
                             // CurrentPhase
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("CurrentPhase", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)8401826, false, true);
+                            return new XmlManagedMsg.Fdef("CurrentPhase", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)8401826, false, true);
                     }
                     break;
                 case 7:
@@ -833,16 +832,16 @@ namespace JobManagerDataContract
                     {
                         case 8890927:
                             // StartTime
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("StartTime", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsU8, (uint)8890927, false, false);
+                            return new XmlManagedMsg.Fdef("StartTime", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsU8, (uint)8890927, false, false);
                         case 3860817:
                             // ApplicationSize
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("ApplicationSize", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsS8, (uint)3860817, false, false);
+                            return new XmlManagedMsg.Fdef("ApplicationSize", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsS8, (uint)3860817, false, false);
                         case 7933717:
                             // InitiatedFrom
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("InitiatedFrom", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)7933717, false, true);
+                            return new XmlManagedMsg.Fdef("InitiatedFrom", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)7933717, false, true);
                         case 506997:
                             // ReplicaUsed
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("ReplicaUsed", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)506997, false, false);
+                            return new XmlManagedMsg.Fdef("ReplicaUsed", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsString, (uint)506997, false, false);
                     }
                     break;
                 case 8:
@@ -850,13 +849,13 @@ namespace JobManagerDataContract
                     {
                         case 3759898:
                             // ConversionReason
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("ConversionReason", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)3759898, false, false);
+                            return new XmlManagedMsg.Fdef("ConversionReason", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsString, (uint)3759898, false, false);
                         case 7216838:
                             // DatabaseName
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("DatabaseName", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)7216838, false, false);
+                            return new XmlManagedMsg.Fdef("DatabaseName", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsString, (uint)7216838, false, false);
                         case 16322638:
                             // FailureReason
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("FailureReason", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)16322638, false, false);
+                            return new XmlManagedMsg.Fdef("FailureReason", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsString, (uint)16322638, false, false);
                     }
                     break;
                 case 9:
@@ -864,7 +863,7 @@ namespace JobManagerDataContract
                     {
                         case 9094289:
                             // state
-                            return new CSToIMWSCentral.XmlManagedMsg.Fdef("state", (CSToIMWSCentral.XmlManagedMsg.PrimitiveType)CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsS4, (uint)9094289, false, false);
+                            return new XmlManagedMsg.Fdef("state", (XmlManagedMsg.PrimitiveType)XmlManagedMsg.PrimitiveType.BtsS4, (uint)9094289, false, false);
                     }
                     break;
             }
@@ -874,15 +873,15 @@ namespace JobManagerDataContract
         /// The list must hold the same names, types, ids and flags as getFieldDef. A field added to
         /// one and not the other is described inconsistently to the messaging layer.
         /// </summary>
-        public override List<CSToIMWSCentral.XmlManagedMsg.Fdef> getAllFields()
+        public override List<XmlManagedMsg.Fdef> getAllFields()
         {
-            return new List<CSToIMWSCentral.XmlManagedMsg.Fdef>(){new CSToIMWSCentral.XmlManagedMsg.Fdef("Status", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)3324946, false, true), new CSToIMWSCentral.XmlManagedMsg.Fdef("lastLSN", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)3245393, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("CurrentPhase", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)8401826, false, true), new CSToIMWSCentral.XmlManagedMsg.Fdef("ConversionReason", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)3759898, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("EndTime", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsU8, (uint)7078440, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("ConvertedJobPhase", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)1558352, false, true), new CSToIMWSCentral.XmlManagedMsg.Fdef("DatabaseName", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)7216838, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("StartTime", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsU8, (uint)8890927, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("ApplicationSize", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsS8, (uint)3860817, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("InitiatedFrom", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)7933717, false, true), new CSToIMWSCentral.XmlManagedMsg.Fdef("firstLSN", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)3741431, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("ReplicaUsed", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)506997, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("sharePointVersion", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsS4, (uint)9685671, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("FailureReason", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsString, (uint)16322638, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("BackupCount", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsS4, (uint)10148941, false, false), new CSToIMWSCentral.XmlManagedMsg.Fdef("state", CSToIMWSCentral.XmlManagedMsg.PrimitiveType.BtsS4, (uint)9094289, false, false)};
+            return new List<XmlManagedMsg.Fdef>(){new XmlManagedMsg.Fdef("Status", XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)3324946, false, true), new XmlManagedMsg.Fdef("lastLSN", XmlManagedMsg.PrimitiveType.BtsString, (uint)3245393, false, false), new XmlManagedMsg.Fdef("CurrentPhase", XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)8401826, false, true), new XmlManagedMsg.Fdef("ConversionReason", XmlManagedMsg.PrimitiveType.BtsString, (uint)3759898, false, false), new XmlManagedMsg.Fdef("EndTime", XmlManagedMsg.PrimitiveType.BtsU8, (uint)7078440, false, false), new XmlManagedMsg.Fdef("ConvertedJobPhase", XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)1558352, false, true), new XmlManagedMsg.Fdef("DatabaseName", XmlManagedMsg.PrimitiveType.BtsString, (uint)7216838, false, false), new XmlManagedMsg.Fdef("StartTime", XmlManagedMsg.PrimitiveType.BtsU8, (uint)8890927, false, false), new XmlManagedMsg.Fdef("ApplicationSize", XmlManagedMsg.PrimitiveType.BtsS8, (uint)3860817, false, false), new XmlManagedMsg.Fdef("InitiatedFrom", XmlManagedMsg.PrimitiveType.BtsEnumeration, (uint)7933717, false, true), new XmlManagedMsg.Fdef("firstLSN", XmlManagedMsg.PrimitiveType.BtsString, (uint)3741431, false, false), new XmlManagedMsg.Fdef("ReplicaUsed", XmlManagedMsg.PrimitiveType.BtsString, (uint)506997, false, false), new XmlManagedMsg.Fdef("sharePointVersion", XmlManagedMsg.PrimitiveType.BtsS4, (uint)9685671, false, false), new XmlManagedMsg.Fdef("FailureReason", XmlManagedMsg.PrimitiveType.BtsString, (uint)16322638, false, false), new XmlManagedMsg.Fdef("BackupCount", XmlManagedMsg.PrimitiveType.BtsS4, (uint)10148941, false, false), new XmlManagedMsg.Fdef("state", XmlManagedMsg.PrimitiveType.BtsS4, (uint)9094289, false, false)};
         }
         /// <summary>
         /// Each known field answers only for XmlAttributeAttribute and IMWSDataMember. Any other
         /// attribute kind, or an unknown id, returns null.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, CSToIMWSCentral.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -892,11 +891,11 @@ namespace JobManagerDataContract
                         case 7078440:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // EndTime
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -907,31 +906,31 @@ namespace JobManagerDataContract
                         case 3741431:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // firstLSN
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 9685671:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // sharePointVersion
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 10148941:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // BackupCount
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -942,11 +941,11 @@ namespace JobManagerDataContract
                         case 1558352:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // ConvertedJobPhase
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -957,11 +956,11 @@ namespace JobManagerDataContract
                         case 3245393:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // lastLSN
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -972,21 +971,21 @@ namespace JobManagerDataContract
                         case 3324946:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // Status
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 8401826:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // CurrentPhase
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -997,41 +996,41 @@ namespace JobManagerDataContract
                         case 8890927:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // StartTime
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 3860817:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // ApplicationSize
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 7933717:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // InitiatedFrom
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 506997:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // ReplicaUsed
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -1042,31 +1041,31 @@ namespace JobManagerDataContract
                         case 3759898:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // ConversionReason
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 7216838:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // DatabaseName
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                         case 16322638:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // FailureReason
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -1077,11 +1076,11 @@ namespace JobManagerDataContract
                         case 9094289:
                             switch (attributeName)
                             {
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     // state
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                             }
                             break;
                     }
@@ -1094,16 +1093,16 @@ namespace JobManagerDataContract
         /// "JobManager_SQLStatusTab" is returned here and also written in the XmlRoot attribute, so
         /// a rename must change both.
         /// </summary>
-        public override System.Attribute getClassAttribute(CSToIMWSCentral.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
-                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("JobManager_SQLStatusTab"){Namespace = "", IsNullable = (bool)false};
-                case CSToIMWSCentral.XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return new CSToIMWSCentral.XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVDotNetXMLBase;
 
 namespace JobManagerDataContract {
     /// <summary>

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVDotNetXMLBase;
 
     /// <summary>
     /// Each value has a private field, a public "Specified" flag and an "is...Set" property. The

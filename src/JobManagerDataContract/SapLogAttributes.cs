@@ -1,4 +1,3 @@
-using CVIMWSDataContractStandard;
 
 namespace JobManagerDataContract
 {

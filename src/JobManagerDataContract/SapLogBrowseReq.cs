@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVXmlBase;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -165,7 +165,7 @@ namespace JobManagerDataContract
                         case 15896090:
                             switch (attributeName)
                             {
-                                case AttributeEnum.Xml: return new XmlElementAttribute("submissionInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                case AttributeEnum.XmlElement: return new XmlElementAttribute("submissionInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.List: return new XmlManagedMsg.ListAttribute("JobManagerMsg.JobSubmissionInfo");
                                 case AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                                 default: return null;

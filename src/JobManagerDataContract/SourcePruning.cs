@@ -9,7 +9,7 @@ namespace JobManagerDataContract{
     [System.Xml.Serialization.XmlRootAttribute("JobManager_SourcePruning", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
 [System.SerializableAttribute()]
-public class SourcePruning : JobManagerDataContract.CSMessageBase {
+public class SourcePruning : AppDataContract.CSMessageBase {
 
 private long messagePruneFailureCountField;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CVDotNetXMLBase;
 using JobManagerDataContract;
 namespace JobManagerDataContract{
 /// <summary>
@@ -172,7 +171,7 @@ public class ThreatAnalysisJobProgress :  CSMessageBase {
     /// <summary>
     /// Stable class id for the generic protocol; changing it breaks peers that depend on it.
     /// </summary>
-    public override CVDotNetXMLBase.XmlManagedMsg.Cdef getClassDef() {		
+    public override XmlManagedMsg.Cdef getClassDef() {		
     	return new  XmlManagedMsg.Cdef("ThreatAnalysisJobProgress","JobManagerDataContract",  363735028);
     }
 

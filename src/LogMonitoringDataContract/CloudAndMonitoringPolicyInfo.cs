@@ -12,7 +12,7 @@ namespace LogMonitoringDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("LogMonitoring_CloudAndMonitoringPolicyInfo",Namespace="",IsNullable=false)]
     [DataContractAttribute]
-    public class CloudAndMonitoringPolicyInfo: IM.ServiceModel.CSMessageBase
+    public class CloudAndMonitoringPolicyInfo: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// A ulong defaults to 0, so flagFieldSpecified is what separates an unset flag from an

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using XmlManagedMsg;
-using XmlManagedMsg.Helpers;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -12,7 +12,7 @@ namespace LogMonitoringDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("LogMonitoring_GetCloudAndMonitoringPolicyListReq",Namespace="",IsNullable=false)]
     [DataContractAttribute]
-    public class GetCloudAndMonitoringPolicyListReq: IM.ServiceModel.CSMessageBase
+    public class GetCloudAndMonitoringPolicyListReq: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// A default of 0 is only treated as sent once contextFieldSpecified becomes true.

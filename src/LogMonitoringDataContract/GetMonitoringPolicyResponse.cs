@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using CMSSCommonServicesDataContract;
 using LogMonitoringDataContract;
 using XmlManagedMsg;
 using IMWSDataMember = XmlManagedMsg.IMWSDataMember;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVDotNetXMLBase;
 using XmlManagedMsg;
-using CSXMLLib;
 
 namespace LogMonitoringDataContract
 {

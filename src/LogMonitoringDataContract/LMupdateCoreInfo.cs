@@ -15,7 +15,7 @@ namespace LogMonitoringDataContract
     [SerializableAttribute()]
     [XmlRootAttribute("LogMonitoring_LMupdateCoreInfo",Namespace="",IsNullable=false)]
     [DataContractAttribute]
-    public class LMupdateCoreInfo: IM.ServiceModel.CSMessageBase
+    public class LMupdateCoreInfo: AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Backing field. Writing it directly bypasses the property and leaves

@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CVMONITORINGDataContract;
 using ValroRen;
-using CVStorageDataContract;
 
 
 namespace LogMonitoringDataContract{

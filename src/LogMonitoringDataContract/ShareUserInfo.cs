@@ -3,26 +3,11 @@ using System.Xml;
 using System.Collections.Generic;
 
 using XmlManagedMsg;
-using CvBase;
-using CvPerfDataContract;
-using CvDevicesDto;
-using CvSlaDto;
-using CvReportsDataContract;
-using CvDiscoveryResultsDataContract;
-using CVOperatorUIGuiLibEntities;
-using CvDevicePoolDto;
-using CvDbDataContract;
-using CvHpvManagerDataContract;
-using CvTagSet;
-using CvFileAccessDTO;
-using CvArchiveResultsDataContract;
 
-using CVIMWSDataContractStandardEnums;
 
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CvJobsDataContract;
 using CvEntitiesDataContract;
 
 namespace LogMonitoringDataContract {

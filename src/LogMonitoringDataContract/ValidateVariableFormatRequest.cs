@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CMSSCommonServicesDataContract;
-using CMSSOperationalServicesDataContract.DataTypes;
-using CVEFDataContract.DataTypes;
-using CVEFDataContract.Metrics;
 using CvEntitiesDataContract;
 using LogMonitoringDataContract;
 using XmlManagedMsg;

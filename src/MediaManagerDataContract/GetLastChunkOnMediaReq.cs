@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Data.Common;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CommunicationStructures;
 namespace MediaManagerDataContract {
  /// <summary>
  /// Request naming the medium and CommCell whose last chunk is wanted. Both fields are XML

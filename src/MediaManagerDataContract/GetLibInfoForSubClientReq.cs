@@ -1,4 +1,3 @@
-using CVDotNetXMLBase;
 
 namespace MediaManagerDataContract {
     /// <summary>
@@ -8,7 +7,7 @@ namespace MediaManagerDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_GetLibInfoForSubClientReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetLibInfoForSubClientReq : CVDotNetXMLBase.CSMessageBase {
+    public class GetLibInfoForSubClientReq : AppDataContract.CSMessageBase {
         
         private int subClientIdField;
         

@@ -1,4 +1,3 @@
-using CVDotNetXMLBase;
 
 namespace MediaManagerDataContract {
     /// <summary>
@@ -7,7 +6,7 @@ namespace MediaManagerDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_GetLibInfoForSubClientResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GetLibInfoForSubClientResp : CVDotNetXMLBase.CSMessageBase {
+    public class GetLibInfoForSubClientResp : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<LibraryInfo> libraryInfoListField;
         

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Data.Common;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CommunicationStructures;
 namespace MediaManagerDataContract {
  /// <summary>
  /// Carries the in-use flag for one medium. Both fields serialize as XML attributes on the

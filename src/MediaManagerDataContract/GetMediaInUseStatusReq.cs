@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Data.Common;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CommunicationStructures;
 namespace MediaManagerDataContract {
  /// <summary>
  /// Request naming the medium to check, with the job and CommCell as context. All three fields

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Data.Common;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CommunicationStructures;
 namespace MediaManagerDataContract {
  /// <summary>
  /// Reply wrapping one GetMediaInUseStatus as a nested, unqualified XML element named status.

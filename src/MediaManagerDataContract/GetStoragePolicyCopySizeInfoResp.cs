@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Microsoft.Xml.Serialization.GeneratedAssembly;
 using XmlManagedMsg;
 
 

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using System.Data.Common;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CommunicationStructures;
 namespace MediaManagerDataContract {
  /// <summary>
  /// Request with no fields. Only the root element name tells this message apart.

@@ -4,7 +4,7 @@ namespace MediaManagerDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_INParameter", Namespace=" ", IsNullable=false)]
-    public class INParameter : MediaManagerDataContract.CSMessageBase {
+    public class INParameter : AppDataContract.CSMessageBase {
         
         private string p1Field;
         

@@ -4,7 +4,7 @@ namespace MediaManagerDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_Information", Namespace=" ", IsNullable=false)]
-    public class Information : MediaManagerDataContract.CSMessageBase {
+    public class Information : AppDataContract.CSMessageBase {
         
         private string EnglishField;
         

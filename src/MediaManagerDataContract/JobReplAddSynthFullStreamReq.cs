@@ -1,4 +1,3 @@
-using CVCommonNETCStd;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

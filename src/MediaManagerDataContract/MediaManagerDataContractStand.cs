@@ -1,33 +1,9 @@
-using CatapultAuthentication;
-using CatapultAuthenticationV2;
-using CatapultDevPlatform;
-using CloudServices;
-using CloudServicesUserRest;
-using CVDeviceTrust;
-using CVDotNetServiceClient;
-using FilterList;
-using IdentityPlatformDataContract;
-using InternalConsumptionTracker;
-using MediaBackupUsageDataContract;
-using MediaBackupUsagePluginDataContract;
-using MediaCalendarDataContract;
-using MediaConsumptionDataContract;
-using MediaConsumptionPlugin;
-using MediaConsumptionTracker;
 using MediaManagerDataContract;
-using MediaManagerDataContractStand;
-using MediaManagerDataContractV2;
-using MediaManagerPlugin;
-using MediaPluginCommon;
-using Networking;
-using OBOTokenGenerator;
 using System;
 using System.Collections.Generic;
 using System.IO.Compression;
 using System.Xml;
 using System.Xml.Serialization;
-using Utils;
-using Utils.common;
 
 namespace MediaManagerDataContract
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using ClientServices;
 using System.Xml.Serialization;
 namespace MediaManagerDataContract
 {

@@ -1,4 +1,3 @@
-using CVDotNetXMLBase;
 
 namespace MediaManagerDataContract {
     /// <summary>
@@ -8,7 +7,7 @@ namespace MediaManagerDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_MountPathCredential", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class MountPathCredential : CVDotNetXMLBase.CSMessageBase {
+    public class MountPathCredential : AppDataContract.CSMessageBase {
         
         private string passwordField;
         

@@ -5,6 +5,7 @@ using System.Xml.Schema;
 using ArrayList = System.Collections.ArrayList;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
+using XmlManagedMsg;
 
 namespace MediaManagerDataContract
 {

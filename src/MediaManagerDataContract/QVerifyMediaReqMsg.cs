@@ -760,7 +760,7 @@ namespace MediaManagerDataContract
           return new IMWSDataContract();
         case AttributeEnum.Serializable:
           return new System.SerializableAttribute();
-        case AttributeEnum.XmlType:
+        case AttributeEnum.XmlRoot:
           // Must match the XmlRoot on the class. Otherwise reflective and attribute-driven
           // serialization would produce different root elements.
           return new System.Xml.Serialization.XmlRootAttribute("MediaManager_QVerifyMediaReqMsg") { Namespace = "", IsNullable=false };

@@ -336,7 +336,7 @@ namespace MediaManagerDataContract
           return new IMWSDataContract();
         case AttributeEnum.Serializable:
           return new System.SerializableAttribute();
-        case AttributeEnum.XmlType:
+        case AttributeEnum.XmlRoot:
           // Must match the XmlRoot element name on the class declaration.
           return new System.Xml.Serialization.XmlRootAttribute("MediaManager_QVerifyMediaRespMsg") { Namespace = "", IsNullable=false };
       }

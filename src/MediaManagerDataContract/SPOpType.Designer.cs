@@ -4,7 +4,7 @@ namespace MediaManagerDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_SPOpType", Namespace=" ", IsNullable=false)]
-    public class SPOpType : MediaManagerDataContract.CSMessageBase {
+    public class SPOpType : AppDataContract.CSMessageBase {
         
         private string opTypeStringField;
         

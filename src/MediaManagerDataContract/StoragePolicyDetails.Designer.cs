@@ -4,7 +4,7 @@ namespace MediaManagerDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_StoragePolicyDetails", Namespace=" ", IsNullable=false)]
-    public class StoragePolicyDetails : MediaManagerDataContract.CSMessageBase {
+    public class StoragePolicyDetails : AppDataContract.CSMessageBase {
         
         private uint MaxStreamsField;
         

@@ -1,4 +1,3 @@
-using CVDotNetXMLBase;
 
 namespace MediaManagerDataContract 
 {
@@ -9,7 +8,7 @@ namespace MediaManagerDataContract
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ValidateAndPruneAgedDataReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ValidateAndPruneAgedDataReq : CVDotNetXMLBase.CSMessageBase {
+    public class ValidateAndPruneAgedDataReq : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Unsigned, unlike commCellId, so the field definition and the unboxing cast below use

@@ -319,7 +319,7 @@ namespace PrireVio {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.XmlSerializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlElement:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_GCPProject") {
                             Namespace = "",
                             IsNullable = false};

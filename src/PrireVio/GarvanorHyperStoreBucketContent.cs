@@ -783,7 +783,7 @@ namespace PrireVio
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.Type:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.Xml_Serializer_XmlRoot_Type:
                     return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_GarvanorHyperStoreBucketContent") { Namespace = "", IsNullable = false };

@@ -785,7 +785,7 @@ namespace PrireVio
                     // matches how each property is declared.
                     switch (attributeName)
                     {
-                    case AttributeEnum.XmlArrayItemAttribute:
+                    case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form  = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.CVDataMemberAttribute:
                         return new IMWSDataMember();
@@ -819,7 +819,7 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case AttributeEnum.XmlArrayItemAttribute:
+                    case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form  = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.CVDataMemberAttribute:
                         return new IMWSDataMember();
@@ -843,7 +843,7 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case AttributeEnum.XmlArrayItemAttribute:
+                    case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form  = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.CVDataMemberAttribute:
                         return new IMWSDataMember();

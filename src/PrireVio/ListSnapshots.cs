@@ -916,7 +916,7 @@ namespace PrireVio {
                                 // Matches the XmlAttribute mark on each property, so the value is
                                 // written as an XML attribute, not a child element.
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 // Matches the DataMember mark each property carries.
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
@@ -927,7 +927,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -937,7 +937,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -945,7 +945,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -953,7 +953,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -963,7 +963,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -973,7 +973,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -981,7 +981,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -989,7 +989,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -997,7 +997,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1005,7 +1005,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1015,7 +1015,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1025,7 +1025,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1033,7 +1033,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1043,7 +1043,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1051,7 +1051,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1059,7 +1059,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1067,7 +1067,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }
@@ -1077,7 +1077,7 @@ namespace PrireVio {
                         switch (attributeName) {
                             case global::XmlManagedMsg.AttributeEnum.xmlAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::XmlManagedMsg.AttributeEnum.xmlElement:
+                            case global::XmlManagedMsg.AttributeEnum.DataMember:
                                 return new global::XmlManagedMsg.IMWSDataMember();
                         }
                     }

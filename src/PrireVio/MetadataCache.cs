@@ -179,7 +179,7 @@ namespace PrireVio {
 
   public override Attribute getClassAttribute(AttributeEnum attributeName) {
    switch ( attributeName ) {
-    case  AttributeEnum.XmlType:
+    case  AttributeEnum.Serializable:
      return new System.SerializableAttribute();
     case  AttributeEnum.XmlRoot:
      return new System.Xml.Serialization.XmlRootAttribute("CVModels_MetadataCache") { Namespace = "", IsNullable = false };

@@ -1295,7 +1295,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.TYPE: return new SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.ELEMENT: return new XmlRootAttribute("TorlaTia_MountPathJobInfo") { Namespace = "", IsNullable = false };
+                case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("TorlaTia_MountPathJobInfo") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.DATACONTRACT: return new XmlManagedMsg.IMWSDataContract();
                 default: return null;
             }

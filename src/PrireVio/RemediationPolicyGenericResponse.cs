@@ -250,7 +250,7 @@ namespace PrireVio {
         public override System.Attribute getClassAttribute (XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-            case XmlManagedMsg.AttributeEnum.XmlType:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute ();
             case XmlManagedMsg.AttributeEnum.XmlRoot:
                 // Kept identical to the XmlRoot attribute declared on the class.

@@ -966,7 +966,7 @@ namespace PrireVio {
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_RunbookAdvancedOptions") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.IMWS:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     return new XmlManagedMsg.IMWSDataContract();
             }
             return null;

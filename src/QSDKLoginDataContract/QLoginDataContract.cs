@@ -8,7 +8,7 @@ namespace QSDKLoginDataContract {
     [XmlRootAttribute("QSDKLogin_QLoginRespMsg", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [DataContractAttribute()]
-    public class QLoginRespMsg : CVIMWS.CSMessageBase {
+    public class QLoginRespMsg : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// The property setter raises isSSOEnabledFieldSpecified, so false set explicitly can be
@@ -307,9 +307,9 @@ namespace QSDKLoginDataContract {
         /// id 0x400000D. The logout message uses 0x400000E, so the two ids differ only in their
         /// last digit.
         /// </summary>
-        public override CVIMWS.XmlManagedMsg.Cdef getClassDef() {
+        public override XmlManagedMsg.Cdef getClassDef() {
             // These strings must match the class name and namespace written above.
-            return new CVIMWS.XmlManagedMsg.Cdef("QLoginRespMsg","QSDKLoginDataContract",0x400000D);
+            return new XmlManagedMsg.Cdef("QLoginRespMsg","QSDKLoginDataContract",0x400000D);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -526,57 +526,57 @@ namespace QSDKLoginDataContract {
         /// This returns the same name, type and id that getAllFields lists. It returns null for ids
         /// that this class does not hold.
         /// </summary>
-        public override CVIMWS.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
                 case (0):
                     if (fieldId == 0x508296U) {
                         // The Object type matches the nested message fields that getFieldValue
                         // replaces with an empty instance when they are null.
-                        return new CVIMWS.XmlManagedMsg.Fdef("session",CVIMWS.XmlManagedMsg.PrimitiveType.Object,0x508296U,false,false);
+                        return new XmlManagedMsg.Fdef("session",XmlManagedMsg.PrimitiveType.Object,0x508296U,false,false);
                     }
                     if (fieldId == 0x3A56ECU) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("providerId",CVIMWS.XmlManagedMsg.PrimitiveType.Int32,0x3A56ECU,false,false);
+                        return new XmlManagedMsg.Fdef("providerId",XmlManagedMsg.PrimitiveType.Int32,0x3A56ECU,false,false);
                     }
                     if (fieldId == 0x45932CU) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("ssoLoginStatus",CVIMWS.XmlManagedMsg.PrimitiveType.Int32,0x45932CU,false,false);
+                        return new XmlManagedMsg.Fdef("ssoLoginStatus",XmlManagedMsg.PrimitiveType.Int32,0x45932CU,false,false);
                     }
                     break;
                 case (1):
                     if (fieldId == 0xF397D9U) {
                         // Binary marks a byte array. Under XmlSerializer a byte[] attribute is
                         // written as base64 text.
-                        return new CVIMWS.XmlManagedMsg.Fdef("principalName",CVIMWS.XmlManagedMsg.PrimitiveType.Binary,0xF397D9U,false,false);
+                        return new XmlManagedMsg.Fdef("principalName",XmlManagedMsg.PrimitiveType.Binary,0xF397D9U,false,false);
                     }
                     break;
                 case (4):
                     if (fieldId == 0xC4D208U) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("error",CVIMWS.XmlManagedMsg.PrimitiveType.Object,0xC4D208U,false,false);
+                        return new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.Object,0xC4D208U,false,false);
                     }
                     if (fieldId == 0x2B2E46U) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("userId",CVIMWS.XmlManagedMsg.PrimitiveType.Int32,0x2B2E46U,false,false);
+                        return new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int32,0x2B2E46U,false,false);
                     }
                     break;
                 case (5):
                     if (fieldId == 0x309689U) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("guid",CVIMWS.XmlManagedMsg.PrimitiveType.Binary,0x309689U,false,false);
+                        return new XmlManagedMsg.Fdef("guid",XmlManagedMsg.PrimitiveType.Binary,0x309689U,false,false);
                     }
                     break;
                 case (6):
                     if (fieldId == 0x34D77CU) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("principalNameLen",CVIMWS.XmlManagedMsg.PrimitiveType.Int32,0x34D77CU,false,false);
+                        return new XmlManagedMsg.Fdef("principalNameLen",XmlManagedMsg.PrimitiveType.Int32,0x34D77CU,false,false);
                     }
                     break;
                 case (8):
                     if (fieldId == 0x5DC6FCU) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("isSSOEnabled",CVIMWS.XmlManagedMsg.PrimitiveType.Bool,0x5DC6FCU,false,false);
+                        return new XmlManagedMsg.Fdef("isSSOEnabled",XmlManagedMsg.PrimitiveType.Bool,0x5DC6FCU,false,false);
                     }
                     if (fieldId == 0x36458CU) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("samlToken",CVIMWS.XmlManagedMsg.PrimitiveType.String,0x36458CU,false,false);
+                        return new XmlManagedMsg.Fdef("samlToken",XmlManagedMsg.PrimitiveType.String,0x36458CU,false,false);
                     }
                     break;
                 case (9):
                     if (fieldId == 0x34E28DU) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("header",CVIMWS.XmlManagedMsg.PrimitiveType.Object,0x34E28DU,false,false);
+                        return new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.Object,0x34E28DU,false,false);
                     }
                     break;
             }
@@ -587,19 +587,19 @@ namespace QSDKLoginDataContract {
         /// The list order puts XML attributes first and child elements last, which differs from
         /// declaration order. A new list is built on each call, so callers may change it freely.
         /// </summary>
-        public override System.Collections.Generic.List<CVIMWS.XmlManagedMsg.Fdef> getAllFields() {
-            return new System.Collections.Generic.List<CVIMWS.XmlManagedMsg.Fdef> {
-                    new CVIMWS.XmlManagedMsg.Fdef("isSSOEnabled",CVIMWS.XmlManagedMsg.PrimitiveType.Bool,0x5DC6FCU,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("providerId",CVIMWS.XmlManagedMsg.PrimitiveType.Int32,0x3A56ECU,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("principalNameLen",CVIMWS.XmlManagedMsg.PrimitiveType.Int32,0x34D77CU,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("ssoLoginStatus",CVIMWS.XmlManagedMsg.PrimitiveType.Int32,0x45932CU,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("guid",CVIMWS.XmlManagedMsg.PrimitiveType.Binary,0x309689U,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("principalName",CVIMWS.XmlManagedMsg.PrimitiveType.Binary,0xF397D9U,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("samlToken",CVIMWS.XmlManagedMsg.PrimitiveType.String,0x36458CU,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("userId",CVIMWS.XmlManagedMsg.PrimitiveType.Int32,0x2B2E46U,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("session",CVIMWS.XmlManagedMsg.PrimitiveType.Object,0x508296U,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("header",CVIMWS.XmlManagedMsg.PrimitiveType.Object,0x34E28DU,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("error",CVIMWS.XmlManagedMsg.PrimitiveType.Object,0xC4D208U,false,false)};
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
+                    new XmlManagedMsg.Fdef("isSSOEnabled",XmlManagedMsg.PrimitiveType.Bool,0x5DC6FCU,false,false),
+                    new XmlManagedMsg.Fdef("providerId",XmlManagedMsg.PrimitiveType.Int32,0x3A56ECU,false,false),
+                    new XmlManagedMsg.Fdef("principalNameLen",XmlManagedMsg.PrimitiveType.Int32,0x34D77CU,false,false),
+                    new XmlManagedMsg.Fdef("ssoLoginStatus",XmlManagedMsg.PrimitiveType.Int32,0x45932CU,false,false),
+                    new XmlManagedMsg.Fdef("guid",XmlManagedMsg.PrimitiveType.Binary,0x309689U,false,false),
+                    new XmlManagedMsg.Fdef("principalName",XmlManagedMsg.PrimitiveType.Binary,0xF397D9U,false,false),
+                    new XmlManagedMsg.Fdef("samlToken",XmlManagedMsg.PrimitiveType.String,0x36458CU,false,false),
+                    new XmlManagedMsg.Fdef("userId",XmlManagedMsg.PrimitiveType.Int32,0x2B2E46U,false,false),
+                    new XmlManagedMsg.Fdef("session",XmlManagedMsg.PrimitiveType.Object,0x508296U,false,false),
+                    new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.Object,0x34E28DU,false,false),
+                    new XmlManagedMsg.Fdef("error",XmlManagedMsg.PrimitiveType.Object,0xC4D208U,false,false)};
         }
 
         /// <summary>
@@ -608,36 +608,36 @@ namespace QSDKLoginDataContract {
         /// for an attribute it does not carry, or using an unknown id, returns null. If a
         /// property's attributes change, this method must change with it.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, CVIMWS.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
                 case (0):
                     if (fieldId == 0x508296U) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                 // A new attribute object is returned on every call, so callers may
                                 // change it without affecting later calls.
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 0x3A56ECU) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 0x45932CU) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
@@ -645,10 +645,10 @@ namespace QSDKLoginDataContract {
                 case (1):
                     if (fieldId == 0xF397D9U) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
@@ -656,20 +656,20 @@ namespace QSDKLoginDataContract {
                 case (4):
                     if (fieldId == 0xC4D208U) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 0x2B2E46U) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
@@ -677,10 +677,10 @@ namespace QSDKLoginDataContract {
                 case (5):
                     if (fieldId == 0x309689U) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
@@ -688,10 +688,10 @@ namespace QSDKLoginDataContract {
                 case (6):
                     if (fieldId == 0x34D77CU) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
@@ -699,19 +699,19 @@ namespace QSDKLoginDataContract {
                 case (8):
                     if (fieldId == 0x5DC6FCU) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 0x36458CU) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
@@ -719,11 +719,11 @@ namespace QSDKLoginDataContract {
                 case (9):
                     if (fieldId == 0x34E28DU) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
@@ -737,16 +737,16 @@ namespace QSDKLoginDataContract {
         /// namespace must stay the same as those. DataContractAttribute is reported as
         /// IMWSDataContract, and any other attribute gives null.
         /// </summary>
-        public override System.Attribute getClassAttribute(CVIMWS.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (CVIMWS.XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
                     return new SerializableAttribute();
-                case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
                     return new XmlRootAttribute("QSDKLogin_QLoginRespMsg") {
                         Namespace = "",
                         IsNullable = false};
-                case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataContract):
-                    return new CVIMWS.XmlManagedMsg.IMWSDataContract();
+                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                    return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }
@@ -755,7 +755,7 @@ namespace QSDKLoginDataContract {
     [XmlRootAttribute("QSDKLogin_QLogoutInfoMsg", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [DataContractAttribute()]
-    public class QLogoutInfoMsg : CVIMWS.CSMessageBase {
+    public class QLogoutInfoMsg : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// This is an int, not a bool, so callers pass it as an int. setFieldValue rejects a boxed
@@ -837,9 +837,9 @@ namespace QSDKLoginDataContract {
             }
         }
 
-        public override CVIMWS.XmlManagedMsg.Cdef getClassDef() {
+        public override XmlManagedMsg.Cdef getClassDef() {
             // This differs from the login response only in the last digit of the class id.
-            return new CVIMWS.XmlManagedMsg.Cdef("QLogoutInfoMsg","QSDKLoginDataContract",0x400000E);
+            return new XmlManagedMsg.Cdef("QLogoutInfoMsg","QSDKLoginDataContract",0x400000E);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -929,19 +929,19 @@ namespace QSDKLoginDataContract {
             }
         }
 
-        public override CVIMWS.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId%10) {
                 case (0):
                     if (fieldId == 0x508296U) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("session",CVIMWS.XmlManagedMsg.PrimitiveType.Object,0x508296U,false,false);
+                        return new XmlManagedMsg.Fdef("session",XmlManagedMsg.PrimitiveType.Object,0x508296U,false,false);
                     }
                     break;
                 case (9):
                     if (fieldId == 0x3387B7U) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("logoutAll",CVIMWS.XmlManagedMsg.PrimitiveType.Int32,0x3387B7U,false,false);
+                        return new XmlManagedMsg.Fdef("logoutAll",XmlManagedMsg.PrimitiveType.Int32,0x3387B7U,false,false);
                     }
                     if (fieldId == 0x34E28DU) {
-                        return new CVIMWS.XmlManagedMsg.Fdef("header",CVIMWS.XmlManagedMsg.PrimitiveType.Object,0x34E28DU,false,false);
+                        return new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.Object,0x34E28DU,false,false);
                     }
                     break;
             }
@@ -951,27 +951,27 @@ namespace QSDKLoginDataContract {
         /// <summary>
         /// The attribute field is listed first, followed by the two elements.
         /// </summary>
-        public override System.Collections.Generic.List<CVIMWS.XmlManagedMsg.Fdef> getAllFields() {
-            return new System.Collections.Generic.List<CVIMWS.XmlManagedMsg.Fdef> {
-                    new CVIMWS.XmlManagedMsg.Fdef("logoutAll",CVIMWS.XmlManagedMsg.PrimitiveType.Int32,0x3387B7U,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("session",CVIMWS.XmlManagedMsg.PrimitiveType.Object,0x508296U,false,false),
-                    new CVIMWS.XmlManagedMsg.Fdef("header",CVIMWS.XmlManagedMsg.PrimitiveType.Object,0x34E28DU,false,false)};
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
+                    new XmlManagedMsg.Fdef("logoutAll",XmlManagedMsg.PrimitiveType.Int32,0x3387B7U,false,false),
+                    new XmlManagedMsg.Fdef("session",XmlManagedMsg.PrimitiveType.Object,0x508296U,false,false),
+                    new XmlManagedMsg.Fdef("header",XmlManagedMsg.PrimitiveType.Object,0x34E28DU,false,false)};
         }
 
         /// <summary>
         /// This must stay in step with the attributes on logoutAll, session and header. Any other
         /// combination returns null.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, CVIMWS.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch (fieldId%10) {
                 case (0):
                     if (fieldId == 0x508296U) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
@@ -979,20 +979,20 @@ namespace QSDKLoginDataContract {
                 case (9):
                     if (fieldId == 0x3387B7U) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
                     if (fieldId == 0x34E28DU) {
                         switch (attributeName) {
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlElementAttribute):
+                            case (XmlManagedMsg.AttributeEnum.XmlElementAttribute):
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataMember):
-                                return new CVIMWS.XmlManagedMsg.IMWSDataMember();
+                            case (XmlManagedMsg.AttributeEnum.IMWSDataMember):
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                     }
@@ -1004,16 +1004,16 @@ namespace QSDKLoginDataContract {
         /// <summary>
         /// This must stay in step with the class declaration's root name and empty namespace.
         /// </summary>
-        public override System.Attribute getClassAttribute(CVIMWS.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case (CVIMWS.XmlManagedMsg.AttributeEnum.SerializableAttribute):
+                case (XmlManagedMsg.AttributeEnum.SerializableAttribute):
                     return new SerializableAttribute();
-                case (CVIMWS.XmlManagedMsg.AttributeEnum.XmlRootAttribute):
+                case (XmlManagedMsg.AttributeEnum.XmlRootAttribute):
                     return new XmlRootAttribute("QSDKLogin_QLogoutInfoMsg") {
                         Namespace = "",
                         IsNullable = false};
-                case (CVIMWS.XmlManagedMsg.AttributeEnum.IMWSDataContract):
-                    return new CVIMWS.XmlManagedMsg.IMWSDataContract();
+                case (XmlManagedMsg.AttributeEnum.IMWSDataContract):
+                    return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }

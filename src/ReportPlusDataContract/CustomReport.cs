@@ -1,5 +1,4 @@
 using System;
-using CSMessageBase;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Xml.Schema;
@@ -17,7 +16,7 @@ namespace ReportPlusDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_CustomReport", Namespace="", IsNullable=false)]
     [DataContract]
-    public class CustomReport : CSMessageBase.CSMessageBase
+    public class CustomReport : AppDataContract.CSMessageBase
     {
         private int reportVersionField;
 

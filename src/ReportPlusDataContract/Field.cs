@@ -7,7 +7,7 @@ namespace ReportPlusDataContract
     [System.Xml.Serialization.XmlRootAttribute("ReportPlus_Field", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [global::System.SerializableAttribute()]
-    public class Field : ReportPlusDataContract.CSMessageBase
+    public class Field : AppDataContract.CSMessageBase
     {
     	
     	/// <summary>

@@ -11,7 +11,7 @@ namespace ReportPlusDataContract
 	[Serializable()]
 	[System.Xml.Serialization.XmlRoot("ReportPlus_RptInput",Namespace="", IsNullable=false)]
 	[global::System.Runtime.Serialization.DataContractAttribute()]
-	public class RptInput : global::CSMessageBase
+	public class RptInput : AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// The backing fields start as null, false or 0, and their Specified flags start false

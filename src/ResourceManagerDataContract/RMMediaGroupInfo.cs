@@ -3,10 +3,7 @@ namespace ResourceManagerDataContract
     using System;
     using System.Xml.Serialization;
 	using System.Collections.Generic;
-	using Wrappers;
 	using System.Runtime.Serialization;
-	using Cdoc = XmlManagedMsg.CdefDoc;
-	using Fdoc = XmlManagedMsg.FdefDoc;
 
 
 	/// <summary>
@@ -17,7 +14,7 @@ namespace ResourceManagerDataContract
 	[XmlRoot("ResourceManager_RMMediaGroupInfo", Namespace="", IsNullable=false)]
 	[DataContract]
 	[Serializable()]
-	public class RMMediaGroupInfo : Wrappers.CSMessageBase {
+	public class RMMediaGroupInfo : AppDataContract.CSMessageBase {
 		/// <summary>
 		/// The setter also raises SpareGroupIdFieldSpecified. Any assignment, including 0, makes
 		/// the attribute serialize.

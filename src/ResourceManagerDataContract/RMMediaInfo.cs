@@ -3,8 +3,6 @@ namespace ResourceManagerDataContract
     using System;
     using System.Xml.Serialization;
 	using System.Collections.Generic;
-	using Cdoc = XmlManagedMsg.CdefDoc;
-	using Fdoc = XmlManagedMsg.FdefDoc;
 
 
 	/// <summary>
@@ -14,7 +12,7 @@ namespace ResourceManagerDataContract
 	[XmlRoot("ResourceManager_RMMediaInfo", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
 	[Serializable()]
-	public class RMMediaInfo : Wrappers.CSMessageBase {
+	public class RMMediaInfo : AppDataContract.CSMessageBase {
 		/// <summary>
 		/// UniqueId is a reference type, so it has no useful default. It can be null while its
 		/// Specified flag is true, if null was assigned.

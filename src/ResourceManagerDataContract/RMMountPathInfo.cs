@@ -5,7 +5,6 @@ namespace ResourceManagerDataContract
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.Xml;
-    using CSStandardClass;
     using XmlManagedMsg;
 
     [System.SerializableAttribute()]

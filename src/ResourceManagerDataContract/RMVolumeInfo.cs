@@ -3,8 +3,6 @@ namespace ResourceManagerDataContract
     using System;
     using System.Xml.Serialization;
 	using System.Collections.Generic;
-	using Cdoc = XmlManagedMsg.CdefDoc;
-	using Fdoc = XmlManagedMsg.FdefDoc;
 
 
 	/// <summary>
@@ -13,7 +11,7 @@ namespace ResourceManagerDataContract
 	[XmlRoot("ResourceManager_RMVolumeInfo", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
 	[Serializable()]
-	public class RMVolumeInfo : Wrappers.CSMessageBase {
+	public class RMVolumeInfo : AppDataContract.CSMessageBase {
 		/// <summary>
 		/// Assigning any value, 0 included, marks VolumeId as specified, so it will be serialized.
 		/// </summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVComDef;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Xml;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
-using Pelvevel.XmlManagedType;
-using Pelvevel.XmlManagedType.IMWSHost;
 
 namespace ResourceManagerDataContract
 {
@@ -14,7 +12,7 @@ namespace ResourceManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_RMLibraryInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public  class RMLibraryInfo : Pelvevel.Cv.Xml.CSMessageBase
+    public  class RMLibraryInfo : AppDataContract.CSMessageBase
     {
         
         private int LibraryIdField;
@@ -555,7 +553,7 @@ namespace ResourceManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_RMDrivePoolInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RMDrivePoolInfo : Pelvevel.Cv.Xml.CSMessageBase
+    public class RMDrivePoolInfo : AppDataContract.CSMessageBase
     {
         
         private string DrivePoolNameField;
@@ -874,7 +872,7 @@ namespace ResourceManagerDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("ResourceManager_RMMasterPoolInfo", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RMMasterPoolInfo : Pelvevel.Cv.Xml.CSMessageBase
+    public class RMMasterPoolInfo : AppDataContract.CSMessageBase
     {
         
         private int TotalDrivesField;

@@ -4,7 +4,6 @@ namespace ResponseFileDataContract {
   using System.Xml.Serialization;
   using System.Runtime.Serialization;
   using System.Collections.Generic;
-  using XmlManagedMsg.Helpers;
 
   /// <summary>
   /// Message record for processor details, with the same set-tracking and id-dispatch pattern as

@@ -5,7 +5,6 @@ namespace ResponseFileDataContract {
   using System.Runtime.Serialization;
   using System.Collections.Generic;
   using System.Xml;
-  using XmlManagedMsg.Helpers;
 
   /// <summary>
   /// Message record for one mount point. Each value has a paired public "Specified" flag, so an

@@ -4,7 +4,6 @@ using CommonDataContract;
 using CvEntitiesDataContract;
 using System.Xml.Serialization;
 using AppDataContract;
-using CommServer;
 
 namespace ResponseFileDataContract
 {

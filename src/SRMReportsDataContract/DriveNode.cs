@@ -1,4 +1,3 @@
-using CVCSCommonUtilities;
 using System;
 using System.Xml.Serialization;
 

@@ -1,4 +1,3 @@
-using CVDotNetXMLBase;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using SRMReportsMsg;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using CommonDataContract;

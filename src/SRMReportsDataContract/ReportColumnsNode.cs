@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using JsonMsg;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 

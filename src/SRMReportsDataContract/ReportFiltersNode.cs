@@ -1,6 +1,5 @@
 namespace SRMReportsDataContract
 {
-    using CVDotNetXMLBase;
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;

@@ -11,7 +11,6 @@ namespace SRMReportsDataContract {
     using System.Xml.Serialization; // Required to be able to use XmlSerializer to serialize and deserialize XML
     using System;
 
-    using XmlManagedMsg = XmlManagedMsgs20051; // Needed for dynamic message serialize / deserialize
     using System.Runtime.Serialization; // Needed for deserializing using a datacontract serializer
 
     /// <summary>

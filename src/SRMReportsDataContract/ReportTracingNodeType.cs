@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.ComponentModel;
 using System.Diagnostics;
 using XmlManagedMsg;
-using CoreUtilities;
 
 namespace SRMReportsDataContract
 {

@@ -5,8 +5,6 @@ namespace SRMReportsDataContract {
     using System.Xml.Serialization;
     using System.Xml.XPath;
     using XmlManagedMsg;
-    using SRM.ExternalReports.Interface;
-    using CaseManagement.Common;
     
     
     /// <summary>

@@ -6,7 +6,6 @@ namespace SRMReportsDataContract
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using CVDotNetXMLBase;
     
     
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_ReportUserReportQueryNode", Namespace="", IsNullable=false)]

@@ -4,8 +4,7 @@ namespace SRMReportsDataContract {
     using System.Xml;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using XmlManagedMsg = XmlManagedMsg.XmlManagedMsg;
-    using XmlManagedMsgBase = XmlManagedMsgBase.XmlManagedMsgBase;
+    using XmlManagedMsgBase = AppDataContract;
     using System.Runtime.Serialization;
 
     /// <summary>

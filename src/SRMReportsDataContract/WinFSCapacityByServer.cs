@@ -335,7 +335,7 @@ namespace SRMReportsDataContract {
                     return new SerializableAttribute();
                 case AttributeEnum.root:
                     return new XmlRootAttribute("SRMReports_WinFSCapacityByServer"){Namespace="", IsNullable=false};
-                case AttributeEnum.imws:
+                case AttributeEnum.DataContract:
                     return new IMWSDataContract();
                 default: return null;
             }

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using System;
-using CVXmlProc;
 using XmlManagedMsg;
 
 namespace TBLDataContract {

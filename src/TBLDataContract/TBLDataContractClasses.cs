@@ -2,7 +2,6 @@ namespace TBLDataContract {
     using System;
     using System.Xml;
     using System.Xml.Serialization;
-    using CVDotNetXMLBase;
     
     
     [System.SerializableAttribute()]

@@ -1,4 +1,3 @@
-using CvDotNetXmlBase;
 using CalviTec;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -1,4 +1,3 @@
-using IdxRcm.DataContract;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

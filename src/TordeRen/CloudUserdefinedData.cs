@@ -15,20 +15,20 @@ namespace TordeRen {
     [DataContract]
     public class CloudUserdefinedData : CSMessageBase {
     
-    private List<AppDataContract.NameValueMap> userDefinedMetadataField;
+    private List<DM2ContentIndexingDataContract.NameValueMap> userDefinedMetadataField;
     /// <summary>
     /// Set only by the property setter. It records that the field was assigned, not that it holds
     /// data, so assigning null or an empty list still counts as set.
     /// </summary>
     public bool userDefinedMetadataFieldSpecified = false;
     
-    private List<AppDataContract.NameValueMap> userDefinedTagsField;
+    private List<DM2ContentIndexingDataContract.NameValueMap> userDefinedTagsField;
     public bool userDefinedTagsFieldSpecified = false;
     
     [XmlManagedMsg.ListAttribute("AppDataContract.NameValueMap")]
     [System.Xml.Serialization.XmlElementAttribute("userDefinedMetadata", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [DataMember]
-    public List<AppDataContract.NameValueMap> userDefinedMetadata {
+    public List<DM2ContentIndexingDataContract.NameValueMap> userDefinedMetadata {
         get {
             return this.userDefinedMetadataField;
         }
@@ -52,7 +52,7 @@ namespace TordeRen {
     [XmlManagedMsg.ListAttribute("AppDataContract.NameValueMap")]
     [System.Xml.Serialization.XmlElementAttribute("userDefinedTags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [DataMember]
-    public List<AppDataContract.NameValueMap> userDefinedTags {
+    public List<DM2ContentIndexingDataContract.NameValueMap> userDefinedTags {
         get {
             return this.userDefinedTagsField;
         }
@@ -97,7 +97,7 @@ namespace TordeRen {
                         // receive a usable collection, but they cannot tell a null list from an
                         // unset one.
                         if (this.userDefinedMetadata == null) {
-                            fieldValue = new List<AppDataContract.NameValueMap>();
+                            fieldValue = new List<DM2ContentIndexingDataContract.NameValueMap>();
                             return false;
                         }
                         fieldValue = this.userDefinedMetadata;
@@ -106,7 +106,7 @@ namespace TordeRen {
                         return this.userDefinedMetadataFieldSpecified;
                     case 16701687 /* TordeRen.CloudUserdefinedData.userDefinedTags.set */:
                         if (this.userDefinedTags == null) {
-                            fieldValue = new List<AppDataContract.NameValueMap>();
+                            fieldValue = new List<DM2ContentIndexingDataContract.NameValueMap>();
                             return false;
                         }
                         fieldValue = this.userDefinedTags;
@@ -128,10 +128,10 @@ namespace TordeRen {
                     case 3965197 /* TordeRen.CloudUserdefinedData.userDefinedMetadata.set */:
                         // The cast throws InvalidCastException if the value is not a List of
                         // NameValueMap. A null value is accepted and marks the field as set.
-                        this.userDefinedMetadata = (List<AppDataContract.NameValueMap>)fieldValue;
+                        this.userDefinedMetadata = (List<DM2ContentIndexingDataContract.NameValueMap>)fieldValue;
                         return;
                     case 16701687 /* TordeRen.CloudUserdefinedData.userDefinedTags.set */:
-                        this.userDefinedTags = (List<AppDataContract.NameValueMap>)fieldValue;
+                        this.userDefinedTags = (List<DM2ContentIndexingDataContract.NameValueMap>)fieldValue;
                         return;
                 }
                 // An unknown id is ignored silently, with no exception.
@@ -149,9 +149,9 @@ namespace TordeRen {
                     // Returns a fresh list element for the caller to fill. The same element type
                     // is used for both repeating fields.
                     case 3965197 /* TordeRen.CloudUserdefinedData.userDefinedMetadata.set */:
-                        return new AppDataContract.NameValueMap();
+                        return new DM2ContentIndexingDataContract.NameValueMap();
                     case 16701687 /* TordeRen.CloudUserdefinedData.userDefinedTags.set */:
-                        return new AppDataContract.NameValueMap();
+                        return new DM2ContentIndexingDataContract.NameValueMap();
                 }
                 break;
         }

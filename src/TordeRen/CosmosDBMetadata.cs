@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVDotNetXMLBase;
 namespace TordeRen {
 /// <summary>
 /// Introduction to IdxMetadata CosmosDBMetadata

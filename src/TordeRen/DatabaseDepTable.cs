@@ -199,7 +199,7 @@ namespace TordeRen {
             switch(fieldId%10) {
                 case 1:
                     if (fieldId == 7771001) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -209,7 +209,7 @@ namespace TordeRen {
                     return null;
                 case 7:
                     if (fieldId == 3599307) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -219,7 +219,7 @@ namespace TordeRen {
                     return null;
                 case 9:
                     if (fieldId == 11080059) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();

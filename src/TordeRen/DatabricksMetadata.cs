@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
-using CVIMWSDataContractStandard;
 using XmlManagedMsg;
 using PT = XmlManagedMsg.PrimitiveType;
 

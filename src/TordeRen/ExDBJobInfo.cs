@@ -498,7 +498,7 @@ namespace TordeRen
             {
                 case XmlManagedMsg.AttributeEnum.CS:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XML:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ExDBJobInfo"){Namespace = "", IsNullable=false};
                 case XmlManagedMsg.AttributeEnum.DTD:
                     return new XmlManagedMsg.IMWSDataContract();

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CVMessageBaseForDotNetCoreAndStandard;
 
 namespace TordeRen
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime;
-using GALLANIX.IMMRS.Client;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Schema;

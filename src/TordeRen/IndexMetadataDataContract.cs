@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVMSBase;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 

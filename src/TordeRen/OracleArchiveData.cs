@@ -494,7 +494,7 @@ namespace TordeRen {
             switch(fieldId%10) {
                 case 0:
                     if (fieldId == 9689610) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -502,7 +502,7 @@ namespace TordeRen {
                             return null;
                         } }
                     if (fieldId == 14381350) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -512,7 +512,7 @@ namespace TordeRen {
                     return null;
                 case 4:
                     if (fieldId == 2928164) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -536,7 +536,7 @@ namespace TordeRen {
                     return null;
                 case 5:
                     if (fieldId == 13569965) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -544,7 +544,7 @@ namespace TordeRen {
                             return null;
                         } }
                     if (fieldId == 2329815) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -552,7 +552,7 @@ namespace TordeRen {
                             return null;
                         } }
                     if (fieldId == 11225605) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -562,7 +562,7 @@ namespace TordeRen {
                     return null;
                 case 9:
                     if (fieldId == 12283519) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -570,7 +570,7 @@ namespace TordeRen {
                             return null;
                         } }
                     if (fieldId == 9689609) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();

@@ -203,7 +203,7 @@ namespace TordeRen {
             switch(fieldId%10) {
                 case 4:
                     if (fieldId == 15198424) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -213,7 +213,7 @@ namespace TordeRen {
                     return null;
                 case 8:
                     if (fieldId == 13046668) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -221,7 +221,7 @@ namespace TordeRen {
                             return null;
                         } }
                     if (fieldId == 2631508) { switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.System_Xml_Serialization_XmlElementAttribute:
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute() {};
                         case XmlManagedMsg.AttributeEnum.System_Runtime_Serialization_DataMemberAttribute:
                             return new XmlManagedMsg.IMWSDataMember();

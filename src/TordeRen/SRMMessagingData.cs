@@ -1,4 +1,3 @@
-using CVDotNetXMLBase;
 
 namespace TordeRen
 {

@@ -5,9 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using IdxDataContract;
-using PeldaRix_FTPDataTypes;
-using PeldaRix_UploadDataTypes;
 
 namespace TordeRen {
     /// <summary>

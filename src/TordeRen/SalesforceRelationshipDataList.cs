@@ -6,9 +6,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CommonDataContract;
-using IdxDataContract;
-using PeldaRix_FTPDataTypes;
-using PeldaRix_UploadDataTypes;
 
 namespace TordeRen {
     /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using static XmlManagedMsg;
+using XmlManagedMsg;
 
 namespace TordeRen
 {

@@ -2,7 +2,6 @@
 
 namespace TordeRen {
     using System.Xml.Serialization;
-    using IMWSSupportClassesStandard;
 
 
     [System.SerializableAttribute()]

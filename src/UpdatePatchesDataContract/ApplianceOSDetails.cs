@@ -234,7 +234,7 @@ namespace UpdatePatchesDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case XmlManagedMsg.AttributeEnum.field:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         {
                                             return new System.Xml.Serialization.XmlElementAttribute("updateBundle") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                         }

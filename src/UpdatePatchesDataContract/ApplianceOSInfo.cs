@@ -239,7 +239,7 @@ namespace UpdatePatchesDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case XmlManagedMsg.AttributeEnum.field:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         {
                                             return new System.Xml.Serialization.XmlElementAttribute("subOS") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                         }

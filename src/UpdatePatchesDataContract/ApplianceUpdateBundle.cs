@@ -293,7 +293,7 @@ namespace UpdatePatchesDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case XmlManagedMsg.AttributeEnum.field:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         {
                                             return new System.Xml.Serialization.XmlElementAttribute("patchFile") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                         }

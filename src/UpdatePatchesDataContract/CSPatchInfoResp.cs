@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using AppMsg;
 using XmlManagedMsg;
 
 namespace UpdatePatchesDataContract{

@@ -133,7 +133,7 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("MediaFilesList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.Msg:
                                 // Unlike the UpdatePatchesDataContract name on the property, the

@@ -1,6 +1,5 @@
 namespace UpdatePatchesDataContract
 {
-    using CvDotNetXMLBase;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;

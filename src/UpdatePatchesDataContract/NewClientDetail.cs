@@ -1981,7 +1981,7 @@ namespace UpdatePatchesDataContract
         {
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.CLASS_SERIALIZATION_ATTRIBUTE):
+                case (XmlManagedMsg.AttributeEnum.Serializable):
                     {
                         return new System.SerializableAttribute();
                     }

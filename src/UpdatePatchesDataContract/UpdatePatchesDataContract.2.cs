@@ -2,7 +2,6 @@ namespace UpdatePatchesDataContract {
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using System;
-	using CVIMWSDataContractStandard;
 	using XmlManagedMsg;
 
     

@@ -3,6 +3,7 @@ namespace UpdatePatchesDataContract {
     using WeldaBex;
     using EVGuiDataContract;
     using XmlManagedMsg;
+    using GetBriviLorIdNumList = AppDataContract.GetCommCellIdNumList;
     
     
     /// <summary>

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using IdaResource = ValroRen.ResourceStrings;
-using AppResource = ValroRen.ResourceStrings;
 namespace ValroRen {
 /// <summary>
 /// Every public setter also raises its Specified flag, so the flags show which fields a caller

@@ -14,7 +14,7 @@ using XmlManagedMsg;
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_AppSpecificCloneCleanupOptions", Namespace = "", IsNullable = false)]
 [System.Runtime.Serialization.DataContract]
-public class AppSpecificCloneCleanupOptions : global::CSMessageBase {
+public class AppSpecificCloneCleanupOptions : global::AppDataContract.CSMessageBase {
 
 
 #region cdef

@@ -1592,7 +1592,7 @@ namespace ValroRen {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
             // The managed-type marker corresponds to SerializableAttribute on the class.
-            case XmlManagedMsg.AttributeEnum.ManagedType:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 // A new attribute object per call.
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRoot:

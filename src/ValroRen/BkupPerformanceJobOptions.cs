@@ -10,7 +10,7 @@ namespace ValroRen
     [System.Xml.Serialization.XmlRoot("TMMsg_BkupPerformanceJobOptions", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()] 
     [System.SerializableAttribute()] 
-    public class BkupPerformanceJobOptions : ValroRen.CSMessageBase
+    public class BkupPerformanceJobOptions : AppDataContract.CSMessageBase
     {
         
         /// <summary>

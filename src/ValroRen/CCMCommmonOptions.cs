@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using CVDotNetXMLBase;
+using XmlManagedMsg;
 using CommonDataContract;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
@@ -14,7 +14,7 @@ namespace ValroRen
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CCMCommmonOptions", Namespace = "", IsNullable = false)]
     [DataContract]
     [Serializable()]
-    [CVDotNetXMLBase.IMWSDataContract()]
+    [XmlManagedMsg.IMWSDataContract()]
     public class CCMCommmonOptions : CSMessageBase
     {
 

@@ -17,7 +17,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ClientInstallRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ClientInstallRequest : ValroRen.CSMessageBase {
+    public class ClientInstallRequest : AppDataContract.CSMessageBase {
 
         private uint sshPortField;
 

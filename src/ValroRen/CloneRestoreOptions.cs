@@ -11,7 +11,7 @@ namespace ValroRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CloneRestoreOptions", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public partial class CloneRestoreOptions : ValroRen.CSMessageBase
+    public partial class CloneRestoreOptions : AppDataContract.CSMessageBase
     {
         private string stagingLocaionField ;
         public bool stagingLocaionFieldSpecified = false;

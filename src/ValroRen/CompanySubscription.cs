@@ -5,7 +5,6 @@ namespace ValroRen
     using System.Xml;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using CVXMLBase;
 
     /// <summary>
     /// Message that pairs a company with its subscription status. It follows the same flag pattern

@@ -7,8 +7,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using SmtpMsgDataContract;
-using databrowseDataContract;
 
 namespace ValroRen
 {

@@ -15,7 +15,7 @@ using XmlManagedMsg;
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_ControlTaskReq", Namespace = "", IsNullable = false)]
 [System.Runtime.Serialization.DataContract]
-public class ControlTaskReq : global::CSMessageBase {
+public class ControlTaskReq : global::AppDataContract.CSMessageBase {
 
     /// <summary>
     /// Each value field pairs with a public flag. The field-by-id accessors return that flag so

@@ -14,7 +14,7 @@ using XmlManagedMsg;
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_ControlTaskResp", Namespace = "", IsNullable = false)]
 [System.Runtime.Serialization.DataContract]
-public class ControlTaskResp : global::CSMessageBase {
+public class ControlTaskResp : global::AppDataContract.CSMessageBase {
 
     private string outputXmlField;
     public bool outputXmlFieldSpecified;

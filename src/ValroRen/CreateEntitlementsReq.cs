@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
-using CvDotNetXmlBase;
 namespace ValroRen {
     /// <summary>
     /// Request message carrying three integer ids. Each value has a public Specified flag that its

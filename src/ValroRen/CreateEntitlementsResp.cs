@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
-using CvDotNetXmlBase;
 namespace ValroRen {
 	/// <summary>
 	/// Reply to the entitlement request: a success flag and a text message, each with its own

@@ -17,7 +17,7 @@ namespace ValroRen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_D365RestoreOptions", Namespace="", IsNullable=false)]
     [DataContract]
-    public class D365RestoreOptions : global::ValroRen.CSMessageBase {
+    public class D365RestoreOptions : global::AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<string>? restoreFieldsField;
         

@@ -15,7 +15,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_DB2RstOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class DB2RstOption : ValroRen.CSMessageBase
+    public class DB2RstOption : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Every option has a backing field followed by its Specified flag. The flag is public so

@@ -5,10 +5,7 @@ using System.Runtime.Serialization;
 using XmlManagedMsg;
 using System.Security;
 using ValroRen;
-using TMMsgConstantsDataContract;
-using TMAlarmWSConstants;
 using AppDataContract;
-using VSphereInventoryDataContract;
 using CommonDataContract;
 
 namespace ValroRen {

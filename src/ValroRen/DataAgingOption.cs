@@ -11,7 +11,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_DataAgingOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class DataAgingOption : ValroRen.CSMessageBase {
+    public class DataAgingOption : AppDataContract.CSMessageBase {
         
         private bool selectCopiesField;
         

@@ -3,7 +3,6 @@ namespace ValroRen {
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using CVDotNetXMLBase;
     
     
     /// <summary>

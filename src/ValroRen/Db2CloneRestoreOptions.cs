@@ -562,7 +562,7 @@ public class Db2CloneRestoreOptions : CSMessageBase
 				    {
 				    switch (attributeName)
 				    {
-				    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+				    case XmlManagedMsg.AttributeEnum.XmlAttribute:
 				        return new System.Xml.Serialization.XmlAttributeAttribute();
 				    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
 				        return new XmlManagedMsg.IMWSDataMember();
@@ -574,7 +574,7 @@ public class Db2CloneRestoreOptions : CSMessageBase
 				    {
 				    switch (attributeName)
 				    {
-				    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+				    case XmlManagedMsg.AttributeEnum.XmlAttribute:
 				        return new System.Xml.Serialization.XmlAttributeAttribute();
 				    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
 				        return new XmlManagedMsg.IMWSDataMember();
@@ -590,7 +590,7 @@ public class Db2CloneRestoreOptions : CSMessageBase
 				    {
 				    switch (attributeName)
 				    {
-				    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+				    case XmlManagedMsg.AttributeEnum.XmlAttribute:
 				        return new System.Xml.Serialization.XmlAttributeAttribute();
 				    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
 				        return new XmlManagedMsg.IMWSDataMember();
@@ -609,7 +609,7 @@ public class Db2CloneRestoreOptions : CSMessageBase
 				   {
 				    switch (attributeName)
 				    {
-				    case XmlManagedMsg.AttributeEnum.XMLARRAYITEM:
+				    case XmlManagedMsg.AttributeEnum.XmlElement:
 				        return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 				    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
 				        return new XmlManagedMsg.IMWSDataMember();
@@ -625,7 +625,7 @@ public class Db2CloneRestoreOptions : CSMessageBase
 				      {
 				    switch (attributeName)
 				    {
-				    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+				    case XmlManagedMsg.AttributeEnum.XmlAttribute:
 				        return new System.Xml.Serialization.XmlAttributeAttribute();
 				    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
 				        return new XmlManagedMsg.IMWSDataMember();
@@ -641,7 +641,7 @@ public class Db2CloneRestoreOptions : CSMessageBase
 				     {
 				    switch (attributeName)
 				    {
-				    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+				    case XmlManagedMsg.AttributeEnum.XmlAttribute:
 				        return new System.Xml.Serialization.XmlAttributeAttribute();
 				    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
 				        return new XmlManagedMsg.IMWSDataMember();
@@ -657,7 +657,7 @@ public class Db2CloneRestoreOptions : CSMessageBase
 				    {
 				    switch (attributeName)
 				    {
-				    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+				    case XmlManagedMsg.AttributeEnum.XmlAttribute:
 				        return new System.Xml.Serialization.XmlAttributeAttribute();
 				    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
 				        return new XmlManagedMsg.IMWSDataMember();
@@ -673,7 +673,7 @@ public class Db2CloneRestoreOptions : CSMessageBase
 				     {
 				    switch (attributeName)
 				    {
-				    case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+				    case XmlManagedMsg.AttributeEnum.XmlAttribute:
 				        return new System.Xml.Serialization.XmlAttributeAttribute();
 				    case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
 				        return new XmlManagedMsg.IMWSDataMember();

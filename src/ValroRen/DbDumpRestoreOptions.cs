@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using XmlManagedMsg;
 using System.Security;
 using ValroRen;
-using TMMsgConstantsDataContract;
-using TMAlarmWSConstants;
 using CvEntitiesDataContract;
 using CommonDataContract;
 

@@ -6,7 +6,7 @@ namespace ValroRen{
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_DeleteTaskForEntity", Namespace="", IsNullable=false)]
 	[System.Serializable()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class DeleteTaskForEntity : ValroRen.CSMessageBase {
+	public class DeleteTaskForEntity : AppDataContract.CSMessageBase {
 		
 		private CvEntitiesDataContract.GenericEntity entityField;
 

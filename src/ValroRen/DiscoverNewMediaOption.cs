@@ -4,7 +4,6 @@ namespace ValroRen
 
     using System.Xml.Serialization;
     using System.Xml;
-    using CvBaseDataContract;
     using CvEntitiesDataContract;
     using XmlManagedMsg;
     using System.Collections.Generic;
@@ -16,7 +15,7 @@ namespace ValroRen
     [Serializable]
     [XmlRoot("TMMsg_DiscoverNewMediaOption", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class DiscoverNewMediaOption : ValroRen.CSMessageBase
+    public class DiscoverNewMediaOption : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each private field below has a matching public Specified flag. Only the property setters

@@ -9,7 +9,7 @@ namespace ValroRen {
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("TMMsg_DrivePoolAndMediaAgentInfo", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class DrivePoolAndMediaAgentInfo : ValroRen.CSMessageBase {
+	public class DrivePoolAndMediaAgentInfo : AppDataContract.CSMessageBase {
 
 		/// <summary>
 		/// Three independent optional entities, each with its own Specified flag; none depends on

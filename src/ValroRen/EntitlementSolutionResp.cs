@@ -192,7 +192,7 @@ namespace ValroRen
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
 
-                case XmlManagedMsg.AttributeEnum.Xml:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_EntitlementSolutionResp") { Namespace = "", IsNullable = false };
 
 

@@ -38,9 +38,9 @@ namespace ValroRen
             set { }
         }
 
-        public override ValroRen.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new ValroRen.XmlManagedMsg.Cdef("EntityListResp", "ValroRen", 202277553);
+            return new XmlManagedMsg.Cdef("EntityListResp", "ValroRen", 202277553);
         }
 
         /// <summary>
@@ -183,15 +183,15 @@ namespace ValroRen
         {
             switch (attributeName)
             {
-                case ValroRen.XmlManagedMsg.AttributeEnum.SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     System.SerializableAttribute sa = new System.SerializableAttribute();
                     return sa;
-                case ValroRen.XmlManagedMsg.AttributeEnum.XMLROOT:
+                case XmlManagedMsg.AttributeEnum.XMLROOT:
                     System.Xml.Serialization.XmlRootAttribute xra = new System.Xml.Serialization.XmlRootAttribute("TMMsg_EntityListResp");
                     xra.Namespace = "";
                     xra.IsNullable = false;
                     return xra;
-                case ValroRen.XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
+                case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
                     XmlManagedMsg.IMWSDataContract dca = new XmlManagedMsg.IMWSDataContract();
                     return dca;
                 default:

@@ -5,7 +5,6 @@ namespace ValroRen
     
     using System.Xml.Serialization;
     using System.Xml;
-    using CvBaseDataContract;
     using CvEntitiesDataContract;
     using XmlManagedMsg;
     using System.Collections.Generic;
@@ -18,7 +17,7 @@ namespace ValroRen
     [Serializable]
     [XmlRoot("TMMsg_EraseMediaOption", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class EraseMediaOption : ValroRen.CSMessageBase
+    public class EraseMediaOption : AppDataContract.CSMessageBase
     {
         private ValroRen.LibraryType libraryTypeField;
         public bool libraryTypeFieldSpecified;

@@ -9,7 +9,7 @@ namespace ValroRen {
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("TMMsg_ExportOptions", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class ExportOptions : ValroRen.CSMessageBase {
+	public class ExportOptions : AppDataContract.CSMessageBase {
 
 		/// <summary>
 		/// Each value field is paired with a public Specified flag; the property setter raises the

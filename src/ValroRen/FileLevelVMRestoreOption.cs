@@ -10,7 +10,7 @@ namespace ValroRen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("TMMsg_FileLevelVMRestoreOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class FileLevelVMRestoreOption: ValroRen.CSMessageBase {
+    public class FileLevelVMRestoreOption: AppDataContract.CSMessageBase {
         
         private CommonDataContract.UserPassword userPasswordField;
         

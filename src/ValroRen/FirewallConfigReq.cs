@@ -6,7 +6,7 @@ namespace ValroRen{
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_FirewallConfigReq", Namespace="", IsNullable=false)]
 	[System.Serializable()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class FirewallConfigReq : ValroRen.CSMessageBase {
+	public class FirewallConfigReq : AppDataContract.CSMessageBase {
 		
 		public override XmlManagedMsg.Cdef getClassDef() {
 			return new XmlManagedMsg.Cdef("FirewallConfigReq", "ValroRen", 212492476);

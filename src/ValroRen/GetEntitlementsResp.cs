@@ -364,7 +364,7 @@ namespace ValroRen
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
 
-                case XmlManagedMsg.AttributeEnum.Xml:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_GetEntitlementsResp") { Namespace = "", IsNullable = false };
 
 

@@ -7,17 +7,7 @@ namespace ValroRen {
     using System.Collections.Generic;
     using XmlManagedMsg;
     using CommonDataContract;
-    using CvFIDataContract;
-    using CvReportDataContract;
-    using CvExprDataContract;
     using CvEntitiesDataContract;
-    using CvApiDataContract;
-    using CvStandardDataContract;
-    using CvContractDataContract;
-    using CvISODataContract;
-    using CvRuleDataContract;
-    using CvISOPSMDataContract;
-    using CvReferentialConfigDataContract;
 
     /// <summary>
     /// Carries one option, the backup file prefix for SAP HANA backups, with a flag that tells an

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml;
-using CVDotNetXMLBase;
 using System.Collections.Generic;
 namespace ValroRen
 {

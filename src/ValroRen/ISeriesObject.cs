@@ -5,7 +5,7 @@ namespace ValroRen
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_ISeriesObject", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
 
-public class ISeriesObject : ValroRen.CSMessageBase 
+public class ISeriesObject : AppDataContract.CSMessageBase 
 {
 		private bool ownerField;
 			/// <summary>

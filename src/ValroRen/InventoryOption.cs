@@ -5,7 +5,6 @@ namespace ValroRen
     
     using System.Xml.Serialization;
     using System.Xml;
-    using CvBaseDataContract;
     using CvEntitiesDataContract;
     using XmlManagedMsg;
     using System.Collections.Generic;
@@ -18,7 +17,7 @@ namespace ValroRen
     [Serializable]
     [XmlRoot("TMMsg_InventoryOption", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class InventoryOption : ValroRen.CSMessageBase
+    public class InventoryOption : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// A field counts as set only when its Specified flag is true. The property setters are the

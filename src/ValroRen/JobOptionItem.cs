@@ -1,7 +1,6 @@
 namespace ValroRen
 {
     using System.Xml.Serialization;
-    using CVDataContractBase;
     using System.Runtime.Serialization;
 
     /// <remarks/>

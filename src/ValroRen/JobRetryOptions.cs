@@ -10,7 +10,7 @@ namespace ValroRen
     [System.Xml.Serialization.XmlRoot("TMMsg_JobRetryOptions", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()] 
     [System.SerializableAttribute()] 
-    public class JobRetryOptions : ValroRen.CSMessageBase
+    public class JobRetryOptions : AppDataContract.CSMessageBase
     {
         
         private bool killRunningJobWhenTotalRunningTimeExpiresField;

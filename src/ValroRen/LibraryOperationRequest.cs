@@ -12,7 +12,7 @@ namespace ValroRen
 	[System.SerializableAttribute()]
 	[XmlRoot("TMMsg_LibraryOperationRequest", Namespace = "", IsNullable = false)]
 	[DataContract]
-	public class LibraryOperationRequest : ValroRen.CSMessageBase
+	public class LibraryOperationRequest : AppDataContract.CSMessageBase
 	{
 		private SpareGroupOptions spareGroupOptionsField;
 

@@ -200,7 +200,7 @@ namespace ValroRen
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
 
-                case XmlManagedMsg.AttributeEnum.Xml:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_LicenseAppliedStatusResp") { Namespace = "", IsNullable = false };
 
 

@@ -9,7 +9,7 @@ namespace ValroRen {
 	[System.Serializable]
 	[System.Xml.Serialization.XmlRoot("TMMsg_MediaAndMediaSideInfo", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class MediaAndMediaSideInfo : ValroRen.CSMessageBase {
+	public class MediaAndMediaSideInfo : AppDataContract.CSMessageBase {
 
 		/// <summary>
 		/// isAged is an int backed by its own Specified flag, so a set value of 0 can be told apart

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 namespace ValroRen
 {
 using System.Runtime.Serialization;
-using XmlManagedMsg = QuareLix.XmlManagedMessageBase;
 
 /// <summary>
 ///Indicates migrations details of a migration group.

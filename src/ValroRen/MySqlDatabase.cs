@@ -11,7 +11,7 @@ namespace ValroRen
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_MySqlDatabase", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public partial class MySqlDatabase : ValroRen.CSMessageBase
+    public partial class MySqlDatabase : AppDataContract.CSMessageBase
     {
         private string creationTimeField ;
         public bool creationTimeFieldSpecified = false;

@@ -3,7 +3,6 @@ namespace ValroRen
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using databrowseDataContract;
     
     
     /// <remarks/>

@@ -13,7 +13,7 @@ namespace ValroRen {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_OracleCloneEnv", Namespace = "", IsNullable = false)]
 [DataContractAttribute()]
-public class OracleCloneEnv : ValroRen.CSMessageBase  {
+public class OracleCloneEnv : AppDataContract.CSMessageBase  {
     
     private bool migrateToProdStorageField;
     

@@ -12,7 +12,7 @@ namespace ValroRen {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_OracleLiveSyncOpt", Namespace = "", IsNullable = false)]
 [DataContractAttribute()]
-public class OracleLiveSyncOpt : ValroRen.CSMessageBase  {
+public class OracleLiveSyncOpt : AppDataContract.CSMessageBase  {
     
     /// <summary>
     /// The default is true, but the Specified flag starts false. A message that never sets the

@@ -4,9 +4,6 @@ namespace ValroRen
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("TMMsg_OracleRstOption", Namespace="", IsNullable=false)]
-	[DataContract]
     public partial class OracleRstOption : CSMessageBase
     {
         // <summary>

@@ -2,12 +2,8 @@ using System.Collections.Generic;
 using System.ServiceModel;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using CVMySqlUtils;
-using CVCommDataContract;
 using CommonDataContract;
-using CVDataContractGenerator;
 using CvEntitiesDataContract;
-using CVXMLProcessing;
 
  namespace ValroRen
 {

@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 
 namespace ValroRen {
-    [SerializableAttribute()]
-    [XmlRootAttribute("TMMsg_OracleRstOption", Namespace="", IsNullable=false)]
-    [System.Runtime.Serialization.DataContract()]
     public partial class OracleRstOption : CSMessageBase {
         
         /// <summary>

@@ -3,7 +3,6 @@ namespace ValroRen
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;
-    using CVXmlBase;
     
     
     /// <summary>

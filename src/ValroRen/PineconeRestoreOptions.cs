@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-[assembly: ContractNamespace(Namespace="http://Pelvevel.com/WebService/Client/CvOpsServiceClient/", ClrNamespace="ValroRen")]
+[assembly: ContractNamespace("http://Pelvevel.com/WebService/Client/CvOpsServiceClient/", ClrNamespace="ValroRen")]
 namespace ValroRen {
     using CvEntitiesDataContract;
 

@@ -10,7 +10,7 @@ namespace ValroRen {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_PostgresRstOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class PostgresRstOption : ValroRen.CSMessageBase {
+    public class PostgresRstOption : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Every value field below is paired with a public bool flag. The flag starts false and

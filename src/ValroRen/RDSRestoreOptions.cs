@@ -13,7 +13,7 @@ namespace ValroRen
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_RDSRestoreOptions", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class RDSRestoreOptions : ValroRen.CSMessageBase
+    public class RDSRestoreOptions : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace ValroRen {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_RDSRmanImportOpt", Namespace = "", IsNullable = false)]
 [DataContractAttribute()]
-public class RDSRmanImportOpt : ValroRen.CSMessageBase  {
+public class RDSRmanImportOpt : AppDataContract.CSMessageBase  {
     
     /// <summary>
     /// restoreFromRdsRmannBackup is an int, not a bool. setFieldValue needs a boxed int, and a

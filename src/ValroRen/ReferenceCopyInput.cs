@@ -6,7 +6,7 @@ namespace ValroRen{
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_ReferenceCopyInput", Namespace="", IsNullable=false)]
 	[System.Serializable()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ReferenceCopyInput : ValroRen.CSMessageBase {
+	public class ReferenceCopyInput : AppDataContract.CSMessageBase {
 		
 		private System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> associationsField;
 

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 namespace ValroRen
 {
 using System.Runtime.Serialization;
-using XmlManagedMsg = QuareLix.XmlManagedMessageBase;
 
 /// <summary>
 ///Override the defaults of the entire replication by specifying parameters here.

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 namespace ValroRen
 {
 using System.Runtime.Serialization;
-using XmlManagedMsg = QuareLix.XmlManagedMessageBase;
 
 /// <summary>
 ///This message carries a TaskInfo that needs to be updated for a Replication Task.

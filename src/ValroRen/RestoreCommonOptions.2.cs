@@ -3,22 +3,13 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using CommonDataContract;
-using CVLogsEntity;
-using CVMessageBase;
-using CVTelemetry;
 using CvEntitiesDataContract;
-using DBDataContract;
-using MMCommonDataContract;
-using VM;
 using XmlManagedMsg;
 
 namespace ValroRen
 {
     // Optional/Control params
     /// <remarks/>
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("TMMsg_RestoreCommonOptions", Namespace = "", IsNullable = false)]
-    [DataContract]
     public partial class RestoreCommonOptions : CSMessageBase
     {
 

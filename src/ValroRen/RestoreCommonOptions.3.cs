@@ -1,8 +1,5 @@
 namespace ValroRen
 {
-    [System.Serializable()]
-    [System.Xml.Serialization.XmlRootAttribute("TMMsg_RestoreCommonOptions", Namespace="", IsNullable=false)]
-    [System.Runtime.Serialization.DataContractAttribute()]
     public partial class RestoreCommonOptions : CSMessageBase 
     {
         /// <summary>

@@ -5,9 +5,6 @@ using System.Runtime.Serialization;
 
 using CvEntitiesDataContract;
 using AppDataContract;
-using FFTDataContract;
-using DRDataContract;
-using MMDataContract;
 using XmlManagedMsg;
 
 namespace ValroRen {

@@ -1,7 +1,6 @@
 using System. Collections. Generic ;
  using System. Text ;
  using XmlManagedMsg ;
- using MsgErrors ;
 
 namespace ValroRen
  {

@@ -10,7 +10,7 @@ namespace ValroRen {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("TMMsg_RptCommCellReadiness", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class RptCommCellReadiness : ValroRen.CSMessageBase {
+    public class RptCommCellReadiness : AppDataContract.CSMessageBase {
     
         [System.Xml.Serialization.XmlAttribute()]
         [System.Runtime.Serialization.DataMember()]

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using System;
-using XmlManagedMsg = ValroRen.XmlManaged;
 
 namespace ValroRen
 {

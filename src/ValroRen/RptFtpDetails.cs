@@ -5,7 +5,6 @@ namespace ValroRen
     using System.Xml;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using CVXMLBase;
 
     /// <summary>
     /// Nested FTP target used by RptSaveTo.ftpDetails. The same Specified-flag pattern applies:

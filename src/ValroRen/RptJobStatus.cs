@@ -5,7 +5,6 @@ namespace ValroRen
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlManagedMsg.Messages;
     using System.Runtime.Serialization;
     
     #pragma warning disable 1591

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using Cv.GlobalAttributes;
 
 namespace ValroRen
 {

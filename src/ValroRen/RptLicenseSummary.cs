@@ -732,8 +732,8 @@ public class RptLicenseSummary : CSMessageBase
     /// Names this message type and its namespace for the message framework. The class name must
     /// match the C# class name.
     /// </summary>
-    public override DorviTra.XmlManagedMsg.Cdef getClassDef() {
-        return new DorviTra.XmlManagedMsg.Cdef("RptLicenseSummary","ValroRen",214679451);
+    public override XmlManagedMsg.Cdef getClassDef() {
+        return new XmlManagedMsg.Cdef("RptLicenseSummary","ValroRen",214679451);
     }
     /// <summary>
     /// Reads one option by numeric id. fieldValue always receives the boxed bool, even for an
@@ -1390,7 +1390,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1401,7 +1401,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1412,7 +1412,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1423,7 +1423,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1434,7 +1434,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1447,7 +1447,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1458,7 +1458,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1471,7 +1471,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1482,7 +1482,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1493,7 +1493,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1506,7 +1506,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1517,7 +1517,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1530,7 +1530,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1541,7 +1541,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1552,7 +1552,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1563,7 +1563,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1576,7 +1576,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1587,7 +1587,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1598,7 +1598,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1609,7 +1609,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1620,7 +1620,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1631,7 +1631,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1644,7 +1644,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1657,7 +1657,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1668,7 +1668,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1679,7 +1679,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1692,7 +1692,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1703,7 +1703,7 @@ public class RptLicenseSummary : CSMessageBase
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.DataMember:
-                        return new DorviTra.XmlManagedMsg.IMWSDataMember();
+                        return new XmlManagedMsg.IMWSDataMember();
                     default:
                         return null;
                 }
@@ -1728,7 +1728,7 @@ public class RptLicenseSummary : CSMessageBase
             case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return new System.Xml.Serialization.XmlRootAttribute("TMMsg_RptLicenseSummary"){Namespace="", IsNullable=false};
             case XmlManagedMsg.AttributeEnum.DataContract:
-                return new DorviTra.XmlManagedMsg.IMWSDataContract();
+                return new XmlManagedMsg.IMWSDataContract();
             // Any attribute kind the class does not declare yields null.
             default:
                 return null;

@@ -5,7 +5,6 @@ namespace ValroRen
     using System.Runtime.Serialization;
     using System.Xml;
     using System.Xml.Serialization;
-    using CVXMLBase;
 
     /// <summary>
     /// Message root for a report's save destination. Every optional value has a matching Specified

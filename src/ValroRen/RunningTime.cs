@@ -10,7 +10,7 @@ namespace ValroRen
     [System.Xml.Serialization.XmlRoot("TMMsg_RunningTime", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()] 
     [System.SerializableAttribute()] 
-    public class RunningTime : ValroRen.CSMessageBase
+    public class RunningTime : AppDataContract.CSMessageBase
     {
         
         private bool enableTotalRunningTimeField;

@@ -20,7 +20,7 @@ namespace ValroRen
     [DataContract]
     public class SchedulerUpdateMsg: CSMessageBase {
 
-        private NorroFenDataContract.PlanEntity newPlanField;
+        private CvEntitiesDataContract.PlanEntity newPlanField;
 
         /// <summary>
         /// Set to true by the newPlan setter, even when null is assigned. Nothing in this class
@@ -40,7 +40,7 @@ namespace ValroRen
 
         public bool scheduleUpdateFieldSpecified;
 
-        private NorroFenDataContract.PlanEntity oldPlanField;
+        private CvEntitiesDataContract.PlanEntity oldPlanField;
 
         public bool oldPlanFieldSpecified;
 
@@ -48,7 +48,7 @@ namespace ValroRen
 
         public bool jobStartTimeUpdatesFieldSpecified;
 
-        private System.Collections.Generic.List< NorroFenDataContract.GenericEntity> subclientsField;
+        private System.Collections.Generic.List< CvEntitiesDataContract.GenericEntity> subclientsField;
 
         public bool subclientsFieldSpecified;
 
@@ -56,7 +56,7 @@ namespace ValroRen
 
         public bool localeIdFieldSpecified;
 
-        private NorroFenDataContract.GenericEntity entityField;
+        private CvEntitiesDataContract.GenericEntity entityField;
 
         public bool entityFieldSpecified;
 
@@ -66,7 +66,7 @@ namespace ValroRen
 
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.PlanEntity newPlan {
+        public CvEntitiesDataContract.PlanEntity newPlan {
             get {
                 return newPlanField;
             }
@@ -159,7 +159,7 @@ namespace ValroRen
 
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.PlanEntity oldPlan {
+        public CvEntitiesDataContract.PlanEntity oldPlan {
             get {
                 return oldPlanField;
             }
@@ -203,7 +203,7 @@ namespace ValroRen
         [XmlElement("subclients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ListAttribute("NorroFenDataContract.GenericEntity")]
         [DataMember]
-        public System.Collections.Generic.List< NorroFenDataContract.GenericEntity> subclients {
+        public System.Collections.Generic.List< CvEntitiesDataContract.GenericEntity> subclients {
             get {
                 return subclientsField;
             }
@@ -249,7 +249,7 @@ namespace ValroRen
 
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.GenericEntity entity {
+        public CvEntitiesDataContract.GenericEntity entity {
             get {
                 return entityField;
             }
@@ -339,7 +339,7 @@ namespace ValroRen
                     {
                         if(entity == null)
                         {
-                            fieldValue = (new NorroFenDataContract.GenericEntity());
+                            fieldValue = (new CvEntitiesDataContract.GenericEntity());
                             return false;
                         }
                         else
@@ -363,7 +363,7 @@ namespace ValroRen
                     {
                         if(newPlan == null)
                         {
-                            fieldValue = (new NorroFenDataContract.PlanEntity());
+                            fieldValue = (new CvEntitiesDataContract.PlanEntity());
                             return false;
                         }
                         else
@@ -436,7 +436,7 @@ namespace ValroRen
                     {
                         if(oldPlan == null)
                         {
-                            fieldValue = (new NorroFenDataContract.PlanEntity());
+                            fieldValue = (new CvEntitiesDataContract.PlanEntity());
                             return false;
                         }
                         else
@@ -464,7 +464,7 @@ namespace ValroRen
                     {
                         if(subclients == null)
                         {
-                            fieldValue = (new System.Collections.Generic.List< NorroFenDataContract.GenericEntity >());
+                            fieldValue = (new System.Collections.Generic.List< CvEntitiesDataContract.GenericEntity >());
                             return false;
                         }
                         else
@@ -523,7 +523,7 @@ namespace ValroRen
                     }
                     else if(fieldId == 10347491)
                     {
-                        entity = ((NorroFenDataContract.GenericEntity)fieldValue);
+                        entity = ((CvEntitiesDataContract.GenericEntity)fieldValue);
                         return;
                     }
 
@@ -533,7 +533,7 @@ namespace ValroRen
                 {
                     if(fieldId == 16373993)
                     {
-                        newPlan = ((NorroFenDataContract.PlanEntity)fieldValue);
+                        newPlan = ((CvEntitiesDataContract.PlanEntity)fieldValue);
                         return;
                     }
 
@@ -572,7 +572,7 @@ namespace ValroRen
                     }
                     else if(fieldId == 12993008)
                     {
-                        oldPlan = ((NorroFenDataContract.PlanEntity)fieldValue);
+                        oldPlan = ((CvEntitiesDataContract.PlanEntity)fieldValue);
                         return;
                     }
                     else if(fieldId == 13651288)
@@ -582,7 +582,7 @@ namespace ValroRen
                     }
                     else if(fieldId == 12795848)
                     {
-                        subclients = ((System.Collections.Generic.List<NorroFenDataContract.GenericEntity>)fieldValue);
+                        subclients = ((System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity>)fieldValue);
                         return;
                     }
 
@@ -630,7 +630,7 @@ namespace ValroRen
                     }
                     else if(fieldId == 12795848)
                     {
-                        return (new NorroFenDataContract.GenericEntity());
+                        return (new CvEntitiesDataContract.GenericEntity());
                     }
 
                     break;

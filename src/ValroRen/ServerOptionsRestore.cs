@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 namespace ValroRen {
-    using CVComMsg;
     using System.Xml.Serialization;
 
     /// <summary>

@@ -6,7 +6,7 @@ namespace ValroRen{
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_ShareCommCellExportOptions", Namespace="", IsNullable=false)]
 	[System.Serializable()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ShareCommCellExportOptions : ValroRen.CSMessageBase {
+	public class ShareCommCellExportOptions : AppDataContract.CSMessageBase {
 		
 		private ShareCommCellCommunicationType communicationTypeField;
 

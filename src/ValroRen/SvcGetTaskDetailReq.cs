@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
-using ValroRen.ResourceHelpers;
 using System.Collections.Generic;
 using CvEntitiesDataContract;
 

@@ -14,7 +14,7 @@ namespace ValroRen
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[Serializable()]
 	[XmlRootAttribute("TMMsg_RecoveryActivity", Namespace="", IsNullable=false)]
-	public class RecoveryActivity: ValroRen.CSMessageBase
+	public class RecoveryActivity: AppDataContract.CSMessageBase
 	{
 		/// <summary>
 		/// Each value has a public Specified flag. The property setters raise it, and the is...Set
@@ -738,7 +738,7 @@ namespace ValroRen
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[Serializable()]
 	[XmlRootAttribute("TMMsg_DeleteRecoveryEntityReq", Namespace="", IsNullable=false)]
-	public class DeleteRecoveryEntityReq: ValroRen.CSMessageBase
+	public class DeleteRecoveryEntityReq: AppDataContract.CSMessageBase
 	{
 		private CvEntitiesDataContract.ReplicationGroupEntity recoveryGroupField;
 		public bool recoveryGroupFieldSpecified = false;

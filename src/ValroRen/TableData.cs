@@ -7,17 +7,7 @@ namespace ValroRen {
     using System.Collections.Generic;
     using XmlManagedMsg;
     using CommonDataContract;
-    using CvFIDataContract;
-    using CvReportDataContract;
-    using CvExprDataContract;
     using CvEntitiesDataContract;
-    using CvApiDataContract;
-    using CvStandardDataContract;
-    using CvContractDataContract;
-    using CvISODataContract;
-    using CvRuleDataContract;
-    using CvISOPSMDataContract;
-    using CvReferentialConfigDataContract;
 
     /// <summary>
     /// Result grid for a preview: column names and row text as two string lists, each with its own

@@ -14,7 +14,7 @@ namespace ValroRen
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_TaskInfo", Namespace="", IsNullable=false)]
     [DataContract]
-    public class TaskInfo : ValroRen.CSMessageBase
+    public class TaskInfo : AppDataContract.CSMessageBase
     {
         
         /// <summary>

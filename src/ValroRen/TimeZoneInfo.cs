@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVTrinity;
-using CVTrinity.IMAPIEnums;
-using CVTrinity.Interfaces;
-using CVTrinity.IMWSEnums;
 using XmlManagedMsg;
 
 namespace ValroRen

@@ -36,7 +36,7 @@ namespace ValroRen
             set { }
         }
 
-        public override ValroRen.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
             return new XmlManagedMsg.Cdef("TimeZoneListReq", "ValroRen", 207935655);
         }

@@ -38,7 +38,7 @@ namespace ValroRen
             set { }
         }
 
-        public override ValroRen.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
             return new XmlManagedMsg.Cdef("TimeZoneListResp", "ValroRen", 204881127);
         }

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 namespace ValroRen
 {
 using System.Runtime.Serialization;
-using XmlManagedMsg = QuareLix.XmlManagedMessageBase;
 
 /// <summary>
 ///This message is used for updating the Parameters for the Replication Task.

@@ -6,7 +6,7 @@ namespace ValroRen{
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_UpgradeClientReq", Namespace="", IsNullable=false)]
 	[System.Serializable()]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class UpgradeClientReq : ValroRen.CSMessageBase {
+	public class UpgradeClientReq : AppDataContract.CSMessageBase {
 		
 		private CvEntitiesDataContract.ClientEntity clientEntityField;
 

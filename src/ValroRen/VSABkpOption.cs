@@ -3,9 +3,6 @@ namespace ValroRen
     using System;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using AppDataContractForAppAware;
-    using DMAssessmentDataContract;
-    using XmlManagedMsg.XmlComplexTypeSerializer;
     using System.Xml.Serialization;
 
 

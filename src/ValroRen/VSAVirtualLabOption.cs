@@ -10,7 +10,7 @@ namespace ValroRen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("TMMsg_VSAVirtualLabOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class VSAVirtualLabOption: ValroRen.CSMessageBase {
+    public class VSAVirtualLabOption: AppDataContract.CSMessageBase {
         
         private ValroRen.VMIPAddressOptions vmIPMasqueradeRangeField;
         

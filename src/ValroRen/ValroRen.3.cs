@@ -253,7 +253,7 @@ namespace ValroRen {
                 case 5:
                     if ((fieldId == 2631875)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("mediaTypeMappings") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("TMMsgMsg.MediaTypeDestination");
@@ -267,7 +267,7 @@ namespace ValroRen {
                 case 7:
                     if ((fieldId == 3026227)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("clientAnswerMap") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("TMMsgMsg.ClientAnswerPerCommcellId");
@@ -281,7 +281,7 @@ namespace ValroRen {
                 case 8:
                     if ((fieldId == 14243998)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("mountPathMap") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("TMMsgMsg.MountPathPerCommcellId");
@@ -628,7 +628,7 @@ namespace ValroRen {
                 case 0:
                     if ((fieldId == 9756990)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // The unnamed XmlElementAttribute mirrors the property attribute,
                                 // so the element name comes from the property name.
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -642,7 +642,7 @@ namespace ValroRen {
                 case 1:
                     if ((fieldId == 15937921)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -654,7 +654,7 @@ namespace ValroRen {
                 case 4:
                     if ((fieldId == 8442054)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -664,7 +664,7 @@ namespace ValroRen {
                     }
                     else if ((fieldId == 4080104)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -676,7 +676,7 @@ namespace ValroRen {
                 case 5:
                     if ((fieldId == 15213755)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -886,7 +886,7 @@ namespace ValroRen {
                 case 1:
                     if ((fieldId == 13718441)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -898,7 +898,7 @@ namespace ValroRen {
                 case 5:
                     if ((fieldId == 5217365)) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("mountPaths") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("TMMsgMsg.MountPathMap");

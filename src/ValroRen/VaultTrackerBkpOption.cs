@@ -4,10 +4,7 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using CvEntitiesDataContract;
-using IdaFrameworkDataContract;
 using System.Runtime.Serialization.Json;
-using CVMdaFrameworkDataContract;
-using CvDataContract;
 
 namespace ValroRen
 {

@@ -5,7 +5,6 @@ namespace ValroRen
     
     using System.Xml.Serialization;
     using System.Xml;
-    using CvBaseDataContract;
     using CvEntitiesDataContract;
     using XmlManagedMsg;
     using System.Collections.Generic;
@@ -18,7 +17,7 @@ namespace ValroRen
     [Serializable]
     [XmlRoot("TMMsg_VerifyMedia", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class VerifyMedia : ValroRen.CSMessageBase
+    public class VerifyMedia : AppDataContract.CSMessageBase
     {
         private CvEntitiesDataContract.LocationEntity locationField;
         public bool locationFieldSpecified;

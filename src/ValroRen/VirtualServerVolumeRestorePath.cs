@@ -9,7 +9,7 @@ namespace ValroRen {
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("TMMsg_VirtualServerVolumeRestorePath", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract]
-    public class VirtualServerVolumeRestorePath: ValroRen.CSMessageBase {
+    public class VirtualServerVolumeRestorePath: AppDataContract.CSMessageBase {
         
         private string sourceGUIDPathField;
         

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using IdaResource = ValroRen.ResourceStrings;
-using AppResource = ValroRen.ResourceStrings;
 namespace ValroRen {
 /// <summary>
 /// Every public setter also raises the matching Specified flag, so the flags record which fields a

@@ -14,10 +14,8 @@ namespace VirtualServerDataContract {
     using System.Security.Cryptography.X509Certificates;
     using System.Security;
     using System.Security.Principal;
-    using CommonAccessManagementDataContract;
     using System.Runtime.Versioning;
     using System.Security.Permissions;
-    using CommServDataContract;
     using System.Security.Cryptography;
     using SecurityDataContract;
     

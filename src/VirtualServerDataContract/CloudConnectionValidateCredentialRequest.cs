@@ -5,10 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using static XmlManagedMsg.XmlSerializeHelper;
-using static XmlManagedMsg.VecFactory;
-using static XmlManagedMsg.MsgConverter;
-using static XmlManagedMsg.ListHelper;
 
 
 namespace VirtualServerDataContract

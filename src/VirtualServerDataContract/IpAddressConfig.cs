@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
+using IpAddress = CommonDataContract.IPAddress;
 using System.Runtime.Serialization;
 
 namespace VirtualServerDataContract{

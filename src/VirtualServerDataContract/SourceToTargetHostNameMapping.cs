@@ -10,7 +10,7 @@ namespace VirtualServerDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("VirtualServer_SourceToTargetHostNameMapping", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SourceToTargetHostNameMapping : global::CSMessageBase {
+    public class SourceToTargetHostNameMapping : AppDataContract.CSMessageBase {
         private string strTargetHostNameField;
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace VirtualServerDataContract
 	[Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMAgentQuit", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class VMAgentQuit : VirtualServerDataContract.CSMessageBase
+	public class VMAgentQuit : AppDataContract.CSMessageBase
 	{
 		private int reservedField;
 		/// <summary>

@@ -10,7 +10,7 @@ namespace VirtualServerDataContract
 	[Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMAgentShutdown", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class VMAgentShutdown : VirtualServerDataContract.CSMessageBase
+	public class VMAgentShutdown : AppDataContract.CSMessageBase
 	{
 		private int reservedField;
 		/// <summary>

@@ -15,7 +15,7 @@ namespace VirtualServerDataContract
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMBackupRestartContext", Namespace="", IsNullable=false), System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContract]
-	public class VMBackupRestartContext : VirtualServerDataContract.CSMessageBase
+	public class VMBackupRestartContext : AppDataContract.CSMessageBase
 	{
         
         private string vmNameField;

@@ -10,7 +10,7 @@ namespace VirtualServerDataContract
 	[Serializable]
 	[System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMBackupRestartContextList", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContract]
-	public class VMBackupRestartContextList : VirtualServerDataContract.CSMessageBase
+	public class VMBackupRestartContextList : AppDataContract.CSMessageBase
 	{
 		private string reservedStr1Field;
 		/// <summary>

@@ -9,7 +9,7 @@ namespace VirtualServerDataContract
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMContentRecord", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class VMContentRecord : global::CSMessageBase {
+    public class VMContentRecord : AppDataContract.CSMessageBase {
         private long extentSizeField;
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace VirtualServerDataContract
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMDiskRestartContext", Namespace="", IsNullable=false), System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContract]
-	public class VMDiskRestartContext : VirtualServerDataContract.CSMessageBase
+	public class VMDiskRestartContext : AppDataContract.CSMessageBase
 	{
         
         private string strDiskIndexNameField;

@@ -15,7 +15,7 @@ namespace VirtualServerDataContract
 	/// </summary>
 	[System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMExtensionQuit", Namespace="", IsNullable=false), System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContract]
-	public class VMExtensionQuit : VirtualServerDataContract.CSMessageBase
+	public class VMExtensionQuit : AppDataContract.CSMessageBase
 	{
         
         /// <summary>

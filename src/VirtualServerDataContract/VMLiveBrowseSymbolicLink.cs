@@ -5,7 +5,6 @@ namespace VirtualServerDataContract {
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
 	using System.Xml;
-	using IMWSDataContractNameSpace;
 	using System.Net.NetworkInformation;
 	using XmlManagedMsg;
 

@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using System;
 using System.Collections.Generic;
-using CommonHelper;
 using DataContract = XmlManagedMsg;
 
 namespace VirtualServerDataContract

@@ -794,7 +794,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -808,7 +808,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlAttribute:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new XmlElementAttribute(){ Form = XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -823,7 +823,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -838,7 +838,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -852,7 +852,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -867,7 +867,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -882,7 +882,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -896,7 +896,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -911,7 +911,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -925,7 +925,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -940,7 +940,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -954,7 +954,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlAttribute:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new XmlElementAttribute(){ Form = XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -968,7 +968,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -983,7 +983,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlAttribute:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new XmlElementAttribute(){ Form = XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -997,7 +997,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlElement:
+								case XmlManagedMsg.AttributeEnum.XmlAttribute:
 									return new XmlAttributeAttribute();
 								case XmlManagedMsg.AttributeEnum.DataMember:
 									return new IMWSDataMember();
@@ -1011,7 +1011,7 @@ namespace VirtualServerDataContract
 
 							switch (attributeName)
 							{
-								case XmlManagedMsg.AttributeEnum.XmlAttribute:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									// The element name and the list item type repeat the
 									// attributes on the property itself, and they must be changed
 									// together with them.

@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Security.Cryptography;
 using XmlManagedMsg;
-using XmlBase;
 
 
   /// <summary>

@@ -1,4 +1,3 @@
-using CSMessageBase;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -18,7 +17,7 @@ namespace VirtualServerDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRoot("VirtualServer_vmChildDisk", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public class vmChildDisk : CSMessageBase.CSMessageBase
+    public class vmChildDisk : AppDataContract.CSMessageBase
     {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]

@@ -2,7 +2,6 @@ namespace WebReportDataContract
 {
     using System;
     using System.Collections.Generic;
-    using CXml = CXmlMessage;
 
     /// <summary>
     /// Header record of an aggregator's bill. Every value is a string with its own "Specified"

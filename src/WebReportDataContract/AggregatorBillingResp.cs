@@ -3,7 +3,6 @@ namespace WebReportDataContract
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using XmlManagedMsg;
-    using CommonCode;
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;

@@ -231,7 +231,7 @@ namespace WebReportDataContract
             {
                 case XmlManagedMsg.AttributeEnum.ser:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.xml:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("WebReport_ArrayVolumeSummaryEntities") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.dct:
                     return new XmlManagedMsg.IMWSDataContract();

@@ -811,7 +811,7 @@ namespace WebReportDataContract
             {
                 case XmlManagedMsg.AttributeEnum.ser:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.xml:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new XmlRootAttribute("WebReport_ArrayVolumeSummaryEntity") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.dct:
                     return new XmlManagedMsg.IMWSDataContract();

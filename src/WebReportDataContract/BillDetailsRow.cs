@@ -1,5 +1,4 @@
 using System.CodeDom.Compiler;
-using XmlManagedMsg = GALLANIX.XmlManagedMsg.v2_1_0;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

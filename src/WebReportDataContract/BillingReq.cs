@@ -4,7 +4,6 @@ using System.Runtime.Serialization.Formatters;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVDotNetXMLBase;
 
 
 namespace WebReportDataContract
@@ -16,7 +15,7 @@ namespace WebReportDataContract
 	[XmlRoot("WebReport_BillingReq", Namespace = "", IsNullable = false)]
 	[DataContract]
 	[Serializable()]
-	public class BillingReq : CVDotNetXMLBase.CSMessageBase
+	public class BillingReq : AppDataContract.CSMessageBase
 	{		
 		/// <summary>
 		/// Each backing field is paired with a public Specified flag below. The flag is set only by
@@ -112,9 +111,9 @@ namespace WebReportDataContract
 			set { }
 	       }
 		
-		public override CVDotNetXMLBase.XmlManagedMsg.Cdef getClassDef()
+		public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CVDotNetXMLBase.XmlManagedMsg.Cdef("BillingReq", "WebReportDataContract", 1938531395);
+            return new XmlManagedMsg.Cdef("BillingReq", "WebReportDataContract", 1938531395);
 
         }
 
@@ -273,14 +272,14 @@ namespace WebReportDataContract
         /// The ids and names here must agree with getNameToFieldId, getAllFields and the switch
         /// buckets in the get and set methods. An id that is not known returns null.
         /// </summary>
-        public override CVDotNetXMLBase.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
                   case 0:
 			if(fieldId == 2006670){
 
-			return (new CVDotNetXMLBase.XmlManagedMsg.Fdef("reportType", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.IntT, 2006670, false, false));
+			return (new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.IntT, 2006670, false, false));
 			}
 
 			break;
@@ -288,11 +287,11 @@ namespace WebReportDataContract
                 case 3:
 			if(fieldId == 3704893){
 
-			return (new CVDotNetXMLBase.XmlManagedMsg.Fdef("year", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.IntT, 3704893, false, false));
+			return (new XmlManagedMsg.Fdef("year", XmlManagedMsg.PrimitiveType.IntT, 3704893, false, false));
 			}
 			if(fieldId == 14872863){
 
-			return (new CVDotNetXMLBase.XmlManagedMsg.Fdef("billCycle", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.IntT, 14872863, false, false));
+			return (new XmlManagedMsg.Fdef("billCycle", XmlManagedMsg.PrimitiveType.IntT, 14872863, false, false));
 			}
 
 			break;
@@ -300,7 +299,7 @@ namespace WebReportDataContract
                 case 4:
 			if(fieldId == 3416704){
 
-			return (new CVDotNetXMLBase.XmlManagedMsg.Fdef("month", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.IntT, 3416704, false, false));
+			return (new XmlManagedMsg.Fdef("month", XmlManagedMsg.PrimitiveType.IntT, 3416704, false, false));
 			}
 
 			break;
@@ -308,7 +307,7 @@ namespace WebReportDataContract
                 case 5:
 			if(fieldId == 9167215){
 
-			return (new CVDotNetXMLBase.XmlManagedMsg.Fdef("reportId", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.IntT, 9167215, false, false));
+			return (new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.IntT, 9167215, false, false));
 			}
 
 			break;
@@ -320,15 +319,15 @@ namespace WebReportDataContract
         /// This holds the same five definitions that getFieldDef returns one by one, in the order
         /// the properties are declared, and a new list is built on every call.
         /// </summary>
-        public override List<CVDotNetXMLBase.XmlManagedMsg.Fdef> getAllFields()
+        public override List<XmlManagedMsg.Fdef> getAllFields()
         {
-            return new List<CVDotNetXMLBase.XmlManagedMsg.Fdef>() {
+            return new List<XmlManagedMsg.Fdef>() {
                 
-            new CVDotNetXMLBase.XmlManagedMsg.Fdef("reportType", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.IntT, 2006670, false, false),
-            new CVDotNetXMLBase.XmlManagedMsg.Fdef("reportId", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.IntT, 9167215, false, false),
-            new CVDotNetXMLBase.XmlManagedMsg.Fdef("month", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.IntT, 3416704, false, false),
-            new CVDotNetXMLBase.XmlManagedMsg.Fdef("year", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.IntT, 3704893, false, false),
-            new CVDotNetXMLBase.XmlManagedMsg.Fdef("billCycle", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.IntT, 14872863, false, false),
+            new XmlManagedMsg.Fdef("reportType", XmlManagedMsg.PrimitiveType.IntT, 2006670, false, false),
+            new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.IntT, 9167215, false, false),
+            new XmlManagedMsg.Fdef("month", XmlManagedMsg.PrimitiveType.IntT, 3416704, false, false),
+            new XmlManagedMsg.Fdef("year", XmlManagedMsg.PrimitiveType.IntT, 3704893, false, false),
+            new XmlManagedMsg.Fdef("billCycle", XmlManagedMsg.PrimitiveType.IntT, 14872863, false, false),
             };
         }
 
@@ -336,7 +335,7 @@ namespace WebReportDataContract
         /// Every field reports XmlAttribute and IMWSDataMember, mirroring the attributes declared
         /// on the properties. Any other attribute, or an id that is not known, gives null.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, CVDotNetXMLBase.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId %10 )
             {
@@ -344,10 +343,10 @@ namespace WebReportDataContract
 			if(fieldId == 2006670){
 
 			switch(attributeName){
-                        case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
-                        case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
-                            return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
+                            return new XmlManagedMsg.IMWSDataMember();
 		        default: 
 			    return null;
 			}
@@ -359,10 +358,10 @@ namespace WebReportDataContract
 			if(fieldId == 3704893){
 
 			switch(attributeName){
-                        case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
-                        case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
-                            return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
+                            return new XmlManagedMsg.IMWSDataMember();
 		        default: 
 			    return null;
 			}
@@ -370,10 +369,10 @@ namespace WebReportDataContract
 			if(fieldId == 14872863){
 
 			switch(attributeName){
-                        case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
-                        case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
-                            return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
+                            return new XmlManagedMsg.IMWSDataMember();
 		        default: 
 			    return null;
 			}
@@ -385,10 +384,10 @@ namespace WebReportDataContract
 			if(fieldId == 3416704){
 
 			switch(attributeName){
-                        case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
-                        case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
-                            return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
+                            return new XmlManagedMsg.IMWSDataMember();
 		        default: 
 			    return null;
 			}
@@ -400,10 +399,10 @@ namespace WebReportDataContract
 			if(fieldId == 9167215){
 
 			switch(attributeName){
-                        case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                             return new XmlAttributeAttribute();
-                        case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
-                            return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                        case XmlManagedMsg.AttributeEnum.IMWS_DATAMEMBER:
+                            return new XmlManagedMsg.IMWSDataMember();
 		        default: 
 			    return null;
 			}
@@ -418,16 +417,16 @@ namespace WebReportDataContract
         /// These must stay consistent with the attributes on the class declaration, including the
         /// root name WebReport_BillingReq and the empty namespace.
         /// </summary>
-        public override System.Attribute getClassAttribute(CVDotNetXMLBase.XmlManagedMsg.AttributeEnum attributeName)
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new SerializableAttribute();
-                case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XML_ROOT:
+                case XmlManagedMsg.AttributeEnum.XML_ROOT:
                     return new XmlRootAttribute("WebReport_BillingReq") { Namespace = "", IsNullable = false };
-                case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWS_DATACONTRACT:
-                   return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.IMWS_DATACONTRACT:
+                   return new XmlManagedMsg.IMWSDataContract();
                 default:
                     return null;
             }

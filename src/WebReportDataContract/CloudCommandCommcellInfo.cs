@@ -3,7 +3,7 @@ namespace WebReportDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CellRegSyncStatus", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public partial class CellRegSyncStatus : CVDotNetXMLBase.CSMessageBase {
+    public partial class CellRegSyncStatus : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<WebReportDataContract.CellEntityErrorResponse> entityErrorResponsesField;
         
@@ -294,7 +294,7 @@ namespace WebReportDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("WebReport_CloudCommandCommcellInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public partial class CloudCommandCommcellInfo : CVDotNetXMLBase.CSMessageBase {
+    public partial class CloudCommandCommcellInfo : AppDataContract.CSMessageBase {
         
         private bool disableAggregationField;
         

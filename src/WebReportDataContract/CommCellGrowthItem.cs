@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using CVDotNetXMLBase.XmlManagedMsg;
+using XmlManagedMsg;
 
 namespace WebReportDataContract
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVDotNetXMLBase.XmlManagedMsg;
+using XmlManagedMsg;
 
 namespace WebReportDataContract
 {

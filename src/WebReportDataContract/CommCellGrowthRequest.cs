@@ -14,7 +14,7 @@ namespace WebReportDataContract
 [System.Serializable]
 [System.Xml.Serialization.XmlRootAttribute("WebReport_CommCellGrowthRequest", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContract]
-public class CommCellGrowthRequest : WebReportDataContract.CSMessageBase
+public class CommCellGrowthRequest : AppDataContract.CSMessageBase
 {
 	/// <summary>
 	/// The flag starts false even though includeLicenseField starts true. getFieldValue therefore

@@ -2,8 +2,6 @@ namespace WebReportDataContract {
     using XmlManagedMsg;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using CSortedGenericList;
-    using System.Xml.Serialization.Advanced;
     using System;
     
     

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CvEntities;
 
 namespace WebReportDataContract {
 	

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CvEntitiesDataContract;
-using CvDotNetXmlBase;
-using CvReportDataContract;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using AppDataContract;
-using UnityDataContract;
-using CIMWSDataContract;
 namespace WebReportDataContract {
     /// <summary>
     /// Holds two lists of Report, "customReports" and "metricReports". It is shared by the set

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using XmlManagedMsg.Common;
 using CvEntitiesDataContract;
 
 namespace WebReportDataContract

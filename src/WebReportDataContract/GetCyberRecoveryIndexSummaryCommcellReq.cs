@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Helpers;
 using System.Runtime.Serialization;
 
 /// <summary>

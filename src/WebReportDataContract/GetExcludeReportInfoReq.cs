@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using AppDataContract;
-using UnityDataContract;
-using CIMWSDataContract;
 namespace WebReportDataContract {
     /// <summary>
     /// A request to read the exclusion lists. It has a single boolean XML attribute, "includeAll".

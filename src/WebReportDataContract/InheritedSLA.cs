@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CvDotNetXmlBase;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
-using CvReportDataContract;
 using WebReportDataContract;
 
 

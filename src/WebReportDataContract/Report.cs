@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using AppDataContract;
-using UnityDataContract;
-using CIMWSDataContract;
 namespace WebReportDataContract {
     /// <summary>
     /// A report reference serialized as XML attributes: a name and a numeric id. It is the item

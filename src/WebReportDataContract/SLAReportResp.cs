@@ -1,9 +1,6 @@
-using CommonUIResponseMsg;
-using CvEntitiesMsg;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using WebReportMsg;
 
 namespace WebReportDataContract
 {

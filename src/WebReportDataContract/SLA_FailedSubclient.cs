@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Json;
-using static XmlManagedMsg;
+using XmlManagedMsg;
 
 namespace WebReportDataContract
 {

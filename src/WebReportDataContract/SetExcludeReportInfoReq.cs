@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using AppDataContract;
-using UnityDataContract;
-using CIMWSDataContract;
 namespace WebReportDataContract {
     /// <summary>
     /// A request that carries one ExcludeReportInfo in "exclude", the lists of custom and metric

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using AppDataContract;
-using UnityDataContract;
-using CIMWSDataContract;
 namespace WebReportDataContract {
     /// <summary>
     /// The reply to SetExcludeReportInfoReq; it carries one generic reply in "msg".

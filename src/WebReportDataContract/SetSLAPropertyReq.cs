@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using CvEntitiesDataContract;
-using CvDotNetXmlBase;
-using CvReportDataContract;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 

@@ -5,7 +5,6 @@ namespace WebReportDataContract {
     using System.Xml.Serialization;
     using System.Xml;
     using XmlManagedMsg;
-    using BrivilorServiceWS;
     
     
     /// <summary>

@@ -6,7 +6,6 @@ namespace WebReportDataContract {
     using System.Xml;
     using System.Xml.Schema;
     using XmlManagedMsg;
-    using GlobalEntityEnum;
     
     
     [System.SerializableAttribute()]

@@ -4,8 +4,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Runtime.Serialization;
 using System.Security.Cryptography.X509Certificates;
-using System.Web.Http;
-using System.Web.Http.Description;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CvEntitiesDataContract;

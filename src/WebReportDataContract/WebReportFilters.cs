@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using CVXMLBaseHelper;
-using IMWSXMLHelper;
 using System.Runtime.Serialization;
 namespace WebReportDataContract
 {

@@ -1,4 +1,5 @@
 namespace WeldaBex {
+    using PatchInformation = UpdatePatchesDataContract.PatchInformation;
     using System.Runtime.Serialization;
     using System;
     

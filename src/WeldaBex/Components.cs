@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using WeldaBex;
+using NorroFenDataContract = CvEntitiesDataContract;
 
 namespace WeldaBex
 {

@@ -10,6 +10,10 @@ namespace XmlManagedMsg
     /// <summary>Marks a message field.</summary>
     public class IMWSDataMember : Attribute
     {
+        /// <summary>Named arguments some fields give: the member's name, whether it is a key, whether it may be nil.</summary>
+        public string Name;
+        public bool Key;
+        public bool isNillable;
     }
 
     /// <summary>Names the element type of a list field.</summary>
@@ -20,6 +24,28 @@ namespace XmlManagedMsg
         public ListAttribute(string typeName)
         {
             this.typeName = typeName;
+        }
+
+        public ListAttribute()
+        {
+        }
+
+        /// <summary>The element type, as some callers name it.</summary>
+        public string primitiveType
+        {
+            get { return typeName; }
+            set { typeName = value; }
+        }
+    }
+
+    /// <summary>Gives the most children a list field may hold.</summary>
+    public class ListMaxChildrenAttribute : Attribute
+    {
+        public int maxChildren;
+
+        public ListMaxChildrenAttribute(int maxChildren)
+        {
+            this.maxChildren = maxChildren;
         }
     }
 

@@ -14,13 +14,20 @@ namespace XmlManagedMsg
 
         public Fdef(string name = null, PrimitiveType type = default, long id = 0, bool isList = false, bool isEnum = false,
             string fieldName = null, PrimitiveType? fieldType = null, PrimitiveType? primitiveType = null, long? fieldId = null,
-            bool? isArray = null, bool? isRepeated = null)
+            bool? isArray = null, bool? isRepeated = null, bool? repeated = null, bool? optional = null, bool? isOptional = null,
+            string Name = null, PrimitiveType? Type = null, long? Id = null)
         {
-            this.name = fieldName ?? name;
-            this.type = fieldType ?? primitiveType ?? type;
-            this.id = unchecked((uint)(fieldId ?? id));
-            this.isList = isArray ?? isRepeated ?? isList;
+            this.name = fieldName ?? Name ?? name;
+            this.type = fieldType ?? primitiveType ?? Type ?? type;
+            this.id = unchecked((uint)(fieldId ?? Id ?? id));
+            this.isList = isArray ?? isRepeated ?? repeated ?? isList;
             this.isEnum = isEnum;
+        }
+
+        /// <summary>The same, for callers that write the id as a ulong literal.</summary>
+        public Fdef(string name, PrimitiveType type, ulong id, bool isList, bool isEnum)
+            : this(name, type, unchecked((long)id), isList, isEnum)
+        {
         }
 
         public string fieldName => name;
