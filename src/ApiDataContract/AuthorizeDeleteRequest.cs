@@ -165,7 +165,7 @@ namespace ApiDataContract
 				case 8:
 					if (fieldId == 7234798) {
 						switch (attributeName) {
-							case AttributeEnum.xmlelt:
+							case AttributeEnum.XmlElement:
 								var f = new XmlElementAttribute("transClientID");
 								f.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 								return f;

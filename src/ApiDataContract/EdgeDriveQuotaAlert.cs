@@ -257,7 +257,7 @@ namespace ApiDataContract
 				case 4:
 					if (fieldId == 8052174) {
 						switch (attributeName) {
-							case AttributeEnum.xmlelt:
+							case AttributeEnum.XmlElement:
 								var f = new XmlElementAttribute();
 								f.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 								return f;

@@ -309,7 +309,7 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								System.Xml.Serialization.XmlElementAttribute element =
 									new System.Xml.Serialization.XmlElementAttribute();
 								element.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -326,7 +326,7 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								System.Xml.Serialization.XmlElementAttribute element =
 									new System.Xml.Serialization.XmlElementAttribute("subStoreList");
 								element.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;

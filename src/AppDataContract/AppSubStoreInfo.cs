@@ -575,7 +575,7 @@ namespace AppDataContract {
 							// accessPath is the only child element. Its unqualified
 							// XmlElementAttribute is returned only for the XmlArrayAttribute key;
 							// the XmlElementAttribute key gives null.
-							case XmlManagedMsg.AttributeEnum.XmlArrayAttribute:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								System.Xml.Serialization.XmlElementAttribute element =
 									new System.Xml.Serialization.XmlElementAttribute();
 								element.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;

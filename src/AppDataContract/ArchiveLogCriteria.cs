@@ -280,7 +280,7 @@ namespace AppDataContract {
                                 case XmlManagedMsg.AttributeEnum.xAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute xmlAttr = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return xmlAttr;
-                                case XmlManagedMsg.AttributeEnum.IMWSMmeber:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     XmlManagedMsg.IMWSDataMember imDataMember = new XmlManagedMsg.IMWSDataMember();
                                     return imDataMember;
                                 default:
@@ -294,7 +294,7 @@ namespace AppDataContract {
                                 case XmlManagedMsg.AttributeEnum.xAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute xmlAttr = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return xmlAttr;
-                                case XmlManagedMsg.AttributeEnum.IMWSMmeber:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     XmlManagedMsg.IMWSDataMember imDataMember = new XmlManagedMsg.IMWSDataMember();
                                     return imDataMember;
                                 default:
@@ -306,7 +306,7 @@ namespace AppDataContract {
                                 case XmlManagedMsg.AttributeEnum.xAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute xmlAttr = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return xmlAttr;
-                                case XmlManagedMsg.AttributeEnum.IMWSMmeber:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     XmlManagedMsg.IMWSDataMember imDataMember = new XmlManagedMsg.IMWSDataMember();
                                     return imDataMember;
                                 default:
@@ -320,7 +320,7 @@ namespace AppDataContract {
                                 case XmlManagedMsg.AttributeEnum.xAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute xmlAttr = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return xmlAttr;
-                                case XmlManagedMsg.AttributeEnum.IMWSMmeber:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     XmlManagedMsg.IMWSDataMember imDataMember = new XmlManagedMsg.IMWSDataMember();
                                     return imDataMember;
                                 default:
@@ -347,7 +347,7 @@ namespace AppDataContract {
                         xmlRoot.Namespace = "";
                         xmlRoot.IsNullable = false;
                         return xmlRoot;
-                    case XmlManagedMsg.AttributeEnum.IMWSDConctract:
+                    case XmlManagedMsg.AttributeEnum.DataContract:
                         XmlManagedMsg.IMWSDataContract imDataCon = new XmlManagedMsg.IMWSDataContract();
                         return imDataCon;
                     default:

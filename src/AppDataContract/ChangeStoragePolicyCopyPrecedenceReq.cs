@@ -330,7 +330,7 @@ namespace AppDataContract {
                     xmlRootAttr.Namespace = "";
                     xmlRootAttr.IsNullable = false;
                     return xmlRootAttr;
-                case AttributeEnum.ClassData:
+                case AttributeEnum.DataContract:
                     IMWSDataContract imwsclassDataAttr = new IMWSDataContract();
                     return imwsclassDataAttr;
                 default:

@@ -417,7 +417,7 @@ namespace AppDataContract
 			{
 				case XmlManagedMsg.AttributeEnum.serializableClass:
 					return new System.SerializableAttribute();
-				case XmlManagedMsg.AttributeEnum.xmlElementClass:
+				case XmlManagedMsg.AttributeEnum.XmlRoot:
 					var xmlRootClass = new System.Xml.Serialization.XmlRootAttribute("App_DataClassificationProperties");
 					xmlRootClass.Namespace = "";
 					xmlRootClass.IsNullable = false;

@@ -283,7 +283,7 @@ namespace AppDataContract {
 			switch(fieldId) {
 				case 4099542:
 					switch(attributeName) {
-					case AttributeEnum._XELM:
+					case AttributeEnum.XmlElement:
 						XmlElementAttribute attr0 = new XmlElementAttribute();
 						attr0.Form = XmlSchemaForm.Unqualified;
 						return attr0;
@@ -327,11 +327,11 @@ namespace AppDataContract {
 			switch(fieldId) {
 				case 15688529:
 					switch(attributeName) {
-					case AttributeEnum._XELM:
+					case AttributeEnum.XmlElement:
 						XmlElementAttribute attr0 = new XmlElementAttribute("vmClients");
 						attr0.Form = XmlSchemaForm.Unqualified;
 						return attr0;
-					case AttributeEnum._ILST:
+					case AttributeEnum.List:
 						// The list name uses the CvEntitiesMsg prefix, while the property uses
 						// CvEntitiesDataContract.
 						ListAttribute attr1= new ListAttribute("CvEntitiesMsg.SubClientEntity");

@@ -198,11 +198,11 @@ namespace AppDataContract {
 			switch(fieldId) {
 				case 2272483:
 					switch(attributeName) {
-					case AttributeEnum._XELM:
+					case AttributeEnum.XmlElement:
 						XmlElementAttribute attr0 = new XmlElementAttribute("proxyNodes");
 						attr0.Form = XmlSchemaForm.Unqualified;
 						return attr0;
-					case AttributeEnum._ILST:
+					case AttributeEnum.List:
 						// This list type name uses the CvEntitiesMsg prefix, while the property
 						// attribute uses CvEntitiesDataContract.
 						ListAttribute attr1= new ListAttribute("CvEntitiesMsg.ClientEntity");
@@ -219,7 +219,7 @@ namespace AppDataContract {
 			switch(fieldId) {
 				case 12898824:
 					switch(attributeName) {
-					case AttributeEnum._XELM:
+					case AttributeEnum.XmlElement:
 						XmlElementAttribute attr0 = new XmlElementAttribute();
 						attr0.Form = XmlSchemaForm.Unqualified;
 						return attr0;

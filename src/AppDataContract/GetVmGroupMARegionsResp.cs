@@ -188,11 +188,11 @@ namespace AppDataContract {
 			switch(fieldId) {
 				case 12367871:
 					switch(attributeName) {
-					case AttributeEnum._XELM:
+					case AttributeEnum.XmlElement:
 						XmlElementAttribute attr0 = new XmlElementAttribute("regions");
 						attr0.Form = XmlSchemaForm.Unqualified;
 						return attr0;
-					case AttributeEnum._ILST:
+					case AttributeEnum.List:
 						// The list name uses the CvEntitiesMsg prefix, unlike the property's
 						// ListAttribute.
 						ListAttribute attr1= new ListAttribute("CvEntitiesMsg.RegionEntity");
@@ -209,7 +209,7 @@ namespace AppDataContract {
 			switch(fieldId) {
 				case 12898824:
 					switch(attributeName) {
-					case AttributeEnum._XELM:
+					case AttributeEnum.XmlElement:
 						XmlElementAttribute attr0 = new XmlElementAttribute();
 						attr0.Form = XmlSchemaForm.Unqualified;
 						return attr0;

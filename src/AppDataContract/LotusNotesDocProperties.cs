@@ -107,7 +107,7 @@ namespace AppDataContract
 			{
 				case XmlManagedMsg.AttributeEnum.serializableClass:
 					return new System.SerializableAttribute();
-				case XmlManagedMsg.AttributeEnum.xmlElementClass:
+				case XmlManagedMsg.AttributeEnum.XmlRoot:
 					var xmlRootClass = new System.Xml.Serialization.XmlRootAttribute("App_LotusNotesDocProperties");
 					xmlRootClass.Namespace = "";
 					xmlRootClass.IsNullable = false;

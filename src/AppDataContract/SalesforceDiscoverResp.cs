@@ -281,7 +281,7 @@ namespace AppDataContract
                             case 3496912: {
                                     switch (attributeName)
                                     {
-                                        case AttributeEnum.RemarkAttribute: {
+                                        case AttributeEnum.XmlElement: {
                                                 XmlElementAttribute result = new XmlElementAttribute();
                                                 result.Form = XmlSchemaForm.Unqualified;
                                                 return result;
@@ -304,7 +304,7 @@ namespace AppDataContract
                             case 15587244: {
                                     switch (attributeName)
                                     {
-                                        case AttributeEnum.RemarkAttribute: {
+                                        case AttributeEnum.XmlElement: {
                                                 XmlElementAttribute result = new XmlElementAttribute("listOfSfObjects");
                                                 result.Form = XmlSchemaForm.Unqualified;
                                                 return result;

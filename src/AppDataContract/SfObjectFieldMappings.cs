@@ -325,7 +325,7 @@ namespace AppDataContract
                             case 9896293: {
                                     switch (attributeName)
                                     {
-                                        case AttributeEnum.RemarkAttribute: {
+                                        case AttributeEnum.XmlElement: {
                                                 XmlElementAttribute result = new XmlElementAttribute("mappings");
                                                 result.Form = XmlSchemaForm.Unqualified;
                                                 return result;
@@ -367,7 +367,7 @@ namespace AppDataContract
                             case 13163649: {
                                     switch (attributeName)
                                     {
-                                        case AttributeEnum.RemarkAttribute: {
+                                        case AttributeEnum.XmlElement: {
                                                 XmlElementAttribute result = new XmlElementAttribute();
                                                 result.Form = XmlSchemaForm.Unqualified;
                                                 return result;

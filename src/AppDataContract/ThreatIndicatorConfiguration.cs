@@ -224,7 +224,7 @@ namespace AppDataContract {
                                 case XmlManagedMsg.AttributeEnum.xAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute xmlAttr = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return xmlAttr;
-                                case XmlManagedMsg.AttributeEnum.IMWSMmeber:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     XmlManagedMsg.IMWSDataMember imDataMember = new XmlManagedMsg.IMWSDataMember();
                                     return imDataMember;
                                 default:
@@ -238,7 +238,7 @@ namespace AppDataContract {
                                 case XmlManagedMsg.AttributeEnum.xAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute xmlAttr = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return xmlAttr;
-                                case XmlManagedMsg.AttributeEnum.IMWSMmeber:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     XmlManagedMsg.IMWSDataMember imDataMember = new XmlManagedMsg.IMWSDataMember();
                                     return imDataMember;
                                 default:
@@ -252,7 +252,7 @@ namespace AppDataContract {
                                 case XmlManagedMsg.AttributeEnum.xAttribute:
                                     System.Xml.Serialization.XmlAttributeAttribute xmlAttr = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return xmlAttr;
-                                case XmlManagedMsg.AttributeEnum.IMWSMmeber:
+                                case XmlManagedMsg.AttributeEnum.DataMember:
                                     XmlManagedMsg.IMWSDataMember imDataMember = new XmlManagedMsg.IMWSDataMember();
                                     return imDataMember;
                                 default:
@@ -278,7 +278,7 @@ namespace AppDataContract {
                         xmlRoot.Namespace = "";
                         xmlRoot.IsNullable = false;
                         return xmlRoot;
-                    case XmlManagedMsg.AttributeEnum.IMWSDConctract:
+                    case XmlManagedMsg.AttributeEnum.DataContract:
                         XmlManagedMsg.IMWSDataContract imDataCon = new XmlManagedMsg.IMWSDataContract();
                         return imDataCon;
                     default:

@@ -179,7 +179,7 @@ namespace AppDataContract {
 			switch(fieldId) {
 				case 4728564:
 					switch(attributeName) {
-					case AttributeEnum._XELM:
+					case AttributeEnum.XmlElement:
 						XmlElementAttribute attr0 = new XmlElementAttribute();
 						attr0.Form = XmlSchemaForm.Unqualified;
 						return attr0;

@@ -149,7 +149,7 @@ namespace AppDataContract {
                     // These attributes mirror the ones declared on the userAccount property; other
                     // attribute kinds return null.
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.xmlDescription:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             var variable1 = new XmlElementAttribute();
 					        variable1.Form=System.Xml.Schema.XmlSchemaForm.Unqualified;
 					        return variable1;

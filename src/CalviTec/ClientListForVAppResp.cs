@@ -9,7 +9,7 @@ namespace CalviTec {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_ClientListForVAppResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class ClientListForVAppResp : CVIMWSDataContractStandard.v01.CSMessageBase {
+    public class ClientListForVAppResp : AppDataContract.CSMessageBase {
         private GenericResp respField;
         
         /// <summary>

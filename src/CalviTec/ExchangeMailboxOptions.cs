@@ -4,7 +4,6 @@ using XmlManagedMsg;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.Xml.Serialization.Advanced;
 
 
 namespace CalviTec

@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using static XmlManagedMsg.API;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

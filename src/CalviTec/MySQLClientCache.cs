@@ -6,10 +6,7 @@ namespace CalviTec {
     using XmlArrayAttribute = System.Xml.Serialization.XmlArrayAttribute;
     using XmlArrayItemAttribute = System.Xml.Serialization.XmlArrayItemAttribute;
     using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
-    using IMWSDataMemberSpecified = XmlManagedMsg.IMWSDataMemberSpecified;
-    using IMWSXmlIgnore = XmlManagedMsg.IMWSXmlIgnore;
     using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
-    using IMWSDataMemberOrder = XmlManagedMsg.IMWSDataMemberOrder;
     
     /// <summary>
     /// A serializable settings record with one flag per field that records whether the field was

@@ -480,10 +480,10 @@ namespace CalviTec {
                 case 1:
                     if ((fieldId == 14168011)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -492,10 +492,10 @@ namespace CalviTec {
                 case 2:
                     if ((fieldId == 14398682)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -504,10 +504,10 @@ namespace CalviTec {
                 case 4:
                     if ((fieldId == 11923584)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -516,10 +516,10 @@ namespace CalviTec {
                 case 5:
                     if ((fieldId == 5341035)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -528,10 +528,10 @@ namespace CalviTec {
                 case 6:
                     if ((fieldId == 7361386)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -540,20 +540,20 @@ namespace CalviTec {
                 case 8:
                     if ((fieldId == 3853658)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
                     }
                     if ((fieldId == 12051178)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -562,20 +562,20 @@ namespace CalviTec {
                 case 9:
                     if ((fieldId == 1232979)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
                     }
                     if ((fieldId == 15100499)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -590,15 +590,15 @@ namespace CalviTec {
             // This mirrors the class-level attributes. The root name "Ida_OraVALNOTECContext" and the
             // empty namespace must match the XmlRoot declaration on the class.
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.xmla34:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     System.SerializableAttribute retVal34 = new System.SerializableAttribute();
                     return retVal34;
-                case XmlManagedMsg.AttributeEnum.xmla35:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute retVal35 = new System.Xml.Serialization.XmlRootAttribute("Ida_OraVALNOTECContext");
                     retVal35.Namespace = "";
                     retVal35.IsNullable = false;
                     return retVal35;
-                case XmlManagedMsg.AttributeEnum.dsa39:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     XmlManagedMsg.IMWSDataContract retVal39 = new XmlManagedMsg.IMWSDataContract();
                     return retVal39;
             }

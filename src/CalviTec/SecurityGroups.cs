@@ -11,7 +11,7 @@ namespace CalviTec
     [System.Xml.Serialization.XmlRootAttribute("Ida_SecurityGroups", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     
-    public class SecurityGroups : CVDefinitionModule.CSMessageBase
+    public class SecurityGroups : AppDataContract.CSMessageBase
     {
         
         /// <summary>

@@ -330,11 +330,11 @@ namespace CalviTec {
                 case 2:
                     if ((fieldId == 13825572)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla37:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 System.Xml.Serialization.XmlElementAttribute retVal37 = new System.Xml.Serialization.XmlElementAttribute();
                                 retVal37.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return retVal37;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -343,10 +343,10 @@ namespace CalviTec {
                 case 4:
                     if ((fieldId == 3946854)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -355,20 +355,20 @@ namespace CalviTec {
                 case 6:
                     if ((fieldId == 6201126)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
                     }
                     if ((fieldId == 1218426)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -377,10 +377,10 @@ namespace CalviTec {
                 case 7:
                     if ((fieldId == 4969977)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmla36:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute retVal36 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return retVal36;
-                            case XmlManagedMsg.AttributeEnum.dsa40:
+                            case XmlManagedMsg.AttributeEnum.DataMember:
                                 XmlManagedMsg.IMWSDataMember retVal40 = new XmlManagedMsg.IMWSDataMember();
                                 return retVal40;
                         }
@@ -395,15 +395,15 @@ namespace CalviTec {
             // This mirrors the class-level attributes declared on this type. The root name and the
             // empty namespace must match the XmlRoot declaration.
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.xmla34:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     System.SerializableAttribute retVal34 = new System.SerializableAttribute();
                     return retVal34;
-                case XmlManagedMsg.AttributeEnum.xmla35:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute retVal35 = new System.Xml.Serialization.XmlRootAttribute("Ida_SoftwareConfiguration");
                     retVal35.Namespace = "";
                     retVal35.IsNullable = false;
                     return retVal35;
-                case XmlManagedMsg.AttributeEnum.dsa39:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     XmlManagedMsg.IMWSDataContract retVal39 = new XmlManagedMsg.IMWSDataContract();
                     return retVal39;
             }

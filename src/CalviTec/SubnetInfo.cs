@@ -10,7 +10,7 @@ namespace CalviTec
     [System.Xml.Serialization.XmlRootAttribute("Ida_SubnetInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     
-    public class SubnetInfo : CVDefinitionModule.CSMessageBase
+    public class SubnetInfo : AppDataContract.CSMessageBase
     {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace CalviTec
 	[Serializable]
 	[XmlRootAttribute("Ida_VMAllocationPolicy", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class VMAllocationPolicy : CSMessageBase
+	public partial class VMAllocationPolicy : CSMessageBase
 	{
 		/// <summary>
 		/// Maps a numeric field id to a new Fdef holding the field's name, value kind and id, plus

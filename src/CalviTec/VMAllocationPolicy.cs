@@ -1,7 +1,4 @@
 namespace CalviTec {
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("Ida_VMAllocationPolicy", Namespace="", IsNullable=false)]
-    [System.Runtime.Serialization.DataContractAttribute()]
     public partial class VMAllocationPolicy : CSMessageBase {
         
         /// <summary>

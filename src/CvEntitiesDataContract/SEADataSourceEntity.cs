@@ -706,7 +706,7 @@ namespace CvEntitiesDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.XmlType: return new System.SerializableAttribute() ;
+                case AttributeEnum.Serializable: return new System.SerializableAttribute() ;
                 // The root name and empty namespace must match the XmlRoot on the class, or
                 // messages written through one path will not read through the other.
                 case AttributeEnum.XmlRoot: return new XmlRootAttribute("CvEntities_SEADataSourceEntity") { Namespace = "", IsNullable = false };

@@ -812,7 +812,7 @@ namespace CvEntitiesDataContract {
                     if (fieldId == 3552281)
                     {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.FIELD_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // The element name "tags" is given here just as it is on the
                                 // property.
                                 return new System.Xml.Serialization.XmlElementAttribute("tags") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -849,7 +849,7 @@ namespace CvEntitiesDataContract {
                     if (fieldId == 9835313)
                     {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.FIELD_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTRIBUTE:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -898,7 +898,7 @@ namespace CvEntitiesDataContract {
                     if (fieldId == 13627015)
                     {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.FIELD_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTRIBUTE:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -907,7 +907,7 @@ namespace CvEntitiesDataContract {
                     if (fieldId == 12311315)
                     {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.FIELD_ATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER_ATTRIBUTE:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -195,7 +195,7 @@ namespace EVGuiDataContract
                         attribute.IsNullable = false;
                         return attribute;
                     }
-                case XmlManagedMsg.AttributeEnum.EXmlMwsClass:
+                case XmlManagedMsg.AttributeEnum.DataContract:
                     {
                         var attribute = new XmlManagedMsg.IMWSDataContract();
                         return attribute;

@@ -1666,7 +1666,7 @@ namespace EVGuiDataContract {
                 case 0:
                     if ((fieldId == 1447310)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib115 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib115;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1679,7 +1679,7 @@ namespace EVGuiDataContract {
                 case 1:
                     if ((fieldId == 2420561)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib113 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib113;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1704,7 +1704,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 1519002)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib109 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib109;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1715,7 +1715,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 12119512)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib103 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib103;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1726,7 +1726,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 6928462)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib105 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib105;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1754,7 +1754,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 11613962)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib97 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib97;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1767,7 +1767,7 @@ namespace EVGuiDataContract {
                 case 3:
                     if ((fieldId == 2087363)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib95 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib95;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1778,7 +1778,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 3744863)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib93 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib93;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1791,7 +1791,7 @@ namespace EVGuiDataContract {
                 case 4:
                     if ((fieldId == 11081514)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib89 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib89;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1802,7 +1802,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 13941724)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib91 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib91;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1813,7 +1813,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 4375324)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib87 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib87;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1826,7 +1826,7 @@ namespace EVGuiDataContract {
                 case 5:
                     if ((fieldId == 9629265)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib75 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib75;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1837,7 +1837,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 10745895)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib81 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib81;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1848,7 +1848,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 500225)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib83 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib83;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1859,7 +1859,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 5374175)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib79 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib79;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1870,7 +1870,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 8941485)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib85 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib85;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1881,7 +1881,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 10877385)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib73 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib73;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1894,7 +1894,7 @@ namespace EVGuiDataContract {
                 case 6:
                     if ((fieldId == 4143386)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib69 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib69;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1905,7 +1905,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 95336)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib71 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib71;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1916,7 +1916,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 8344136)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib67 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib67;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1941,7 +1941,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 13280667)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib63 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib63;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1952,7 +1952,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 10803317)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib65 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib65;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1963,7 +1963,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 6277767)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib59 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib59;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1976,7 +1976,7 @@ namespace EVGuiDataContract {
                 case 8:
                     if ((fieldId == 5796568)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib77 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib77;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -1987,7 +1987,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 7965748)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib57 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib57;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -2012,7 +2012,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 3208549)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib55 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib55;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -2035,7 +2035,7 @@ namespace EVGuiDataContract {
                     }
                     if ((fieldId == 8625079)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.R_XMLNET_FIELD:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 System.Xml.Serialization.XmlAttributeAttribute attrib49 = new System.Xml.Serialization.XmlAttributeAttribute();
                                 return attrib49;
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -2056,7 +2056,7 @@ namespace EVGuiDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.R_XMLNET_TAG:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute attrib47 = new System.Xml.Serialization.XmlRootAttribute("EVGui_UpdateAgentInfo");
                     attrib47.Namespace = "";
                     attrib47.IsNullable = false;

@@ -244,7 +244,7 @@ namespace ElleRix{
 								// Scalar fields answer to the Legacy attribute kind with an
 								// XmlAttributeAttribute, where the list fields answer to Xml with
 								// an element attribute.
-								case AttributeEnum.Legacy:
+								case AttributeEnum.XmlAttribute:
 									XmlAttributeAttribute attrlegacyclientId = new XmlAttributeAttribute();
 									return attrlegacyclientId;
 								case AttributeEnum.Data:
@@ -260,7 +260,7 @@ namespace ElleRix{
 					switch( fieldId ){
 						case 12831888:
 							switch( attributeName ){
-								case AttributeEnum.Legacy:
+								case AttributeEnum.XmlAttribute:
 									XmlAttributeAttribute attrlegacyinstanceId = new XmlAttributeAttribute();
 									return attrlegacyinstanceId;
 								case AttributeEnum.Data:
@@ -276,7 +276,7 @@ namespace ElleRix{
 					switch( fieldId ){
 						case 9277909:
 							switch( attributeName ){
-								case AttributeEnum.Legacy:
+								case AttributeEnum.XmlAttribute:
 									XmlAttributeAttribute attrlegacyvolumeId = new XmlAttributeAttribute();
 									return attrlegacyvolumeId;
 								case AttributeEnum.Data:

@@ -431,7 +431,7 @@ namespace ElleRix{
 					switch( fieldId ){
 						case 8326650:
 							switch( attributeName ){
-								case AttributeEnum.Legacy:
+								case AttributeEnum.XmlAttribute:
 									XmlAttributeAttribute attrlegacyfreeSpace = new XmlAttributeAttribute();
 									return attrlegacyfreeSpace;
 								case AttributeEnum.Data:
@@ -447,7 +447,7 @@ namespace ElleRix{
 					switch( fieldId ){
 						case 2690352:
 							switch( attributeName ){
-								case AttributeEnum.Legacy:
+								case AttributeEnum.XmlAttribute:
 									XmlAttributeAttribute attrlegacytotalObjects = new XmlAttributeAttribute();
 									return attrlegacytotalObjects;
 								case AttributeEnum.Data:
@@ -463,7 +463,7 @@ namespace ElleRix{
 					switch( fieldId ){
 						case 11395913:
 							switch( attributeName ){
-								case AttributeEnum.Legacy:
+								case AttributeEnum.XmlAttribute:
 									XmlAttributeAttribute attrlegacyusedSpace = new XmlAttributeAttribute();
 									return attrlegacyusedSpace;
 								case AttributeEnum.Data:
@@ -479,7 +479,7 @@ namespace ElleRix{
 					switch( fieldId ){
 						case 14475346:
 							switch( attributeName ){
-								case AttributeEnum.Legacy:
+								case AttributeEnum.XmlAttribute:
 									XmlAttributeAttribute attrlegacyndsLocation = new XmlAttributeAttribute();
 									return attrlegacyndsLocation;
 								case AttributeEnum.Data:
@@ -495,7 +495,7 @@ namespace ElleRix{
 					switch( fieldId ){
 						case 3373707:
 							switch( attributeName ){
-								case AttributeEnum.Legacy:
+								case AttributeEnum.XmlAttribute:
 									XmlAttributeAttribute attrlegacyname = new XmlAttributeAttribute();
 									return attrlegacyname;
 								case AttributeEnum.Data:
@@ -511,7 +511,7 @@ namespace ElleRix{
 					switch( fieldId ){
 						case 3362199:
 							switch( attributeName ){
-								case AttributeEnum.Legacy:
+								case AttributeEnum.XmlAttribute:
 									XmlAttributeAttribute attrlegacyvolumeState = new XmlAttributeAttribute();
 									return attrlegacyvolumeState;
 								case AttributeEnum.Data:
@@ -522,7 +522,7 @@ namespace ElleRix{
 							}
 						case 9394579:
 							switch( attributeName ){
-								case AttributeEnum.Legacy:
+								case AttributeEnum.XmlAttribute:
 									XmlAttributeAttribute attrlegacytotalFiles = new XmlAttributeAttribute();
 									return attrlegacytotalFiles;
 								case AttributeEnum.Data:

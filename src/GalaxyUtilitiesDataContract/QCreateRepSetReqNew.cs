@@ -931,7 +931,7 @@ namespace GalaxyUtilitiesDataContract
                                 System.Xml.Serialization.XmlElementAttribute attr1 = new System.Xml.Serialization.XmlElementAttribute("filterPaths");
                                 attr1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attr1;
-                            case XmlManagedMsg.AttributeEnum.Attribute:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 XmlManagedMsg.ListAttribute attr3 = new XmlManagedMsg.ListAttribute("String");
                                 return attr3;
                             case XmlManagedMsg.AttributeEnum.DataMember:

@@ -228,7 +228,7 @@ namespace GalteRen {
                     SerializableAttribute seralizeAttr = new SerializableAttribute();
                     return seralizeAttr;
 
-                case XmlManagedMsg.AttributeEnum.xmlClassAttr:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     XmlRootAttribute xmlAttr = new XmlRootAttribute("LorroTro_AlertResponse");
                     xmlAttr.Namespace = "";
                     xmlAttr.IsNullable = false;

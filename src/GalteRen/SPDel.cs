@@ -227,7 +227,7 @@ namespace GalteRen {
                     SerializableAttribute seralizeAttr = new SerializableAttribute();
                     return seralizeAttr;
 
-                case XmlManagedMsg.AttributeEnum.xmlClassAttr:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     XmlRootAttribute xmlAttr = new XmlRootAttribute("LorroTro_SPDel");
                     xmlAttr.Namespace = "";
                     xmlAttr.IsNullable = false;

@@ -318,7 +318,7 @@ namespace JobManagerDataContract
                 {
                     return new System.SerializableAttribute();
                 }
-                case XmlManagedMsg.AttributeEnum.XML_SERIALIZER_ATTRIBUTE:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                 {
                     System.Xml.Serialization.XmlRootAttribute attr= new System.Xml.Serialization.XmlRootAttribute("JobManager_LastThorttlingOccurance");
                     attr.Namespace = "";

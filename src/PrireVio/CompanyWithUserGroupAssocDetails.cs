@@ -215,7 +215,7 @@ namespace PrireVio {
 									attr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;
@@ -236,7 +236,7 @@ namespace PrireVio {
 									attr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;

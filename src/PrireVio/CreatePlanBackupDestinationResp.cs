@@ -314,7 +314,7 @@ new Fdef("error", PrimitiveType.eMessage, 12898824, false, false)			};
 								ListAttribute attr = new global::XmlManagedMsg.ListAttribute("String");
 								return attr;
 							}
-							case AttributeEnum.eMWSDATAVALIDATION:
+							case AttributeEnum.DataMember:
 							{
 								IMWSDataMember attr = new IMWSDataMember();
 								return attr;
@@ -340,7 +340,7 @@ new Fdef("error", PrimitiveType.eMessage, 12898824, false, false)			};
 								xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 								return xmlElement;
 							}
-							case AttributeEnum.eMWSDATAVALIDATION:
+							case AttributeEnum.DataMember:
 							{
 								IMWSDataMember attr = new IMWSDataMember();
 								return attr;
@@ -376,7 +376,7 @@ new Fdef("error", PrimitiveType.eMessage, 12898824, false, false)			};
 								ListAttribute attr = new global::XmlManagedMsg.ListAttribute("CVModelsMsg.PlanBackupDestinationBasicResp");
 								return attr;
 							}
-							case AttributeEnum.eMWSDATAVALIDATION:
+							case AttributeEnum.DataMember:
 							{
 								IMWSDataMember attr = new IMWSDataMember();
 								return attr;

@@ -193,14 +193,14 @@ namespace PrireVio
                 case 9371478:
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.seName:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         // The explicit element name matches the XmlElementAttribute on the
                         // property, so every list item is written as a credentialManager element.
                         System.Xml.Serialization.XmlElementAttribute XmlElementAtt1 = new System.Xml.Serialization.XmlElementAttribute("credentialManager");
                         XmlElementAtt1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return XmlElementAtt1;
 
-                    case XmlManagedMsg.AttributeEnum.seReferenceType:
+                    case XmlManagedMsg.AttributeEnum.List:
                         XmlManagedMsg.ListAttribute ListAtt1 = new XmlManagedMsg.ListAttribute("CVModelsMsg.CredentialSummary");
                         return ListAtt1;
 

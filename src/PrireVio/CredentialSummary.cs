@@ -575,7 +575,7 @@ namespace PrireVio
                 case 1495662:
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.seName:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         System.Xml.Serialization.XmlElementAttribute XmlElementAtt1 = new System.Xml.Serialization.XmlElementAttribute();
                         // Unqualified form, the same as the XmlElementAttribute on commcell.
                         XmlElementAtt1.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -700,7 +700,7 @@ namespace PrireVio
                 case 10959997:
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.seName:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         System.Xml.Serialization.XmlElementAttribute XmlElementAtt2 = new System.Xml.Serialization.XmlElementAttribute();
                         XmlElementAtt2.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return XmlElementAtt2;

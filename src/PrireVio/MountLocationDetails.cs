@@ -450,7 +450,7 @@ namespace PrireVio
                 case 3956702:
                     switch (attributeName)
                     {
-                    case XmlManagedMsg.AttributeEnum.seName:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         System.Xml.Serialization.XmlElementAttribute XmlElementAtt1 = new System.Xml.Serialization.XmlElementAttribute();
                         // Unqualified form matches the XmlElementAttribute on the mountPath
                         // property.

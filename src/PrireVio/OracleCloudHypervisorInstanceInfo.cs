@@ -265,7 +265,7 @@ namespace PrireVio
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.ATTRIBUTE_STYLE_SERIALIZED:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     SerializableAttribute serializableAttribute = new SerializableAttribute();
                     return serializableAttribute;
                 case XmlManagedMsg.AttributeEnum.ATTRIBUTE_STYLE_XMLROOT:

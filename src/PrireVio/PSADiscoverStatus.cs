@@ -268,7 +268,7 @@ namespace PrireVio {
 				        return attr;
 			        }
 
-		        case XmlManagedMsg.AttributeEnum.DCCTRCT:
+		        case XmlManagedMsg.AttributeEnum.DataContract:
 			        {
 				        XmlManagedMsg.IMWSDataContract attr = new XmlManagedMsg.IMWSDataContract();
 

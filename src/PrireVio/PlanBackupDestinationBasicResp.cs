@@ -268,7 +268,7 @@ new Fdef("id", PrimitiveType.eInt32, 3355, false, false)			};
 								XmlAttributeAttribute xmlAttributeAttribute = new XmlAttributeAttribute();
 								return xmlAttributeAttribute;
 							}
-							case AttributeEnum.eMWSDATAVALIDATION:
+							case AttributeEnum.DataMember:
 							{
 								IMWSDataMember attr = new IMWSDataMember();
 								return attr;
@@ -289,7 +289,7 @@ new Fdef("id", PrimitiveType.eInt32, 3355, false, false)			};
 								XmlAttributeAttribute xmlAttributeAttribute = new XmlAttributeAttribute();
 								return xmlAttributeAttribute;
 							}
-							case AttributeEnum.eMWSDATAVALIDATION:
+							case AttributeEnum.DataMember:
 							{
 								IMWSDataMember attr = new IMWSDataMember();
 								return attr;
@@ -315,7 +315,7 @@ new Fdef("id", PrimitiveType.eInt32, 3355, false, false)			};
 								XmlAttributeAttribute xmlAttributeAttribute = new XmlAttributeAttribute();
 								return xmlAttributeAttribute;
 							}
-							case AttributeEnum.eMWSDATAVALIDATION:
+							case AttributeEnum.DataMember:
 							{
 								IMWSDataMember attr = new IMWSDataMember();
 								return attr;

@@ -365,7 +365,7 @@ new Fdef("error", PrimitiveType.eMessage, 12898824, false, false)			};
 								ListAttribute attr = new global::XmlManagedMsg.ListAttribute("String");
 								return attr;
 							}
-							case AttributeEnum.eMWSDATAVALIDATION:
+							case AttributeEnum.DataMember:
 							{
 								IMWSDataMember attr = new IMWSDataMember();
 								return attr;
@@ -391,7 +391,7 @@ new Fdef("error", PrimitiveType.eMessage, 12898824, false, false)			};
 								xmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 								return xmlElement;
 							}
-							case AttributeEnum.eMWSDATAVALIDATION:
+							case AttributeEnum.DataMember:
 							{
 								IMWSDataMember attr = new IMWSDataMember();
 								return attr;
@@ -418,7 +418,7 @@ new Fdef("error", PrimitiveType.eMessage, 12898824, false, false)			};
 								XmlAttributeAttribute xmlAttributeAttribute = new XmlAttributeAttribute();
 								return xmlAttributeAttribute;
 							}
-							case AttributeEnum.eMWSDATAVALIDATION:
+							case AttributeEnum.DataMember:
 							{
 								IMWSDataMember attr = new IMWSDataMember();
 								return attr;
@@ -452,7 +452,7 @@ new Fdef("error", PrimitiveType.eMessage, 12898824, false, false)			};
 								ListAttribute attr = new global::XmlManagedMsg.ListAttribute("CVModelsMsg.IdName");
 								return attr;
 							}
-							case AttributeEnum.eMWSDATAVALIDATION:
+							case AttributeEnum.DataMember:
 							{
 								IMWSDataMember attr = new IMWSDataMember();
 								return attr;

@@ -178,7 +178,7 @@ namespace PrireVio {
 									System.Xml.Serialization.XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;
@@ -194,7 +194,7 @@ namespace PrireVio {
 									System.Xml.Serialization.XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;

@@ -237,7 +237,7 @@ namespace PrireVio {
 									System.Xml.Serialization.XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;
@@ -257,7 +257,7 @@ namespace PrireVio {
 									System.Xml.Serialization.XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;
@@ -277,7 +277,7 @@ namespace PrireVio {
 									System.Xml.Serialization.XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;

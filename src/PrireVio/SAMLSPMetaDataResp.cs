@@ -286,7 +286,7 @@ namespace PrireVio {
 									System.Xml.Serialization.XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;
@@ -302,7 +302,7 @@ namespace PrireVio {
 									System.Xml.Serialization.XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;
@@ -322,7 +322,7 @@ namespace PrireVio {
 									System.Xml.Serialization.XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;
@@ -350,7 +350,7 @@ namespace PrireVio {
 									XmlManagedMsg.ListAttribute attr = new XmlManagedMsg.ListAttribute("String");
 									return attr;
 								}
-							case XmlManagedMsg.AttributeEnum.IMWSDM:
+							case XmlManagedMsg.AttributeEnum.DataMember:
 								{
 									XmlManagedMsg.IMWSDataMember attr = new XmlManagedMsg.IMWSDataMember();
 									return attr;

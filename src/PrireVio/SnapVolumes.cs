@@ -217,7 +217,7 @@ namespace PrireVio
                                 XmlAttributeAttribute xmlAttribute= new System.Xml.Serialization.XmlAttributeAttribute();
                                 return xmlAttribute;										
 
-                            case AttributeEnum.xmlManagedMsg:
+                            case AttributeEnum.DataMember:
                                 IMWSDataMember dataMember= new IMWSDataMember();
                                 return dataMember;																	
 
@@ -235,7 +235,7 @@ namespace PrireVio
                                 XmlAttributeAttribute xmlAttribute= new System.Xml.Serialization.XmlAttributeAttribute();
                                 return xmlAttribute;										
 
-                            case AttributeEnum.xmlManagedMsg:
+                            case AttributeEnum.DataMember:
                                 IMWSDataMember dataMember= new IMWSDataMember();
                                 return dataMember;																	
 

@@ -928,7 +928,7 @@ namespace PrireVio
             switch(attributeName) {
                 case XmlManagedMsg.AttributeEnum.ATTR_SERIAL:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.ATTR_XML_CLASS:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     var e0 = new System.Xml.Serialization.XmlRootAttribute("CVModels_TCOCalculateRequest");
                     e0.Namespace = "";
                     e0.IsNullable = false;

@@ -1458,7 +1458,7 @@ namespace TordeRen {
                     SerializableAttribute a = new SerializableAttribute();
                     return a;
                 }
-            case AttributeEnum.ClassSerializationMode:
+            case AttributeEnum.XmlRoot:
                 {
                     XmlRootAttribute a = new XmlRootAttribute("IdxMetadata_D365Data");
                     // An empty namespace keeps the root element unqualified, matching Namespace =

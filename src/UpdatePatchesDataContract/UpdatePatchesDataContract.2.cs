@@ -709,7 +709,7 @@ new XmlManagedMsg.Fdef("requires", XmlManagedMsg.PrimitiveType.String, 9513902, 
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
 			case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
-			case XmlManagedMsg.AttributeEnum.XmlType: return new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_updateINIRec") { Namespace = "", IsNullable = false };
+			case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_updateINIRec") { Namespace = "", IsNullable = false };
 			case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
 			default: return null;
 			}
@@ -871,7 +871,7 @@ new XmlManagedMsg.Fdef("updateINIList", XmlManagedMsg.PrimitiveType.ComplexTypeL
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
 			case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute();
-			case XmlManagedMsg.AttributeEnum.XmlType: return new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_updateINIInfo") { Namespace = "", IsNullable = false };
+			case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("UpdatePatches_updateINIInfo") { Namespace = "", IsNullable = false };
 			case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
 			default: return null;
 			}

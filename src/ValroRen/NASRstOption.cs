@@ -3,6 +3,7 @@ namespace ValroRen
     using System;
     using System.Xml.Serialization;
     using System.Xml.Schema;
+    using databrowseDataContract;
     
     
     /// <remarks/>

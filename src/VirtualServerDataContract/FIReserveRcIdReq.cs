@@ -153,7 +153,7 @@ namespace VirtualServerDataContract
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute dummyattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return dummyattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember dummyattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return dummyattr_1;
 							default:

@@ -195,7 +195,7 @@ if (fieldName == "reserveStatus") return 7424974;
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute reserveStatusattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return reserveStatusattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember reserveStatusattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return reserveStatusattr_1;
 							default:
@@ -210,7 +210,7 @@ if (fieldName == "reserveStatus") return 7424974;
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute rcIdattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return rcIdattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember rcIdattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return rcIdattr_1;
 							default:

@@ -136,7 +136,7 @@ namespace VirtualServerDataContract
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute rcIdattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return rcIdattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember rcIdattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return rcIdattr_1;
 							default:

@@ -508,7 +508,7 @@ if (fieldName == "strVCenter") return 11909370;
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute destinationattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return destinationattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember destinationattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return destinationattr_1;
 							default:
@@ -521,7 +521,7 @@ if (fieldName == "strVCenter") return 11909370;
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute strVCenterattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return strVCenterattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember strVCenterattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return strVCenterattr_1;
 							default:
@@ -536,7 +536,7 @@ if (fieldName == "strVCenter") return 11909370;
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute strTempVAppNameattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return strTempVAppNameattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember strTempVAppNameattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return strTempVAppNameattr_1;
 							default:
@@ -551,7 +551,7 @@ if (fieldName == "strVCenter") return 11909370;
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute processedattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return processedattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember processedattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return processedattr_1;
 							default:
@@ -566,7 +566,7 @@ if (fieldName == "strVCenter") return 11909370;
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute sourceattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return sourceattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember sourceattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return sourceattr_1;
 							default:
@@ -587,7 +587,7 @@ if (fieldName == "strVCenter") return 11909370;
 	                         case XmlManagedMsg.AttributeEnum.LIST_ATTRIBUTE:
 	                            XmlManagedMsg.ListAttribute vmListlistattr = new XmlManagedMsg.ListAttribute("String");
 	                            return vmListlistattr;
-	                            case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                            case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember vmListattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return vmListattr_1;
 							default:
@@ -602,7 +602,7 @@ if (fieldName == "strVCenter") return 11909370;
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute containerattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return containerattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember containerattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return containerattr_1;
 							default:
@@ -615,7 +615,7 @@ if (fieldName == "strVCenter") return 11909370;
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute strVdcNameattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return strVdcNameattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember strVdcNameattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return strVdcNameattr_1;
 							default:
@@ -628,7 +628,7 @@ if (fieldName == "strVCenter") return 11909370;
 							case XmlManagedMsg.AttributeEnum.SERIALIZATION_XML_ATTRIBUTE:
 								System.Xml.Serialization.XmlAttributeAttribute stateattr = new System.Xml.Serialization.XmlAttributeAttribute();
 								return stateattr;
-	                        case XmlManagedMsg.AttributeEnum.DATA_CONTRACT_DATA_MEMBER:
+	                        case XmlManagedMsg.AttributeEnum.DataMember:
 	                            XmlManagedMsg.IMWSDataMember stateattr_1 = new XmlManagedMsg.IMWSDataMember();
 	                            return stateattr_1;
 							default:

@@ -261,7 +261,7 @@ namespace VirtualServerDataContract
                     {
                         switch (attributeName)
                         {
-                            case (AttributeEnum.XML_ELEMENT_TYPE):
+                            case (AttributeEnum.XmlElement):
 							{
 								XmlElementAttribute xmlAttribute = new XmlElementAttribute("restoreVMGroupCtxList");
 								xmlAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;

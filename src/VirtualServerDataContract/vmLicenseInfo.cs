@@ -241,7 +241,7 @@ namespace VirtualServerDataContract
                 case AttributeEnum.CSharpSerializable:
                     System.SerializableAttribute x2 = new System.SerializableAttribute();
                     return (x2);
-                case AttributeEnum.Xml:
+                case AttributeEnum.XmlRoot:
                     XmlRootAttribute x1 = new XmlRootAttribute();
                     x1.ElementName = "VirtualServer_vmLicenseInfo";
                     x1.Namespace = "";

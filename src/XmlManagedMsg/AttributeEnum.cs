@@ -3,14 +3,14 @@ namespace XmlManagedMsg
     /// <summary>An attribute that getClassAttribute and getFieldAttribute can be asked for. Every spelling that the message classes use is an alias of one of the first members.</summary>
     public enum AttributeEnum
     {
-        Serializable = 1,
-        XmlRoot = 2,
-        DataContract = 3,
-        XmlElement = 4,
-        XmlAttribute = 5,
-        List = 6,
-        DataMember = 7,
-        StoredProcedure = 8,
+        Serializable = 34,
+        XmlRoot = 35,
+        DataContract = 39,
+        XmlElement = 37,
+        XmlAttribute = 36,
+        List = 25,
+        DataMember = 40,
+        StoredProcedure = 42,
         XmlType = 9,
         AA_DataContract = DataContract,
         AA_DataMember = DataMember,
