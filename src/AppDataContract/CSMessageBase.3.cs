@@ -12,6 +12,8 @@ namespace AppDataContract
 	[XmlManagedMsg.IMWSDataContract]
 	public abstract class CSMessageBase
 	{
+		/// <summary>The divisor of the field-id buckets in message switches (case labels are field ids modulo 10).</summary>
+		public const int ID_BASE = XmlManagedMsg.Cdef.TEN_FIELD_ID;
 		public abstract XmlManagedMsg.Cdef getClassDef();
 		public abstract int getNameToFieldId(string fieldName);
 		/// <summary>

@@ -378,7 +378,7 @@ namespace BMRDataContract
                     if (fieldId == 884250)
                         switch (attributeName)
                         {
-                            case AttributeEnum.Field:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DmField:
                                 return new IMWSDataMember();
@@ -389,7 +389,7 @@ namespace BMRDataContract
                     if (fieldId == 12187171)
                         switch (attributeName)
                         {
-                            case AttributeEnum.Field:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DmField:
                                 return new IMWSDataMember();
@@ -400,7 +400,7 @@ namespace BMRDataContract
                     if (fieldId == 7331163)
                         switch (attributeName)
                         {
-                            case AttributeEnum.Field:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DmField:
                                 return new IMWSDataMember();
@@ -411,7 +411,7 @@ namespace BMRDataContract
                     if (fieldId == 14743065)
                         switch (attributeName)
                         {
-                            case AttributeEnum.Field:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DmField:
                                 return new IMWSDataMember();
@@ -422,7 +422,7 @@ namespace BMRDataContract
                     if (fieldId == 13249628)
                         switch (attributeName)
                         {
-                            case AttributeEnum.Field:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DmField:
                                 return new IMWSDataMember();

@@ -153,7 +153,7 @@ namespace BMRDataContract
                     if (fieldId == 8894373)
                         switch (attributeName)
                         {
-                            case AttributeEnum.Field:
+                            case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DmField:
                                 return new IMWSDataMember();

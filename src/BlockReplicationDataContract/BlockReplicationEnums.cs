@@ -11,6 +11,6 @@ namespace BlockReplicationDataContract
     public enum BlrVMSLAStatus { }
     public enum BLRVAIOFilterOpType { }
     public enum BLRDRJobOp { }
-    public enum BLRRecoveryType { }
+    public enum BLRRecoveryType { LIVE }
     public enum BLRVMBootStreamOpType { }
 }

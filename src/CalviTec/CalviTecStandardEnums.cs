@@ -648,6 +648,7 @@ namespace CalviTec
     [DataContract]
     public enum OCRLanguage
     {
+        UnSupported = 0,
         [EnumMember]
         ENGLISH = 1,
         [EnumMember]

@@ -1510,7 +1510,7 @@ namespace CalviTec
                         {
                             // A new attribute instance is created on each call. Callers can hold
                             // on to it or change it without affecting other lookups.
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1530,7 +1530,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1543,7 +1543,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1552,7 +1552,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1561,7 +1561,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1570,7 +1570,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1583,7 +1583,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1592,7 +1592,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1605,7 +1605,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1614,7 +1614,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1627,7 +1627,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1636,7 +1636,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1645,7 +1645,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1654,7 +1654,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1667,7 +1667,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1680,7 +1680,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1689,7 +1689,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1698,7 +1698,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1707,7 +1707,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1716,7 +1716,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1729,7 +1729,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1747,7 +1747,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1760,7 +1760,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1787,7 +1787,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1796,7 +1796,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1805,7 +1805,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }
@@ -1814,7 +1814,7 @@ namespace CalviTec
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.DATA_MEMBER: return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER_STD: return new XmlManagedMsg.IMWSDataMember();
                             default: break;
                         }

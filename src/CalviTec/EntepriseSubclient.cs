@@ -291,7 +291,7 @@ namespace CalviTec
                             {
                                 case AttributeEnum.XmlElementAttribute:
                                     return new XmlElementAttribute("content") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case AttributeEnum.ManagedAttribute:
+                                case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.AppMetaData");
                                 case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();

@@ -3,6 +3,7 @@ namespace CalviTec
 
     using System.Xml.Serialization;
     using XmlManagedMsg;
+    using XmlAttributes = XmlManagedMsg.AttributeEnum;
     using System;
 
     /// <summary>

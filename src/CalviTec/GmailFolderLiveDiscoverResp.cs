@@ -2,6 +2,7 @@ namespace CalviTec
 {
     using System.Xml.Serialization;
     using XmlManagedMsg;
+    using XmlAttributes = XmlManagedMsg.AttributeEnum;
     using System;
 
     /// <summary>

@@ -340,7 +340,7 @@ namespace CalviTec
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlList:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // Mirrors the XmlElement attribute on the property, so XML
                                 // produced through this description writes one unqualified
                                 // oraTblSpaceList element per item without a wrapping element.

@@ -909,9 +909,9 @@ namespace CalviTec
                                     // matches the XmlElement("pcpNodeList") declaration on the
                                     // property.
                                     return new XmlElementAttribute("pcpNodeList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                // Only the list fields answer ManagedAttribute, returning their
+                                // Only the list fields answer List, returning their
                                 // ListAttribute. No other field does.
-                                case AttributeEnum.ManagedAttribute:
+                                case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.OraEBSPCPNode");
                                 case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
@@ -1002,7 +1002,7 @@ namespace CalviTec
                             {
                                 case AttributeEnum.XmlElementAttribute:
                                     return new XmlElementAttribute("schemaList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case AttributeEnum.ManagedAttribute:
+                                case AttributeEnum.List:
                                     return new ListAttribute("IdaMsg.OraVALNOTECSchema");
                                 case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();

@@ -1,6 +1,7 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml.Schema;
+using CvEntitiesDataContract;
 using CommonDataContract;
 
 namespace CalviTec

@@ -1021,8 +1021,6 @@ namespace CalviTec {
 						return null;
 					case AttributeEnum.xmlTextElem:
 						return null;
-					case AttributeEnum.msgList:
-						return null;
 					case AttributeEnum.xmlSchema:
 						return null;
 					case AttributeEnum.soapElem:
@@ -1068,8 +1066,6 @@ namespace CalviTec {
 							return null;
 						case AttributeEnum.xmlTextElem:
 							return null;
-						case AttributeEnum.msgList:
-							return null;
 						case AttributeEnum.xmlSchema:
 							return null;
 						case AttributeEnum.soapElem:
@@ -1114,8 +1110,6 @@ namespace CalviTec {
 							case AttributeEnum.list:
 								return null;
 							case AttributeEnum.xmlTextElem:
-								return null;
-							case AttributeEnum.msgList:
 								return null;
 							case AttributeEnum.xmlSchema:
 								return null;
@@ -1164,8 +1158,6 @@ namespace CalviTec {
 					case AttributeEnum.list:
 						return null;
 					case AttributeEnum.xmlTextElem:
-						return null;
-					case AttributeEnum.msgList:
 						return null;
 					case AttributeEnum.xmlSchema:
 						return null;
@@ -1217,8 +1209,6 @@ namespace CalviTec {
 							return new ListAttribute("CvEntitiesMsg.NameValue");
 						case AttributeEnum.xmlTextElem:
 							return null;
-						case AttributeEnum.msgList:
-							return null;
 						case AttributeEnum.xmlSchema:
 							return null;
 						case AttributeEnum.soapElem:
@@ -1263,8 +1253,6 @@ namespace CalviTec {
 							case AttributeEnum.list:
 								return null;
 							case AttributeEnum.xmlTextElem:
-								return null;
-							case AttributeEnum.msgList:
 								return null;
 							case AttributeEnum.xmlSchema:
 								return null;
@@ -1317,8 +1305,6 @@ namespace CalviTec {
 						return null;
 					case AttributeEnum.xmlTextElem:
 						return null;
-					case AttributeEnum.msgList:
-						return null;
 					case AttributeEnum.xmlSchema:
 						return null;
 					case AttributeEnum.soapElem:
@@ -1364,8 +1350,6 @@ namespace CalviTec {
 						case AttributeEnum.list:
 							return new ListAttribute("IdaMsg.VMWDiskInfo");
 						case AttributeEnum.xmlTextElem:
-							return null;
-						case AttributeEnum.msgList:
 							return null;
 						case AttributeEnum.xmlSchema:
 							return null;
@@ -1414,8 +1398,6 @@ namespace CalviTec {
 						return null;
 					case AttributeEnum.xmlTextElem:
 						return null;
-					case AttributeEnum.msgList:
-						return null;
 					case AttributeEnum.xmlSchema:
 						return null;
 					case AttributeEnum.soapElem:
@@ -1463,8 +1445,6 @@ namespace CalviTec {
 						return new ListAttribute("CvEntitiesMsg.NameValue");
 					case AttributeEnum.xmlTextElem:
 						return null;
-					case AttributeEnum.msgList:
-						return null;
 					case AttributeEnum.xmlSchema:
 						return null;
 					case AttributeEnum.soapElem:
@@ -1510,8 +1490,6 @@ namespace CalviTec {
 						case AttributeEnum.list:
 							return null;
 						case AttributeEnum.xmlTextElem:
-							return null;
-						case AttributeEnum.msgList:
 							return null;
 						case AttributeEnum.xmlSchema:
 							return null;
@@ -1561,8 +1539,6 @@ namespace CalviTec {
 						return null;
 					case AttributeEnum.xmlTextElem:
 						return null;
-					case AttributeEnum.msgList:
-						return null;
 					case AttributeEnum.xmlSchema:
 						return null;
 					case AttributeEnum.soapElem:
@@ -1608,8 +1584,6 @@ namespace CalviTec {
 					case AttributeEnum.list:
 						return null;
 					case AttributeEnum.xmlTextElem:
-						return null;
-					case AttributeEnum.msgList:
 						return null;
 					case AttributeEnum.xmlSchema:
 						return null;
@@ -1658,8 +1632,6 @@ namespace CalviTec {
 						return null;
 					case AttributeEnum.xmlTextElem:
 						return null;
-					case AttributeEnum.msgList:
-						return null;
 					case AttributeEnum.xmlSchema:
 						return null;
 					case AttributeEnum.soapElem:
@@ -1707,8 +1679,6 @@ namespace CalviTec {
 						return new ListAttribute("IdaMsg.VMWIPAddressInfo");
 					case AttributeEnum.xmlTextElem:
 						return null;
-					case AttributeEnum.msgList:
-						return null;
 					case AttributeEnum.xmlSchema:
 						return null;
 					case AttributeEnum.soapElem:
@@ -1753,8 +1723,6 @@ namespace CalviTec {
 						case AttributeEnum.list:
 							return null;
 						case AttributeEnum.xmlTextElem:
-							return null;
-						case AttributeEnum.msgList:
 							return null;
 						case AttributeEnum.xmlSchema:
 							return null;
@@ -1804,8 +1772,6 @@ namespace CalviTec {
 						return null;
 					case AttributeEnum.xmlTextElem:
 						return null;
-					case AttributeEnum.msgList:
-						return null;
 					case AttributeEnum.xmlSchema:
 						return null;
 					case AttributeEnum.soapElem:
@@ -1852,8 +1818,6 @@ namespace CalviTec {
 							return new ListAttribute("IdaMsg.VMWNICInfo");
 						case AttributeEnum.xmlTextElem:
 							return null;
-						case AttributeEnum.msgList:
-							return null;
 						case AttributeEnum.xmlSchema:
 							return null;
 						case AttributeEnum.soapElem:
@@ -1898,8 +1862,6 @@ namespace CalviTec {
 							case AttributeEnum.list:
 								return null;
 							case AttributeEnum.xmlTextElem:
-								return null;
-							case AttributeEnum.msgList:
 								return null;
 							case AttributeEnum.xmlSchema:
 								return null;
@@ -1957,8 +1919,6 @@ namespace CalviTec {
 			case AttributeEnum.list:
 				return null;
 			case AttributeEnum.xmlTextElem:
-				return null;
-			case AttributeEnum.msgList:
 				return null;
 			case AttributeEnum.xmlSchema:
 				return null;

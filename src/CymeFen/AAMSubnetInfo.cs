@@ -332,7 +332,7 @@ namespace CymeFen
                 case XmlManagedMsg.AttributeEnum.SIMPLESERIALIZABLE:
                     return new System.SerializableAttribute();
 
-                case XmlManagedMsg.AttributeEnum.XMLSERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("LANBETECServer_AAMSubnetInfo") { Namespace = "", IsNullable = false };
 
                 case XmlManagedMsg.AttributeEnum.IMWSSERIALIZABLE:

@@ -262,17 +262,17 @@ namespace CymeFen
                 case 0:
                     if (fieldId == 6871030)
                     {
-                        return new Fdef("fileSystemName", IMTYPE_STRING, 6871030, true, false);
+                        return new Fdef("fileSystemName", PrimitiveType.IMTYPE_STRING, 6871030, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3599307)
                     {
-                        return new Fdef("user", IMTYPE_OBJECT, 3599307, true, false);
+                        return new Fdef("user", PrimitiveType.IMTYPE_OBJECT, 3599307, true, false);
                     }
                     else if (fieldId == 14743167)
                     {
-                        return new Fdef("group", IMTYPE_OBJECT, 14743167, true, false);
+                        return new Fdef("group", PrimitiveType.IMTYPE_OBJECT, 14743167, true, false);
                     }
                     break;
             }
@@ -284,9 +284,9 @@ namespace CymeFen
             /// </summary>
             public override   System.Collections.Generic.List<Fdef> getAllFields(){
                 List<Fdef> fieldList = new List<Fdef>();
-                        fieldList.Add(new Fdef("user", IMTYPE_OBJECT, 3599307, true, false));
-                        fieldList.Add(new Fdef("fileSystemName", IMTYPE_STRING, 6871030, true, false));
-                        fieldList.Add(new Fdef("group", IMTYPE_OBJECT, 14743167, true, false));
+                        fieldList.Add(new Fdef("user", PrimitiveType.IMTYPE_OBJECT, 3599307, true, false));
+                        fieldList.Add(new Fdef("fileSystemName", PrimitiveType.IMTYPE_STRING, 6871030, true, false));
+                        fieldList.Add(new Fdef("group", PrimitiveType.IMTYPE_OBJECT, 14743167, true, false));
                         return fieldList;
                 }
 

@@ -162,13 +162,13 @@ namespace CymeFen
                 case 6:
                     if (fieldId == 8215546)
                     {
-                        return new Fdef("groupId", IMTYPE_INTEGER, 8215546, false, false);
+                        return new Fdef("groupId", PrimitiveType.IMTYPE_INTEGER, 8215546, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 9997738)
                     {
-                        return new Fdef("groupName", IMTYPE_STRING, 9997738, false, false);
+                        return new Fdef("groupName", PrimitiveType.IMTYPE_STRING, 9997738, false, false);
                     }
                     break;
             }
@@ -177,8 +177,8 @@ namespace CymeFen
 
             public override   System.Collections.Generic.List<Fdef> getAllFields(){
                 List<Fdef> fieldList = new List<Fdef>();
-                        fieldList.Add(new Fdef("groupName", IMTYPE_STRING, 9997738, false, false));
-                        fieldList.Add(new Fdef("groupId", IMTYPE_INTEGER, 8215546, false, false));
+                        fieldList.Add(new Fdef("groupName", PrimitiveType.IMTYPE_STRING, 9997738, false, false));
+                        fieldList.Add(new Fdef("groupId", PrimitiveType.IMTYPE_INTEGER, 8215546, false, false));
                         return fieldList;
                 }
 

@@ -157,11 +157,11 @@ namespace CymeFen
                 case 4:
                     if (fieldId == 1768694)
                     {
-                        return new Fdef("userName", IMTYPE_STRING, 1768694, false, false);
+                        return new Fdef("userName", PrimitiveType.IMTYPE_STRING, 1768694, false, false);
                     }
                     else if (fieldId == 2829894)
                     {
-                        return new Fdef("userId", IMTYPE_INTEGER, 2829894, false, false);
+                        return new Fdef("userId", PrimitiveType.IMTYPE_INTEGER, 2829894, false, false);
                     }
                     break;
             }
@@ -170,8 +170,8 @@ namespace CymeFen
 
             public override   System.Collections.Generic.List<Fdef> getAllFields(){
                 List<Fdef> fieldList = new List<Fdef>();
-                        fieldList.Add(new Fdef("userName", IMTYPE_STRING, 1768694, false, false));
-                        fieldList.Add(new Fdef("userId", IMTYPE_INTEGER, 2829894, false, false));
+                        fieldList.Add(new Fdef("userName", PrimitiveType.IMTYPE_STRING, 1768694, false, false));
+                        fieldList.Add(new Fdef("userId", PrimitiveType.IMTYPE_INTEGER, 2829894, false, false));
                         return fieldList;
                 }
 

@@ -110,7 +110,7 @@ namespace ElleRix {
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
         // Each remainder bucket holds exactly one of the four fields here; a new field whose id
         // shares a remainder must be added as another inner case.
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             case 4: switch (fieldId) { case 3636794: fieldValue = this.compName; return this.compNameFieldSpecified; 
         }
         return false;
@@ -132,7 +132,7 @@ namespace ElleRix {
 
 
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             // A null value is accepted for the string fields and marks them specified; a
             // non-string value throws on the cast.
             case 4: switch (fieldId) { case 3636794: this.compName = (string)fieldValue; break; }
@@ -150,7 +150,7 @@ namespace ElleRix {
 
     public override object getElementInstance(int fieldId) {
         // No list fields exist, so no element instance is ever created.
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
         }
     return null;
     }
@@ -172,7 +172,7 @@ namespace ElleRix {
     /// Field ids not listed fall through every case and end in null.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             case 4: switch (fieldId) { case 3636794: return new XmlManagedMsg.Fdef("compName", XmlManagedMsg.PrimitiveType.xs_string, 3636794, false, false); 
         }
         break;
@@ -209,7 +209,7 @@ namespace ElleRix {
     /// null.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             case 4: switch (fieldId) { case 3636794: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
             case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;

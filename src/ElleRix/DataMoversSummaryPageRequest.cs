@@ -68,10 +68,10 @@ namespace ElleRix {
         }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        // Field ids are grouped by their remainder modulo XmlManagedMsg.MODULUS, then matched
+        // Field ids are grouped by their remainder modulo XmlManagedMsg.Globals.fieldModulo, then matched
         // exactly; a new id must go under the case equal to its own remainder or it is never
         // found.
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             case 6: switch (fieldId) { case 2438726: fieldValue = this.clientId; return this.clientIdFieldSpecified; 
         }
         // Unknown ids, and known ids whose value was never set, both return false.
@@ -85,7 +85,7 @@ namespace ElleRix {
 
 
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             // The cast to ulong unboxes directly, so a boxed long or int throws
             // InvalidCastException rather than converting.
             case 6: switch (fieldId) { case 2438726: this.clientId = (ulong)fieldValue; break; }
@@ -97,7 +97,7 @@ namespace ElleRix {
 
 
     public override object getElementInstance(int fieldId) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
         }
     // Neither field is a list or nested message, so there is no element type to create and null is
     // always returned.
@@ -114,7 +114,7 @@ namespace ElleRix {
     }
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             // Described as xs_int64 although the property is unsigned; values above long.MaxValue
             // may not fit the declared wire type.
             case 6: switch (fieldId) { case 2438726: return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.xs_int64, 2438726, false, false); 
@@ -139,7 +139,7 @@ namespace ElleRix {
     }
 
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             case 6: switch (fieldId) { case 2438726: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();
             case XmlManagedMsg.AttributeEnum.IMWSDataMemberEnum: return new XmlManagedMsg.IMWSDataMember();
             default: return null;

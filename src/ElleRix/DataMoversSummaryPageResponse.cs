@@ -67,7 +67,7 @@ namespace ElleRix {
         }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             // A null list yields a fresh empty list and false, so callers always get a non-null
             // list and must use the return value to tell "absent" from "present but empty".
             case 6: switch (fieldId) { case 5478866: if (null == this.movers) { fieldValue = new System.Collections.Generic.List<ElleRix.NASDataMoverProps>(); return false; } fieldValue = this.movers; return this.moversFieldSpecified; 
@@ -84,7 +84,7 @@ namespace ElleRix {
 
 
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             // The value must already be a List of NASDataMoverProps; any other collection type
             // throws on the cast, and null clears the list while still marking it specified.
             case 6: switch (fieldId) { case 5478866: this.movers = (System.Collections.Generic.List<ElleRix.NASDataMoverProps>)fieldValue; break; }
@@ -100,7 +100,7 @@ namespace ElleRix {
     /// appending it.
     /// </summary>
     public override object getElementInstance(int fieldId) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             case 6: switch (fieldId) { case 5478866: return new ElleRix.NASDataMoverProps(); 
         }
         break;
@@ -120,7 +120,7 @@ namespace ElleRix {
     }
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             // The true flag marks the field as a list; the element type is user-defined rather
             // than primitive.
             case 6: switch (fieldId) { case 5478866: return new XmlManagedMsg.Fdef("movers", XmlManagedMsg.PrimitiveType.tUserDefined, 5478866, true, false); 
@@ -142,7 +142,7 @@ namespace ElleRix {
     }
 
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             case 6: switch (fieldId) { case 5478866: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlElementAttributeEnum: return new System.Xml.Serialization.XmlElementAttribute("movers"){Form =System.Xml.Schema.XmlSchemaForm.Unqualified};
             // The list element type is named under LANBETECGuiMsg here, while the property attribute
             // names ElleRix; code reading this attribute sees the LANBETECGuiMsg name.

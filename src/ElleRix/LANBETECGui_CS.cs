@@ -179,7 +179,7 @@ namespace ElleRix {
         }
         
         /// <summary>
-        /// Both fields are XML attributes, so only Member and DataMember return a value; any other
+        /// Both fields are XML attributes, so only XmlAttribute and DataMember return a value; any other
         /// attribute kind, such as Element, returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -188,7 +188,7 @@ namespace ElleRix {
                 case 0:
                     if ((fieldId == 3151560)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -201,7 +201,7 @@ namespace ElleRix {
                 case 6:
                     if ((fieldId == 2438726)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -613,7 +613,7 @@ namespace ElleRix {
                 case 0:
                     if ((fieldId == 7193090)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -623,7 +623,7 @@ namespace ElleRix {
                     }
                     if ((fieldId == 16467060)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -636,7 +636,7 @@ namespace ElleRix {
                 case 2:
                     if ((fieldId == 16492052)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -649,7 +649,7 @@ namespace ElleRix {
                 case 3:
                     if ((fieldId == 3704893)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -662,7 +662,7 @@ namespace ElleRix {
                 case 4:
                     if ((fieldId == 3416704)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -675,7 +675,7 @@ namespace ElleRix {
                 case 6:
                     if ((fieldId == 3208676)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -688,7 +688,7 @@ namespace ElleRix {
                 case 8:
                     if ((fieldId == 99228)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -924,7 +924,7 @@ namespace ElleRix {
                 case 3:
                     if ((fieldId == 11395913)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -934,8 +934,8 @@ namespace ElleRix {
                     }
                     break;
                 
-                // Unlike the other fields, the time stamp answers to Element rather than Member,
-                // and Member returns null for it; this matches its XmlElementAttribute with
+                // Unlike the other fields, the time stamp answers to Element rather than XmlAttribute,
+                // and XmlAttribute returns null for it; this matches its XmlElementAttribute with
                 // unqualified form.
                 case 6:
                     if ((fieldId == 8796406)) {
@@ -953,7 +953,7 @@ namespace ElleRix {
                 case 8:
                     if ((fieldId == 11213218)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Member:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

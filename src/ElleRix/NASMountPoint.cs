@@ -105,7 +105,7 @@ namespace ElleRix {
         }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             // Two fields share remainder 0, so this bucket tests both exact ids before giving up.
             case 0: switch (fieldId) { case 4731490: fieldValue = this.readOnly; return this.readOnlyFieldSpecified; case 6871030: fieldValue = this.fileSystemName; return this.fileSystemNameFieldSpecified; 
         }
@@ -122,7 +122,7 @@ namespace ElleRix {
 
 
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             // readOnly unboxes to bool and fileSystemName casts to string; a mismatched type
             // throws, and an unknown id in the bucket is ignored.
             case 0: switch (fieldId) { case 4731490: this.readOnly = (bool)fieldValue; break; case 6871030: this.fileSystemName = (string)fieldValue; break; }
@@ -138,7 +138,7 @@ namespace ElleRix {
 
     public override object getElementInstance(int fieldId) {
         // No list fields, so null is always returned.
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
         }
     return null;
     }
@@ -155,7 +155,7 @@ namespace ElleRix {
     }
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             // Both bucket-0 fields resolve here; ids that only share the remainder yield null.
             case 0: switch (fieldId) { case 4731490: return new XmlManagedMsg.Fdef("readOnly", XmlManagedMsg.PrimitiveType.xs_boolean, 4731490, false, false); case 6871030: return new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.xs_string, 6871030, false, false); 
         }
@@ -184,7 +184,7 @@ namespace ElleRix {
     }
 
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch (fieldId % XmlManagedMsg.MODULUS) {
+        switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
             // Both fields in bucket 0 have their own attribute switch; an unmatched attribute kind
             // returns null without trying the other field.
             case 0: switch (fieldId) { case 4731490: switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttributeEnum: return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -162,13 +162,13 @@ namespace ElleRix
                 case 4:
                     if (fieldId == 9142044)
                     {
-                        return new Fdef("appId", IMTYPE_INTEGER, 9142044, false, false);
+                        return new Fdef("appId", PrimitiveType.IMTYPE_INTEGER, 9142044, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 1107017)
                     {
-                        return new Fdef("commCellId", IMTYPE_INTEGER, 1107017, false, false);
+                        return new Fdef("commCellId", PrimitiveType.IMTYPE_INTEGER, 1107017, false, false);
                     }
                     break;
             }
@@ -177,8 +177,8 @@ namespace ElleRix
 
             public override   System.Collections.Generic.List<Fdef> getAllFields(){
                 List<Fdef> fieldList = new List<Fdef>();
-                        fieldList.Add(new Fdef("appId", IMTYPE_INTEGER, 9142044, false, false));
-                        fieldList.Add(new Fdef("commCellId", IMTYPE_INTEGER, 1107017, false, false));
+                        fieldList.Add(new Fdef("appId", PrimitiveType.IMTYPE_INTEGER, 9142044, false, false));
+                        fieldList.Add(new Fdef("commCellId", PrimitiveType.IMTYPE_INTEGER, 1107017, false, false));
                         return fieldList;
                 }
 

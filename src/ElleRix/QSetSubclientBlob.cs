@@ -208,7 +208,7 @@ namespace ElleRix
                 case 4:
                     if (fieldId == 9142044)
                     {
-                        return new Fdef("appId", IMTYPE_INTEGER, 9142044, false, false);
+                        return new Fdef("appId", PrimitiveType.IMTYPE_INTEGER, 9142044, false, false);
                     }
                     break;
                 case 5:
@@ -216,13 +216,13 @@ namespace ElleRix
                     {
                         // IMTYPE_STRING_BYTE differs from the IMTYPE_STRING used for other string
                         // fields; the listing in getAllFields must carry the same type.
-                        return new Fdef("blob", IMTYPE_STRING_BYTE, 3026845, false, false);
+                        return new Fdef("blob", PrimitiveType.IMTYPE_STRING_BYTE, 3026845, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 1107017)
                     {
-                        return new Fdef("commCellId", IMTYPE_INTEGER, 1107017, false, false);
+                        return new Fdef("commCellId", PrimitiveType.IMTYPE_INTEGER, 1107017, false, false);
                     }
                     break;
             }
@@ -234,9 +234,9 @@ namespace ElleRix
             /// </summary>
             public override   System.Collections.Generic.List<Fdef> getAllFields(){
                 List<Fdef> fieldList = new List<Fdef>();
-                        fieldList.Add(new Fdef("blob", IMTYPE_STRING_BYTE, 3026845, false, false));
-                        fieldList.Add(new Fdef("appId", IMTYPE_INTEGER, 9142044, false, false));
-                        fieldList.Add(new Fdef("commCellId", IMTYPE_INTEGER, 1107017, false, false));
+                        fieldList.Add(new Fdef("blob", PrimitiveType.IMTYPE_STRING_BYTE, 3026845, false, false));
+                        fieldList.Add(new Fdef("appId", PrimitiveType.IMTYPE_INTEGER, 9142044, false, false));
+                        fieldList.Add(new Fdef("commCellId", PrimitiveType.IMTYPE_INTEGER, 1107017, false, false));
                         return fieldList;
                 }
 

@@ -581,7 +581,7 @@ namespace GalaxyOperationsDataContract {
                         // The caller still receives a fresh QTime instead of null.
                         if(this.endLogTime == null)
                         {
-                            fieldValue = new XmlManagedMsg.QTime();
+                            fieldValue = new QTime();
                             return false;
                         }
                         
@@ -620,7 +620,7 @@ namespace GalaxyOperationsDataContract {
                         // false.
                         if(this.rollFwdTime == null)
                         {
-                            fieldValue = new XmlManagedMsg.QTime();
+                            fieldValue = new QTime();
                             return false;
                         }
                         
@@ -642,7 +642,7 @@ namespace GalaxyOperationsDataContract {
                         // and false.
                         if(this.startLogTime == null)
                         {
-                            fieldValue = new XmlManagedMsg.QTime();
+                            fieldValue = new QTime();
                             return false;
                         }
                         
@@ -749,7 +749,7 @@ namespace GalaxyOperationsDataContract {
                     }
                     if(fieldId == 15571670)
                     {
-                        this.endLogTime = (XmlManagedMsg.QTime)fieldValue;
+                        this.endLogTime = (QTime)fieldValue;
                         break;
                     }
                     // An unknown id is ignored silently, with nothing assigned and no error.
@@ -779,7 +779,7 @@ namespace GalaxyOperationsDataContract {
                     }
                     if(fieldId == 3884003)
                     {
-                        this.rollFwdTime = (XmlManagedMsg.QTime)fieldValue;
+                        this.rollFwdTime = (QTime)fieldValue;
                         break;
                     }
                     break;
@@ -793,7 +793,7 @@ namespace GalaxyOperationsDataContract {
                 case 5:
                     if(fieldId == 5941615)
                     {
-                        this.startLogTime = (XmlManagedMsg.QTime)fieldValue;
+                        this.startLogTime = (QTime)fieldValue;
                         break;
                     }
                     if(fieldId == 10979665)

@@ -273,7 +273,7 @@ namespace GalaxyUtilitiesDataContract {
                                 case XmlManagedMsg.AttributeEnum.DataMember:
                                     // The DataMember returned is the XmlManagedMsg.IMWSDataMember
                                     // type, not a plain DataMemberAttribute.
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -291,7 +291,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -308,7 +308,7 @@ namespace GalaxyUtilitiesDataContract {
                                     XmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return XmlElement;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -336,7 +336,7 @@ namespace GalaxyUtilitiesDataContract {
                 case XmlManagedMsg.AttributeEnum.DataContract:
                     // Returns IMWSDataContract in place of the plain DataContractAttribute
                     // declared on the class.
-                    System.Runtime.Serialization.DataContractAttribute DataContract = new XmlManagedMsg.IMWSDataContract();
+                    XmlManagedMsg.IMWSDataContract DataContract = new XmlManagedMsg.IMWSDataContract();
                     return DataContract;
                 default:
                     return null;
@@ -950,7 +950,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -964,7 +964,7 @@ namespace GalaxyUtilitiesDataContract {
                                     XmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return XmlElement;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -980,7 +980,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -991,7 +991,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -1002,7 +1002,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -1013,7 +1013,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -1029,7 +1029,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -1045,7 +1045,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -1061,7 +1061,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -1077,7 +1077,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -1088,7 +1088,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -1099,7 +1099,7 @@ namespace GalaxyUtilitiesDataContract {
                                     System.Xml.Serialization.XmlAttributeAttribute XmlAttribute = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return XmlAttribute;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -1116,7 +1116,7 @@ namespace GalaxyUtilitiesDataContract {
                                     XmlElement.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return XmlElement;
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    System.Runtime.Serialization.DataMemberAttribute DataMember = new XmlManagedMsg.IMWSDataMember();
+                                    XmlManagedMsg.IMWSDataMember DataMember = new XmlManagedMsg.IMWSDataMember();
                                     return DataMember;
                                 default:
                                     return null;
@@ -1143,7 +1143,7 @@ namespace GalaxyUtilitiesDataContract {
                 case XmlManagedMsg.AttributeEnum.DataContract:
                     // Returns IMWSDataContract, not the plain DataContractAttribute declared on
                     // the class.
-                    System.Runtime.Serialization.DataContractAttribute DataContract = new XmlManagedMsg.IMWSDataContract();
+                    XmlManagedMsg.IMWSDataContract DataContract = new XmlManagedMsg.IMWSDataContract();
                     return DataContract;
                 default:
                     return null;

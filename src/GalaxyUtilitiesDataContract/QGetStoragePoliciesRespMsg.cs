@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 
 using System.Xml.Serialization;
+using XmlManagedMsg;
 
 namespace GalaxyUtilitiesDataContract {
 [System.SerializableAttribute()]

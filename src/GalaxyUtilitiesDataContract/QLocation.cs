@@ -102,7 +102,7 @@ namespace GalaxyUtilitiesDataContract
 		
 		public override Cdef getClassDef()
 		{
-			QLocation.Cdef Cdef = new QLocation.Cdef("QLocation", "GalaxyUtilitiesDataContract", 100663437);
+			XmlManagedMsg.Cdef Cdef = new XmlManagedMsg.Cdef("QLocation", "GalaxyUtilitiesDataContract", 100663437);
 			return Cdef;
 		}
 		
@@ -208,7 +208,7 @@ namespace GalaxyUtilitiesDataContract
 				case 4:
 				if ((fieldId == 15110064))
 				{
-					return new Fdef("locationId", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Int, 15110064, false, false);
+					return new Fdef("locationId", XmlManagedMsg.PrimitiveType.Int, 15110064, false, false);
 				}
 				return null;
 				case 6:
@@ -216,13 +216,13 @@ namespace GalaxyUtilitiesDataContract
 				{
 					// locationName is typed StringBuffer although the property is a plain string,
 					// the same as clientName in the update request.
-					return new Fdef("locationName", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.StringBuffer, 8629216, false, false);
+					return new Fdef("locationName", XmlManagedMsg.PrimitiveType.StringBuffer, 8629216, false, false);
 				}
 				return null;
 				case 9:
 				if ((fieldId == 8831119))
 				{
-					return new Fdef("locationType", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Int, 8831119, false, false);
+					return new Fdef("locationType", XmlManagedMsg.PrimitiveType.Int, 8831119, false, false);
 				}
 				return null;
 			}
@@ -232,9 +232,9 @@ namespace GalaxyUtilitiesDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			return new List<XmlManagedMsg.Fdef> {
-				new Fdef("locationName", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.StringBuffer, 8629216, false, false),
-				new Fdef("locationId", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Int, 15110064, false, false),
-				new Fdef("locationType", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Int, 8831119, false, false)
+				new Fdef("locationName", XmlManagedMsg.PrimitiveType.StringBuffer, 8629216, false, false),
+				new Fdef("locationId", XmlManagedMsg.PrimitiveType.Int, 15110064, false, false),
+				new Fdef("locationType", XmlManagedMsg.PrimitiveType.Int, 8831119, false, false)
 			};
 		}
 		

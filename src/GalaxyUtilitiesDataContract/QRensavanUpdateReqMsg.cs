@@ -227,7 +227,7 @@ namespace GalaxyUtilitiesDataContract
 		/// </summary>
 		public override Cdef getClassDef()
 		{
-			QRensavanUpdateReqMsg.Cdef Cdef = new QRensavanUpdateReqMsg.Cdef("QRensavanUpdateReqMsg", "GalaxyUtilitiesDataContract", 100663427);
+			XmlManagedMsg.Cdef Cdef = new XmlManagedMsg.Cdef("QRensavanUpdateReqMsg", "GalaxyUtilitiesDataContract", 100663427);
 			return Cdef;
 		}
 		
@@ -414,23 +414,23 @@ namespace GalaxyUtilitiesDataContract
 				case 0:
 				if ((fieldId == 5276310))
 				{
-					return new Fdef("session", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.MessageType, 5276310, false, false);
+					return new Fdef("session", XmlManagedMsg.PrimitiveType.MessageType, 5276310, false, false);
 				}
 				return null;
 				case 1:
 				if ((fieldId == 4585381))
 				{
-					return new Fdef("reboot", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Int, 4585381, false, false);
+					return new Fdef("reboot", XmlManagedMsg.PrimitiveType.Int, 4585381, false, false);
 				}
 				if ((fieldId == 11270351))
 				{
-					return new Fdef("commcellNo", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Int, 11270351, false, false);
+					return new Fdef("commcellNo", XmlManagedMsg.PrimitiveType.Int, 11270351, false, false);
 				}
 				return null;
 				case 3:
 				if ((fieldId == 10882853))
 				{
-					return new Fdef("extendedOptions", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.String, 10882853, false, false);
+					return new Fdef("extendedOptions", XmlManagedMsg.PrimitiveType.String, 10882853, false, false);
 				}
 				return null;
 				case 4:
@@ -439,19 +439,19 @@ namespace GalaxyUtilitiesDataContract
 					// clientName is typed StringBuffer while extendedOptions is plain String,
 					// although both are string properties; the base class may treat the two kinds
 					// differently.
-					return new Fdef("clientName", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.StringBuffer, 11732214, false, false);
+					return new Fdef("clientName", XmlManagedMsg.PrimitiveType.StringBuffer, 11732214, false, false);
 				}
 				return null;
 				case 6:
 				if ((fieldId == 2438726))
 				{
-					return new Fdef("clientId", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Int, 2438726, false, false);
+					return new Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false);
 				}
 				return null;
 				case 9:
 				if ((fieldId == 3465869))
 				{
-					return new Fdef("header", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.MessageType, 3465869, false, false);
+					return new Fdef("header", XmlManagedMsg.PrimitiveType.MessageType, 3465869, false, false);
 				}
 				return null;
 			}
@@ -461,13 +461,13 @@ namespace GalaxyUtilitiesDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			return new List<XmlManagedMsg.Fdef> {
-				new Fdef("reboot", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Int, 4585381, false, false),
-				new Fdef("clientId", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Int, 2438726, false, false),
-				new Fdef("extendedOptions", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.String, 10882853, false, false),
-				new Fdef("commcellNo", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Int, 11270351, false, false),
-				new Fdef("clientName", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.StringBuffer, 11732214, false, false),
-				new Fdef("session", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.MessageType, 5276310, false, false),
-				new Fdef("header", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.MessageType, 3465869, false, false)
+				new Fdef("reboot", XmlManagedMsg.PrimitiveType.Int, 4585381, false, false),
+				new Fdef("clientId", XmlManagedMsg.PrimitiveType.Int, 2438726, false, false),
+				new Fdef("extendedOptions", XmlManagedMsg.PrimitiveType.String, 10882853, false, false),
+				new Fdef("commcellNo", XmlManagedMsg.PrimitiveType.Int, 11270351, false, false),
+				new Fdef("clientName", XmlManagedMsg.PrimitiveType.StringBuffer, 11732214, false, false),
+				new Fdef("session", XmlManagedMsg.PrimitiveType.MessageType, 5276310, false, false),
+				new Fdef("header", XmlManagedMsg.PrimitiveType.MessageType, 3465869, false, false)
 			};
 		}
 		

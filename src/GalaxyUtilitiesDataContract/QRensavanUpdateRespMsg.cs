@@ -109,7 +109,7 @@ namespace GalaxyUtilitiesDataContract
 		
 		public override Cdef getClassDef()
 		{
-			QRensavanUpdateRespMsg.Cdef Cdef = new QRensavanUpdateRespMsg.Cdef("QRensavanUpdateRespMsg", "GalaxyUtilitiesDataContract", 100663428);
+			XmlManagedMsg.Cdef Cdef = new XmlManagedMsg.Cdef("QRensavanUpdateRespMsg", "GalaxyUtilitiesDataContract", 100663428);
 			return Cdef;
 		}
 		
@@ -223,19 +223,19 @@ namespace GalaxyUtilitiesDataContract
 				case 2:
 				if ((fieldId == 633272))
 				{
-					return new Fdef("jobId", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Long, 633272, false, false);
+					return new Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false);
 				}
 				return null;
 				case 4:
 				if ((fieldId == 12898824))
 				{
-					return new Fdef("error", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.MessageType, 12898824, false, false);
+					return new Fdef("error", XmlManagedMsg.PrimitiveType.MessageType, 12898824, false, false);
 				}
 				return null;
 				case 9:
 				if ((fieldId == 3465869))
 				{
-					return new Fdef("header", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.MessageType, 3465869, false, false);
+					return new Fdef("header", XmlManagedMsg.PrimitiveType.MessageType, 3465869, false, false);
 				}
 				return null;
 			}
@@ -245,9 +245,9 @@ namespace GalaxyUtilitiesDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			return new List<XmlManagedMsg.Fdef> {
-				new Fdef("jobId", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.Long, 633272, false, false),
-				new Fdef("header", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.MessageType, 3465869, false, false),
-				new Fdef("error", GalaxyUtilitiesDataContract.CSMessageBase.PrimitiveType.MessageType, 12898824, false, false)
+				new Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false),
+				new Fdef("header", XmlManagedMsg.PrimitiveType.MessageType, 3465869, false, false),
+				new Fdef("error", XmlManagedMsg.PrimitiveType.MessageType, 12898824, false, false)
 			};
 		}
 		

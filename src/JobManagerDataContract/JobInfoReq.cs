@@ -327,7 +327,7 @@ namespace JobManagerDataContract
                             case AttributeEnum.xmlelement:
                                 return new System.Xml.Serialization.XmlElementAttribute("queryInfoList")
                                     { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case AttributeEnum.element:
+                            case AttributeEnum.list:
                                 return new ListAttribute("JobManagerMsg.QueryInfo");
                             case AttributeEnum.datamember:
                                 return new IMWSDataMember();

@@ -228,7 +228,7 @@ namespace JobManagerDataContract
                         {
                             case AttributeEnum.xmlelement:
                                 return new System.Xml.Serialization.XmlElementAttribute("jobInfoList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case AttributeEnum.element:
+                            case AttributeEnum.list:
                                 return new ListAttribute("JobManagerMsg.JobInfo");
                             case AttributeEnum.datamember:
                                 return new IMWSDataMember();

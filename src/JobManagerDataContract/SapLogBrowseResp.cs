@@ -176,10 +176,6 @@ public class SapLogBrowseResp : CSMessageBase {
             };
         }
 
-        /// <summary>
-        /// The xmlArray request falls through to null because the list is written as repeated
-        /// sapLogs elements with no wrapper element.
-        /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId,
                             XmlManagedMsg.AttributeEnum attributeName)
         {
@@ -209,7 +205,6 @@ public class SapLogBrowseResp : CSMessageBase {
                                 case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                     attributeValue = new XmlManagedMsg.IMWSDataMember();
                                     break;
-                                case XmlManagedMsg.AttributeEnum.xmlArray:
                                 default:
                                     attributeValue = null;
                                     break;

@@ -375,11 +375,10 @@ public class SapOracleIDAJob : CSMessageBase {
                                     };
                                 case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
-                                // The serializable, xmlArray and generatedList requests are listed
+                                // The serializable and generatedList requests are listed
                                 // only to show they are expected; like the default, they return
                                 // null.
                                 case XmlManagedMsg.AttributeEnum.serializable:
-                                case XmlManagedMsg.AttributeEnum.xmlArray:
                                 case XmlManagedMsg.AttributeEnum.generatedList:
                                 default:
                                     return null;
@@ -415,7 +414,6 @@ public class SapOracleIDAJob : CSMessageBase {
                                 case XmlManagedMsg.AttributeEnum.imwsDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
                                 case XmlManagedMsg.AttributeEnum.serializable:
-                                case XmlManagedMsg.AttributeEnum.xmlArray:
                                 case XmlManagedMsg.AttributeEnum.generatedList:
                                 default:
                                     return null;

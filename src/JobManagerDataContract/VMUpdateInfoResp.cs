@@ -215,7 +215,7 @@ namespace JobManagerDataContract
                         {
                             case AttributeEnum.xmlelement:
                                 return new System.Xml.Serialization.XmlElementAttribute("vmUpdateInfoList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case AttributeEnum.element:
+                            case AttributeEnum.list:
                                 return new ListAttribute("JobManagerMsg.VMUpdateInfo");
                             case AttributeEnum.datamember:
                                 return new IMWSDataMember();

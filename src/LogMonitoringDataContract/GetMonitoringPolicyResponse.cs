@@ -163,7 +163,7 @@ namespace LogMonitoringDataContract
 									// Each policy is written as its own monitoringPolicies element
 									// with no wrapper element.
 									return new System.Xml.Serialization.XmlElementAttribute("monitoringPolicies") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case AttributeEnum.xmlArray:
+								case AttributeEnum.List:
 									return new XmlManagedMsg.ListAttribute(
 										"LogMonitoringMsg.MonitoringPolicy");
 								case AttributeEnum.imwsDataMember:

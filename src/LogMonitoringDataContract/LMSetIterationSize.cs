@@ -358,7 +358,7 @@ namespace LogMonitoringDataContract
             // serialisation paths use one element name.
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("LogMonitoring_LMSetIterationSize"){Namespace="", IsNullable=false};
                 case XmlManagedMsg.AttributeEnum.IS_SERIALIZABLE:
                     return new System.SerializableAttribute();

@@ -209,7 +209,7 @@ namespace LogMonitoringDataContract
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("LogMonitoring_UpdateLastAlertRulesProcessedTime"){Namespace="", IsNullable=false};
                 case XmlManagedMsg.AttributeEnum.IS_SERIALIZABLE:
                     return new System.SerializableAttribute();

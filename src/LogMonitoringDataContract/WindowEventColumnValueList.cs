@@ -132,7 +132,7 @@ namespace LogMonitoringDataContract
 									// Each entry is written as its own columnIdValue element with
 									// no wrapper element, in unqualified form.
 									return new System.Xml.Serialization.XmlElementAttribute("columnIdValue") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-								case AttributeEnum.xmlArray:
+								case AttributeEnum.List:
 									return new XmlManagedMsg.ListAttribute(
 										"CvEntitiesMsg.ColumnEntity");
 								case AttributeEnum.imwsDataMember:

@@ -4,6 +4,7 @@ namespace ReportPlusDataContract
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
+	using CVMSGTYPE = XmlManagedMsg.PrimitiveType;
 	using System.Runtime.Serialization;
 
 	/// <summary>

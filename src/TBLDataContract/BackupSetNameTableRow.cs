@@ -611,7 +611,7 @@ namespace TBLDataContract {
                             IsNullable = false,
                         };
                 }
-                case AttributeEnum.Class: {
+                case AttributeEnum.DataContract: {
                     return new XmlManagedMsg.IMWSDataContract();
                 }
             }

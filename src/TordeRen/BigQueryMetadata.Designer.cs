@@ -829,7 +829,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -842,7 +842,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -853,7 +853,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -866,7 +866,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -877,7 +877,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -890,7 +890,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -903,7 +903,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -916,7 +916,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -927,7 +927,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -940,7 +940,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -953,7 +953,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -964,7 +964,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -977,7 +977,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -988,7 +988,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();

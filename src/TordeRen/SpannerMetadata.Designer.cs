@@ -199,7 +199,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();
@@ -212,7 +212,7 @@ namespace TordeRen
 					{
 						switch (attributeName)
 						{
-							case XmlManagedMsg.AttributeEnum.IMWSType:
+							case XmlManagedMsg.AttributeEnum.XmlAttribute:
 								return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								return new XmlManagedMsg.IMWSDataMember();

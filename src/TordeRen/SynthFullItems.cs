@@ -141,7 +141,7 @@ namespace TordeRen
 			{
 				case 0:
 				{
-					if (fieldId==13920420) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.Field: return new XmlElementAttribute("stubPointers") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified }; case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("IdxMetadataMsg.SynthFullStubPointers");  case XmlManagedMsg.AttributeEnum.Message: return new XmlManagedMsg.IMWSDataMember(); } }
+					if (fieldId==13920420) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlElement: return new XmlElementAttribute("stubPointers") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified }; case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute("IdxMetadataMsg.SynthFullStubPointers");  case XmlManagedMsg.AttributeEnum.Message: return new XmlManagedMsg.IMWSDataMember(); } }
 					break;
 				}
 				case 9:

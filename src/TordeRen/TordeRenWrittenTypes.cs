@@ -22,4 +22,19 @@ namespace TordeRen
     public class ThreatAnalysisMalwareMetadata
     {
     }
+
+    /// <summary>
+    /// The bucket of a field id: CloudAppsV2 and CloudAppsV2Detail switch on (FieldId)(fieldId % 10),
+    /// so FIDn is the remainder n. Only the buckets they name are here.
+    /// </summary>
+    public enum FieldId
+    {
+        FID0 = 0,
+        FID2 = 2,
+        FID3 = 3,
+        FID5 = 5,
+        FID6 = 6,
+        FID8 = 8,
+        FID9 = 9,
+    }
 }

@@ -229,7 +229,7 @@ namespace TordeRen
         }
         
         /// <summary>
-        /// Every field of this record is an XML attribute, so eDataMember maps to
+        /// Every field of this record is an XML attribute, so XmlAttribute maps to
         /// XmlAttributeAttribute. Any other attribute kind, or an unknown id, falls through to the
         /// null at the end.
         /// </summary>
@@ -238,7 +238,7 @@ namespace TordeRen
                 case 1:
                     if ((2872941 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -248,7 +248,7 @@ namespace TordeRen
                 case 2:
                     if ((4001282 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -258,7 +258,7 @@ namespace TordeRen
                 case 9:
                     if ((9252089 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -639,7 +639,7 @@ namespace TordeRen
                 case 5:
                     if ((16006485 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -649,7 +649,7 @@ namespace TordeRen
                 case 6:
                     if ((927536 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -659,7 +659,7 @@ namespace TordeRen
                 case 7:
                     if ((16259817 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -668,7 +668,7 @@ namespace TordeRen
                     else {
                         if ((2885417 == fieldId)) {
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.eDataMember:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                     return new XmlManagedMsg.IMWSDataMember();
@@ -679,7 +679,7 @@ namespace TordeRen
                 case 8:
                     if ((4630438 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -689,7 +689,7 @@ namespace TordeRen
                 case 9:
                     if ((9252089 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -866,7 +866,7 @@ namespace TordeRen
                 case 1:
                     if ((2872941 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -876,7 +876,7 @@ namespace TordeRen
                 case 6:
                     if ((8215546 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -907,7 +907,7 @@ namespace TordeRen
     /// <summary>
     /// Contact record. Unlike the other records it holds element-valued members: two string lists
     /// and a nested MbxInfo. So its attribute lookups answer eXmlElem and eList rather than
-    /// eDataMember for those fields.
+    /// XmlAttribute for those fields.
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GmailV2ContactMetadata", Namespace="", IsNullable=false)]
@@ -1245,7 +1245,7 @@ namespace TordeRen
                 case 7:
                     if ((8299867 == fieldId)) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.eDataMember:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.eIMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -184,7 +184,6 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
         if ((int)(7353273) == fieldId)
         switch (attributeName)
         {
-            case AttributeEnum.XMLARRAYITEM: return null;
             case AttributeEnum.XMLARRAY: return null;
             case AttributeEnum.XMLTEXT: return null;
             case AttributeEnum.XMLIGNORE: return null;
@@ -201,7 +200,6 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
         if ((int)(11204394) == fieldId)
         switch (attributeName)
         {
-            case AttributeEnum.XMLARRAYITEM: return null;
             case AttributeEnum.XMLARRAY: return null;
             case AttributeEnum.XMLTEXT: return null;
             case AttributeEnum.XMLIGNORE: return null;

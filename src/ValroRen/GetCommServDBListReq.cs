@@ -179,7 +179,6 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
         if ((int)(10344362) == fieldId)
         switch (attributeName)
         {
-            case AttributeEnum.XMLARRAYITEM: return null;
             case AttributeEnum.XMLARRAY: return null;
             case AttributeEnum.XMLTEXT: return null;
             case AttributeEnum.XMLIGNORE: return null;
@@ -196,7 +195,6 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
         if ((int)(15935315) == fieldId)
         switch (attributeName)
         {
-            case AttributeEnum.XMLARRAYITEM: return null;
             case AttributeEnum.XMLARRAY: return null;
             case AttributeEnum.XMLTEXT: return null;
             case AttributeEnum.XMLIGNORE: return null;

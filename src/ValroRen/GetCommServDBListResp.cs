@@ -131,8 +131,6 @@ public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum at
         if ((int)(5289644) == fieldId)
         switch (attributeName)
         {
-            case AttributeEnum.XMLARRAYITEM: return null;
-            case AttributeEnum.XMLARRAY: return null;
             case AttributeEnum.XMLTEXT: return null;
             case AttributeEnum.XMLIGNORE: return null;
             case AttributeEnum.XMLELEMENT: return new System.Xml.Serialization.XmlElementAttribute("csDBList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified

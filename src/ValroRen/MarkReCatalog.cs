@@ -182,8 +182,6 @@ namespace ValroRen {
                         {
                             case global::XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new global::System.Xml.Serialization.XmlElementAttribute("mediaList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case global::XmlManagedMsg.AttributeEnum.XmlArray:
-                                return null;
                             case global::XmlManagedMsg.AttributeEnum.List:
                                 // The type name given here is "CvEntitiesMsg.MediaEntity", while
                                 // the property's own ListAttribute uses

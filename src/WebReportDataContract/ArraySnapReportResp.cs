@@ -1017,7 +1017,7 @@ namespace WebReportDataContract {
             };
         }
         /// <summary>
-        /// Element fields answer DataContractMember with an unqualified XmlElementAttribute.
+        /// Element fields answer XmlElement with an unqualified XmlElementAttribute.
         /// Attribute fields answer XmlAttribute instead. Any other attribute kind gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -1025,7 +1025,7 @@ namespace WebReportDataContract {
             case 0: 
                 if (fieldId == 15277960) { // snapList
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_a = new XmlElementAttribute();
                         // Unqualified form writes the child element without a namespace prefix.
                         // This matches Form=Unqualified on the property.
@@ -1038,7 +1038,7 @@ namespace WebReportDataContract {
                 }
                 if (fieldId == 14230960) { // reportNodeType
                     switch (attributeName) {
-                    // Fields written as XML attributes have no DataContractMember answer, so
+                    // Fields written as XML attributes have no XmlElement answer, so
                     // asking for it returns null.
                     case XmlManagedMsg.AttributeEnum.XmlAttribute :
                         return new XmlAttributeAttribute();
@@ -1058,7 +1058,7 @@ namespace WebReportDataContract {
                 }
                 if (fieldId == 4162370) { // config
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_d = new XmlElementAttribute();
                         ret_18_d.Form = Unqualified;
                         return ret_18_d;
@@ -1071,7 +1071,7 @@ namespace WebReportDataContract {
             case 1: 
                 if (fieldId == 13061701) { // appSummary
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_b = new XmlElementAttribute();
                         ret_18_b.Form = Unqualified;
                         return ret_18_b;
@@ -1091,7 +1091,7 @@ namespace WebReportDataContract {
                 }
                 if (fieldId == 6823251) { // arrayVolumeSummary
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_b = new XmlElementAttribute();
                         ret_18_b.Form = Unqualified;
                         return ret_18_b;
@@ -1115,7 +1115,7 @@ namespace WebReportDataContract {
             case 4: 
                 if (fieldId == 13083104) { // reportPaging
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_a = new XmlElementAttribute();
                         ret_18_a.Form = Unqualified;
                         return ret_18_a;
@@ -1146,7 +1146,7 @@ namespace WebReportDataContract {
             case 5: 
                 if (fieldId == 1090555) { // filters
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         // The element name is given explicitly as filters, matching the
                         // XmlElementAttribute on the property, so each list entry is written as
                         // its own filters element.
@@ -1175,7 +1175,7 @@ namespace WebReportDataContract {
                 }
                 if (fieldId == 12003085) { // arraySummary
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_b = new XmlElementAttribute();
                         ret_18_b.Form = Unqualified;
                         return ret_18_b;
@@ -1197,7 +1197,7 @@ namespace WebReportDataContract {
                 }
                 if (fieldId == 400606) { // hostSummary
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_b = new XmlElementAttribute();
                         ret_18_b.Form = Unqualified;
                         return ret_18_b;
@@ -1210,7 +1210,7 @@ namespace WebReportDataContract {
             case 7: 
                 if (fieldId == 2568817) { // copySummary
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_b = new XmlElementAttribute();
                         ret_18_b.Form = Unqualified;
                         return ret_18_b;
@@ -1223,7 +1223,7 @@ namespace WebReportDataContract {
             case 8: 
                 if (fieldId == 5815828) { // policySummary
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_b = new XmlElementAttribute();
                         ret_18_b.Form = Unqualified;
                         return ret_18_b;
@@ -1243,7 +1243,7 @@ namespace WebReportDataContract {
                 }
                 if (fieldId == 112798) { // req
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_a = new XmlElementAttribute();
                         ret_18_a.Form = Unqualified;
                         return ret_18_a;
@@ -1256,7 +1256,7 @@ namespace WebReportDataContract {
             case 9: 
                 if (fieldId == 5442999) { // copyVolumeSummary
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_b = new XmlElementAttribute();
                         ret_18_b.Form = Unqualified;
                         return ret_18_b;
@@ -1267,7 +1267,7 @@ namespace WebReportDataContract {
                 }
                 if (fieldId == 4974869) { // localeId
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataContractMember :
+                    case XmlManagedMsg.AttributeEnum.XmlElement :
                         XmlElementAttribute ret_18_a = new XmlElementAttribute();
                         ret_18_a.Form = Unqualified;
                         return ret_18_a;

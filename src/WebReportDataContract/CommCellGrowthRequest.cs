@@ -2744,7 +2744,7 @@ public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.At
                 // same name the property declares.
                 if (attributeName == XmlManagedMsg.AttributeEnum.XML_ELEMENT)
                 {
-                    return new System.Xml.Serialization.XmlElementAttribute(ElementName="filters"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified}  ;
+                    return new System.Xml.Serialization.XmlElementAttribute("filters"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified}  ;
                 }
                 // filters is the only field that answers LIST_BINDABLE. The ListAttribute argument
                 // is the type name the list binder receives for its items.

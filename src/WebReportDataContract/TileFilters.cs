@@ -212,7 +212,7 @@ namespace WebReportDataContract {
                                     case 13488114:
                             // The enum member serves only as a typed placeholder. Its value
                             // carries no meaning.
-                            return TileSeverity.Success;
+                            return TileSeverity.Good;
                 default:
                     return null;
                 }

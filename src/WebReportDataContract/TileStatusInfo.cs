@@ -377,7 +377,7 @@ namespace WebReportDataContract
                                     // id-based serialization will disagree.
                                     return new System.Xml.Serialization.XmlElementAttribute("thresholds"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified  };
                                 }
-                                case XmlManagedMsg.AttributeEnum.XmlArray: 
+                                case XmlManagedMsg.AttributeEnum.List: 
                                 { 
                                     return new XmlManagedMsg.ListAttribute("String");
                                 }

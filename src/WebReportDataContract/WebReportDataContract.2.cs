@@ -559,7 +559,7 @@ public class ReportSubscription : CSMessageBase
                     if (fieldId == 1225691) { // outputType
                         // An enum can only be unboxed from its own enum type or its underlying
                         // integer type. A boxed value of any other type throws here.
-                        this.outputType = (XmlManagedMsg.ExportOutputFormat) fieldValue;
+                        this.outputType = (ExportOutputFormat) fieldValue;
                     }
                     break;
                 case 2:

@@ -5,6 +5,10 @@ namespace XmlManagedMsg
     /// <summary>Marks a message class.</summary>
     public class IMWSDataContract : Attribute
     {
+        /// <summary>Some classes pass a contract name; no caller reads it back.</summary>
+        public IMWSDataContract(string name = null)
+        {
+        }
     }
 
     /// <summary>Marks a message field.</summary>

@@ -52,6 +52,7 @@ namespace EltaDex.Tests
         [InlineData(typeof(AmazonCredentialInfo))]
         [InlineData(typeof(EntityFlags))]
         [InlineData(typeof(DaysOfWeek))]
+        [InlineData(typeof(WebReportDataContract.EDiscoveryDeleteItemResp))]
         public void ClassAttributesAreTheClassOwn(Type type)
         {
             var msg = (CSMessageBase)Activator.CreateInstance(type);
