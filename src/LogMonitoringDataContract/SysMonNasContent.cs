@@ -338,7 +338,7 @@ namespace LogMonitoringDataContract
         }
         /// <summary>
         /// Gives the layer a fresh element to fill when it reads one list item. Enum lists get
-        /// their version0 member, and client lists get a new ClientEntity. The string lists fall
+        /// their first member, and client lists get a new ClientEntity. The string lists fall
         /// through to null.
         /// </summary>
         public override object getElementInstance(int fieldId)
@@ -351,7 +351,7 @@ namespace LogMonitoringDataContract
                         case 4184044:
                             // A boxed enum value works as a template, and the real value is put in
                             // its place later when the item is read.
-                            return SysMonOperations.version0;
+                            return SysMonOperations.LM_SM_CLOSE;
                         case 2617544:
                             return new CvEntitiesDataContract.ClientEntity();
                         default:
@@ -362,7 +362,7 @@ namespace LogMonitoringDataContract
                     switch (fieldId)
                     {
                         case 4670683:
-                            return SysMonProtocols.version0;
+                            return SysMonProtocols.LM_SM_NFS;
                         default:
                             break;
                     }

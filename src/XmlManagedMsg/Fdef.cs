@@ -19,7 +19,7 @@ namespace XmlManagedMsg
             bool? is_array = null, bool? is_enum = null,
             bool? list = null, bool? xEnum = null, bool? isExcluded = null,
             bool? isMessage = null, bool? isKey = null,
-            long? termTag = null, bool? isArr = null, bool? isEncoded = null)
+            long? termTag = null, bool? isArr = null, bool? isEncoded = null, bool? isNonZero = null)
         {
             this.name = fieldName ?? Name ?? name;
             this.type = fieldType ?? primitiveType ?? Type ?? type;
@@ -31,6 +31,12 @@ namespace XmlManagedMsg
         /// <summary>The same, for callers that write the id as a ulong literal.</summary>
         public Fdef(string name, PrimitiveType type, ulong id, bool isList, bool isEnum)
             : this(name, type, unchecked((long)id), isList, isEnum)
+        {
+        }
+
+        /// <summary>The same, for callers that write the type as its number.</summary>
+        public Fdef(string name, int type, long id, bool isList, bool isEnum)
+            : this(name, (PrimitiveType)type, id, isList, isEnum)
         {
         }
 
