@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using XmlManagedMsg.Attributes;
 using System.Xml.Serialization;
 namespace ApiDataContract {
 /// <summary>

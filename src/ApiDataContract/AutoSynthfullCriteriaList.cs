@@ -3,10 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using CustomExtensions;
 using static System.ComponentModel.TypeDescriptor;
 using Xml = System.Xml;
-using CVEntity;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 

@@ -61,7 +61,7 @@ namespace ApiDataContract
         /// An enum always holds a value, even before it is assigned. Read its Specified flag to
         /// know whether one was chosen.
         /// </summary>
-        private VMExtensionRestorePolicy extensionRestorePolicyField;
+        private PrireVio.VMExtensionRestorePolicy extensionRestorePolicyField;
 
         public bool extensionRestorePolicyFieldSpecified;
 
@@ -394,7 +394,7 @@ namespace ApiDataContract
         /// an enum.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [System.Runtime.Serialization.DataMember()]    public VMExtensionRestorePolicy extensionRestorePolicy
+        [System.Runtime.Serialization.DataMember()]    public PrireVio.VMExtensionRestorePolicy extensionRestorePolicy
         {
             get
             {
@@ -1032,7 +1032,7 @@ namespace ApiDataContract
                 case 15790945:
                     // Unboxing requires the boxed value to be exactly VMExtensionRestorePolicy, or
                     // a boxed value of the enum's underlying type.
-                    extensionRestorePolicy = (VMExtensionRestorePolicy)fieldValue;
+                    extensionRestorePolicy = (PrireVio.VMExtensionRestorePolicy)fieldValue;
                     break;
                 case 8844435:
                     guestPassword = (string)fieldValue;

@@ -17,7 +17,7 @@ namespace ApiDataContract
 [Serializable]
 [XmlRootAttribute("Api_AzureStackDestinationInfo", Namespace = "", IsNullable = false)]
 [DataContract]
-public class AzureStackDestinationInfo : ApiDataContract.CSMessageBase
+public class AzureStackDestinationInfo : AppDataContract.CSMessageBase
 {
 	    private string securityGroupIdField;
 

@@ -16,7 +16,7 @@ namespace ApiDataContract
 [Serializable]
 [XmlRootAttribute("Api_AzureStackDestinationInfoNic", Namespace = "", IsNullable = false)]
 [DataContract]
-public class AzureStackDestinationInfoNic : ApiDataContract.CSMessageBase
+public class AzureStackDestinationInfoNic : AppDataContract.CSMessageBase
 {
 	    private string subnetIdField;
 

@@ -41,7 +41,7 @@ public class BackupTime : CSMessageBase
 		get {return endTimeFieldSpecified;}
 		set {;}
 	}
-    [@XmlAttribute()]
+    [XmlAttribute()]
     [@DataMemberAttribute()]
     public string startTime
     {
@@ -58,7 +58,7 @@ public class BackupTime : CSMessageBase
         }
     }
 	
-    [@XmlAttribute()]
+    [XmlAttribute()]
     [@DataMemberAttribute()]
     public string endTime
     {

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
-using AppTypesDataContract;
 using XmlManagedMsg;
 
 

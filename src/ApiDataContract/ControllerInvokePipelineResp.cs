@@ -5,7 +5,6 @@ using System.Xml;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
 using AppDataContract;
-using CV.LMLogging;
 using XmlManagedMsg;
 
 namespace ApiDataContract

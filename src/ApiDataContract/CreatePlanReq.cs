@@ -1,6 +1,5 @@
 namespace ApiDataContract
 {
-    using CSMessages;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
@@ -14,7 +13,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_CreatePlanReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreatePlanReq : CSMessages.CSMessageBase {
+    public class CreatePlanReq : AppDataContract.CSMessageBase {
         /// <summary>
         /// Holds the plan. Assigning through the plan property also marks it as specified.
         /// </summary>

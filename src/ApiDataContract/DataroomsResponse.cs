@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CSMessage;
 using AppDataContract;
 
 

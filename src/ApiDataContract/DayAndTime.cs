@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CvDotNetLogging;
 using XmlManagedMsg;
 using ApiDataContract;
-using AppSharedDataContract;
 
 
 namespace ApiDataContract {
@@ -22,7 +20,7 @@ namespace ApiDataContract {
 public class DayAndTime : CSMessageBase {
 	
 	// fields
-	private System.Collections.Generic.List<AppDataContract.WeekOfTheMonth> weekOfTheMonthField;
+	private System.Collections.Generic.List<PrireVio.WeekOfTheMonth> weekOfTheMonthField;
 	
     /// <summary>
     /// The Specified flags follow the same rule as in OperationWindow: false until the property
@@ -52,7 +50,7 @@ public class DayAndTime : CSMessageBase {
       [System.Xml.Serialization.XmlElementAttribute("weekOfTheMonth", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
       [XmlManagedMsg.ListAttribute("AppDataContract.WeekOfTheMonth")]
       [DataMember]
-    public System.Collections.Generic.List<AppDataContract.WeekOfTheMonth> weekOfTheMonth {
+    public System.Collections.Generic.List<PrireVio.WeekOfTheMonth> weekOfTheMonth {
         get { return weekOfTheMonthField; }
         // Assigning null marks the list as specified. getFieldValue still reports a null list as
         // not set.
@@ -139,7 +137,7 @@ public class DayAndTime : CSMessageBase {
                 if(fieldId == 10147482) {
                     // A null list yields a fresh empty list and false, so the caller never sees
                     // null. The stored field stays null.
-                    if (this.weekOfTheMonth == null) { fieldValue = new System.Collections.Generic.List<AppDataContract.WeekOfTheMonth>(); return false; };
+                    if (this.weekOfTheMonth == null) { fieldValue = new System.Collections.Generic.List<PrireVio.WeekOfTheMonth>(); return false; };
                     fieldValue = this.weekOfTheMonth;
                     return this.weekOfTheMonthFieldSpecified;
                 }
@@ -179,7 +177,7 @@ public class DayAndTime : CSMessageBase {
 
             case 2 :
                 if(fieldId == 10147482) {
-                    this.weekOfTheMonth = (System.Collections.Generic.List<AppDataContract.WeekOfTheMonth>)fieldValue;
+                    this.weekOfTheMonth = (System.Collections.Generic.List<PrireVio.WeekOfTheMonth>)fieldValue;
                     return;
                 }
                 break;
@@ -220,7 +218,7 @@ public class DayAndTime : CSMessageBase {
             case 2 :
                 if(fieldId == 10147482) {
                     // These are enum values, so a member is returned in place of a new instance.
-                    return AppDataContract.WeekOfTheMonth.FIRST;
+                    return PrireVio.WeekOfTheMonth.FIRST;
                 }
                 break;
             case 9 :

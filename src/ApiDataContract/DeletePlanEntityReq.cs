@@ -1,6 +1,5 @@
 namespace ApiDataContract
 {
-    using CSMessages;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
@@ -14,7 +13,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_DeletePlanEntityReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DeletePlanEntityReq : CSMessages.CSMessageBase {
+    public class DeletePlanEntityReq : AppDataContract.CSMessageBase {
         private CvEntitiesDataContract.PlanEntity planField;
 
         /// <summary>

@@ -1,6 +1,5 @@
 namespace ApiDataContract
 {
-    using CSMessages;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
@@ -14,7 +13,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_DeletePlanReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DeletePlanReq : CSMessages.CSMessageBase {
+    public class DeletePlanReq : AppDataContract.CSMessageBase {
         /// <summary>
         /// This uses CvEntitiesDataContract.PlanEntity, unlike the create messages. Casts and
         /// default instances below must use the same type.

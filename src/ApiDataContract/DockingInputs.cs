@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml;
-using CvDotNetXMLBase;
-using CVDotnetDataContractBase;
 
 namespace ApiDataContract
 {

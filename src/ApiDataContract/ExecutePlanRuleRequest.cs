@@ -1,6 +1,5 @@
 namespace ApiDataContract
 {
-    using CSMessages;
     using System;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
@@ -14,7 +13,7 @@ namespace ApiDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("Api_ExecutePlanRuleRequest", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ExecutePlanRuleRequest : CSMessages.CSMessageBase {
+    public class ExecutePlanRuleRequest : AppDataContract.CSMessageBase {
         /// <summary>
         /// Null until assigned. Assigning through the property sets the specified flag.
         /// </summary>

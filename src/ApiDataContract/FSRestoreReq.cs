@@ -6,10 +6,7 @@ namespace ApiDataContract {
     using System.Collections.Generic;
     using XmlManagedMsg;
     using CommonDataContract;
-    using CommonUtils;
     using CvEntitiesDataContract;
-    using RMDataContract;
-    using StatusResourceDataContract;
     
     
 

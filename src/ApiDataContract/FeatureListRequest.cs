@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using CvMWDataContract;
 namespace ApiDataContract {
     /// <summary>
     /// Request carrying a list of name-value feature pairs as repeated "featuresList" elements.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using CvMWDataContract;
 namespace ApiDataContract {
     /// <summary>
     /// Reply with the same shape and field id as FeatureListRequest. Only the class id and root

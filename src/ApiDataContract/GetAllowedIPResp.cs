@@ -1,11 +1,8 @@
 using System;
-using CveILBase;
-using Metasys;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Metasys.Attribute;
 using System.Runtime.Serialization;
 
 namespace ApiDataContract {

@@ -5,13 +5,10 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
-using XmlSerialization;
 
 //this is metadata about the message, i.e. what does it consist of...
-using field = XmlManagedMsg.Field;
 using cdef = XmlManagedMsg.Cdef;
 using fdef = XmlManagedMsg.Fdef;
-using fi   = XmlManagedMsg.FieldInstance;
 using PT   = XmlManagedMsg.PrimitiveType;
 using XMA  = XmlManagedMsg.AttributeEnum;
 using DM   = XmlManagedMsg.IMWSDataMember;

@@ -6,13 +6,10 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using XmlSerialization;
 
 //this is metadata about the message, i.e. what does it consist of...
-using field = XmlManagedMsg.Field;
 using cdef = XmlManagedMsg.Cdef;
 using fdef = XmlManagedMsg.Fdef;
-using fi   = XmlManagedMsg.FieldInstance;
 using PT   = XmlManagedMsg.PrimitiveType;
 using XMA  = XmlManagedMsg.AttributeEnum;
 using DM   = XmlManagedMsg.IMWSDataMember;

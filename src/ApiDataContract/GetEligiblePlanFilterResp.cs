@@ -380,11 +380,11 @@ namespace ApiDataContract
         }
         public bool arrayIdFieldSpecified;
 
-        private List<WorkloadGroup> workloadGroupsField;
+        private List<PrireVio.WorkloadGroup> workloadGroupsField;
         [XmlElement("workloadGroups", Form=XmlSchemaForm.Unqualified)]
         [ListAttribute("AppDataContract.WorkloadGroup")]
         [DataMember()]
-        public List<WorkloadGroup> workloadGroups
+        public List<PrireVio.WorkloadGroup> workloadGroups
         {
             get
             {
@@ -467,7 +467,7 @@ namespace ApiDataContract
                         case 2534443:
                             if ((this.workloadGroups == null))
                             {
-                                fieldValue = new List<WorkloadGroup>();
+                                fieldValue = new List<PrireVio.WorkloadGroup>();
                                 return false;
                             }
                             fieldValue = this.workloadGroups;
@@ -580,7 +580,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 2534443:
-                            this.workloadGroups = ((List<WorkloadGroup>)(fieldValue));
+                            this.workloadGroups = ((List<PrireVio.WorkloadGroup>)(fieldValue));
                             return;
                     }
                     break;
@@ -650,7 +650,7 @@ namespace ApiDataContract
                     switch (fieldId)
                     {
                         case 2534443:
-                            return default(WorkloadGroup);
+                            return default(PrireVio.WorkloadGroup);
                     }
                     break;
                 case 6:

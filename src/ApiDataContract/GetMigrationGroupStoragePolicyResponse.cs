@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using CVEntitiesDataContractStandard;
-using CVRuntimeExceptionDataContractStandard;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using CvMWDataContract;
 namespace ApiDataContract {
     /// <summary>
     /// Request for a client's document-database connection details. Every field is an XML attribute

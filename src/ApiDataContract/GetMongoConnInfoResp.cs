@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using CvMWDataContract;
 namespace ApiDataContract {
     /// <summary>
     /// Reply carrying either connection info or an error. Both are child elements, each with its

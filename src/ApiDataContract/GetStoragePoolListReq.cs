@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Xml;
-using static XmlManagedMsg.XmlEx;
 
 using System.Xml.Schema;
 using AppDataContract;
@@ -30,7 +29,7 @@ namespace ApiDataContract
         public bool vendorTypeFieldSpecified;
         private List<MediaAgentEntity> mediaAgentsField;
         public bool mediaAgentsFieldSpecified;
-        private WorkloadLocation workloadLocationField;
+        private PrireVio.WorkloadLocation workloadLocationField;
         public bool workloadLocationFieldSpecified;
         private DeploymentMode deploymentModeField;
         public bool deploymentModeFieldSpecified;
@@ -112,7 +111,7 @@ namespace ApiDataContract
 
         [XmlAttributeAttribute]
         [DataMember]
-        public WorkloadLocation workloadLocation
+        public PrireVio.WorkloadLocation workloadLocation
         {
             get { return workloadLocationField; }
             set
@@ -535,7 +534,7 @@ namespace ApiDataContract
                     switch(fieldId)
                     {
                         case 5060684: // workloadLocation
-                            this.workloadLocation = (WorkloadLocation)fieldValue;
+                            this.workloadLocation = (PrireVio.WorkloadLocation)fieldValue;
                             return;
                         case 11173384: // deploymentMode
                             this.deploymentMode = (DeploymentMode)fieldValue;

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Xml;
-using static XmlManagedMsg.XmlEx;
 
 using System.Xml.Schema;
 

@@ -17,7 +17,7 @@ namespace ApiDataContract {
     [DataContractAttribute()]
     public class GetStorageTypesReq : CSMessageBase {
         
-        private WorkloadLocation workloadLocationField;
+        private PrireVio.WorkloadLocation workloadLocationField;
         
         /// <summary>
         /// Needed because workloadLocation can never be null. Without this flag, a value left at
@@ -46,7 +46,7 @@ namespace ApiDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember]
-        public WorkloadLocation workloadLocation {
+        public PrireVio.WorkloadLocation workloadLocation {
             get {
                 return this.workloadLocationField;
             }
@@ -184,7 +184,7 @@ namespace ApiDataContract {
 					if (fieldId == 5060684) {
 						// Bucket 4 holds two ids. An id with last digit 4 that matches neither one
 						// leaves both fields unchanged.
-						this.workloadLocation = (WorkloadLocation) fieldValue;
+						this.workloadLocation = (PrireVio.WorkloadLocation) fieldValue;
 					} else if (fieldId == 11173384) {
 						this.deploymentMode = (DeploymentMode) fieldValue;
 					}

@@ -1,5 +1,4 @@
 using AppDataContract;
-using GALLANIX;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -12,7 +12,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_GetUserMappings", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class GetUserMappings : ApiDataContract.CSMessageBase {
+public class GetUserMappings : AppDataContract.CSMessageBase {
     
     /// <summary>
     /// Every data field is paired with a public Specified flag. The flag records whether a value

@@ -10,7 +10,6 @@
 namespace ApiDataContract
 {
     using System.Runtime.Serialization;
-    using XmlMessage;
     using XmlManagedMsg;
     using System.Collections.Generic;
     using System;

@@ -16,7 +16,6 @@ using Api_InstanceStatus = System.String;
 using Api_Message = System.String;
 
 using XmlManagedMsg;
-using IMWSDataContract;
 
 namespace ApiDataContract
 {

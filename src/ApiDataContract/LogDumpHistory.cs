@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using XmlManagedMsg;
-using CvBasicDataContract;
 using ApiDataContract;
 
 using System.Xml.Serialization;
@@ -16,7 +15,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_LogDumpHistory", Namespace="", IsNullable=false )]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class LogDumpHistory : ApiDataContract.CSMessageBase {
+public class LogDumpHistory : AppDataContract.CSMessageBase {
     
     private System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity> entitiesField;
 

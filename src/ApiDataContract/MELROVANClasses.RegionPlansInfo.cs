@@ -7,7 +7,6 @@ using _System_Collections_Generic = global::System.Collections.Generic;
 using _System_Xml = global::System.Xml;
 using _System_Xml_Serialization = global::System.Xml.Serialization;
 using _System_Xml_Schema = global::System.Xml.Schema;
-using XmlTypeStore = global::XmlDotNetMap.XmlTypeStore;
 using PrimitiveType = global::XmlManagedMsg.PrimitiveType;
 
 

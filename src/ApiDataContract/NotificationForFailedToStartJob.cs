@@ -6,7 +6,7 @@ using System.Runtime.Serialization;
 
 namespace ApiDataContract
     {
-    using CSMessageBase      = ApiDataContract.CSMessageBase;
+    using CSMessageBase      = AppDataContract.CSMessageBase;
 
     /// <summary>
     /// Notice that a job failed to start. It carries the job id as an XML attribute and the error

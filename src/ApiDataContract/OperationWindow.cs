@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CvDotNetLogging;
 using XmlManagedMsg;
 using ApiDataContract;
-using AppSharedDataContract;
-using CvEntitiesSharedDataContract;
 
 
 namespace ApiDataContract {

@@ -10,6 +10,7 @@ namespace ApiDataContract
 	[DataContract(Namespace = "ApiDataContract", Name = "OrganizationMultiCommcellType")]
 	public enum OrganizationMultiCommcellType
 	{
+		[EnumMember]NOT_MULTI = 0x0000,
 		[EnumMember]NOT_CONFIGURED = 0x0001,
 		[EnumMember]IDP_COMPANY = 0x0002,
 		[EnumMember]WORKLOAD_COMPANY = 0x0003,

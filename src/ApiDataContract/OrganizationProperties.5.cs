@@ -1,4 +1,3 @@
-using RalriLio;
 using AppDataContract;
 using CvEntitiesDataContract;
 using System.Collections.Generic;

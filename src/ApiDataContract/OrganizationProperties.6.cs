@@ -4,8 +4,6 @@ using System;
 using System.Xml.Serialization;
 
 using XmlManagedMsg;
-using XmlClasses;
-using CVEnumNamespace;
 
 public partial class OrganizationProperties : CSMessageBase
 {

@@ -1,8 +1,6 @@
 using System;
 using AppDataContract;
-using CVEnumerations;
 using CvEntitiesDataContract;
-using CVWebCommonDataContract;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;

@@ -14,7 +14,7 @@ namespace ApiDataContract {
 	[Serializable]
 	[XmlRoot("Api_PlanActivityControlReq", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class PlanActivityControlReq : ApiDataContract.CSMessageBase {
+	public class PlanActivityControlReq : AppDataContract.CSMessageBase {
 		
 		private EntityActivityControl planActivityControlField;
 		public bool planActivityControlFieldSpecified = false;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using XmlHelper;
 using XmlManagedMsg;
 using ValroRen;
 using AppDataContract;

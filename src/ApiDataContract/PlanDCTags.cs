@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVParsers;
-using XmlManagedBase;
 using XmlManagedMsg;
 
 namespace ApiDataContract

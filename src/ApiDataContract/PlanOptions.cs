@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVXmlMsg.V2;
 
 namespace ApiDataContract
 {

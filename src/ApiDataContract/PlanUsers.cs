@@ -4,7 +4,6 @@ namespace ApiDataContract {
     using System.Collections.Generic;
     using System.Xml;
     using System.Xml.Serialization;
-    using CVMessageExtensions;
     using XmlManagedMsg;
 
 

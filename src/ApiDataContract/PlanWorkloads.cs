@@ -27,7 +27,7 @@ namespace ApiDataContract
 
         public System.Boolean workloadsFieldSpecified;
 
-        private System.Collections.Generic.List<AppDataContract.WorkloadGroup> workloadGroupsField;
+        private System.Collections.Generic.List<PrireVio.WorkloadGroup> workloadGroupsField;
 
         public System.Boolean workloadGroupsFieldSpecified;
 
@@ -106,7 +106,7 @@ namespace ApiDataContract
         [ListAttribute("AppDataContract.WorkloadGroup")]
         [System.Xml.Serialization.XmlElementAttribute("workloadGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public System.Collections.Generic.List<AppDataContract.WorkloadGroup> workloadGroups
+        public System.Collections.Generic.List<PrireVio.WorkloadGroup> workloadGroups
         {
             get
             {
@@ -174,7 +174,7 @@ namespace ApiDataContract
         {
         if (this.workloadGroups == null)
         {
-        fieldValue = new System.Collections.Generic.List<AppDataContract.WorkloadGroup>();
+        fieldValue = new System.Collections.Generic.List<PrireVio.WorkloadGroup>();
         return false;
         } // endif
         fieldValue = this.workloadGroups;
@@ -217,7 +217,7 @@ namespace ApiDataContract
         case 3:
         if (fieldId == 2534443)
         {
-        this.workloadGroups = ((System.Collections.Generic.List<AppDataContract.WorkloadGroup>)(fieldValue));
+        this.workloadGroups = ((System.Collections.Generic.List<PrireVio.WorkloadGroup>)(fieldValue));
         }
         break;
         case 6:
@@ -248,7 +248,7 @@ namespace ApiDataContract
         case 3:
         if (fieldId == 2534443)
         {
-        return default(AppDataContract.WorkloadGroup);
+        return default(PrireVio.WorkloadGroup);
         }
         break;
         case 6:

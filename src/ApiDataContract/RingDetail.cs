@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using XmlManagedMsg;
-using CvBasicDataContract;
 using ApiDataContract;
 
 using System.Xml.Serialization;
@@ -14,7 +13,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_RingDetail", Namespace="", IsNullable=false )]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class RingDetail : ApiDataContract.CSMessageBase {
+public class RingDetail : AppDataContract.CSMessageBase {
     
     private string keyValueField;
 

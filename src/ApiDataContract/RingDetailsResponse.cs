@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using XmlManagedMsg;
-using CvBasicDataContract;
 using ApiDataContract;
 
 using System.Xml.Serialization;
@@ -15,7 +14,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_RingDetailsResponse", Namespace="", IsNullable=false )]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class RingDetailsResponse : ApiDataContract.CSMessageBase {
+public class RingDetailsResponse : AppDataContract.CSMessageBase {
     
     private System.Collections.Generic.List<ApiDataContract.RingDetail> configurationsField;
 

@@ -80,7 +80,7 @@ public class SQLDatabaseBackupReq : CSMessageBase
 		get {return backupTypeFieldSpecified;}
 		set {;}
 	}
-    [@XmlAttribute()]
+    [XmlAttribute()]
     [@DataMemberAttribute()]
     public bool useSqlCompression
     {
@@ -115,7 +115,7 @@ public class SQLDatabaseBackupReq : CSMessageBase
         }
     }
 	
-    [@XmlAttribute()]
+    [XmlAttribute()]
     [@DataMemberAttribute()]
     public int instanceId
     {
@@ -130,7 +130,7 @@ public class SQLDatabaseBackupReq : CSMessageBase
         }
     }
 	
-    [@XmlAttribute()]
+    [XmlAttribute()]
     [@DataMemberAttribute()]
     public bool copyOnly
     {
@@ -145,7 +145,7 @@ public class SQLDatabaseBackupReq : CSMessageBase
         }
     }
 	
-    [@XmlAttribute()]
+    [XmlAttribute()]
     [@DataMemberAttribute()]
     public bool notifyUserOnJobCompletion
     {
@@ -160,7 +160,7 @@ public class SQLDatabaseBackupReq : CSMessageBase
         }
     }
 	
-    [@XmlAttribute()]
+    [XmlAttribute()]
     [@DataMemberAttribute()]
     public bool allDBs
     {
@@ -175,7 +175,7 @@ public class SQLDatabaseBackupReq : CSMessageBase
         }
     }
 	
-    [@XmlAttribute()]
+    [XmlAttribute()]
     [@DataMemberAttribute()]
     public BackupLevel backupType
     {

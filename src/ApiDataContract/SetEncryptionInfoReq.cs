@@ -15,7 +15,7 @@ namespace ApiDataContract {
 	[Serializable]
 	[XmlRoot("Api_SetEncryptionInfoReq", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class SetEncryptionInfoReq : ApiDataContract.CSMessageBase {
+	public class SetEncryptionInfoReq : AppDataContract.CSMessageBase {
 		
 		private EncryptionInfo encryptionInfoField;
 		public bool encryptionInfoFieldSpecified = false;

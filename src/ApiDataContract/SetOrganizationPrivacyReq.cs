@@ -15,7 +15,7 @@ namespace ApiDataContract {
 	[Serializable]
 	[XmlRoot("Api_SetOrganizationPrivacyReq", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class SetOrganizationPrivacyReq : ApiDataContract.CSMessageBase {
+	public class SetOrganizationPrivacyReq : AppDataContract.CSMessageBase {
 		
 		private ProviderEntity organizationField;
 		public bool organizationFieldSpecified = false;

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_ShareNotificationData", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ShareNotificationData : ApiDataContract.CSMessageBase
+    public class ShareNotificationData : AppDataContract.CSMessageBase
     {
 
         private bool isSharedDirectoryField;

@@ -11,7 +11,7 @@ namespace ApiDataContract
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_ShareNotificationMsg", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ShareNotificationMsg : ApiDataContract.CSMessageBase
+    public class ShareNotificationMsg : AppDataContract.CSMessageBase
     {
 
         private string messageStrField;

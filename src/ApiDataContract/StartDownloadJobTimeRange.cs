@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using XmlManagedMsg;
-using CvBasicDataContract;
 using ApiDataContract;
 
 using System.Xml.Serialization;
@@ -15,7 +14,7 @@ namespace ApiDataContract
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("Api_StartDownloadJobTimeRange", Namespace="", IsNullable=false )]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class StartDownloadJobTimeRange : ApiDataContract.CSMessageBase {
+public class StartDownloadJobTimeRange : AppDataContract.CSMessageBase {
     
     private long fromTimeField;
 

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XmlDotNetBase;
 
 namespace ApiDataContract
 {

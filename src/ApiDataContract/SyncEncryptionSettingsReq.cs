@@ -14,7 +14,7 @@ namespace ApiDataContract {
 	[Serializable]
 	[XmlRoot("Api_SyncEncryptionSettingsReq", Namespace="", IsNullable=false)]
 	[DataContract]
-	public class SyncEncryptionSettingsReq : ApiDataContract.CSMessageBase {
+	public class SyncEncryptionSettingsReq : AppDataContract.CSMessageBase {
 		
 		private CvEntitiesDataContract.EntityType entityTypeField;
 		/// <summary>

@@ -1,9 +1,5 @@
 namespace ApiDataContract
 {
-    using EWA;
-    using EWA.Error;
-    using EWA.Logging;
-    using EWA.XmlDocument.Utils;
     using System;
     using System.Collections.Generic;
     using System.Xml;

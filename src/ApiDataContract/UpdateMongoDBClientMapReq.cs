@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using CvMWDataContract;
 namespace ApiDataContract {
     /// <summary>
     /// Request to update a client's usage map, given as a string attribute.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using CvEntitiesDataContract;
-using XmlBase;
 using XmlManagedMsg;
 
 

@@ -1,6 +1,3 @@
-using CVBaseXmlMessage;
-using CxManagedMessage;
-using CxSemanteme;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -19,7 +19,7 @@ namespace ApiDataContract
 			/// This is an enum. Before it is set it reads as the enum's default value, so use
 			/// resourceKindFieldSpecified to tell unset from default.
 			/// </summary>
-			private VMResourceKind resourceKindField;
+			private ValroRen.VMResourceKind resourceKindField;
 			
 			public bool resourceKindFieldSpecified = false;
 			
@@ -46,7 +46,7 @@ namespace ApiDataContract
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public VMResourceKind resourceKind {
+        public ValroRen.VMResourceKind resourceKind {
             get {
                 return this.resourceKindField;
             }
@@ -171,7 +171,7 @@ namespace ApiDataContract
         /// </summary>
         public override void setFieldValue(Int32 fieldId, Object fieldValue) {
             switch(fieldId % 10) {
-                case 0: if(fieldId == 1227970) { resourceKind = (ApiDataContract.VMResourceKind) fieldValue; return; }
+                case 0: if(fieldId == 1227970) { resourceKind = (ValroRen.VMResourceKind) fieldValue; return; }
                           if(fieldId != 3575610) break;
                           type = (ApiDataContract.VMModifierAPIType) fieldValue; return;
                 case 3: if(fieldId != 3823463) break;

@@ -11,7 +11,7 @@ namespace ApiDataContract
     using PackageEntity      = CvEntitiesDataContract.PackageEntity;
     using MemberServers      = AppDataContract.MemberServers;
     using VSVendor           = CommonDataContract.VSVendor;
-    using CSMessageBase      = ApiDataContract.CSMessageBase;
+    using CSMessageBase      = AppDataContract.CSMessageBase;
 
     /// <summary>
     /// Request message asking the service to validate a set of member servers. Each property has a

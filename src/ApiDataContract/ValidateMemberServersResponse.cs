@@ -7,7 +7,7 @@ using System.Runtime.Serialization;
 namespace ApiDataContract
     {
     using MemberServers      = AppDataContract.MemberServers;
-    using CSMessageBase      = ApiDataContract.CSMessageBase;
+    using CSMessageBase      = AppDataContract.CSMessageBase;
 
     /// <summary>
     /// Reply to a validate request. It carries the invalid member servers, an error, or both, each

@@ -122,7 +122,7 @@ namespace ApiDataContract
             }
         }
         
-        private VaultTrackerPolicyType vaultTrackerPolicyTypeField;
+        private EVGuiDataContract.VaultTrackerPolicyType vaultTrackerPolicyTypeField;
         /// <summary>
         /// The flag is the only way to tell an unassigned enum from its default member.
         /// </summary>
@@ -130,7 +130,7 @@ namespace ApiDataContract
         
         [XmlAttribute()]
         [DataMember]
-        public VaultTrackerPolicyType vaultTrackerPolicyType
+        public EVGuiDataContract.VaultTrackerPolicyType vaultTrackerPolicyType
         {
             get
             {
@@ -525,7 +525,7 @@ namespace ApiDataContract
                 {
                     if (fieldId == 10798290)
                     {
-                        this.vaultTrackerPolicyType = (VaultTrackerPolicyType)fieldValue;
+                        this.vaultTrackerPolicyType = (EVGuiDataContract.VaultTrackerPolicyType)fieldValue;
                     }
                 }
                 break;

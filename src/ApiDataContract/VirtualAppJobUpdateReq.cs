@@ -5,11 +5,8 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 
-using CommonTypes;
 
 using CommandMessageBase = AppDataContract.CSMessageBase;
-using MsgId = XmlManagedMsg.FormatId;
-using Utils = CommonTypes.Utils;
 using CvEntities = CvEntitiesDataContract;
 
 namespace ApiDataContract

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using IMWSDataContractStandard.IMWSDataContract;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 

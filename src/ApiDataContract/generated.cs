@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Xml;
 using System.Runtime.Serialization;
-using CSXmlUMessaging;
 namespace ApiDataContract {
     /// <summary>
     /// Destination for recovering a virtual machine onto a cluster. Each property records whether

@@ -1,5 +1,6 @@
 namespace AppDataContract {
     using System.Xml.Serialization;
+    using ActionType = PrireVio.ActionType;
     using System;
     
     

@@ -2,8 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using AppMsg;
-using ServiceModelCsharpExtensions;
+using XmlManagedMsg;
 
 namespace AppDataContract
 {
@@ -106,9 +105,9 @@ namespace AppDataContract
         }
 
 
-        public override CSMessageBase.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CSMessageBase.Cdef("AdditionalOutputColumnDetails", "AppDataContract", 513528516);
+            return new XmlManagedMsg.Cdef("AdditionalOutputColumnDetails", "AppDataContract", 513528516);
         }  // end getClassDef
 
 
@@ -208,21 +207,21 @@ namespace AppDataContract
         } // end getNameToFieldId
 
 
-        public override CSMessageBase.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId != 2509431) return null;
-                    return new CSMessageBase.Fdef("textData", CSMessageBase.PrimitiveType.BOOL_TYPE, 2509431, false, false);
+                    return new XmlManagedMsg.Fdef("textData", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 2509431, false, false);
             
                 case 5:
                     if (fieldId != 8673255) return null;
-                    return new CSMessageBase.Fdef("isAlertRecipient", CSMessageBase.PrimitiveType.BOOL_TYPE, 8673255, false, false);
+                    return new XmlManagedMsg.Fdef("isAlertRecipient", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 8673255, false, false);
             
                 case 8:
                     if (fieldId != 5842768) return null;
-                    return new CSMessageBase.Fdef("includeInAlertOutput", CSMessageBase.PrimitiveType.BOOL_TYPE, 5842768, false, false);
+                    return new XmlManagedMsg.Fdef("includeInAlertOutput", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 5842768, false, false);
                 default:
                     return null;
             }
@@ -231,13 +230,13 @@ namespace AppDataContract
 
 
         
-        public override System.Collections.Generic.List<CSMessageBase.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            return new System.Collections.Generic.List<CSMessageBase.Fdef>()
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>()
             {
-                new CSMessageBase.Fdef("textData", CSMessageBase.PrimitiveType.BOOL_TYPE, 2509431, false, false),
-                new CSMessageBase.Fdef("isAlertRecipient", CSMessageBase.PrimitiveType.BOOL_TYPE, 8673255, false, false),
-                new CSMessageBase.Fdef("includeInAlertOutput", CSMessageBase.PrimitiveType.BOOL_TYPE, 5842768, false, false)
+                new XmlManagedMsg.Fdef("textData", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 2509431, false, false),
+                new XmlManagedMsg.Fdef("isAlertRecipient", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 8673255, false, false),
+                new XmlManagedMsg.Fdef("includeInAlertOutput", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 5842768, false, false)
             };
         }
 
@@ -253,9 +252,9 @@ namespace AppDataContract
                     if (fieldId != 2509431) break;
                     switch (attributeName)
                     {
-                        case CSMessageBase.AttributeEnum.XMLATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case CSMessageBase.AttributeEnum.IMWSDATAMEMBER:
+                        case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
                             return null;
@@ -265,9 +264,9 @@ namespace AppDataContract
                     if (fieldId != 8673255) break;
                     switch (attributeName)
                     {
-                        case CSMessageBase.AttributeEnum.XMLATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case CSMessageBase.AttributeEnum.IMWSDATAMEMBER:
+                        case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
                             return null;
@@ -277,9 +276,9 @@ namespace AppDataContract
                     if (fieldId != 5842768) break;
                     switch (attributeName)
                     {
-                        case CSMessageBase.AttributeEnum.XMLATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                             return new System.Xml.Serialization.XmlAttributeAttribute();
-                        case CSMessageBase.AttributeEnum.IMWSDATAMEMBER:
+                        case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
                         default:
                             return null;
@@ -294,16 +293,16 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case CSMessageBase.AttributeEnum.SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case CSMessageBase.AttributeEnum.XMLROOT:
+                case XmlManagedMsg.AttributeEnum.XMLROOT:
                     // Must agree with the XmlRoot attribute on the class: same root name, empty
                     // namespace, and not nullable.
                     System.Xml.Serialization.XmlRootAttribute attribute = new System.Xml.Serialization.XmlRootAttribute("App_AdditionalOutputColumnDetails");
                     attribute.Namespace = "";
                     attribute.IsNullable = false;
                     return attribute;
-                case CSMessageBase.AttributeEnum.IMWSDATACONTRACT:
+                case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();
             }
 

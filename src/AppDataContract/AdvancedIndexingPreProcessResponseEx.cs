@@ -1,4 +1,3 @@
-using CvCoreEntities;
 using CvEntitiesDataContract;
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,6 @@
 namespace AppDataContract
 {
+    using AWSAuthenticationType = PrireVio.AWSAuthenticationType;
     /// <summary>
     /// Account settings message for instance discovery. Every value property has a public
     /// "Specified" flag beside it. The property setter raises that flag, and getFieldValue reports

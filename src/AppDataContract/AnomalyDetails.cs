@@ -1,6 +1,4 @@
 using System;
-using CSEPAppMsgs;
-using OpMsg= Op.OperationMsg;
 
 using System.Runtime.Serialization;
 

@@ -2,14 +2,12 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using CommonManagedMsg;
 using XmlManagedMsg;
 namespace AppDataContract {
 	using System;
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using System.Runtime.Serialization;
-	using CommonManagedMsg;
 	using XmlManagedMsg;
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetFastServerListForAppIdResp", Namespace="", IsNullable=false)]

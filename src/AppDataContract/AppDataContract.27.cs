@@ -4,13 +4,7 @@ namespace AppDataContract
 	using System;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
-	using CvBaseClasses;
-	using CvEnumDataContract;
-	using CvEnumMsg;
-	using CvSharedDataContract;
-	using CvSharedMsg;
 	using CvEntitiesDataContract;
-	using CvEntitiesMsg;
 	using System.Runtime.Serialization;
 
 	[System.Xml.Serialization.XmlRootAttribute("App_GetEdgeDriveSystemUsersResp", Namespace="", IsNullable=false)]

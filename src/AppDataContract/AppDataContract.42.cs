@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization.Formatters;
 using XmlManagedMsg;
-using CVDotNetXMLBase;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -7,9 +7,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CommDataContract;
-using DocEntitiesDataContract;
-using DBOraPackageDataContract;
 using CommonDataContract;
 
 

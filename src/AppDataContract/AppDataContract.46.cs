@@ -4,19 +4,9 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.ComponentModel.DataAnnotations.Schema;
-using EntityDataContract;
-using DatabaseEntityDataContract;
 using System.ComponentModel.DataAnnotations;
 using XmlManagedMsg;
-using CvBaseEntitiesDataContract;
 using CvEntitiesDataContract;
-using CustomerServiceDataContract;
-using RegistrationServiceDataContract;
-using PropertyMaintenanceIOInterfaceDataContract;
-using CvBillingInformationDataContract;
-using CVCyberSourceTokenDataContract;
-using CvService.CrossSaleOpportunity.DataContract;
-using PaymentCardDataContract;
 using AppDataContract;
 namespace AppDataContract {
     [System.SerializableAttribute()]

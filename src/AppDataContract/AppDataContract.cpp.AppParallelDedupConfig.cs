@@ -2,11 +2,7 @@ using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using CvLogDataContract;
 using CvEntitiesDataContract;
-using SelectCopiesDataContract;
-using AppCommonDataContract;
-using CvEds;
 using System.Runtime.Serialization;
 #pragma warning disable 1591
 

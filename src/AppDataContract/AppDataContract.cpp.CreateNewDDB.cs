@@ -2,11 +2,7 @@ using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using CvLogDataContract;
 using CvEntitiesDataContract;
-using SelectCopiesDataContract;
-using AppCommonDataContract;
-using CvEds;
 using System.Runtime.Serialization;
 #pragma warning disable 1591
 
@@ -107,7 +103,7 @@ namespace AppDataContract {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [System.Runtime.Serialization.DataMember] public CvEntitiesDataContract.FlagEnum createNewDDBeveryXmonths {
+        [System.Runtime.Serialization.DataMember] public AppDataContract.FlagEnum createNewDDBeveryXmonths {
             get {
                 return this.createNewDDBeveryXmonthsField;
             }
@@ -145,7 +141,7 @@ namespace AppDataContract {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [System.Runtime.Serialization.DataMember] public CvEntitiesDataContract.FlagEnum createNewDDBeveryXdays {
+        [System.Runtime.Serialization.DataMember] public AppDataContract.FlagEnum createNewDDBeveryXdays {
             get {
                 return this.createNewDDBeveryXdaysField;
             }
@@ -164,7 +160,7 @@ namespace AppDataContract {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [System.Runtime.Serialization.DataMember] public CvEntitiesDataContract.FlagEnum createNewDDBeveryXtb {
+        [System.Runtime.Serialization.DataMember] public AppDataContract.FlagEnum createNewDDBeveryXtb {
             get {
                 return this.createNewDDBeveryXtbField;
             }

@@ -2,7 +2,6 @@ using System;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CVIMDataContracts;
 using System.Runtime.Serialization;
 
 namespace AppDataContract {

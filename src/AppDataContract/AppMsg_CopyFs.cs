@@ -8,7 +8,6 @@ namespace AppDataContract
     using System.Xml;
     using System.Xml.Schema;
     using XmlManagedMsg;
-    using App;
     
     /// <summary>
     /// Request message to re-share a shared folder. Its single field, shareInfo, is reached by name
@@ -19,7 +18,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_ReShareSharedFolderReq", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class ReShareSharedFolderReq : App.CSMessageBase
+    public class ReShareSharedFolderReq : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Holds the value behind shareInfo. Only the public property marks it as specified.
@@ -235,7 +234,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_UsersForSharingReq", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class UsersForSharingReq : App.CSMessageBase
+    public class UsersForSharingReq : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The class number identifies this message to the generic serializer and must stay unique

@@ -8,7 +8,6 @@ namespace AppDataContract
     using System.Xml;
     using System.Xml.Schema;
     using XmlManagedMsg;
-    using App;
     
     /// <summary>
     /// Request to read the registered cloud third-party application settings. Apart from appIds,
@@ -19,7 +18,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CCGetApplicationInfoReq", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class CCGetApplicationInfoReq : App.CSMessageBase
+    public class CCGetApplicationInfoReq : AppDataContract.CSMessageBase
     {
         private System.Collections.Generic.List<string> appIdsField;
 
@@ -491,7 +490,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CCGetApplicationInfoResp", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class CCGetApplicationInfoResp : App.CSMessageBase
+    public class CCGetApplicationInfoResp : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The caller sees this as set only after something is assigned, whether success data or
@@ -775,7 +774,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CCSetApplicationInfoReq", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class CCSetApplicationInfoReq : App.CSMessageBase
+    public class CCSetApplicationInfoReq : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Holds the enum's default value until assigned. Read opTypeFieldSpecified to tell whether
@@ -1054,7 +1053,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_CCSetApplicationInfoResp", Namespace="", IsNullable=false)]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public class CCSetApplicationInfoResp : App.CSMessageBase
+    public class CCSetApplicationInfoResp : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Stays null and unspecified until the handler assigns it.

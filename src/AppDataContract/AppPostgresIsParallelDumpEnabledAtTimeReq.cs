@@ -3,7 +3,6 @@ namespace AppDataContract
     using System;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
-    using CSMessage;
     using XmlManagedMsg;
     
     

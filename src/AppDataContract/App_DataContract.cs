@@ -1,7 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using CVXmlManagedMsgBase;
-using CSLib;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
 

@@ -5,7 +5,6 @@ namespace AppDataContract
     using System.Security.Principal;
     using System.Xml;
     using XmlManagedMsg;
-    using GALLANIX.Xml;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     

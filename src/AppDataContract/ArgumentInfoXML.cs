@@ -2,8 +2,6 @@ namespace AppDataContract {
 	using System.Xml.Serialization;
 	using System;
 	using System.Collections.Generic;
-	using XmlCustomMessage;
-	using static XmlCustomMessage.XmlCustomMessage;
 	using System.Runtime.Serialization;
 	using XmlManagedMsg;
 

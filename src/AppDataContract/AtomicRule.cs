@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using XmlManagedMsgUtil;
 
 namespace AppDataContract {
     /// <summary>

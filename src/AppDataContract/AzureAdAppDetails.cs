@@ -1,4 +1,3 @@
-using CSToolsMessaging;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

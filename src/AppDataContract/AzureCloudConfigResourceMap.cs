@@ -2,11 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using AppMsg;
-using CvEntitiesMsg;
-using CommonMsg;
 using System.Runtime.Serialization.Json;
-using CSJson;
 using System.Xml;
 
 

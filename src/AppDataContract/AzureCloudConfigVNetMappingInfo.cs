@@ -3,7 +3,6 @@ namespace AppDataContract
 	using System;
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
-	using AppMsg;
 	using XmlManagedMsg;
 	using System.Runtime.Serialization;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CommServeMessages;
 using AppDataContract;
 using XmlManagedMsg;
 using System.Xml.Serialization;

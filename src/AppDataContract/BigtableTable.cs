@@ -3,8 +3,6 @@ using System.Xml;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVMSMessageBase;
-using CVMSXMLUtil;
 using XmlManagedMsg;
 
 namespace AppDataContract

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using DorviNexCloudApp;
-using AppMsg;
 namespace AppDataContract
 {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CSCommonLib.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Xml.Schema;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using PelveVel.CVDotNetXMLBase;
 namespace AppDataContract {
     /// <summary>
     /// Request for the access nodes of a client. clientId, appType and subClientId are optional

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CVAS_Messages;
-using CoreBaseMessages;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 namespace AppDataContract

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using CVBase;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using IM.AppContracts;
 
 namespace AppDataContract
 {

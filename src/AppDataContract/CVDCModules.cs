@@ -1,3 +1,4 @@
+using System;
 namespace AppDataContract {
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("App_ADUserInfo", Namespace = "", IsNullable = false)]

@@ -2,9 +2,7 @@ namespace AppDataContract {
 	using System;
 	using System.Xml.Serialization;
 	using System.Xml.Schema;
-	using GALLANIX.APD.ProcessLib;
 	using System.Collections.Generic;
-	using GALLANIX.APD.ProcessLib.DataTypes;
 	
 	
 	/// <summary>

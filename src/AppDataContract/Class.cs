@@ -10,7 +10,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_TIAssetInfo", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public partial class TIAssetInfo : CS.Utilities.Messaging.CSMessageBase
+    public partial class TIAssetInfo : AppDataContract.CSMessageBase
     {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember()]
@@ -241,7 +241,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_TIAssetRegionInfo", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public partial class TIAssetRegionInfo : CS.Utilities.Messaging.CSMessageBase
+    public partial class TIAssetRegionInfo : AppDataContract.CSMessageBase
     {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember()]
@@ -439,7 +439,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_TIAssetRegionInfoResponse", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public partial class TIAssetRegionInfoResponse : CS.Utilities.Messaging.CSMessageBase
+    public partial class TIAssetRegionInfoResponse : AppDataContract.CSMessageBase
     {
         [System.Xml.Serialization.XmlElementAttribute("assets", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppDataContract.TIAssetRegionInfo")]
@@ -601,7 +601,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_NonMonitoredTIResource", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public partial class NonMonitoredTIResource : CS.Utilities.Messaging.CSMessageBase
+    public partial class NonMonitoredTIResource : AppDataContract.CSMessageBase
     {
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember()]
@@ -756,7 +756,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_NonMonitoredResourceList", Namespace = "", IsNullable = false)]
     [DataContractAttribute()]
-    public partial class NonMonitoredResourceList : CS.Utilities.Messaging.CSMessageBase
+    public partial class NonMonitoredResourceList : AppDataContract.CSMessageBase
     {
         [System.Xml.Serialization.XmlElementAttribute("resource", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppDataContract.NonMonitoredTIResource")]

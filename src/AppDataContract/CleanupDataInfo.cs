@@ -275,7 +275,7 @@ namespace AppDataContract
         /// Ids here must match getNameToFieldId, getFieldValue and setFieldValue; a mismatch makes
         /// a field unreachable by one path but not another.
         /// </summary>
-        public override AppDataContract.XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
 
             switch (fieldId)

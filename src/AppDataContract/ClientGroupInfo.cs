@@ -4,8 +4,6 @@ namespace AppDataContract
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using DataContractUtils ;
-    using XMLSerialization ;
 
     /// <summary>
     /// Message contract for one client group's settings. Every member pairs a value with a

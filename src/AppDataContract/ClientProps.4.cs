@@ -158,7 +158,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.ClientEntity ProxyHostForExchange {
+        public CvEntitiesDataContract.ClientEntity ProxyHostForExchange {
             get {
                 return ProxyHostForExchangeField;
             }
@@ -355,7 +355,7 @@ namespace AppDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.ClientEntity physicalClient {
+        public CvEntitiesDataContract.ClientEntity physicalClient {
             get {
                 return physicalClientField;
             }

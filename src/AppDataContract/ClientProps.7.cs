@@ -1,7 +1,4 @@
 using System.Xml.Serialization;
-using CVMWSDataContractStandard;
-using CVCollections;
-using CVNameValuePair;
 using CommonDataContract;
 namespace AppDataContract {
 	public partial class ClientProps : CSMessageBase

@@ -8,9 +8,6 @@ namespace AppDataContract
     using XmlManagedMsg;
     
     
-    [System.Runtime.Serialization.DataContractAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("App_ClientProps", Namespace="", IsNullable=false)]
-    [System.Serializable()]
     public partial class ClientProps : CSMessageBase
     {
 

@@ -1,4 +1,3 @@
-using Pelvevel;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CVDotNetXMLBase;
 using System.Collections.Generic;
 namespace AppDataContract {
     /// <summary>

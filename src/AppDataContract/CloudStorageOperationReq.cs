@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using XmlManagedMsg;
 using CommonDataContract;
 using CvEntitiesDataContract;
-using JobResultStructures;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
 

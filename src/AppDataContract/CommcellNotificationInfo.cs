@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CVXMLBase;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;

@@ -1,6 +1,5 @@
 namespace AppDataContract
 {
-    using CvDataContract;
     using XmlManagedMsg;
     using System;
     using System.Collections.Generic;

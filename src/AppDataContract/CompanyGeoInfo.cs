@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using CvMessaging;
-using CVMessaging.Components;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -13,7 +13,6 @@ namespace AppDataContract
 {
 	using global::AppDataContract;
     using global::XmlManagedMsg;
-    using global::XmlManagedMsg.Helpers;
     using System.Collections.Generic;
     
 	using System;
@@ -28,7 +27,7 @@ namespace AppDataContract
 	[global::System.SerializableAttribute()]
 	[XmlRootAttribute("App_ContentAnalyzerInfo", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class ContentAnalyzerInfo : global::CSMessageBase  {
+	public class ContentAnalyzerInfo : global::AppDataContract.CSMessageBase  {
 	
 		private List<global::CvEntitiesDataContract.ClientEntity> messageQClientListField;
 		public bool messageQClientListFieldSpecified;

@@ -1,6 +1,5 @@
 using System;
 using XmlManagedMsg;
-using CVDotNetXMLBase;
 using System.Runtime.Serialization;
 
 namespace AppDataContract

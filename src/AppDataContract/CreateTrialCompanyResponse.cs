@@ -2,10 +2,7 @@ using XmlManagedMsg;
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using CnsIntelGenCnsFuncGenerated;
 using System.Xml.Serialization;
-using MDbGenerated;
-using MMWSGeneratedDataContractNNM;
 using System.Xml.Schema;
 using CvEntitiesDataContract;
 

@@ -7,14 +7,9 @@ using System.Runtime.Serialization;
 using XmlManagedMsg;
 using Cdef = XmlManagedMsg.Cdef;
 using Fdef = XmlManagedMsg.Fdef;
-using SAType = XmlManagedMsg.SAType;
-using Tdef = XmlManagedMsg.Tdef;
-using Edef = XmlManagedMsg.Edef;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
 using IMWSDataContract = XmlManagedMsg.IMWSDataContract;
 using IMWSDataMember = XmlManagedMsg.IMWSDataMember;
-using IMWSMessageContract = XmlManagedMsg.IMWSMessageContract;
-using IMWSMessageBodyMember = XmlManagedMsg.IMWSMessageBodyMember;
 
 
 namespace AppDataContract

@@ -1,5 +1,4 @@
 using CvEntitiesDataContract;
-using CVDotNetXMLBase;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

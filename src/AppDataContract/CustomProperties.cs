@@ -5,8 +5,6 @@ namespace AppDataContract
 {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using mywslib;
-    using XmlMergeMsg;
 
     /// <summary>
     /// Wrapper around one NameValueMaps field. GetCustomPropertyResp nests it as the props field.

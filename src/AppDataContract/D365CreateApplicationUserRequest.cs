@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using CloudManagedMsg;
 using System.Xml.Serialization;
 using System.Xml;
 
@@ -166,9 +165,9 @@ namespace AppDataContract
         /// The class name, namespace and number given here identify this message to the messaging
         /// layer, so they must stay unchanged for existing peers to recognise it.
         /// </summary>
-        public override CloudManagedMsg.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CloudManagedMsg.XmlManagedMsg.Cdef("D365CreateApplicationUserRequest", "AppDataContract", 518299518);
+            return new XmlManagedMsg.Cdef("D365CreateApplicationUserRequest", "AppDataContract", 518299518);
         }
 
         /// <summary>
@@ -349,7 +348,7 @@ namespace AppDataContract
         /// The ids in getFieldDef must match those in getNameToFieldId, getAllFields and both value
         /// accessors. If one of them drifts, that field is lost in one direction of the conversion.
         /// </summary>
-        public override CloudManagedMsg.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
@@ -361,7 +360,7 @@ namespace AppDataContract
                         {
                             // The last flag is true only for the enum field, which sets it apart
                             // from the string and int fields.
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("cloudRegion", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_ENUM, 10401161, false, true); 
+                            return new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.PT_ENUM, 10401161, false, true); 
                         }
 
                         return null;
@@ -374,7 +373,7 @@ namespace AppDataContract
 
                         if (fieldId == 7403504) //redirectUri
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("redirectUri", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 7403504, false, false); 
+                            return new XmlManagedMsg.Fdef("redirectUri", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 7403504, false, false); 
                         }
 
                         return null;
@@ -387,7 +386,7 @@ namespace AppDataContract
 
                         if (fieldId == 2438726) //clientId
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("clientId", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_INT, 2438726, false, false); 
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_INT, 2438726, false, false); 
                         }
 
                         return null;
@@ -400,7 +399,7 @@ namespace AppDataContract
 
                         if (fieldId == 6669477) //AuthenticationCode
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("AuthenticationCode", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 6669477, false, false); 
+                            return new XmlManagedMsg.Fdef("AuthenticationCode", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 6669477, false, false); 
                         }
 
                         return null;
@@ -413,7 +412,7 @@ namespace AppDataContract
 
                         if (fieldId == 105548) //D365InstanceUrl
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("D365InstanceUrl", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 105548, false, false); 
+                            return new XmlManagedMsg.Fdef("D365InstanceUrl", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 105548, false, false); 
                         }
 
                         return null;
@@ -432,12 +431,12 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            var ret = new System.Collections.Generic.List<CloudManagedMsg.XmlManagedMsg.Fdef>();
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("AuthenticationCode", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 6669477, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("redirectUri", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 7403504, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("clientId", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_INT, 2438726, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("cloudRegion", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_ENUM, 10401161, false, true));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("D365InstanceUrl", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 105548, false, false));
+            var ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            ret.Add(new XmlManagedMsg.Fdef("AuthenticationCode", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 6669477, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("redirectUri", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 7403504, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_INT, 2438726, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.PT_ENUM, 10401161, false, true));
+            ret.Add(new XmlManagedMsg.Fdef("D365InstanceUrl", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 105548, false, false));
             return ret;
         }
 
@@ -445,7 +444,7 @@ namespace AppDataContract
         /// Gives the same attribute set for every field. Attribute kinds other than the two handled
         /// here return null.
         /// </summary>
-        public override Attribute getFieldAttribute(int fieldId, CloudManagedMsg.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -463,7 +462,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -489,7 +488,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -515,7 +514,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -541,7 +540,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -567,7 +566,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -588,7 +587,7 @@ namespace AppDataContract
         /// These values mirror the attributes on the class. Changing the root name here without
         /// changing it on the class would make the two descriptions disagree.
         /// </summary>
-        public override Attribute getClassAttribute(CloudManagedMsg.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
@@ -608,7 +607,7 @@ namespace AppDataContract
 
                 case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
                     {
-                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataContract();
+                        return new XmlManagedMsg.IMWSDataContract();
                     }
 
             }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using CloudManagedMsg;
 using System.Xml.Serialization;
 using System.Xml;
 
@@ -237,9 +236,9 @@ namespace AppDataContract
         /// This number identifies the reply to the messaging layer and must differ from the
         /// request's number.
         /// </summary>
-        public override CloudManagedMsg.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CloudManagedMsg.XmlManagedMsg.Cdef("D365CreateApplicationUserResponse", "AppDataContract", 517408050);
+            return new XmlManagedMsg.Cdef("D365CreateApplicationUserResponse", "AppDataContract", 517408050);
         }
 
         /// <summary>
@@ -420,7 +419,7 @@ namespace AppDataContract
         }
 
 
-        public override CloudManagedMsg.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
@@ -430,12 +429,12 @@ namespace AppDataContract
 
                         if (fieldId == 5022633) //warningCode
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("warningCode", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_INT, 5022633, false, false); 
+                            return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.PT_INT, 5022633, false, false); 
                         }
 
                         if (fieldId == 10268693) //errorCode
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("errorCode", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_INT, 10268693, false, false); 
+                            return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PT_INT, 10268693, false, false); 
                         }
 
                         return null;
@@ -448,12 +447,12 @@ namespace AppDataContract
 
                         if (fieldId == 8944946) //mailId
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("mailId", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 8944946, false, false); 
+                            return new XmlManagedMsg.Fdef("mailId", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 8944946, false, false); 
                         }
 
                         if (fieldId == 2722006) //username
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("username", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 2722006, false, false); 
+                            return new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 2722006, false, false); 
                         }
 
                         return null;
@@ -469,22 +468,22 @@ namespace AppDataContract
                             // errorMessage is the only field described as PT_CONST_CHAR_PTR, while
                             // the other strings use PT_CHAR_PTR. getAllFields repeats the same
                             // type, and the two must be kept in step.
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("errorMessage", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CONST_CHAR_PTR, 12053727, false, false); 
+                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PT_CONST_CHAR_PTR, 12053727, false, false); 
                         }
 
                         if (fieldId == 6447307) //warningMessage
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("warningMessage", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 6447307, false, false); 
+                            return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 6447307, false, false); 
                         }
 
                         if (fieldId == 12057227) //applicationId
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("applicationId", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 12057227, false, false); 
+                            return new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 12057227, false, false); 
                         }
 
                         if (fieldId == 13725087) //businessUnitId
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("businessUnitId", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 13725087, false, false); 
+                            return new XmlManagedMsg.Fdef("businessUnitId", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 13725087, false, false); 
                         }
 
                         return null;
@@ -503,15 +502,15 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            var ret = new System.Collections.Generic.List<CloudManagedMsg.XmlManagedMsg.Fdef>();
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("warningCode", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_INT, 5022633, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("errorMessage", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CONST_CHAR_PTR, 12053727, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("errorCode", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_INT, 10268693, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("warningMessage", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 6447307, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("mailId", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 8944946, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("applicationId", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 12057227, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("businessUnitId", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 13725087, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("username", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 2722006, false, false));
+            var ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            ret.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.PT_INT, 5022633, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PT_CONST_CHAR_PTR, 12053727, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PT_INT, 10268693, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 6447307, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("mailId", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 8944946, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("applicationId", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 12057227, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("businessUnitId", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 13725087, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("username", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 2722006, false, false));
             return ret;
         }
 
@@ -519,7 +518,7 @@ namespace AppDataContract
         /// Each matched id leaves the switch with break, so an unhandled attribute kind gives null
         /// instead of falling into the next id's test.
         /// </summary>
-        public override Attribute getFieldAttribute(int fieldId, CloudManagedMsg.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -537,7 +536,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -555,7 +554,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -581,7 +580,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -599,7 +598,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -625,7 +624,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -643,7 +642,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -661,7 +660,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -679,7 +678,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -700,7 +699,7 @@ namespace AppDataContract
         /// Mirrors the attributes on the class, including the empty namespace and non-nullable
         /// root.
         /// </summary>
-        public override Attribute getClassAttribute(CloudManagedMsg.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
@@ -720,7 +719,7 @@ namespace AppDataContract
 
                 case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
                     {
-                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataContract();
+                        return new XmlManagedMsg.IMWSDataContract();
                     }
 
             }

@@ -1,6 +1,4 @@
 namespace AppDataContract;
-using Common.Enum;
-using Base.Message;
 using System.Collections.Generic;
 
 /// <summary>

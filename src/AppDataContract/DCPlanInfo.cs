@@ -1,7 +1,5 @@
 using System;
-using CVDotNetMsg;
 using System.Collections.Generic;
-using CVXmlNetMsg;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CSConversionLib;
 using XmlManagedMsg;
 
 #pragma warning disable CA1034, CA1819, CA1711, CA1707,CA1051, CA1065,CA2237,IDE1006,CA1307

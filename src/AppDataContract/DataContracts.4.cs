@@ -1016,7 +1016,10 @@ namespace AppDataContract
 		DELETE = 3,
 
 		[EnumMember]
-		CLEAR = 4
+		CLEAR = 4,
+
+		[EnumMember]
+		ADD_AND_REMOVE = 5
 
 	}
 

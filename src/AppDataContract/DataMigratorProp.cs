@@ -7,7 +7,6 @@ using System.Runtime.Serialization;
 using System.ServiceModel;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using CSDateTimeWrapper;
 using CvEntitiesDataContract;
 using CommonDataContract;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVDotNetXMLBase;
 using XmlManagedMsg;
 
 namespace AppDataContract

@@ -4,8 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using CVIMWSGenericDataContractStandard;
-using EltaDex;
 using CvEntitiesDataContract;
 using AppDataContract;
 using XmlManagedMsg;

@@ -81,7 +81,7 @@ namespace AppDataContract
 			set {}
 		}
 
-		public override CSMessageBase.XmlManagedMsg.Cdef getClassDef()
+		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("DeleteO365SyntexBackupServiceReq", "AppDataContract", 505371896);
 		}
@@ -174,7 +174,7 @@ namespace AppDataContract
 		}
 		
 		
-		public override CSMessageBase.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			switch (fieldId % 10) {
 				case 1:
@@ -197,14 +197,14 @@ namespace AppDataContract
 			return null;
 		}
 
-		public override List<CSMessageBase.XmlManagedMsg.Fdef> getAllFields()
+		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			// This order differs from the declaration order. Any caller that relies on field order
 			// sees environmentType first.
-			return new List<CSMessageBase.XmlManagedMsg.Fdef>{
-			new CSMessageBase.XmlManagedMsg.Fdef("environmentType", CSMessageBase.XmlManagedMsg.PrimitiveType.ENUM, 2880493, false, true),
-			new CSMessageBase.XmlManagedMsg.Fdef("cloudRegion", CSMessageBase.XmlManagedMsg.PrimitiveType.ENUM, 10401161, false, true),
-			new CSMessageBase.XmlManagedMsg.Fdef("app", CSMessageBase.XmlManagedMsg.PrimitiveType.COMPLEX, 96801, false, false),
+			return new List<XmlManagedMsg.Fdef>{
+			new XmlManagedMsg.Fdef("environmentType", XmlManagedMsg.PrimitiveType.ENUM, 2880493, false, true),
+			new XmlManagedMsg.Fdef("cloudRegion", XmlManagedMsg.PrimitiveType.ENUM, 10401161, false, true),
+			new XmlManagedMsg.Fdef("app", XmlManagedMsg.PrimitiveType.COMPLEX, 96801, false, false),
 			};
 		}
 

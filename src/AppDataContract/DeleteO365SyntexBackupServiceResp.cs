@@ -109,7 +109,7 @@ namespace AppDataContract
 			set{}
 		}
 
-		public override CSMessageBase.XmlManagedMsg.Cdef getClassDef()
+		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("DeleteO365SyntexBackupServiceResp", "AppDataContract", 516702902);
 		}
@@ -202,7 +202,7 @@ namespace AppDataContract
 		}
 		
 		
-		public override CSMessageBase.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			switch (fieldId % 10) {
 				case 3:
@@ -229,15 +229,15 @@ namespace AppDataContract
 			return null;
 		}
 
-		public override List<CSMessageBase.XmlManagedMsg.Fdef> getAllFields()
+		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			// This list must carry the same IDs and types as getFieldDef, or lookups by ID and
 			// whole-message walks will disagree.
-			return new List<CSMessageBase.XmlManagedMsg.Fdef>{
-			new CSMessageBase.XmlManagedMsg.Fdef("warningCode", CSMessageBase.XmlManagedMsg.PrimitiveType.INT32, 5022633, false, false),
-			new CSMessageBase.XmlManagedMsg.Fdef("errorMessage", CSMessageBase.XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false),
-			new CSMessageBase.XmlManagedMsg.Fdef("errorCode", CSMessageBase.XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false),
-			new CSMessageBase.XmlManagedMsg.Fdef("warningMessage", CSMessageBase.XmlManagedMsg.PrimitiveType.UTF8_STRING, 6447307, false, false),
+			return new List<XmlManagedMsg.Fdef>{
+			new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT32, 5022633, false, false),
+			new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false),
+			new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693, false, false),
+			new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.UTF8_STRING, 6447307, false, false),
 			};
 		}
 

@@ -4,7 +4,6 @@ using System.Xml;
 using System.ServiceModel;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CVDotNetXMLBase;
 
 namespace AppDataContract
 {

@@ -5,7 +5,6 @@ using System.Runtime.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using  CVDotNetXmlBase;
 
 namespace AppDataContract {
     /// <summary>

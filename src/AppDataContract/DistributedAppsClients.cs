@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CvBasicStructureDataContract;
 
 namespace AppDataContract
 {
@@ -16,13 +15,13 @@ namespace AppDataContract
 	[System.Xml.Serialization.XmlRootAttribute("App_DistributedAppsClients", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
 	public class DistributedAppsClients : AppDataContract.CSMessageBase {
-		private CvBasicStructureDataContract.OperatingSystem osInfoField;
+		private AppDataContract.OperatingSystem osInfoField;
 		public bool osInfoFieldSpecified = false;
 		private CvEntitiesDataContract.ClientEntity clientField;
 		public bool clientFieldSpecified = false;
 		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[System.Runtime.Serialization.DataMember()]
-		public CvBasicStructureDataContract.OperatingSystem osInfo {
+		public AppDataContract.OperatingSystem osInfo {
 			get {
 				return this.osInfoField;
 			}
@@ -77,7 +76,7 @@ namespace AppDataContract
             // known id.
             if (osInfo == null)
             {
-              fieldValue = new CvBasicStructureDataContract.OperatingSystem();
+              fieldValue = new AppDataContract.OperatingSystem();
               return false;
             }
             fieldValue = osInfo;
@@ -111,7 +110,7 @@ namespace AppDataContract
         case 2:
           if (fieldId == 14767282)
           {
-            osInfo = (CvBasicStructureDataContract.OperatingSystem) fieldValue;
+            osInfo = (AppDataContract.OperatingSystem) fieldValue;
             return;
           }
           break;

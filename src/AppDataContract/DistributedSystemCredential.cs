@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CommonDataContract;
-using CommonReferenceDataContract;
-using DataManagementDataContract;
-using EntityDataContract;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -15,7 +15,7 @@ namespace AppDataContract {
 [Serializable()]
 [XmlRoot("App_FSDataRulesMigratorInfo", Namespace="", IsNullable=false)]
 [DataContract]
-public class FSDataRulesMigratorInfo : CommonDataContract.CSMessageBase {
+public class FSDataRulesMigratorInfo : AppDataContract.CSMessageBase {
 
 	[XmlAttribute()]
 	[DataMember]

@@ -1,4 +1,3 @@
-using XmlManagedObjects;
 using XmlManagedMsg;
 using System;
 using System.Collections.Generic;

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using IdmSpecCommon;
 namespace AppDataContract {
     /// <summary>
     /// Message type with optional fields. Each field has a public "Specified" flag that becomes

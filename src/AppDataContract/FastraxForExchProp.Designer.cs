@@ -5,7 +5,7 @@ namespace AppDataContract
     [System.Serializable()]	
     [System.Xml.Serialization.XmlRootAttribute("App_FastraxForExchProp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class FastraxForExchProp : CVCommon.CSMessageBase
+    public class FastraxForExchProp : AppDataContract.CSMessageBase
     {
         private CommonDataContract.UserPassword userAccountField ;
         public bool userAccountFieldSpecified=false ;

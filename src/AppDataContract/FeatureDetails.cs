@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvDotNetXMLBase;
 using System.Runtime.Serialization;
 namespace AppDataContract {
     /// <summary>

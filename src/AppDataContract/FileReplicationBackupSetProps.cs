@@ -1,7 +1,6 @@
 namespace AppDataContract {
     using System;
     using System.Xml.Serialization;
-    using BelvaTra;
     
     
     /// <summary>

@@ -1,4 +1,3 @@
-using AppMsg;
 using CvEntitiesDataContract;
 using System;
 using System.Collections.Generic;

@@ -138,9 +138,9 @@ namespace AppDataContract
             set { }
         }      
         
-        public override enums.GOM.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new enums.GOM.XmlManagedMsg.Cdef("FirewallGroup", "AppDataContract", 506321215);
+            return new XmlManagedMsg.Cdef("FirewallGroup", "AppDataContract", 506321215);
         }
         /// <summary>
         /// Dispatches on the last decimal digit of the id before comparing the full id, so ids that
@@ -265,19 +265,19 @@ namespace AppDataContract
         /// The last Fdef argument is true only for the enum field here; the other fields pass
         /// false. Each entry must stay identical to its matching entry in getAllFields.
         /// </summary>
-        public override enums.GOM.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
                 case 0:
-                    if (fieldId==5279880) return new enums.GOM.XmlManagedMsg.Fdef("fwGroupType", enums.GOM.XmlManagedMsg.PrimitiveType.ENUM, 5279880, false, true);
+                    if (fieldId==5279880) return new XmlManagedMsg.Fdef("fwGroupType", XmlManagedMsg.PrimitiveType.ENUM, 5279880, false, true);
                     break;
                 case 6:
-                    if (fieldId==8816286) return new enums.GOM.XmlManagedMsg.Fdef("options", enums.GOM.XmlManagedMsg.PrimitiveType.COMPLEX, 8816286, false, false);
+                    if (fieldId==8816286) return new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.COMPLEX, 8816286, false, false);
                     break;
                 case 8:
-                    if (fieldId==5421428) return new enums.GOM.XmlManagedMsg.Fdef("clientGroup", enums.GOM.XmlManagedMsg.PrimitiveType.COMPLEX, 5421428, false, false);
-                    if (fieldId==1232908) return new enums.GOM.XmlManagedMsg.Fdef("isMnemonic", enums.GOM.XmlManagedMsg.PrimitiveType.BOOLEAN, 1232908, false, false);
+                    if (fieldId==5421428) return new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.COMPLEX, 5421428, false, false);
+                    if (fieldId==1232908) return new XmlManagedMsg.Fdef("isMnemonic", XmlManagedMsg.PrimitiveType.BOOLEAN, 1232908, false, false);
                     break;
             }
             return null;
@@ -286,20 +286,20 @@ namespace AppDataContract
         /// The list order here differs from the switch order in the other methods; none of the
         /// methods shown depend on it.
         /// </summary>
-        public override List<enums.GOM.XmlManagedMsg.Fdef> getAllFields()
+        public override List<XmlManagedMsg.Fdef> getAllFields()
         {
-            List<enums.GOM.XmlManagedMsg.Fdef> lfdef=new List<enums.GOM.XmlManagedMsg.Fdef>();
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("fwGroupType", enums.GOM.XmlManagedMsg.PrimitiveType.ENUM, 5279880, false, true));
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("isMnemonic", enums.GOM.XmlManagedMsg.PrimitiveType.BOOLEAN, 1232908, false, false));
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("clientGroup", enums.GOM.XmlManagedMsg.PrimitiveType.COMPLEX, 5421428, false, false));
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("options", enums.GOM.XmlManagedMsg.PrimitiveType.COMPLEX, 8816286, false, false));
+            List<XmlManagedMsg.Fdef> lfdef=new List<XmlManagedMsg.Fdef>();
+            lfdef.Add(new XmlManagedMsg.Fdef("fwGroupType", XmlManagedMsg.PrimitiveType.ENUM, 5279880, false, true));
+            lfdef.Add(new XmlManagedMsg.Fdef("isMnemonic", XmlManagedMsg.PrimitiveType.BOOLEAN, 1232908, false, false));
+            lfdef.Add(new XmlManagedMsg.Fdef("clientGroup", XmlManagedMsg.PrimitiveType.COMPLEX, 5421428, false, false));
+            lfdef.Add(new XmlManagedMsg.Fdef("options", XmlManagedMsg.PrimitiveType.COMPLEX, 8816286, false, false));
             return lfdef;
         }
         /// <summary>
         /// Rebuilds the attributes declared on the matching property. A new id or a change of
         /// attributes must be mirrored here, or the by-id path and the XML attributes disagree.
         /// </summary>
-        public override Attribute getFieldAttribute(int fieldId, enums.GOM.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -308,8 +308,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -319,8 +319,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLELEMENT:  var xma67 = new XmlElementAttribute(); xma67.Form = System.Xml.Schema.XmlSchemaForm.Unqualified; return xma67;
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:  var xma67 = new XmlElementAttribute(); xma67.Form = System.Xml.Schema.XmlSchemaForm.Unqualified; return xma67;
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -330,8 +330,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLELEMENT:  var xma67 = new XmlElementAttribute(); xma67.Form = System.Xml.Schema.XmlSchemaForm.Unqualified; return xma67;
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:  var xma67 = new XmlElementAttribute(); xma67.Form = System.Xml.Schema.XmlSchemaForm.Unqualified; return xma67;
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -339,8 +339,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -348,15 +348,15 @@ namespace AppDataContract
             }
             return null;
         }
-        public override Attribute getClassAttribute(enums.GOM.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case enums.GOM.XmlManagedMsg.AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute();
                 // Must match the XmlRoot declared on the class: element name App_FirewallGroup,
                 // empty namespace and not nullable.
-                case enums.GOM.XmlManagedMsg.AttributeEnum.XMLROOT: var xma393 = new XmlRootAttribute("App_FirewallGroup"); xma393.Namespace = ""; xma393.IsNullable = false; return xma393;
-                case enums.GOM.XmlManagedMsg.AttributeEnum.DATACONTRACT: return new enums.GOM.XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.XMLROOT: var xma393 = new XmlRootAttribute("App_FirewallGroup"); xma393.Namespace = ""; xma393.IsNullable = false; return xma393;
+                case XmlManagedMsg.AttributeEnum.DATACONTRACT: return new XmlManagedMsg.IMWSDataContract();
                 default:return null;
             }
         }    

@@ -1,7 +1,6 @@
 namespace AppDataContract
 {
     using System.Xml.Serialization;
-    using XmlManagedMsg = global::CVDotNetXMLBase.XmlManagedMsg;
 
 
     /// <summary>

@@ -18,9 +18,9 @@ namespace AppDataContract
     public class GetAllFirewallTopologyReq : CSMessageBase
     {
         
-        public override enums.GOM.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new enums.GOM.XmlManagedMsg.Cdef("GetAllFirewallTopologyReq", "AppDataContract", 503387652);
+            return new XmlManagedMsg.Cdef("GetAllFirewallTopologyReq", "AppDataContract", 503387652);
         }
         /// <summary>
         /// Always returns false and never touches fieldValue, since no id matches.
@@ -55,7 +55,7 @@ namespace AppDataContract
             }
             return 0;
         }
-        public override enums.GOM.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
@@ -65,25 +65,25 @@ namespace AppDataContract
         /// <summary>
         /// Returns an empty list rather than null, so callers can iterate without a null check.
         /// </summary>
-        public override List<enums.GOM.XmlManagedMsg.Fdef> getAllFields()
+        public override List<XmlManagedMsg.Fdef> getAllFields()
         {
-            List<enums.GOM.XmlManagedMsg.Fdef> lfdef=new List<enums.GOM.XmlManagedMsg.Fdef>();
+            List<XmlManagedMsg.Fdef> lfdef=new List<XmlManagedMsg.Fdef>();
             return lfdef;
         }
-        public override Attribute getFieldAttribute(int fieldId, enums.GOM.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
             }
             return null;
         }
-        public override Attribute getClassAttribute(enums.GOM.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case enums.GOM.XmlManagedMsg.AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute();
-                case enums.GOM.XmlManagedMsg.AttributeEnum.XMLROOT: var xma182 = new XmlRootAttribute("App_GetAllFirewallTopologyReq"); xma182.Namespace = ""; xma182.IsNullable = false; return xma182;
-                case enums.GOM.XmlManagedMsg.AttributeEnum.DATACONTRACT: return new enums.GOM.XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XMLROOT: var xma182 = new XmlRootAttribute("App_GetAllFirewallTopologyReq"); xma182.Namespace = ""; xma182.IsNullable = false; return xma182;
+                case XmlManagedMsg.AttributeEnum.DATACONTRACT: return new XmlManagedMsg.IMWSDataContract();
                 default:return null;
             }
         }    

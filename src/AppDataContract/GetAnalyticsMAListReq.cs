@@ -12,13 +12,13 @@ namespace AppDataContract
     [DataContract]
     public class GetAnalyticsMAListReq : CSMessageBase
     {
-        private NorroFenDataContract.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
 
         public bool clientFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.ClientEntity client
+        public CvEntitiesDataContract.ClientEntity client
         {
             get
             {
@@ -52,7 +52,7 @@ namespace AppDataContract
                 case 1242059:
                     if ((this.client == null))
                     {
-                        fieldValue = new NorroFenDataContract.ClientEntity();
+                        fieldValue = new CvEntitiesDataContract.ClientEntity();
                         return false;
                     }
                     fieldValue = this.client;
@@ -71,7 +71,7 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 1242059:
-                    this.client = ((NorroFenDataContract.ClientEntity)(fieldValue));
+                    this.client = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                     break;
             }
         }

@@ -11,7 +11,7 @@ namespace AppDataContract
     [DataContract]
     public class GetAnalyticsServersRolesReq : CSMessageBase
     {
-        private NorroFenDataContract.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
 
         public bool clientFieldSpecified;
 
@@ -20,7 +20,7 @@ namespace AppDataContract
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public NorroFenDataContract.ClientEntity client
+        public CvEntitiesDataContract.ClientEntity client
         {
             get
             {
@@ -55,7 +55,7 @@ namespace AppDataContract
                     // A missing client yields a new empty ClientEntity with false, never null.
                     if ((this.client == null))
                     {
-                        fieldValue = new NorroFenDataContract.ClientEntity();
+                        fieldValue = new CvEntitiesDataContract.ClientEntity();
                         return false;
                     }
                     fieldValue = this.client;
@@ -74,7 +74,7 @@ namespace AppDataContract
             switch (fieldId)
             {
                 case 1242059:
-                    this.client = ((NorroFenDataContract.ClientEntity)(fieldValue));
+                    this.client = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                     break;
             }
         }

@@ -16,7 +16,7 @@ namespace AppDataContract
 
         public bool rolesListFieldSpecified;
 
-        private System.Collections.Generic.List<NorroFenDataContract.ClientEntity> zooKeeperClientListField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> zooKeeperClientListField;
 
         public bool zooKeeperClientListFieldSpecified;
 
@@ -41,9 +41,9 @@ namespace AppDataContract
         public bool isrolesListSet { get => this.rolesListFieldSpecified; set {} }
 
         [System.Xml.Serialization.XmlElementAttribute("zooKeeperClientList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("NorroFenDataContract.ClientEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.ClientEntity")]
         [DataMember]
-        public System.Collections.Generic.List<NorroFenDataContract.ClientEntity> zooKeeperClientList {
+        public System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity> zooKeeperClientList {
             get {
                 return this.zooKeeperClientListField;
             }
@@ -73,7 +73,7 @@ namespace AppDataContract
                     return this.rolesListFieldSpecified;
                 case 11346837:
                     if ((this.zooKeeperClientList == null)) {
-                        fieldValue = new System.Collections.Generic.List<NorroFenDataContract.ClientEntity>();
+                        fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity>();
                         return false;
                     }
                     fieldValue = this.zooKeeperClientList;
@@ -89,7 +89,7 @@ namespace AppDataContract
                     this.rolesList = ((System.Collections.Generic.List<AnalyticsEngineType>)(fieldValue));
                     break;
                 case 11346837:
-                    this.zooKeeperClientList = ((System.Collections.Generic.List<NorroFenDataContract.ClientEntity>)(fieldValue));
+                    this.zooKeeperClientList = ((System.Collections.Generic.List<CvEntitiesDataContract.ClientEntity>)(fieldValue));
                     break;
             }
         }
@@ -103,7 +103,7 @@ namespace AppDataContract
                 case 986363:
                     return AnalyticsEngineType.All;
                 case 11346837:
-                    return new NorroFenDataContract.ClientEntity();
+                    return new CvEntitiesDataContract.ClientEntity();
                 default:
                     return null;
             }
@@ -161,7 +161,7 @@ namespace AppDataContract
                         case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("zooKeeperClientList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         // This attribute names NorroFenMsg.ClientEntity, while the property's
-                        // attribute names NorroFenDataContract.ClientEntity.
+                        // attribute names CvEntitiesDataContract.ClientEntity.
                         case XmlManagedMsg.AttributeEnum.List:
                             return new XmlManagedMsg.ListAttribute("NorroFenMsg.ClientEntity");
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:

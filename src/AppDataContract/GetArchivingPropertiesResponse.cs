@@ -6,8 +6,6 @@ namespace AppDataContract
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using CVComLib;
-    using CVComLib.Connection;
     using XmlManagedMsg;
 
     

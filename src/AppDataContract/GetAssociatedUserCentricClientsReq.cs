@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CVNetLib;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using CvCommon;
 
 namespace AppDataContract
 {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CVNetLib;
 using XmlManagedMsg;
-using CvCommon;
 using CvEntitiesDataContract;
 
 namespace AppDataContract

@@ -3,7 +3,6 @@ namespace AppDataContract
     using System.Collections.Generic;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using XmlManagedMsg = global::CVDotNetXMLBase.XmlManagedMsg;
 
 
     /// <summary>

@@ -7,7 +7,6 @@ namespace AppDataContract {
     using System.Collections.Generic;
     using XmlManagedMsg;
     using CvEntitiesDataContract;
-    using BrireRen;
 
     /// <summary>
     /// Request to read custom properties, filtered by property level, file extension, file type

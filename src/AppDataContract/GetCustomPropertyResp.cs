@@ -5,8 +5,6 @@ namespace AppDataContract
 {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using mywslib;
-    using XmlMergeMsg;
 
     /// <summary>
     /// Response that returns custom properties alongside an error block. Both are optional nested

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CvBasicStructureDataContract;
 
 namespace AppDataContract
 {

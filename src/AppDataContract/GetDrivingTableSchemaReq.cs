@@ -5,8 +5,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using CVLogUtil;
-using CVUtilDotNET;
 using System.Security.Cryptography;
 using CvEntitiesDataContract;
 using StringIndex = System.Int32;

@@ -5,8 +5,6 @@ namespace AppDataContract
 {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using mywslib;
-    using XmlMergeMsg;
 
     /// <summary>
     /// Request with no fields. It exists only so the call has a named XML root.

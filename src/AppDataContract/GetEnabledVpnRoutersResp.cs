@@ -5,8 +5,6 @@ namespace AppDataContract
 {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using mywslib;
-    using XmlMergeMsg;
 
     /// <summary>
     /// Response listing the enabled VPN routers as generic entities. It has one list field, whose

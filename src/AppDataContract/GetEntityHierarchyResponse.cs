@@ -15,7 +15,7 @@ namespace AppDataContract
     {
         private GenericResp errorField;
 
-        private System.Collections.Generic.List<NorroFenDataContract.GenericEntity> entityField;
+        private System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> entityField;
 
         public bool errorFieldSpecified;
         public bool entityFieldSpecified;
@@ -37,9 +37,9 @@ namespace AppDataContract
         public bool iserrorSet { get => this.errorFieldSpecified; set {} }
         
         [System.Xml.Serialization.XmlElementAttribute("entity", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("NorroFenDataContract.GenericEntity")]
+        [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.GenericEntity")]
         [DataMember]
-        public System.Collections.Generic.List<NorroFenDataContract.GenericEntity> entity
+        public System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity> entity
         {
             get
             {
@@ -67,7 +67,7 @@ namespace AppDataContract
                 case 10347491:
                     // Because of this check, a specified but null list still reports as unset.
                     if ((this.entity == null)) {
-                        fieldValue = new System.Collections.Generic.List<NorroFenDataContract.GenericEntity>();
+                        fieldValue = new System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity>();
                         return false;
                     }
                     fieldValue = this.entity;
@@ -87,7 +87,7 @@ namespace AppDataContract
         public override void setFieldValue(int fieldId, object fieldValue) {
             switch(fieldId) {
                 case 10347491:
-                    this.entity = ((System.Collections.Generic.List<NorroFenDataContract.GenericEntity>)(fieldValue));
+                    this.entity = ((System.Collections.Generic.List<CvEntitiesDataContract.GenericEntity>)(fieldValue));
                     break;
                 case 12898824:
                     this.error = ((GenericResp)(fieldValue));
@@ -102,7 +102,7 @@ namespace AppDataContract
         public override object getElementInstance(int fieldId) {
             switch(fieldId) {
                 case 10347491:
-                    return new NorroFenDataContract.GenericEntity();
+                    return new CvEntitiesDataContract.GenericEntity();
                 default:
                     return null;
             }
@@ -147,7 +147,7 @@ namespace AppDataContract
                         case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("entity") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         // This list attribute names NorroFenMsg.GenericEntity, while the
-                        // property's attribute names NorroFenDataContract.GenericEntity. Consumers
+                        // property's attribute names CvEntitiesDataContract.GenericEntity. Consumers
                         // of this method see this name.
                         case XmlManagedMsg.AttributeEnum.List:
                             return new XmlManagedMsg.ListAttribute("NorroFenMsg.GenericEntity");

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using AppDataParm;
 using System.Runtime.Serialization;
 
 namespace AppDataContract

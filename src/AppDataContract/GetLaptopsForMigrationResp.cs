@@ -3,8 +3,6 @@ namespace AppDataContract
     using System.Xml.Serialization;
     using System;
     using System.Collections.Generic;
-    using CVMCommUtil;
-    using CVClientUtil;
     using System.Runtime.Serialization;
     using Microsoft.VisualBasic;
 

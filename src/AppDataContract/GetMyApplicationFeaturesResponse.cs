@@ -1,7 +1,6 @@
 namespace AppDataContract {
     using System.Runtime.Serialization;
     using System.Collections.Generic;
-    using CVCommunication;
     using XmlManagedMsg;
     using System.Xml.Serialization;
     using System.Xml;

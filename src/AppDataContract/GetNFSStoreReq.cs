@@ -8,9 +8,6 @@ using System.Runtime.Serialization;
 
 using System.Collections.Generic;
 using XmlManagedMsg;
-using BizApp;
-using Lib;
-using AppMsg;
 
 
 

@@ -17,7 +17,7 @@ namespace AppDataContract
 		private List<O365SyntexBackupServiceInfo> servicesField;
 		public bool servicesFieldSpecified = false;
 		[System.Xml.Serialization.XmlElement("services", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[CSMessageBase.XmlManagedMsg.ListAttribute("AppDataContract.O365SyntexBackupServiceInfo")]
+		[XmlManagedMsg.ListAttribute("AppDataContract.O365SyntexBackupServiceInfo")]
 		[System.Runtime.Serialization.DataMember]
 		public  List<O365SyntexBackupServiceInfo> services
 		{
@@ -40,7 +40,7 @@ namespace AppDataContract
 			set{}
 		}
 
-		public override CSMessageBase.XmlManagedMsg.Cdef getClassDef()
+		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("GetO365SyntexBackupServiceResp", "AppDataContract", 513118827);
 		}
@@ -112,7 +112,7 @@ namespace AppDataContract
 		}
 		
 		
-		public override CSMessageBase.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			switch (fieldId % 10) {
 				case 8:
@@ -128,10 +128,10 @@ namespace AppDataContract
 			return null;
 		}
 
-		public override List<CSMessageBase.XmlManagedMsg.Fdef> getAllFields()
+		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
-			return new List<CSMessageBase.XmlManagedMsg.Fdef>{
-			new CSMessageBase.XmlManagedMsg.Fdef("services", CSMessageBase.XmlManagedMsg.PrimitiveType.COMPLEX, 3477598, true, false),
+			return new List<XmlManagedMsg.Fdef>{
+			new XmlManagedMsg.Fdef("services", XmlManagedMsg.PrimitiveType.COMPLEX, 3477598, true, false),
 			};
 		}
 
@@ -151,7 +151,7 @@ namespace AppDataContract
 								// property, which gives
 								// "AppDataContract.O365SyntexBackupServiceInfo". Check both when
 								// changing either.
-								return new CSMessageBase.XmlManagedMsg.ListAttribute("AppMsg.O365SyntexBackupServiceInfo");
+								return new XmlManagedMsg.ListAttribute("AppMsg.O365SyntexBackupServiceInfo");
 								case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
 								return new XmlManagedMsg.IMWSDataMember();
 							}

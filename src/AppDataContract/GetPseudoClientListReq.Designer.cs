@@ -5,7 +5,6 @@ namespace AppDataContract
 	using System.Xml;
 	using System.Runtime.Serialization;
 	using XmlManagedMsg;
-	using CDataMap;
 
 
 	[System.SerializableAttribute()]

@@ -3,7 +3,6 @@ namespace AppDataContract
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using XmlManagedMsg = CVDotNetXMLBase.XmlManagedMsg;
     
     
     /// <summary>

@@ -5,8 +5,6 @@ namespace AppDataContract
 {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using mywslib;
-    using XmlMergeMsg;
 
     /// <summary>
     /// Response carrying the replication copies of a storage policy plus an error block. The

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using CvEntitiesDataContract;
-using XmlDataContract;
 namespace AppDataContract
 {
 	/// <summary>

@@ -7,7 +7,6 @@ namespace AppDataContract
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlUtil;
 
     /// <summary>
     /// Request for SQL client instances. getClassAttribute also names a stored procedure, so these

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
-using Microsoft.Xml.Serialization.GeneratedAssembly;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -2,7 +2,6 @@ using CvEntitiesDataContract;
 using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
-using Microsoft.Xml.Serialization.GeneratedAssembly;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -20,10 +20,7 @@ namespace AppDataContract
     using System.Linq;
     using XmlManagedMsg;
     using System.Xml.Serialization;
-    using CVDotNetXMLBase;
-    using UMSDataContract;
     using System.Runtime.Serialization;
-    using AppMsg;
 
     #region Class GetSqlClientAndInstanceReq
 

@@ -1,7 +1,6 @@
 namespace AppDataContract
 {
     using System;
-    using CVDataContract;
 
 
     /// <summary>

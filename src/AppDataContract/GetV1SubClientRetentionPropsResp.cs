@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using static XmlManagedMsg.Enums;
-using static AppDataContract.Enums;
 using AppDataContract;
 namespace AppDataContract
 {

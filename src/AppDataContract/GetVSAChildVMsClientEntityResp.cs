@@ -7,7 +7,7 @@ namespace AppDataContract {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("App_GetVSAChildVMsClientEntityResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute(Namespace= "")]
-    [XmlManagedMsg.IMWSDataContractAttribute()]
+    [XmlManagedMsg.IMWSDataContract()]
     public class GetVSAChildVMsClientEntityResp : CSMessageBase
     {
         
@@ -17,7 +17,7 @@ namespace AppDataContract {
         [XmlManagedMsg.ListAttribute("AppDataContract.VMClientToBackupRegionMap")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public System.Collections.Generic.List<VMClientToBackupRegionMap> vmClientBackupRegionList {
             get {
                 return this.vmClientBackupRegionListField;
@@ -46,7 +46,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public bool isInfraFound {
             get {
                 return this.isInfraFoundField;
@@ -75,7 +75,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public GenericResp error {
             get {
                 return this.errorField;
@@ -104,7 +104,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public bool isElasticPlan {
             get {
                 return this.isElasticPlanField;
@@ -134,7 +134,7 @@ namespace AppDataContract {
         [XmlManagedMsg.ListAttribute("CvEntitiesDataContract.SubClientEntity")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public System.Collections.Generic.List<CvEntitiesDataContract.SubClientEntity> vmClients {
             get {
                 return this.vmClientsField;

@@ -7,7 +7,7 @@ namespace AppDataContract {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("App_GetVSAVMsToBeIndexedReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute(Namespace= "")]
-    [XmlManagedMsg.IMWSDataContractAttribute()]
+    [XmlManagedMsg.IMWSDataContract()]
     [XmlManagedMsg.StoredProcedureAttribute(name="AppGetVSAVMsToBeIndexed")]
     public class GetVSAVMsToBeIndexedReq : CSMessageBase
     {
@@ -17,7 +17,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public bool isFirstQuery {
             get {
                 return this.isFirstQueryField;
@@ -46,7 +46,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public int commcellId {
             get {
                 return this.commcellIdField;
@@ -75,7 +75,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public ulong vmGroupId {
             get {
                 return this.vmGroupIdField;
@@ -104,7 +104,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public ulong parentJobId {
             get {
                 return this.parentJobIdField;
@@ -133,7 +133,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public ulong fileIndexingJobId {
             get {
                 return this.fileIndexingJobIdField;

@@ -7,7 +7,7 @@ namespace AppDataContract {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlRootAttribute("App_GetVSAVMsToBeIndexedResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute(Namespace= "")]
-    [XmlManagedMsg.IMWSDataContractAttribute()]
+    [XmlManagedMsg.IMWSDataContract()]
     public class GetVSAVMsToBeIndexedResp : CSMessageBase
     {
         
@@ -16,7 +16,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public GenericResp error {
             get {
                 return this.errorField;
@@ -46,7 +46,7 @@ namespace AppDataContract {
         [XmlManagedMsg.ListAttribute("VirtualServerDataContract.VMCollect")]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public System.Collections.Generic.List<VirtualServerDataContract.VMCollect> VMs {
             get {
                 return this.VMsField;
@@ -75,7 +75,7 @@ namespace AppDataContract {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
         [System.Runtime.Serialization.IgnoreDataMemberAttribute()]
-        [XmlManagedMsg.IMWSDataMemberAttribute()]
+        [XmlManagedMsg.IMWSDataMember()]
         public bool noMoreVMs {
             get {
                 return this.noMoreVMsField;

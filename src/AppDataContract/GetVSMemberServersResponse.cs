@@ -2,15 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.CVMetadata;
-using XmlManagedBase;
-using XmlManagedBase.AppXmlManagedBase;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using AppDataContract;
 using CvEntitiesDataContract;
-using CVEnumsDataContract;
 using System.Runtime;
 
 namespace AppDataContract

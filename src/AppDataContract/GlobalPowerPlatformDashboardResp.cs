@@ -1,6 +1,4 @@
 using AppDataContract;
-using CommonAppMsg;
-using CommonAppReport.DataContracts;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Schema;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CvDcsXhrIf;
 
 namespace AppDataContract {
     /// <summary>

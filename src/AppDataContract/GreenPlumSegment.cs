@@ -7,7 +7,7 @@ namespace AppDataContract {
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_GreenPlumSegment", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GreenPlumSegment : CVIMWSDataContract.CSMessageBase {
+    public class GreenPlumSegment : AppDataContract.CSMessageBase {
         
         private GreenPlumSegmentStatus presentStatusField;
         

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using PPApp;
 
 namespace AppDataContract
 {

@@ -1,5 +1,3 @@
-using Com.QuabeMex.LorleVel.Interface;
-using Com.QuabeMex.LorleVel.Utils;
 using System;
 using System.Collections.Generic;
 using System.CodeDom.Compiler;
@@ -265,10 +263,10 @@ namespace AppDataContract {
             }
         }
 
-        public override Com.QuabeMex.LorleVel.XmlManagedMsg.Cdef getClassDef() {
+        public override XmlManagedMsg.Cdef getClassDef() {
             // The name, namespace and number identify this message type to the framework. Changing
             // any of them breaks matching with peers that still use the old values.
-            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Cdef("IndexCacheStats", "AppDataContract", 507176079);
+            return new XmlManagedMsg.Cdef("IndexCacheStats", "AppDataContract", 507176079);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -490,7 +488,7 @@ namespace AppDataContract {
             }
         }
 
-        public override Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             // Each descriptor repeats the id and type used in getAllFields. The two lists must
             // agree, and the type must match the cast used in setFieldValue.
             switch ((fieldId % 10))
@@ -499,7 +497,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 2693071:
-                            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("locationTableSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 2693071, false, false);
+                            return new XmlManagedMsg.Fdef("locationTableSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 2693071, false, false);
                         default:
                             return null;
                     }
@@ -507,9 +505,9 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 14488293:
-                            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("rfcSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 14488293, false, false);
+                            return new XmlManagedMsg.Fdef("rfcSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 14488293, false, false);
                         case 3150463:
-                            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("legacySizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 3150463, false, false);
+                            return new XmlManagedMsg.Fdef("legacySizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 3150463, false, false);
                         default:
                             return null;
                     }
@@ -517,9 +515,9 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 4050054:
-                            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("otherSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 4050054, false, false);
+                            return new XmlManagedMsg.Fdef("otherSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 4050054, false, false);
                         case 8692584:
-                            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("tempDbSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 8692584, false, false);
+                            return new XmlManagedMsg.Fdef("tempDbSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 8692584, false, false);
                         default:
                             return null;
                     }
@@ -529,7 +527,7 @@ namespace AppDataContract {
                         case 2438726:
                             // PrimInt must stay in step with the int cast in setFieldValue. Every
                             // other numeric field is PrimLong.
-                            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("clientId", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimInt, 2438726, false, false);
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrimInt, 2438726, false, false);
                         default:
                             return null;
                     }
@@ -537,7 +535,7 @@ namespace AppDataContract {
                     switch (fieldId)
                     {
                         case 12259188:
-                            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("dbSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 12259188, false, false);
+                            return new XmlManagedMsg.Fdef("dbSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 12259188, false, false);
                         default:
                             return null;
                     }
@@ -547,11 +545,11 @@ namespace AppDataContract {
                         case 3433509:
                             // The two false flags are the same for every field here, so no field
                             // is treated differently by them.
-                            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("path", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimString, 3433509, false, false);
+                            return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.PrimString, 3433509, false, false);
                         case 15114229:
-                            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("reportsSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 15114229, false, false);
+                            return new XmlManagedMsg.Fdef("reportsSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 15114229, false, false);
                         case 5267429:
-                            return new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("logsSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 5267429, false, false);
+                            return new XmlManagedMsg.Fdef("logsSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 5267429, false, false);
                         default:
                             return null;
                     }
@@ -560,23 +558,23 @@ namespace AppDataContract {
             }
         }
 
-        public override System.Collections.Generic.List<Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef> getAllFields() {
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // A new list is built on every call, so callers may change it freely. Entries follow
             // the declaration order of the properties, not the id buckets.
-            return new System.Collections.Generic.List<Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef>() {
-                        new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("path", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimString, 3433509, false, false),
-                        new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("clientId", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimInt, 2438726, false, false),
-                        new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("reportsSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 15114229, false, false),
-                        new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("logsSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 5267429, false, false),
-                        new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("locationTableSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 2693071, false, false),
-                        new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("rfcSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 14488293, false, false),
-                        new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("otherSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 4050054, false, false),
-                        new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("tempDbSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 8692584, false, false),
-                        new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("dbSizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 12259188, false, false),
-                        new Com.QuabeMex.LorleVel.XmlManagedMsg.Fdef("legacySizeMB", Com.QuabeMex.LorleVel.XmlManagedMsg.PrimitiveType.PrimLong, 3150463, false, false)};
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
+                        new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.PrimString, 3433509, false, false),
+                        new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PrimInt, 2438726, false, false),
+                        new XmlManagedMsg.Fdef("reportsSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 15114229, false, false),
+                        new XmlManagedMsg.Fdef("logsSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 5267429, false, false),
+                        new XmlManagedMsg.Fdef("locationTableSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 2693071, false, false),
+                        new XmlManagedMsg.Fdef("rfcSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 14488293, false, false),
+                        new XmlManagedMsg.Fdef("otherSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 4050054, false, false),
+                        new XmlManagedMsg.Fdef("tempDbSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 8692584, false, false),
+                        new XmlManagedMsg.Fdef("dbSizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 12259188, false, false),
+                        new XmlManagedMsg.Fdef("legacySizeMB", XmlManagedMsg.PrimitiveType.PrimLong, 3150463, false, false)};
         }
 
-        public override System.Attribute getFieldAttribute(int fieldId, Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             // Every field carries the same two attributes, matching the XmlAttribute and
             // DataMember attributes on the properties. Any other attribute kind gives null.
             switch ((fieldId % 10))
@@ -587,14 +585,14 @@ namespace AppDataContract {
                         case 2693071:
                             switch (attributeName)
                             {
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     // Each field is written as an XML attribute, not a child
                                     // element, in line with its property attribute.
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     // The framework's data-member marker stands in here for the
                                     // DataMember attribute on the property.
-                                    return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataMember();
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -607,20 +605,20 @@ namespace AppDataContract {
                         case 14488293:
                             switch (attributeName)
                             {
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 3150463:
                             switch (attributeName)
                             {
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -633,20 +631,20 @@ namespace AppDataContract {
                         case 4050054:
                             switch (attributeName)
                             {
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 8692584:
                             switch (attributeName)
                             {
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -659,10 +657,10 @@ namespace AppDataContract {
                         case 2438726:
                             switch (attributeName)
                             {
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -675,10 +673,10 @@ namespace AppDataContract {
                         case 12259188:
                             switch (attributeName)
                             {
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -691,30 +689,30 @@ namespace AppDataContract {
                         case 3433509:
                             switch (attributeName)
                             {
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 15114229:
                             switch (attributeName)
                             {
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
                         case 5267429:
                             switch (attributeName)
                             {
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataMember();
+                                case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 default:
                                     return null;
                             }
@@ -726,20 +724,20 @@ namespace AppDataContract {
             }
         }
 
-        public override System.Attribute getClassAttribute(Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             // Class attributes mirror the ones on the declaration. DataContract is answered with
             // the framework's own contract marker.
             switch (attributeName)
             {
-                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.Serializable:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // The root name and empty namespace must match the XmlRoot attribute on the
                     // class, or the two serialization paths produce different documents.
                     return new XmlRootAttribute("App_IndexCacheStats") { Namespace = "", IsNullable = false };
             }
-            if ((attributeName == Com.QuabeMex.LorleVel.XmlManagedMsg.AttributeEnum.IMWSDataContract)) {
-                return new Com.QuabeMex.LorleVel.XmlManagedMsg.IMWSDataContract();
+            if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract)) {
+                return new XmlManagedMsg.IMWSDataContract();
             }
             // Any attribute kind not handled above has no class-level counterpart.
             return null;

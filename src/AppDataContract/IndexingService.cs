@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using AppDataContract;
-using MVDataContractStandard;
 
 namespace AppDataContract {
 /// <summary>

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using AppTypes;
 using CvEntitiesDataContract;
 using XmlManagedMsg;
 namespace AppDataContract

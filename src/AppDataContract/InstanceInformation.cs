@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("App_InstanceInformation", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class InstanceInformation : QuareLix.CSMessageBase
+    public class InstanceInformation : AppDataContract.CSMessageBase
     {
         private CvEntitiesDataContract.InstanceEntity instanceField;
 

@@ -3,8 +3,6 @@ namespace AppDataContract
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CVUtilDCGen;
-using CVXMLDCBase;
 
 /// <summary>
 /// Message holding one storage optimization job. Every value field is paired with a public

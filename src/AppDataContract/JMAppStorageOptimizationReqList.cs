@@ -3,8 +3,6 @@ namespace AppDataContract
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CVUtilDCGen;
-using CVXMLDCBase;
 
 /// <summary>
 /// Paged request carrying a mode and a list of storage optimization jobs. Presence of each field

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using xmlDataContract;
 namespace AppDataContract
 {
     using System.Xml.Serialization;

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using CSInfrastructureDataContract;
-using CSInfrastructureMessage;
-using CvEntitiesMsg;
 using CvEntitiesDataContract;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

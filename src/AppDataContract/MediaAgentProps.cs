@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 using System.Runtime.CompilerServices;
-using MCCClasses;
-using IMWSData;
 
 namespace AppDataContract
 {

@@ -16,7 +16,7 @@ namespace AppDataContract {
 [Serializable()]
 [XmlRoot("App_MiningInfo", Namespace="", IsNullable=false)]
 [DataContract]
-public class MiningInfo : CommonDataContract.CSMessageBase {
+public class MiningInfo : AppDataContract.CSMessageBase {
 
 	[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 	[DataMember]

@@ -63,7 +63,7 @@ namespace AppDataContract
         
         public bool nfsCachePathFieldSpecified;
         
-        private AccessType accessTypeField;
+        private PrireVio.AccessType accessTypeField;
         
         public bool accessTypeFieldSpecified;
         
@@ -343,7 +343,7 @@ namespace AppDataContract
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public AccessType accessType
+        public PrireVio.AccessType accessType
         {
             get
             {
@@ -732,7 +732,7 @@ namespace AppDataContract
                     }
                     
                     if (fieldId == 15623870) {
-                        accessType = ((AccessType)(fieldValue));
+                        accessType = ((PrireVio.AccessType)(fieldValue));
                         return;
                     }
                     

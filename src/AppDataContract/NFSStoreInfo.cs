@@ -52,7 +52,7 @@ namespace AppDataContract
         
         public bool useVersionsFieldSpecified;
         
-        private AccessType accessTypeField;
+        private PrireVio.AccessType accessTypeField;
         
         public bool accessTypeFieldSpecified;
         
@@ -273,7 +273,7 @@ namespace AppDataContract
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMember()]
-        public AccessType accessType
+        public PrireVio.AccessType accessType
         {
             set
             {
@@ -983,7 +983,7 @@ namespace AppDataContract
                   // This is an unboxing cast, so the boxed type must match exactly. A boxed int
                   // passed for anonGID (a long), or a null for any value-type field, throws
                   // instead of converting.
-                  accessType = (AccessType) fieldValue;
+                  accessType = (PrireVio.AccessType) fieldValue;
                   return;
                 }
                 case 4246870: {

@@ -1,5 +1,4 @@
 using System;
-using CVDotNetXMLBase;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

@@ -6,7 +6,6 @@ using System.Xml;
 using CvEntitiesDataContract;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using CommonWSDataContract;
 
 namespace AppDataContract
 {

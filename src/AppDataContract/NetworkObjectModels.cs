@@ -3,8 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
-using CVDotNetXMLBase;
-using static CVDotNetXMLBase.XmlManagedMsg;
+using XmlManagedMsg;
 
 namespace AppDataContract
 {

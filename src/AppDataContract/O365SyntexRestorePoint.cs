@@ -85,7 +85,7 @@ namespace AppDataContract
 			set{}
 		}
 
-		public override CSMessageBase.XmlManagedMsg.Cdef getClassDef()
+		public override XmlManagedMsg.Cdef getClassDef()
 		{
 			return new XmlManagedMsg.Cdef("O365SyntexRestorePoint", "AppDataContract", 503420548);
 		}
@@ -184,7 +184,7 @@ namespace AppDataContract
 		}
 		
 		
-		public override CSMessageBase.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			switch (fieldId % 10) {
 				case 1:
@@ -214,15 +214,15 @@ namespace AppDataContract
 			return null;
 		}
 
-		public override List<CSMessageBase.XmlManagedMsg.Fdef> getAllFields()
+		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			
 			
 			// Listed as id, tags, date, which is not the declaration order.
-			return new List<CSMessageBase.XmlManagedMsg.Fdef>{
-			new CSMessageBase.XmlManagedMsg.Fdef("id", CSMessageBase.XmlManagedMsg.PrimitiveType.UTF8_STRING, 3355, false, false),
-			new CSMessageBase.XmlManagedMsg.Fdef("tags", CSMessageBase.XmlManagedMsg.PrimitiveType.UTF8_STRING, 3552281, false, false),
-			new CSMessageBase.XmlManagedMsg.Fdef("date", CSMessageBase.XmlManagedMsg.PrimitiveType.COMPLEX, 3076014, false, false),
+			return new List<XmlManagedMsg.Fdef>{
+			new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.UTF8_STRING, 3355, false, false),
+			new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.UTF8_STRING, 3552281, false, false),
+			new XmlManagedMsg.Fdef("date", XmlManagedMsg.PrimitiveType.COMPLEX, 3076014, false, false),
 			};
 		}
 

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using CommonResourceEnum;
-using XmlMessageConvertor;
 
 namespace AppDataContract
 {

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using AppDataContract;
 using XmlManagedMsg;
-using CvDomains;
 using CvEntitiesDataContract;
 using System.Runtime.Serialization; // to use the [DataContract] and [DataMember] attributes
 

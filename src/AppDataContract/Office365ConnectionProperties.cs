@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using MSP_Shared;
 using System.Runtime.Serialization;
 
 namespace AppDataContract

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using XmlManagedMsg.CvIsAttribute;
 
 namespace AppDataContract
 {

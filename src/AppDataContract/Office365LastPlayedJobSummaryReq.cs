@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using CvDotNetCommon.Exceptions;
-using CvDotNetCommon.IMSXMLSerializer;
 using XmlManagedMsg;
-using CvDotNetCommon.DataContract;
 
 namespace AppDataContract
 {

@@ -16,7 +16,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRoot(ElementName = "App_Office365SelfServiceClientInfo", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class Office365SelfServiceClientInfo : global::CSMessageBase
+    public class Office365SelfServiceClientInfo : global::AppDataContract.CSMessageBase
     {
         #region Fields
 

@@ -14,7 +14,7 @@ namespace AppDataContract
     [Serializable]
     [XmlRoot(ElementName = "App_Office365SelfServiceDashboardSummary", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class Office365SelfServiceDashboardSummary : global::CSMessageBase
+    public class Office365SelfServiceDashboardSummary : global::AppDataContract.CSMessageBase
     {
         #region Fields
 

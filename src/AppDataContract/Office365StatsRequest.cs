@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using CloudManagedMsg;
 using System.Xml.Serialization;
 using System.Xml;
 
@@ -131,9 +130,9 @@ namespace AppDataContract
         /// <summary>
         /// The number that identifies this message to the messaging layer.
         /// </summary>
-        public override CloudManagedMsg.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CloudManagedMsg.XmlManagedMsg.Cdef("Office365StatsRequest", "AppDataContract", 503498214);
+            return new XmlManagedMsg.Cdef("Office365StatsRequest", "AppDataContract", 503498214);
         }
 
         /// <summary>
@@ -281,7 +280,7 @@ namespace AppDataContract
         }
 
 
-        public override CloudManagedMsg.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
@@ -291,7 +290,7 @@ namespace AppDataContract
 
                         if (fieldId == 11371771) //appType
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("appType", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_ENUM, 11371771, false, true); 
+                            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.PT_ENUM, 11371771, false, true); 
                         }
 
                         return null;
@@ -304,7 +303,7 @@ namespace AppDataContract
 
                         if (fieldId == 1579252) //userGuid
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("userGuid", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 1579252, false, false); 
+                            return new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 1579252, false, false); 
                         }
 
                         return null;
@@ -317,7 +316,7 @@ namespace AppDataContract
 
                         if (fieldId == 13085973) //isPowershell
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("isPowershell", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_BOOL, 13085973, false, false); 
+                            return new XmlManagedMsg.Fdef("isPowershell", XmlManagedMsg.PrimitiveType.PT_BOOL, 13085973, false, false); 
                         }
 
                         return null;
@@ -330,7 +329,7 @@ namespace AppDataContract
 
                         if (fieldId == 2438726) //clientId
                         {
-                            return new CloudManagedMsg.XmlManagedMsg.Fdef("clientId", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_INT, 2438726, false, false); 
+                            return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_INT, 2438726, false, false); 
                         }
 
                         return null;
@@ -348,18 +347,18 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            var ret = new System.Collections.Generic.List<CloudManagedMsg.XmlManagedMsg.Fdef>();
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("isPowershell", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_BOOL, 13085973, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("clientId", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_INT, 2438726, false, false));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("appType", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_ENUM, 11371771, false, true));
-            ret.Add(new CloudManagedMsg.XmlManagedMsg.Fdef("userGuid", CloudManagedMsg.XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 1579252, false, false));
+            var ret = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
+            ret.Add(new XmlManagedMsg.Fdef("isPowershell", XmlManagedMsg.PrimitiveType.PT_BOOL, 13085973, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_INT, 2438726, false, false));
+            ret.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.PT_ENUM, 11371771, false, true));
+            ret.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.PT_CHAR_PTR, 1579252, false, false));
             return ret;
         }
 
         /// <summary>
         /// Gives XmlAttribute and IMWSDataMember for each known field, and null for anything else.
         /// </summary>
-        public override Attribute getFieldAttribute(int fieldId, CloudManagedMsg.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -377,7 +376,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -403,7 +402,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -429,7 +428,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -455,7 +454,7 @@ namespace AppDataContract
 
                                 case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                     {
-                                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataMember();
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
 
                             }
@@ -475,7 +474,7 @@ namespace AppDataContract
         /// <summary>
         /// Root name and flags must stay in step with the XmlRoot attribute on the class.
         /// </summary>
-        public override Attribute getClassAttribute(CloudManagedMsg.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
@@ -495,7 +494,7 @@ namespace AppDataContract
 
                 case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
                     {
-                        return new CloudManagedMsg.XmlManagedMsg.IMWSDataContract();
+                        return new XmlManagedMsg.IMWSDataContract();
                     }
 
             }

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using PPApp;
 
 namespace AppDataContract
 {
@@ -211,7 +210,7 @@ namespace AppDataContract
             case 6: 
                 switch (fieldId) {
                     case 6212866: 
-                        this.authType = ((PPApp.OktaAuthenticationType)(fieldValue));
+                        this.authType = ((AppDataContract.OktaAuthenticationType)(fieldValue));
                         break;
                 }
                 break;

@@ -5,7 +5,7 @@ namespace AppDataContract
     [System.Serializable()]	
     [System.Xml.Serialization.XmlRootAttribute("App_Oracle8Prop", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Oracle8Prop : CVCommon.CSMessageBase
+    public class Oracle8Prop : AppDataContract.CSMessageBase
     {
         private bool isAutoDiscoveredEnabledField ;
         public bool isAutoDiscoveredEnabledFieldSpecified=false ;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using CSIMWSBase;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Collections.Generic;
 using XmlManagedMsg;

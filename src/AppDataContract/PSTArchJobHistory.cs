@@ -1,4 +1,3 @@
-using CSMessage;
 using XmlManagedMsg;
 using System;
 using System.Runtime.Serialization;

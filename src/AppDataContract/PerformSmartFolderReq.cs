@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using OTDataContractGeneralUtilitiesInterfaces;
 namespace AppDataContract {
     /// <summary>
     /// Request message asking the service to perform an operation on a smart folder. Each field

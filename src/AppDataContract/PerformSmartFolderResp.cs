@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using OTDataContractGeneralUtilitiesInterfaces;
 namespace AppDataContract {
     /// <summary>
     /// Response to PerformSmartFolderReq. It carries the resulting folder detail and an error

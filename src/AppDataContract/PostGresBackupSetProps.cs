@@ -5,8 +5,7 @@ namespace AppDataContract
     using System.Xml;
     using System.Xml.Schema;
     using System.Xml.Serialization;
-    using EltaDex.XmlManagedMsg;
-    using GeneratedCommon;
+    using XmlManagedMsg;
     [System.Runtime.Serialization.DataContract]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_PostGresBackupSetProps", Namespace="", IsNullable=false)]

@@ -1,4 +1,3 @@
-using CVOCVDataContract;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

@@ -2,10 +2,6 @@ namespace AppDataContract
 {
     using System;
     using System.Collections.Generic;
-    using Cmndef;
-    using Cmndef.Accessors;
-    using FundamentalMsg.XmlMarshal;
-    using CVDotNetXMLBase;
 
 
     /// <remarks/>

@@ -12,7 +12,7 @@ namespace AppDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_QueryDetail", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class QueryDetail : CvBaseClasses.CSMessageBase {
+    public class QueryDetail : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// This defaults to true while its Specified flag starts false. A fresh instance therefore

@@ -2,8 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using AppMsg;
-using ServiceModelCsharpExtensions;
+using XmlManagedMsg;
 
 namespace AppDataContract
 {
@@ -76,9 +75,9 @@ namespace AppDataContract
         }
 
 
-        public override CSMessageBase.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new CSMessageBase.Cdef("QueryParamsList", "AppDataContract", 512507404);
+            return new XmlManagedMsg.Cdef("QueryParamsList", "AppDataContract", 512507404);
         }  // end getClassDef
 
 
@@ -175,15 +174,15 @@ namespace AppDataContract
         } // end getNameToFieldId
 
 
-        public override CSMessageBase.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
                 case 2:
                     if (fieldId == 9378652)
-                        return new CSMessageBase.Fdef("overWriteAllParams", CSMessageBase.PrimitiveType.BOOL_TYPE, 9378652, false, false);
+                        return new XmlManagedMsg.Fdef("overWriteAllParams", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 9378652, false, false);
                     if (fieldId == 16352812)
-                        return new CSMessageBase.Fdef("queryParamsList", CSMessageBase.PrimitiveType.REFERENCE_MSG_TYPE, 16352812, true, false);
+                        return new XmlManagedMsg.Fdef("queryParamsList", XmlManagedMsg.PrimitiveType.REFERENCE_MSG_TYPE, 16352812, true, false);
                     return null;
                 default:
                     return null;
@@ -193,12 +192,12 @@ namespace AppDataContract
 
 
         
-        public override System.Collections.Generic.List<CSMessageBase.Fdef> getAllFields()
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            return new System.Collections.Generic.List<CSMessageBase.Fdef>()
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>()
             {
-                new CSMessageBase.Fdef("overWriteAllParams", CSMessageBase.PrimitiveType.BOOL_TYPE, 9378652, false, false),
-                new CSMessageBase.Fdef("queryParamsList", CSMessageBase.PrimitiveType.REFERENCE_MSG_TYPE, 16352812, true, false)
+                new XmlManagedMsg.Fdef("overWriteAllParams", XmlManagedMsg.PrimitiveType.BOOL_TYPE, 9378652, false, false),
+                new XmlManagedMsg.Fdef("queryParamsList", XmlManagedMsg.PrimitiveType.REFERENCE_MSG_TYPE, 16352812, true, false)
             };
         }
 
@@ -215,9 +214,9 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case CSMessageBase.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case CSMessageBase.AttributeEnum.IMWSDATAMEMBER:
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -227,16 +226,16 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case CSMessageBase.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 System.Xml.Serialization.XmlElementAttribute xe = new System.Xml.Serialization.XmlElementAttribute("queryParamsList");
                                 xe.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xe;
-                            case CSMessageBase.AttributeEnum.LIST:
+                            case XmlManagedMsg.AttributeEnum.LIST:
                                 // The type name given here is AppMsg.XMLSchema, while the property
                                 // attribute names AppDataContract.XMLSchema. Lookups through this
                                 // method see the former name.
                                 return new XmlManagedMsg.ListAttribute("AppMsg.XMLSchema");
-                            case CSMessageBase.AttributeEnum.IMWSDATAMEMBER:
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
@@ -253,16 +252,16 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case CSMessageBase.AttributeEnum.SERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     return new System.SerializableAttribute();
-                case CSMessageBase.AttributeEnum.XMLROOT:
+                case XmlManagedMsg.AttributeEnum.XMLROOT:
                     // Must match the class-level XmlRoot: the name App_QueryParamsList, an empty
                     // namespace, and not nullable.
                     System.Xml.Serialization.XmlRootAttribute attribute = new System.Xml.Serialization.XmlRootAttribute("App_QueryParamsList");
                     attribute.Namespace = "";
                     attribute.IsNullable = false;
                     return attribute;
-                case CSMessageBase.AttributeEnum.IMWSDATACONTRACT:
+                case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();
             }
 

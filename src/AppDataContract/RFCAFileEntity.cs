@@ -1,12 +1,8 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml;
-using CommCell;
 using XmlManagedMsg;
-using CCAdminTasks;
 using System;
-using CVISVaultWebMessages;
-using CVDataSummaryWebServices;
 namespace AppDataContract
 {
 	/// <summary>

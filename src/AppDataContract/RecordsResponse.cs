@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using CvEntitiesDataContract;
-using CvDotNetXMLBase;
 using XmlManagedMsg;
 using System.Xml;
 

@@ -13,7 +13,6 @@ namespace AppDataContract
 {
 	using global::AppDataContract;
     using global::XmlManagedMsg;
-    using global::XmlManagedMsg.Helpers;
     using System.Collections.Generic;
     
     using CommonDataContract;
@@ -30,7 +29,7 @@ namespace AppDataContract
 	[global::System.SerializableAttribute()]
 	[XmlRootAttribute("App_RoleBasedInfo", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class RoleBasedInfo : global::CSMessageBase  {
+	public class RoleBasedInfo : global::AppDataContract.CSMessageBase  {
 	
 		private int roleIdField;
 		public bool roleIdFieldSpecified;

@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using XmlManagedMsgUtil;
 
 namespace AppDataContract {
     /// <summary>

@@ -1,8 +1,4 @@
 using System;
-using CSEPAppMsgs;
-using OpMsg= Op.OperationMsg;
-using CvEntitiesMsg;
-using RunbookMsgs;
 
 using System.Runtime.Serialization;
 

@@ -1,4 +1,3 @@
-using CVMobileMessageClient;
 
 namespace AppDataContract
 {

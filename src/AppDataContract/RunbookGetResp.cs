@@ -1,4 +1,3 @@
-using CVMobileMessageClient;
 using System.Collections.Generic;
 
 namespace AppDataContract

@@ -1,6 +1,5 @@
 using System; 
 using System.Xml.Serialization;
-using CVDotNetXMLBase;
 using System.Collections.Generic;
 
 namespace AppDataContract { 

@@ -11,10 +11,7 @@ namespace AppDataContract
     using System.Linq;
     using XmlManagedMsg;
     using System.Xml.Serialization;
-    using CVDotNetXMLBase;
-    using UMSDataContract;
     using System.Runtime.Serialization;
-    using AppMsg;
 
     #region Class SQLAGWithReplicasAndDbs
 

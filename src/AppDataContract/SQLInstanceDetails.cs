@@ -1,4 +1,5 @@
 namespace AppDataContract {
+    using System;
     using System.Xml.Serialization;
     
     /// <summary>

@@ -12,7 +12,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_SalesforceObject", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class SalesforceObject : CVIMWSBase.CSMessageBase {
+    public class SalesforceObject : AppDataContract.CSMessageBase {
         
         private string nameField;
         

@@ -13,7 +13,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_SalesforceObjectGroup", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class SalesforceObjectGroup : CVIMWSBase.CSMessageBase {
+    public class SalesforceObjectGroup : AppDataContract.CSMessageBase {
         
         private string nameField;
         

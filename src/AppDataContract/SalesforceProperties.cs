@@ -12,7 +12,7 @@ namespace AppDataContract {
     [System.Xml.Serialization.XmlRootAttribute("App_SalesforceProperties", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.Serializable()]
-    public class SalesforceProperties : CVIMWSBase.CSMessageBase {
+    public class SalesforceProperties : AppDataContract.CSMessageBase {
         
         private string organizationNameField;
         

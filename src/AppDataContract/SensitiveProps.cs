@@ -5,8 +5,6 @@ namespace AppDataContract
     using System.Runtime.Serialization;
     using System.ServiceModel;
     using System.Collections.Generic;
-    using CSOMIMWSCCFServerNet;
-    using ServerCommonNet;
     using XmlManagedMsg;
     
     

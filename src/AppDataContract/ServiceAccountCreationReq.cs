@@ -5,18 +5,7 @@ namespace AppDataContract
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
     using System.Collections.Generic;
-    using CommonMsg;
     using CommonDataContract;
-    using ArchiveMsg;
-    using AppMsg;
-    using VirtualizationMsg;
-    using MediaAgentMsg;
-    using SchedMsg;
-    using CommservMsg;   
-    using MetallicConfig;
-    using commonmessages;
-    using UMAgentMsgs;
-    using com.pelvevel.MessageQueueAdapter;
     
     /// <summary>
     /// Request message for creating or managing service accounts, addressed in XML as
@@ -35,13 +24,13 @@ namespace AppDataContract
         /// means only that the property was written.
         /// </summary>
         public bool adminCredentialFieldSpecified;
-        private CommonDataContract.Office365AzureAdApp multiTenantAppDetailsField;
+        private AppDataContract.Office365AzureAdApp multiTenantAppDetailsField;
         public bool multiTenantAppDetailsFieldSpecified;
-        private CommonDataContract.CommcellEnvironmentType environmentTypeField;
+        private AppDataContract.CommcellEnvironmentType environmentTypeField;
         public bool environmentTypeFieldSpecified;
-        private CommonDataContract.AzureAdOperationType opTypeField;
+        private AppDataContract.AzureAdOperationType opTypeField;
         public bool opTypeFieldSpecified;
-        private CommonDataContract.MSCloudRegion cloudRegionField;
+        private AppDataContract.MSCloudRegion cloudRegionField;
         public bool cloudRegionFieldSpecified;
         private byte[] serviceaccountpasswordField;
         public bool serviceaccountpasswordFieldSpecified;
@@ -100,7 +89,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlElementAttribute(Form= XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CommonDataContract.Office365AzureAdApp multiTenantAppDetails
+        public AppDataContract.Office365AzureAdApp multiTenantAppDetails
         {
             get {
                 return this.multiTenantAppDetailsField;
@@ -124,7 +113,7 @@ namespace AppDataContract
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CommonDataContract.CommcellEnvironmentType environmentType
+        public AppDataContract.CommcellEnvironmentType environmentType
         {
             get {
                 return this.environmentTypeField;
@@ -144,7 +133,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CommonDataContract.AzureAdOperationType opType
+        public AppDataContract.AzureAdOperationType opType
         {
             get {
                 return this.opTypeField;
@@ -164,7 +153,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CommonDataContract.MSCloudRegion cloudRegion
+        public AppDataContract.MSCloudRegion cloudRegion
         {
             get {
                 return this.cloudRegionField;
@@ -352,7 +341,7 @@ namespace AppDataContract
                  case 7: { if (fieldId == 13699227) { fieldValue = backupsetId; return backupsetIdFieldSpecified;} if (fieldId == 8208067) { fieldValue = saveToClient; return saveToClientFieldSpecified;} break; }
                  // Two fields share digit 8 (4233348 and 6591368), so both ids are checked in the
                  // same case.
-                 case 8: { if (fieldId == 4233348) { if (multiTenantAppDetails == null) { fieldValue = new CommonDataContract.Office365AzureAdApp ();return false;} fieldValue = multiTenantAppDetails; return multiTenantAppDetailsFieldSpecified;} if (fieldId == 6591368) { fieldValue = isBasicAuthDisabled; return isBasicAuthDisabledFieldSpecified;} break; }
+                 case 8: { if (fieldId == 4233348) { if (multiTenantAppDetails == null) { fieldValue = new AppDataContract.Office365AzureAdApp ();return false;} fieldValue = multiTenantAppDetails; return multiTenantAppDetailsFieldSpecified;} if (fieldId == 6591368) { fieldValue = isBasicAuthDisabled; return isBasicAuthDisabledFieldSpecified;} break; }
                  default: return false;
              }
              return false;
@@ -369,12 +358,12 @@ namespace AppDataContract
                  // Unboxing with (int) requires the boxed object to be exactly an int. A boxed
                  // long or uint with the same number still throws.
                  case 0: {if (fieldId == 14828190){ countOfServiceAccount = (int ) fieldValue; return; } break; }
-                 case 1: { if (fieldId == 12335291) { opType = (CommonDataContract.AzureAdOperationType ) fieldValue; return;} if (fieldId == 10401161) { cloudRegion = (CommonDataContract.MSCloudRegion ) fieldValue; return;} if (fieldId == 5513331) { serviceaccountpassword = (byte[]) fieldValue; return;} break; }
+                 case 1: { if (fieldId == 12335291) { opType = (AppDataContract.AzureAdOperationType ) fieldValue; return;} if (fieldId == 10401161) { cloudRegion = (AppDataContract.MSCloudRegion ) fieldValue; return;} if (fieldId == 5513331) { serviceaccountpassword = (byte[]) fieldValue; return;} break; }
                  case 2: { if (fieldId == 8329382) { subClientId = (int ) fieldValue; return;} break; }
-                 case 3: { if (fieldId == 2880493) { environmentType = (CommonDataContract.CommcellEnvironmentType ) fieldValue; return;} break; }
+                 case 3: { if (fieldId == 2880493) { environmentType = (AppDataContract.CommcellEnvironmentType ) fieldValue; return;} break; }
                  case 4: { if (fieldId == 13054214) { adminCredential = (CommonDataContract.UserPassword ) fieldValue; return;} break; }
                  case 7: { if (fieldId == 13699227) { backupsetId = (int ) fieldValue; return;} if (fieldId == 8208067) { saveToClient = (bool) fieldValue; return;} break; }
-                 case 8: { if (fieldId == 4233348) { multiTenantAppDetails = (CommonDataContract.Office365AzureAdApp ) fieldValue; return;} if (fieldId == 6591368) { isBasicAuthDisabled = (bool) fieldValue; return;} break; }
+                 case 8: { if (fieldId == 4233348) { multiTenantAppDetails = (AppDataContract.Office365AzureAdApp ) fieldValue; return;} if (fieldId == 6591368) { isBasicAuthDisabled = (bool) fieldValue; return;} break; }
              }
         }
         

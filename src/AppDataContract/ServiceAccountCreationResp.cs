@@ -5,18 +5,7 @@ namespace AppDataContract
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
     using System.Collections.Generic;
-    using CommonMsg;
     using CommonDataContract;
-    using ArchiveMsg;
-    using AppMsg;
-    using VirtualizationMsg;
-    using MediaAgentMsg;
-    using SchedMsg;
-    using CommservMsg;   
-    using MetallicConfig;
-    using commonmessages;
-    using UMAgentMsgs;
-    using com.pelvevel.MessageQueueAdapter;
     
     /// <summary>
     /// Response to a service account creation request, addressed in XML as
@@ -34,7 +23,7 @@ namespace AppDataContract
         /// </summary>
         private List<CommonDataContract.UserPassword> serviceAccountsField;
         public bool serviceAccountsFieldSpecified;
-        private CommonDataContract.AzureAdOperationType opTypeField;
+        private AppDataContract.AzureAdOperationType opTypeField;
         public bool opTypeFieldSpecified;
         private string errorMessageField;
         public bool errorMessageFieldSpecified;
@@ -70,7 +59,7 @@ namespace AppDataContract
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public CommonDataContract.AzureAdOperationType opType
+        public AppDataContract.AzureAdOperationType opType
         {
             get {
                 return this.opTypeField;
@@ -155,7 +144,7 @@ namespace AppDataContract
         {
              switch (fieldId%10) 
              {
-                 case 1: { if (fieldId == 12335291) { opType = (CommonDataContract.AzureAdOperationType ) fieldValue; return;} break; }
+                 case 1: { if (fieldId == 12335291) { opType = (AppDataContract.AzureAdOperationType ) fieldValue; return;} break; }
                  case 3: { if (fieldId == 10268693) { errorCode = (int ) fieldValue; return;} break; }
                  case 7: { if (fieldId == 16277947) { serviceAccounts = (List<CommonDataContract.UserPassword> ) fieldValue; return;} if (fieldId == 12053727) { errorMessage = (string ) fieldValue; return;} break; }
              }

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using AppCommon;
 using System.Xml.Schema;
 
 namespace AppDataContract

@@ -16,7 +16,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SetClientPropertiesRequest", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SetClientPropertiesRequest: CVBase.CSMessageBase {
+    public class SetClientPropertiesRequest: AppDataContract.CSMessageBase {
         
         private ClientInfo clientPropertiesField;
 

@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SetHFSSharePropertiesReq", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SetHFSSharePropertiesReq: CVBase.CSMessageBase {
+    public class SetHFSSharePropertiesReq: AppDataContract.CSMessageBase {
         /// <summary>
         /// clientId and subClientId are value types, so an unset id reads as 0. Use the specified
         /// flags to tell "unset" apart from an id of 0.

@@ -14,7 +14,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_SetHFSSharePropertiesResp", Namespace="", IsNullable=false)]
     [DataContract]
-    public class SetHFSSharePropertiesResp: CVBase.CSMessageBase {
+    public class SetHFSSharePropertiesResp: AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Starts out null. There is no default empty list, so check for null before adding

@@ -5,7 +5,6 @@ namespace AppDataContract {
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.CodeDom.Compiler;
-    using CVDotNetXMLBase;
 
     /// <summary>
     /// The root element name differs from the class name. Renaming the class does not change the
@@ -298,10 +297,10 @@ namespace AppDataContract {
             }
         }
 
-        public override AppDataContract.XmlManagedMsg.Cdef getClassDef() {
+        public override XmlManagedMsg.Cdef getClassDef() {
             // The numeric id identifies this class to the message layer. Changing it breaks any
             // peer that looks the class up by that number.
-            return new AppDataContract.XmlManagedMsg.Cdef("SharePointPseudoClientProperties", "AppDataContract", 504136621);
+            return new XmlManagedMsg.Cdef("SharePointPseudoClientProperties", "AppDataContract", 504136621);
         }
 
         /// <summary>
@@ -573,64 +572,64 @@ namespace AppDataContract {
         /// Builds the field description on each call. The ids and types here must stay in step with
         /// getAllFields and getFieldAttribute.
         /// </summary>
-        public override AppDataContract.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int fid = (fieldId % 10);
             if (fid == 1) {
                 if (fieldId == 13120441) {
-                    return new AppDataContract.XmlManagedMsg.Fdef("credentialAssocId", AppDataContract.XmlManagedMsg.PrimitiveType.INT16, 13120441, false, false);
+                    return new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.INT16, 13120441, false, false);
                 }
                 if (fieldId == 9685671) {
                     // Only sharePointVersion passes true in the last flag, matching its
                     // enumeration type. The same flag appears in its entry in getAllFields.
-                    return new AppDataContract.XmlManagedMsg.Fdef("sharePointVersion", AppDataContract.XmlManagedMsg.PrimitiveType.ENUMERATION, 9685671, false, true);
+                    return new XmlManagedMsg.Fdef("sharePointVersion", XmlManagedMsg.PrimitiveType.ENUMERATION, 9685671, false, true);
                 }
                 return null;
             }
             if (fid == 2) {
                 if (fieldId == 10318932) {
-                    return new AppDataContract.XmlManagedMsg.Fdef("jobResultsDir", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 10318932, false, false);
+                    return new XmlManagedMsg.Fdef("jobResultsDir", XmlManagedMsg.PrimitiveType.OBJECT, 10318932, false, false);
                 }
                 return null;
             }
             if (fid == 3) {
                 if (fieldId == 2918703) {
-                    return new AppDataContract.XmlManagedMsg.Fdef("sharepointBackupSet", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 2918703, false, false);
+                    return new XmlManagedMsg.Fdef("sharepointBackupSet", XmlManagedMsg.PrimitiveType.OBJECT, 2918703, false, false);
                 }
                 return null;
             }
             if (fid == 4) {
                 if (fieldId == 15217704) {
-                    return new AppDataContract.XmlManagedMsg.Fdef("sharePointCredential", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 15217704, false, false);
+                    return new XmlManagedMsg.Fdef("sharePointCredential", XmlManagedMsg.PrimitiveType.OBJECT, 15217704, false, false);
                 }
                 if (fieldId == 1094164) {
-                    return new AppDataContract.XmlManagedMsg.Fdef("SharePointFarmAutoConfigured", AppDataContract.XmlManagedMsg.PrimitiveType.BOOL, 1094164, false, false);
+                    return new XmlManagedMsg.Fdef("SharePointFarmAutoConfigured", XmlManagedMsg.PrimitiveType.BOOL, 1094164, false, false);
                 }
                 return null;
             }
             if (fid == 5) {
                 if (fieldId == 5744185) {
-                    return new AppDataContract.XmlManagedMsg.Fdef("spMemberServers", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 5744185, false, false);
+                    return new XmlManagedMsg.Fdef("spMemberServers", XmlManagedMsg.PrimitiveType.OBJECT, 5744185, false, false);
                 }
                 return null;
             }
             if (fid == 7) {
                 if (fieldId == 9000667) {
-                    return new AppDataContract.XmlManagedMsg.Fdef("spAdminAccount", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 9000667, false, false);
+                    return new XmlManagedMsg.Fdef("spAdminAccount", XmlManagedMsg.PrimitiveType.OBJECT, 9000667, false, false);
                 }
                 if (fieldId == 4251317) {
-                    return new AppDataContract.XmlManagedMsg.Fdef("indexServer", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 4251317, false, false);
+                    return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.OBJECT, 4251317, false, false);
                 }
                 return null;
             }
             if (fid == 8) {
                 if (fieldId == 9469648) {
-                    return new AppDataContract.XmlManagedMsg.Fdef("ciMemberServers", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 9469648, false, false);
+                    return new XmlManagedMsg.Fdef("ciMemberServers", XmlManagedMsg.PrimitiveType.OBJECT, 9469648, false, false);
                 }
                 return null;
             }
             if (fid == 9) {
                 if (fieldId == 211359) {
-                    return new AppDataContract.XmlManagedMsg.Fdef("primaryMemberServer", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 211359, false, false);
+                    return new XmlManagedMsg.Fdef("primaryMemberServer", XmlManagedMsg.PrimitiveType.OBJECT, 211359, false, false);
                 }
                 return null;
             }
@@ -641,8 +640,8 @@ namespace AppDataContract {
         /// Lists every field once, in an order different from the declaration order. A new field
         /// must be added here as well as in each id lookup.
         /// </summary>
-        public override System.Collections.Generic.List<AppDataContract.XmlManagedMsg.Fdef> getAllFields() {
-            return new List<AppDataContract.XmlManagedMsg.Fdef>() { new AppDataContract.XmlManagedMsg.Fdef("credentialAssocId", AppDataContract.XmlManagedMsg.PrimitiveType.INT16, 13120441, false, false), new AppDataContract.XmlManagedMsg.Fdef("sharePointVersion", AppDataContract.XmlManagedMsg.PrimitiveType.ENUMERATION, 9685671, false, true), new AppDataContract.XmlManagedMsg.Fdef("SharePointFarmAutoConfigured", AppDataContract.XmlManagedMsg.PrimitiveType.BOOL, 1094164, false, false), new AppDataContract.XmlManagedMsg.Fdef("ciMemberServers", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 9469648, false, false), new AppDataContract.XmlManagedMsg.Fdef("sharePointCredential", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 15217704, false, false), new AppDataContract.XmlManagedMsg.Fdef("spAdminAccount", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 9000667, false, false), new AppDataContract.XmlManagedMsg.Fdef("sharepointBackupSet", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 2918703, false, false), new AppDataContract.XmlManagedMsg.Fdef("indexServer", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 4251317, false, false), new AppDataContract.XmlManagedMsg.Fdef("jobResultsDir", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 10318932, false, false), new AppDataContract.XmlManagedMsg.Fdef("primaryMemberServer", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 211359, false, false), new AppDataContract.XmlManagedMsg.Fdef("spMemberServers", AppDataContract.XmlManagedMsg.PrimitiveType.OBJECT, 5744185, false, false)};
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
+            return new List<XmlManagedMsg.Fdef>() { new XmlManagedMsg.Fdef("credentialAssocId", XmlManagedMsg.PrimitiveType.INT16, 13120441, false, false), new XmlManagedMsg.Fdef("sharePointVersion", XmlManagedMsg.PrimitiveType.ENUMERATION, 9685671, false, true), new XmlManagedMsg.Fdef("SharePointFarmAutoConfigured", XmlManagedMsg.PrimitiveType.BOOL, 1094164, false, false), new XmlManagedMsg.Fdef("ciMemberServers", XmlManagedMsg.PrimitiveType.OBJECT, 9469648, false, false), new XmlManagedMsg.Fdef("sharePointCredential", XmlManagedMsg.PrimitiveType.OBJECT, 15217704, false, false), new XmlManagedMsg.Fdef("spAdminAccount", XmlManagedMsg.PrimitiveType.OBJECT, 9000667, false, false), new XmlManagedMsg.Fdef("sharepointBackupSet", XmlManagedMsg.PrimitiveType.OBJECT, 2918703, false, false), new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.OBJECT, 4251317, false, false), new XmlManagedMsg.Fdef("jobResultsDir", XmlManagedMsg.PrimitiveType.OBJECT, 10318932, false, false), new XmlManagedMsg.Fdef("primaryMemberServer", XmlManagedMsg.PrimitiveType.OBJECT, 211359, false, false), new XmlManagedMsg.Fdef("spMemberServers", XmlManagedMsg.PrimitiveType.OBJECT, 5744185, false, false)};
         }
 
         /// <summary>
@@ -650,119 +649,119 @@ namespace AppDataContract {
         /// carry XmlAttribute and elements carry XmlElement with unqualified form. A kind a field
         /// does not carry yields null.
         /// </summary>
-        public override System.Attribute getFieldAttribute(int fieldId, AppDataContract.XmlManagedMsg.AttributeEnum attributeName) {
+        public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             int fid = (fieldId % 10);
             if (fid == 1) {
                 if (fieldId == 13120441) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlAttribute) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if (fieldId == 9685671) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlAttribute) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
             }
             if (fid == 2) {
                 if (fieldId == 10318932) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlElement) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
             }
             if (fid == 3) {
                 if (fieldId == 2918703) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlElement) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
             }
             if (fid == 4) {
                 if (fieldId == 15217704) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlElement) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if (fieldId == 1094164) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlAttribute) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
             }
             if (fid == 5) {
                 if (fieldId == 5744185) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlElement) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
             }
             if (fid == 7) {
                 if (fieldId == 9000667) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlElement) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if (fieldId == 4251317) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlElement) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
             }
             if (fid == 8) {
                 if (fieldId == 9469648) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlElement) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
             }
             if (fid == 9) {
                 if (fieldId == 211359) {
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlElement) {
+                    if (attributeName == XmlManagedMsg.AttributeEnum.XmlElement) {
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     }
-                    if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataMember) {
-                        return new AppDataContract.XmlManagedMsg.IMWSDataMember();
+                    if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember) {
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
@@ -774,15 +773,15 @@ namespace AppDataContract {
         /// Mirrors the attributes declared on the class itself. The root name and empty namespace
         /// must stay identical to the XmlRoot attribute above.
         /// </summary>
-        public override System.Attribute getClassAttribute(AppDataContract.XmlManagedMsg.AttributeEnum attributeName) {
-            if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.Serializable) {
+        public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
+            if (attributeName == XmlManagedMsg.AttributeEnum.Serializable) {
                 return new System.SerializableAttribute();
             }
-            if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.XmlRoot) {
+            if (attributeName == XmlManagedMsg.AttributeEnum.XmlRoot) {
                 return new System.Xml.Serialization.XmlRootAttribute("App_SharePointPseudoClientProperties") { Namespace = "", IsNullable = false };
             }
-            if (attributeName == AppDataContract.XmlManagedMsg.AttributeEnum.IMWSDataContract) {
-                return new AppDataContract.XmlManagedMsg.IMWSDataContract();
+            if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract) {
+                return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }

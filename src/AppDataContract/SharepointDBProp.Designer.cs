@@ -5,7 +5,7 @@ namespace AppDataContract
     [System.Serializable()]	
     [System.Xml.Serialization.XmlRootAttribute("App_SharepointDBProp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SharepointDBProp : CVCommon.CSMessageBase
+    public class SharepointDBProp : AppDataContract.CSMessageBase
     {
         private CommonDataContract.UserPassword userAccountField ;
         public bool userAccountFieldSpecified=false ;

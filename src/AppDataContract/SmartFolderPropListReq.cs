@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using OTDataContractGeneralUtilitiesInterfaces;
 namespace AppDataContract {
     /// <summary>
     /// Request for the list of properties a smart folder can be filtered on. The folder is

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using OTDataContractGeneralUtilitiesInterfaces;
 namespace AppDataContract {
     /// <summary>
     /// Response carrying the filterable properties of a smart folder, one props element per

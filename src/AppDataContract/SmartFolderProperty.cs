@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using OTDataContractGeneralUtilitiesInterfaces;
 namespace AppDataContract {
     /// <summary>
     /// One property that a smart folder can be filtered on; a SmartFolderPropListResp returns a

@@ -13,7 +13,6 @@ namespace AppDataContract
 {
 	using global::AppDataContract;
     using global::XmlManagedMsg;
-    using global::XmlManagedMsg.Helpers;
     using System.Collections.Generic;
     
 	using System;
@@ -28,7 +27,7 @@ namespace AppDataContract
 	[global::System.SerializableAttribute()]
 	[XmlRootAttribute("App_SolrCloudInfo", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class SolrCloudInfo : global::CSMessageBase  {
+	public class SolrCloudInfo : global::AppDataContract.CSMessageBase  {
 	
 		private List<global::CvEntitiesDataContract.ClientGroupEntity> zookerEntityListField;
 		public bool zookerEntityListFieldSpecified;

@@ -13,7 +13,6 @@ namespace AppDataContract
 {
 	using global::AppDataContract;
     using global::XmlManagedMsg;
-    using global::XmlManagedMsg.Helpers;
     using System.Collections.Generic;
     
 	using System;
@@ -28,7 +27,7 @@ namespace AppDataContract
 	[global::System.SerializableAttribute()]
 	[XmlRootAttribute("App_SolrCloudPoolInfo", Namespace = "", IsNullable = false)]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class SolrCloudPoolInfo : global::CSMessageBase  {
+	public class SolrCloudPoolInfo : global::AppDataContract.CSMessageBase  {
 	
 		private global::CvEntitiesDataContract.ClientGroupEntity zookerEntityField;
 		public bool zookerEntityFieldSpecified;

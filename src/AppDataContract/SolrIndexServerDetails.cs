@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using SrpBurstMsg;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
 

@@ -1,12 +1,9 @@
 using System.Xml.Serialization;
 
-using XmlManagedMsg.AttributeExt;
-using XmlManagedMsg.Implementation;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System;
 using System.ServiceModel;
-using PelveVelServices;
 
 namespace AppDataContract
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CVDotNetTypes;
 namespace AppDataContract {
     /// <remarks/>
     [Serializable()]

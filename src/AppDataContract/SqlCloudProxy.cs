@@ -7,7 +7,6 @@ namespace AppDataContract
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlUtil;
 
     /// <summary>
     /// Cloud proxy reference made of an entity type and a proxy id, both written as XML attributes.

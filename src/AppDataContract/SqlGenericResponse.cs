@@ -7,7 +7,6 @@ namespace AppDataContract
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlUtil;
 
     /// <summary>
     /// Generic response with a total, an error code and message, and an end value, all written as

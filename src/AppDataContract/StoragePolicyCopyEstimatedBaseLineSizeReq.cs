@@ -7,7 +7,6 @@ namespace AppDataContract
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlUtil;
 
     /// <summary>
     /// Request message for the estimated baseline size of a storage policy copy. Its single field

@@ -7,7 +7,6 @@ namespace AppDataContract
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlUtil;
 
     /// <summary>
     /// Response message carrying the estimated baseline size as a single 64-bit XML attribute.

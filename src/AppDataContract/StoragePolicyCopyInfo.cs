@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using IMMWSCommonDataContract;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 namespace AppDataContract

@@ -1,4 +1,3 @@
-using CVDotNetXMLBase;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;

@@ -5,12 +5,6 @@ using System.Runtime.Serialization;
 using XmlManagedMsg;
    
 using CvEntitiesDataContract;
-using CVCommonEnum;
-using CVCommonEnum.Server;
-using DMCommonEnums;
-using IntelliSnap;
-using CvMediaHelper;
-using CvInfoUtility;
 
 
 namespace AppDataContract

@@ -10,147 +10,23 @@ namespace AppDataContract
 {
 	// App_SubClientCommonProp
 
-	[DataContractAttribute]
-	[XmlRoot(ElementName = "App_SubClientCommonProp", Namespace = "", IsNullable = false)]
-	[Serializable]
-	public class SubClientCommonProp : CSMessageBase
+	public partial class SubClientCommonProp : CSMessageBase
 	{
 		/// <summary>
 		/// The order of these properties differs from the order in getAllFields, so this order
 		/// carries no meaning for the message layout.
 		/// </summary>
-		public bool useCSSettingForGlobalFilters { get; set; }
-		public SecurityAssociationForEntityList securityAssociations { get; set; }
-		public string slaMayMissReason { get; set; }
 		/// <summary>
 		/// Times are held as raw UInt64 values here, while lastFullBackupTime and the other
 		/// per-type backup times are EntityItem objects; the two kinds are serialized differently.
 		/// </summary>
-		public UInt64 nextBackupTime { get; set; }
-		public int slaStatus { get; set; }
-		public EntityItem lastIncrementalBackupTime { get; set; }
-		public EntityItem accessFlag { get; set; }
-		public bool isSubclientHidden { get; set; }
-		public UInt64 ignoreStrikesBefore { get; set; }
-		public EntityItem lastSyntheticFullBackupTime { get; set; }
-		public SubClientEntity associatedSnapShotSCId { get; set; }
-		public bool runPostScan { get; set; }
-		public EntityItem lastFullBackupTime { get; set; }
-		public bool isEdgeDriveSubclient { get; set; }
-		public bool isAdAppAwareSubclient { get; set; }
-		public bool disableArchivingTurboRule { get; set; }
-		public bool isBackupDisabled { get; set; }
-		public UInt64 prePostLevel { get; set; }
-		public bool isSnapshotV2 { get; set; }
-		public SnapCopyInfo snapCopyInfo { get; set; }
-		public UInt64 firstBackupTime { get; set; }
-		public UInt64 lastBackupTime { get; set; }
-		public CVTimeZone TimeZone { get; set; }
-		public bool indexingBackupSubClient { get; set; }
-		public bool isSubclientUninstalled { get; set; }
-		public EntityItem lastDifferentialBackupTime { get; set; }
-		public bool preserveFolderSizesInIndex { get; set; }
-		public EntityItem proxyHostInfo { get; set; }
-		public UInt64 itemPruneDays { get; set; }
-		public string billableDepartment { get; set; }
-		public int jobStartTime { get; set; }
-		public bool useVssForSystemState { get; set; }
-		public bool allowVssForSnapbackup { get; set; }
-		public bool isActivityDisabledFromPolicy { get; set; }
-		public bool isETCDSubclient { get; set; }
-		public bool enableBackupAfterDelay { get; set; }
-		public SubclientPolicyEntity subclientPolicy { get; set; }
-		public bool isSystemStateSubclient { get; set; }
-		public bool runPostBackup { get; set; }
-		public PrePostImpersonationType runAs { get; set; }
-		public bool isReferenceCopySubclient { get; set; }
-		public bool isSnapAddonProcessed { get; set; }
-		public string slaCategoryDescription { get; set; }
-		public UInt64 onBoardCompanyId { get; set; }
-		public CredentialEntity applicationCredentialinfo { get; set; }
-		public UInt64 newIndexCycle { get; set; }
-		public RepsetInfo repsetInfo { get; set; }
-		public UInt64 backupsetModifiedTimeStamp { get; set; }
-		public LastBackupJobInfo lastBackupJobInfo { get; set; }
-		public UInt64 svu { get; set; }
-		public CredentialEntity impersonateUserCredentialinfo { get; set; }
-		public Int64 sizeOnMedia { get; set; }
-		public bool isDecoupleSCPContent { get; set; }
-		public bool enableBackup { get; set; }
-		public ENCSubClientFlag encryptionFlag { get; set; }
-		public UInt64 numberOfBackupStreams { get; set; }
-		public bool ignoreArchiveLogDestinations { get; set; }
 		/// <summary>
 		/// enableBackupAtDateTime is a CVDate object rather than a raw number and is serialized as
 		/// nested content.
 		/// </summary>
-		public CVDate enableBackupAtDateTime { get; set; }
-		public ClientEntity turboNASClient { get; set; }
-		public bool isTurboSubclient { get; set; }
-		public DbDumpConfig dbDumpConfig { get; set; }
-		public bool isAirgapMetaDataSubclient { get; set; }
-		public bool runPostsnapOnProxy { get; set; }
-		public bool isMigrationSubclient { get; set; }
-		public bool isSnapbackupEnabled { get; set; }
-		public SCPIdaType idaType { get; set; }
-		public UInt64 snapToTapeProxy { get; set; }
 		/// <summary>
 		/// This list may be null; nothing here sets it to an empty list.
 		/// </summary>
-		public List<DataPathsForSubclient> logDatPaths { get; set; }
-		public bool sharePointUseDirectAccess { get; set; }
-		public bool mineSnapshotFromDb { get; set; }
-		public bool selectiveOnlineFull { get; set; }
-		public bool isKeepItemPastExpiryTime { get; set; }
-		public bool onDemandSubClient { get; set; }
-		public int runTrueUpJobAfterDays { get; set; }
-		public Int64 totalBackupSize { get; set; }
-		public ISArrayInfo arrayInfo { get; set; }
-		public bool includeCommandLine { get; set; }
-		public bool isDefaultSubclient { get; set; }
-		public Int64 totalNumOfFiles { get; set; }
-		public UInt64 maxStreamsForSnapBackup { get; set; }
-		public UInt64 fsFLRReplicationOptions { get; set; }
-		public UInt64 softwareCompressionDestination { get; set; }
-		public UInt64 activityitem { get; set; }
-		public float dedupeRatio { get; set; }
-		public bool isTrueUpOptionEnabled { get; set; }
-		public PrePostSelection prepostProcess { get; set; }
-		public int slaCategory { get; set; }
-		public IndexServerBackupsetProps indexSettings { get; set; }
-		public string description { get; set; }
-		public bool isSubclientDeleted { get; set; }
-		public Int64 totFilesTransfered { get; set; }
-		public UInt64 subClientPropertiesFlag { get; set; }
-		public Int64 lastBackupSize { get; set; }
-		public bool onlyBackupQualifiedArchivingFiles { get; set; }
-		public EntitySecurity security { get; set; }
-		public bool sharePointUseAltAccess { get; set; }
-		public StorageDevice storageDevice { get; set; }
-		public UInt64 snapEngineId { get; set; }
-		public int blockScheduleBackupTypeFlags { get; set; }
-		public CredentialEntity UNCScriptCredentialinfo { get; set; }
-		public bool useQSnap { get; set; }
-		public bool expandSymbolicLinks { get; set; }
-		public Int64 applicationSize { get; set; }
-		public UInt64 RPOMinutes { get; set; }
-		public VmBackupValidationProps vmBackupValidationSettings { get; set; }
-		public bool enableAppleDoubleSupport { get; set; }
-		public CredentialEntity prepostCredentialinfo { get; set; }
-		public bool allowMultipleDataReaders { get; set; }
-		public bool cvDmOnlyManulaMigration { get; set; }
-		public bool runPresnapOnProxy { get; set; }
-		public bool hasScaleProfileAccessNode { get; set; }
-		public bool hasValidJobs { get; set; }
-		public UInt64 indexCycleToEveryBackupJobs { get; set; }
-		public EntityItem fastCIEngineInfo { get; set; }
-		public bool excludeFromSLA { get; set; }
-		public UInt64 readBuffersize { get; set; }
-		public SubclientPolicyEntity associatedPolicy { get; set; }
-		public bool mineProxyClient { get; set; }
-		public UInt64 RTOMinutes { get; set; }
-		public ProjectedNextFullSynthfullConfig projectedNextFullSynthfull { get; set; }
-		public CredentialEntity guestCredentialinfo { get; set; }
 
 		
 		/// <summary>

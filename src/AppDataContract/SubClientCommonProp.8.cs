@@ -5,9 +5,6 @@ namespace AppDataContract {
 	/// (在Element連同APScommon.ini一起寫到硬碟時，Element的名稱會照抄變數名稱全大寫。)
 	/// </summary>
 	// --------------------------------------------------------
-	[System.SerializableAttribute()]
-	[System.Xml.Serialization.XmlRootAttribute("App_SubClientCommonProp", Namespace = "", IsNullable = false)]
-	[System.Runtime.Serialization.DataContractAttribute()]
 	public partial class SubClientCommonProp : AppDataContract.CSMessageBase {
 		// ------------------------------------------------------------------------
 		public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {

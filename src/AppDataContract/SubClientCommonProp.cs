@@ -5,9 +5,6 @@ using System.Runtime.Serialization;
 using System.Collections.Generic;
 namespace AppDataContract
 {
-    [System.SerializableAttribute()]
-    [DataContract]
-    [System.Xml.Serialization.XmlRootAttribute("App_SubClientCommonProp", Namespace = "", IsNullable = false)]
     public partial class SubClientCommonProp : CSMessageBase
     {
         /// <summary>

@@ -1,11 +1,5 @@
-using CvDevUtilitiesDataContract;
-using CvDCGlobalVarsDataContract;
-using CvJobPolicyDataContract;
 using CvEntitiesDataContract;
-using CustomClientDataContract;
 using CommonDataContract;
-using CVConnectHelperDataContract;
-using CloudMetricsDataDataContract;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;

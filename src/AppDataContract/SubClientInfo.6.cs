@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvEntitiesMsg;
-using CVSharedMessage;
 
 namespace AppDataContract
 {

@@ -4,9 +4,6 @@ namespace AppDataContract
 {
     using System.Xml.Serialization;
 
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("App_SubClientInfo", Namespace="", IsNullable=false)]
-    [System.Runtime.Serialization.DataContractAttribute()]
     public partial class SubClientInfo : CSMessageBase 
     {
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using CVUtility;
 using CvEntitiesDataContract;
 
 namespace AppDataContract {

@@ -246,13 +246,13 @@ namespace AppDataContract {
         /// Only the NFSSubclient property should assign this field, so that
         /// NFSSubclientFieldSpecified stays accurate.
         /// </summary>
-        private NorroFenDataContract.SubClientEntity NFSSubclientField;
+        private CvEntitiesDataContract.SubClientEntity NFSSubclientField;
         
         public bool NFSSubclientFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.SubClientEntity NFSSubclient {
+        public CvEntitiesDataContract.SubClientEntity NFSSubclient {
             get {
                 return this.NFSSubclientField;
             }
@@ -288,7 +288,7 @@ namespace AppDataContract {
                         // instead of null, and false, even if the flag was raised by assigning
                         // null. Callers must check the return value before using fieldValue.
                         if ((this.NFSSubclient == null)) {
-                            fieldValue = new NorroFenDataContract.SubClientEntity();
+                            fieldValue = new CvEntitiesDataContract.SubClientEntity();
                             return false;
                         }
                         fieldValue = this.NFSSubclient;
@@ -307,7 +307,7 @@ namespace AppDataContract {
             switch ((fieldId%10)) {
                 case 4:
                     if ((fieldId == 13111984)) {
-                        this.NFSSubclient = ((NorroFenDataContract.SubClientEntity)(fieldValue));
+                        this.NFSSubclient = ((CvEntitiesDataContract.SubClientEntity)(fieldValue));
                     }
                     break;
             }
@@ -627,7 +627,7 @@ namespace AppDataContract {
     [System.Runtime.Serialization.DataContractAttribute()]
     public class GetTdfsObjectStoreStatusReq : CSMessageBase {
         
-        private NorroFenDataContract.SubClientEntity NFSSubclientField;
+        private CvEntitiesDataContract.SubClientEntity NFSSubclientField;
         
         /// <summary>
         /// This flag is public and can be written directly. The setter of NFSSubclient makes it
@@ -637,7 +637,7 @@ namespace AppDataContract {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public NorroFenDataContract.SubClientEntity NFSSubclient {
+        public CvEntitiesDataContract.SubClientEntity NFSSubclient {
             get {
                 return this.NFSSubclientField;
             }
@@ -670,7 +670,7 @@ namespace AppDataContract {
                         // A null subclient gives a new empty entity and false, never a null
                         // fieldValue.
                         if ((this.NFSSubclient == null)) {
-                            fieldValue = new NorroFenDataContract.SubClientEntity();
+                            fieldValue = new CvEntitiesDataContract.SubClientEntity();
                             return false;
                         }
                         fieldValue = this.NFSSubclient;
@@ -688,7 +688,7 @@ namespace AppDataContract {
             switch ((fieldId%10)) {
                 case 4:
                     if ((fieldId == 13111984)) {
-                        this.NFSSubclient = ((NorroFenDataContract.SubClientEntity)(fieldValue));
+                        this.NFSSubclient = ((CvEntitiesDataContract.SubClientEntity)(fieldValue));
                     }
                     break;
             }

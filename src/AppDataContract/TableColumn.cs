@@ -10,7 +10,7 @@ namespace AppDataContract
 	[Serializable]
 	[System.Xml.Serialization.XmlRoot("App_TableColumn", Namespace = "", IsNullable = false)]	  
 	[System.Runtime.Serialization.DataContract]	// 
-	public class TableColumn : CVDotNetXMLBase.CSMessageBase
+	public class TableColumn : AppDataContract.CSMessageBase
 	{
     #region local data
 		private string columnTypeField;

@@ -5,13 +5,9 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using CVLogUtil;
-using CVUtilDotNET;
 using System.Security.Cryptography;
 
 using StringIndex = System.Int32;
-using AppMsg;
-using BaseDataContract;
 // ReSharper disable InconsistentNaming
 namespace AppDataContract
 {

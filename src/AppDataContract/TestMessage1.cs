@@ -1,7 +1,5 @@
 namespace AppDataContract
 {
-    using CWLMultiCsLib;
-    using CWLMultiCsLib.Interfaces;
     using XmlManagedMsg;
     using System;
     using System.Xml.Serialization;

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CvDotNetXML;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;

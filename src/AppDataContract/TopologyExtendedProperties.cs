@@ -214,9 +214,9 @@ namespace AppDataContract
             set { }
         }      
         
-        public override enums.GOM.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new enums.GOM.XmlManagedMsg.Cdef("TopologyExtendedProperties", "AppDataContract", 519397435);
+            return new XmlManagedMsg.Cdef("TopologyExtendedProperties", "AppDataContract", 519397435);
         }
         /// <summary>
         /// Case 2 holds two ids, 10728342 and 12729322, and case 8 holds 10615768 and 5869378. A
@@ -376,26 +376,26 @@ namespace AppDataContract
         /// UNSIGNED marks the two uint fields, and the final true appears only on the two enum
         /// fields. Keep each entry identical to the one in getAllFields.
         /// </summary>
-        public override enums.GOM.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
                 case 2:
-                    if (fieldId==10728342) return new enums.GOM.XmlManagedMsg.Fdef("connectionProtocol", enums.GOM.XmlManagedMsg.PrimitiveType.ENUM, 10728342, false, true);
-                    if (fieldId==12729322) return new enums.GOM.XmlManagedMsg.Fdef("rProxyInfo", enums.GOM.XmlManagedMsg.PrimitiveType.COMPLEX, 12729322, false, false);
+                    if (fieldId==10728342) return new XmlManagedMsg.Fdef("connectionProtocol", XmlManagedMsg.PrimitiveType.ENUM, 10728342, false, true);
+                    if (fieldId==12729322) return new XmlManagedMsg.Fdef("rProxyInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 12729322, false, false);
                     break;
                 case 4:
-                    if (fieldId==3074844) return new enums.GOM.XmlManagedMsg.Fdef("displayType", enums.GOM.XmlManagedMsg.PrimitiveType.ENUM, 3074844, false, true);
+                    if (fieldId==3074844) return new XmlManagedMsg.Fdef("displayType", XmlManagedMsg.PrimitiveType.ENUM, 3074844, false, true);
                     break;
                 case 5:
-                    if (fieldId==4334035) return new enums.GOM.XmlManagedMsg.Fdef("numberOfStreams", enums.GOM.XmlManagedMsg.PrimitiveType.UNSIGNED, 4334035, false, false);
+                    if (fieldId==4334035) return new XmlManagedMsg.Fdef("numberOfStreams", XmlManagedMsg.PrimitiveType.UNSIGNED, 4334035, false, false);
                     break;
                 case 7:
-                    if (fieldId==14304047) return new enums.GOM.XmlManagedMsg.Fdef("regionId", enums.GOM.XmlManagedMsg.PrimitiveType.UNSIGNED, 14304047, false, false);
+                    if (fieldId==14304047) return new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.UNSIGNED, 14304047, false, false);
                     break;
                 case 8:
-                    if (fieldId==10615768) return new enums.GOM.XmlManagedMsg.Fdef("encryptTraffic", enums.GOM.XmlManagedMsg.PrimitiveType.BOOLEAN, 10615768, false, false);
-                    if (fieldId==5869378) return new enums.GOM.XmlManagedMsg.Fdef("enableUDT", enums.GOM.XmlManagedMsg.PrimitiveType.BOOLEAN, 5869378, false, false);
+                    if (fieldId==10615768) return new XmlManagedMsg.Fdef("encryptTraffic", XmlManagedMsg.PrimitiveType.BOOLEAN, 10615768, false, false);
+                    if (fieldId==5869378) return new XmlManagedMsg.Fdef("enableUDT", XmlManagedMsg.PrimitiveType.BOOLEAN, 5869378, false, false);
                     break;
             }
             return null;
@@ -404,23 +404,23 @@ namespace AppDataContract
         /// rProxyInfo is listed last here even though it is declared before encryptTraffic; the
         /// methods shown never rely on the order.
         /// </summary>
-        public override List<enums.GOM.XmlManagedMsg.Fdef> getAllFields()
+        public override List<XmlManagedMsg.Fdef> getAllFields()
         {
-            List<enums.GOM.XmlManagedMsg.Fdef> lfdef=new List<enums.GOM.XmlManagedMsg.Fdef>();
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("numberOfStreams", enums.GOM.XmlManagedMsg.PrimitiveType.UNSIGNED, 4334035, false, false));
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("displayType", enums.GOM.XmlManagedMsg.PrimitiveType.ENUM, 3074844, false, true));
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("connectionProtocol", enums.GOM.XmlManagedMsg.PrimitiveType.ENUM, 10728342, false, true));
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("regionId", enums.GOM.XmlManagedMsg.PrimitiveType.UNSIGNED, 14304047, false, false));
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("encryptTraffic", enums.GOM.XmlManagedMsg.PrimitiveType.BOOLEAN, 10615768, false, false));
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("enableUDT", enums.GOM.XmlManagedMsg.PrimitiveType.BOOLEAN, 5869378, false, false));
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("rProxyInfo", enums.GOM.XmlManagedMsg.PrimitiveType.COMPLEX, 12729322, false, false));
+            List<XmlManagedMsg.Fdef> lfdef=new List<XmlManagedMsg.Fdef>();
+            lfdef.Add(new XmlManagedMsg.Fdef("numberOfStreams", XmlManagedMsg.PrimitiveType.UNSIGNED, 4334035, false, false));
+            lfdef.Add(new XmlManagedMsg.Fdef("displayType", XmlManagedMsg.PrimitiveType.ENUM, 3074844, false, true));
+            lfdef.Add(new XmlManagedMsg.Fdef("connectionProtocol", XmlManagedMsg.PrimitiveType.ENUM, 10728342, false, true));
+            lfdef.Add(new XmlManagedMsg.Fdef("regionId", XmlManagedMsg.PrimitiveType.UNSIGNED, 14304047, false, false));
+            lfdef.Add(new XmlManagedMsg.Fdef("encryptTraffic", XmlManagedMsg.PrimitiveType.BOOLEAN, 10615768, false, false));
+            lfdef.Add(new XmlManagedMsg.Fdef("enableUDT", XmlManagedMsg.PrimitiveType.BOOLEAN, 5869378, false, false));
+            lfdef.Add(new XmlManagedMsg.Fdef("rProxyInfo", XmlManagedMsg.PrimitiveType.COMPLEX, 12729322, false, false));
             return lfdef;
         }
         /// <summary>
         /// Only rProxyInfo answers XMLELEMENT; the other six answer XMLATTRIBUTE, which matches the
         /// attributes on the properties.
         /// </summary>
-        public override Attribute getFieldAttribute(int fieldId, enums.GOM.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -429,8 +429,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -438,8 +438,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLELEMENT:  var xma67 = new XmlElementAttribute(); xma67.Form = System.Xml.Schema.XmlSchemaForm.Unqualified; return xma67;
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:  var xma67 = new XmlElementAttribute(); xma67.Form = System.Xml.Schema.XmlSchemaForm.Unqualified; return xma67;
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -449,8 +449,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -460,8 +460,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -471,8 +471,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -482,8 +482,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -491,8 +491,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -500,15 +500,15 @@ namespace AppDataContract
             }
             return null;
         }
-        public override Attribute getClassAttribute(enums.GOM.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case enums.GOM.XmlManagedMsg.AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute();
                 // Must match the class-level XmlRoot named App_TopologyExtendedProperties, with an
                 // empty namespace.
-                case enums.GOM.XmlManagedMsg.AttributeEnum.XMLROOT: var xma421 = new XmlRootAttribute("App_TopologyExtendedProperties"); xma421.Namespace = ""; xma421.IsNullable = false; return xma421;
-                case enums.GOM.XmlManagedMsg.AttributeEnum.DATACONTRACT: return new enums.GOM.XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.XMLROOT: var xma421 = new XmlRootAttribute("App_TopologyExtendedProperties"); xma421.Namespace = ""; xma421.IsNullable = false; return xma421;
+                case XmlManagedMsg.AttributeEnum.DATACONTRACT: return new XmlManagedMsg.IMWSDataContract();
                 default:return null;
             }
         }    

@@ -75,9 +75,9 @@ namespace AppDataContract
             set { }
         }      
         
-        public override enums.GOM.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new enums.GOM.XmlManagedMsg.Cdef("TopologyRProxyInfo", "AppDataContract", 503355353);
+            return new XmlManagedMsg.Cdef("TopologyRProxyInfo", "AppDataContract", 503355353);
         }
         /// <summary>
         /// Ids are matched by last digit first: 3446913 falls into case 3 and 3433509 into case 9.
@@ -149,30 +149,30 @@ namespace AppDataContract
             }
             return 0;
         }
-        public override enums.GOM.XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
             switch (fieldId % 10)
             {
                 case 3:
-                    if (fieldId==3446913) return new enums.GOM.XmlManagedMsg.Fdef("port", enums.GOM.XmlManagedMsg.PrimitiveType.INTEGER, 3446913, false, false);
+                    if (fieldId==3446913) return new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.INTEGER, 3446913, false, false);
                     break;
                 case 9:
-                    if (fieldId==3433509) return new enums.GOM.XmlManagedMsg.Fdef("path", enums.GOM.XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false);
+                    if (fieldId==3433509) return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false);
                     break;
             }
             return null;
         }
-        public override List<enums.GOM.XmlManagedMsg.Fdef> getAllFields()
+        public override List<XmlManagedMsg.Fdef> getAllFields()
         {
-            List<enums.GOM.XmlManagedMsg.Fdef> lfdef=new List<enums.GOM.XmlManagedMsg.Fdef>();
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("path", enums.GOM.XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false));
-            lfdef.Add(new enums.GOM.XmlManagedMsg.Fdef("port", enums.GOM.XmlManagedMsg.PrimitiveType.INTEGER, 3446913, false, false));
+            List<XmlManagedMsg.Fdef> lfdef=new List<XmlManagedMsg.Fdef>();
+            lfdef.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.STRING, 3433509, false, false));
+            lfdef.Add(new XmlManagedMsg.Fdef("port", XmlManagedMsg.PrimitiveType.INTEGER, 3446913, false, false));
             return lfdef;
         }
         /// <summary>
         /// Both fields are XML attributes, so an XMLELEMENT request for either one returns null.
         /// </summary>
-        public override Attribute getFieldAttribute(int fieldId, enums.GOM.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (fieldId % 10)
             {
@@ -181,8 +181,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -192,8 +192,8 @@ namespace AppDataContract
                     {
                         switch (attributeName)
                         {
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
-                            case enums.GOM.XmlManagedMsg.AttributeEnum.DATAMEMBER:return new enums.GOM.XmlManagedMsg.IMWSDataMember(); 
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:return new XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.DATAMEMBER:return new XmlManagedMsg.IMWSDataMember(); 
                             default:return null;
                         }
                     }
@@ -201,15 +201,15 @@ namespace AppDataContract
             }
             return null;
         }
-        public override Attribute getClassAttribute(enums.GOM.XmlManagedMsg.AttributeEnum attributeName)
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName)
             {
-                case enums.GOM.XmlManagedMsg.AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.SERIALIZABLE: return new System.SerializableAttribute();
                 // Must stay equal to the XmlRoot on the class so both serialization paths produce
                 // the same root.
-                case enums.GOM.XmlManagedMsg.AttributeEnum.XMLROOT: var xma407 = new XmlRootAttribute("App_TopologyRProxyInfo"); xma407.Namespace = ""; xma407.IsNullable = false; return xma407;
-                case enums.GOM.XmlManagedMsg.AttributeEnum.DATACONTRACT: return new enums.GOM.XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.XMLROOT: var xma407 = new XmlRootAttribute("App_TopologyRProxyInfo"); xma407.Namespace = ""; xma407.IsNullable = false; return xma407;
+                case XmlManagedMsg.AttributeEnum.DATACONTRACT: return new XmlManagedMsg.IMWSDataContract();
                 default:return null;
             }
         }    

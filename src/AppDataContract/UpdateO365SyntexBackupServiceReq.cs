@@ -49,11 +49,11 @@ namespace AppDataContract {
         /// Enum fields have no null, so only the specified flag separates an unset value from the
         /// enum's default member.
         /// </summary>
-        private BrivilorEnvironmentType environmentTypeField;
+        private CommcellEnvironmentType environmentTypeField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [DataMember]
-        public BrivilorEnvironmentType environmentType {
+        public CommcellEnvironmentType environmentType {
             get {
                 return this.environmentTypeField;
             }
@@ -207,7 +207,7 @@ namespace AppDataContract {
                 case 3:
                     switch(fieldId) {
                         case 2880493:
-                            environmentType = (BrivilorEnvironmentType)fieldValue;
+                            environmentType = (CommcellEnvironmentType)fieldValue;
                             break;
                     }
                     break;

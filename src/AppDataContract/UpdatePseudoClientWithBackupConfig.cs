@@ -1,4 +1,3 @@
-using AppMsgCSharpXmlMDSD;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
@@ -6,7 +5,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Schema;
 using System.ComponentModel;
-using CSWCFServiceGeneric;
 
 /**********************************
 

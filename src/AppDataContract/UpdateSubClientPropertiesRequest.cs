@@ -15,7 +15,7 @@ namespace AppDataContract
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_UpdateSubClientPropertiesRequest", Namespace="", IsNullable=false)]
     [DataContract]
-    public class UpdateSubClientPropertiesRequest: CVBase.CSMessageBase {
+    public class UpdateSubClientPropertiesRequest: AppDataContract.CSMessageBase {
         
         private string newNameField;
 

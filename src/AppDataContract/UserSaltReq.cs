@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvDocumentStoreDataContract;
 
 
 namespace AppDataContract

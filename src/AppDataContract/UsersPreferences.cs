@@ -213,7 +213,7 @@ namespace AppDataContract
             }
         }
 
-        public override AppDataContract.XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
+        public override XmlManagedMsg.Fdef getFieldDef(Int32 fieldId)
         {
 
             switch (fieldId)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using XmlManagedMsg.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 namespace AppDataContract

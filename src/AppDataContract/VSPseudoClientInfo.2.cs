@@ -10,7 +10,6 @@ namespace AppDataContract
     using System.CodeDom.Compiler;
     using System.Xml;
     using CvEntitiesDataContract;
-    using CKeyDataContract;
     
     [GeneratedCodeAttribute("xsd", "4.6.1055.0")]
     [SerializableAttribute()]

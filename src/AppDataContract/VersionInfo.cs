@@ -3,8 +3,6 @@ namespace AppDataContract
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using System;
-    using cs;
-    using cv;
     using System.Runtime.Serialization;
     using CvEntitiesDataContract;
 

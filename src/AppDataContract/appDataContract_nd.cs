@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CVStringClass;
 namespace AppDataContract
 {
     [System.SerializableAttribute()]

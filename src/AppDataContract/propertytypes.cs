@@ -1,6 +1,5 @@
 namespace AppDataContract {
     using System.Runtime.Serialization;
-    using CMIMWS;
     
     
     /// <summary>

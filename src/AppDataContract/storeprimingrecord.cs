@@ -6,8 +6,6 @@ namespace AppDataContract {
     using System.Runtime.Serialization;
     using System;
 
-    using CvXMLBaseClassLib.CvXMLMsgLib;
-    using CVLocationsMsg;
 
 
     /// <summary>

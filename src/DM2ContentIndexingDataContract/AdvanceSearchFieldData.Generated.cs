@@ -1,4 +1,3 @@
-using CVDotNetMsgFrameworkBase.TM;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using CSMessageUtil.Picklists;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;

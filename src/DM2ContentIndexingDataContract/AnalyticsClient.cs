@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CVIMWSDataContractMessage;
 using CVIMWSDataContract;
 using System.Xml.Schema;
 using CvEntitiesDataContract;

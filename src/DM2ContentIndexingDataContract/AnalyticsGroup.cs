@@ -1,4 +1,3 @@
-using DM2ContentIndexingMsg;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using PriroRex;
 using CvEntitiesDataContract;
 using System.Runtime.Serialization;
 
@@ -37,7 +36,7 @@ namespace DM2ContentIndexingDataContract
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMember()]
-		public CvEntitiesDataContract.WebConsoleApplications application
+		public DM2ContentIndexingDataContract.WebConsoleApplications application
         {
             get
             {
@@ -150,7 +149,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         // Unboxing needs exactly this enum type; another boxed type or null
                         // throws.
-                        this.application = ((CvEntitiesDataContract.WebConsoleApplications)(fieldValue));
+                        this.application = ((DM2ContentIndexingDataContract.WebConsoleApplications)(fieldValue));
                         break;
                     }
                     break; // end of application

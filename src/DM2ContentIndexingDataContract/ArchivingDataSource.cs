@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using CODE_VAULT_NAMESPACE_NAME;
 
 namespace DM2ContentIndexingDataContract
 {

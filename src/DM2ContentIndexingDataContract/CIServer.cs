@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CVMDataContractBase;
 using CvEntitiesDataContract;
-using DM2BrowseDataContract;
 using AppDataContract;
 
 namespace DM2ContentIndexingDataContract {

@@ -1,4 +1,3 @@
-using CvMessages;
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Xml;
 using System.Runtime.Serialization;
-using CVEnum;
 
 
 namespace DM2ContentIndexingDataContract

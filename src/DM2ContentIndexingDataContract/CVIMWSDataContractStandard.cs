@@ -132,7 +132,7 @@ namespace DM2ContentIndexingDataContract {
             return false;
         }
 
-        public override void setFieldValue (int fieldId, Object fieldValue)
+        public override void setFieldValue (int fieldId, object fieldValue)
         {
             switch (fieldId%10) {
             case 0:
@@ -414,7 +414,7 @@ namespace DM2ContentIndexingDataContract {
             return false;
         }
 
-        public override void setFieldValue (int fieldId, Object fieldValue)
+        public override void setFieldValue (int fieldId, object fieldValue)
         {
             switch (fieldId%10) {
             case 3:
@@ -732,7 +732,7 @@ namespace DM2ContentIndexingDataContract {
             return false;
         }
 
-        public override void setFieldValue (int fieldId, Object fieldValue)
+        public override void setFieldValue (int fieldId, object fieldValue)
         {
             switch (fieldId%10) {
             case 0:

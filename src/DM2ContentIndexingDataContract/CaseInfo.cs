@@ -1,10 +1,6 @@
 namespace DM2ContentIndexingDataContract {
-    using DM2CommonDataContract;
-    using DM2JobDataContract;
     using CvEntitiesDataContract;
-    using DM2CommMonitoringDataContract;
     using DM2ContentIndexingDataContract;
-    using DM2ContentAnalyzerDataContract;
     using System;
     using System.Collections.Generic;
     

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CVDotNetXMLBase;
 using System.Diagnostics.CodeAnalysis;
-using CVCollSSAD2;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -2,7 +2,6 @@ namespace DM2ContentIndexingDataContract {
     using System.Runtime.Serialization;
     using System;
     using System.Collections.Generic;
-    using BOE.Base;
     using XmlManagedMsg;
     
     /// <summary>

@@ -1,4 +1,3 @@
-using CVDotNetBase;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -6,7 +6,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_RegionRiskOverview", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RegionRiskOverview : CVWSCommon.CSMessageBase {
+    public class RegionRiskOverview : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<CommonDataContract.WorkloadType> workloadTypesField;
         
@@ -574,7 +574,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_RegionRiskOverviewList", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class RegionRiskOverviewList : CVWSCommon.CSMessageBase {
+    public class RegionRiskOverviewList : AppDataContract.CSMessageBase {
         
         private string errorStringField;
         
@@ -861,7 +861,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AppGetDataSecurityInfoBySubclientReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AppGetDataSecurityInfoBySubclientReq : CVWSCommon.CSMessageBase {
+    public class AppGetDataSecurityInfoBySubclientReq : AppDataContract.CSMessageBase {
         
         private int subclientIdField;
         
@@ -998,7 +998,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AppGetDataSecurityInfoBySubclientResp", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AppGetDataSecurityInfoBySubclientResp : CVWSCommon.CSMessageBase {
+    public class AppGetDataSecurityInfoBySubclientResp : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<int> datasecurityPlanIdsField;
         

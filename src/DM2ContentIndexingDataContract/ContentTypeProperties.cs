@@ -1,7 +1,5 @@
 namespace DM2ContentIndexingDataContract
 {
-    using DataContractUtilities;
-    using IMWSDataContractUtilities;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;

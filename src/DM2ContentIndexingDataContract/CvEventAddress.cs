@@ -14,7 +14,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CvEventAddress", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CvEventAddress : DM2ContentIndexingDataContract.CSMessageBase {
+    public class CvEventAddress : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Each field pairs a backing value with a public Specified flag. The setter raises the

@@ -14,7 +14,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CvEventQuestionOption", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CvEventQuestionOption : DM2ContentIndexingDataContract.CSMessageBase {
+    public class CvEventQuestionOption : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// This is a child element rather than an attribute. The setter raises the flag even when

@@ -2,7 +2,6 @@ namespace DM2ContentIndexingDataContract
 {
     using System;
     using System.Collections.Generic;
-    using CVDotNetXMLBase;
     
     
     /// <summary>

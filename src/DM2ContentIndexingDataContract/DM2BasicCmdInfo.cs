@@ -5,7 +5,6 @@ namespace DM2ContentIndexingDataContract
 	using System.Xml;
 	using System.Xml.Serialization;
 	
-	using XmlManagedMsg = CVXMLBase.XmlManagedMsg;
 
 	#pragma warning disable 1591
 	

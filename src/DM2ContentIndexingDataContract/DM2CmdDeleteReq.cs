@@ -1,5 +1,4 @@
 namespace DM2ContentIndexingDataContract {
-	using IMWebSvcFaults;
 	using XmlManagedMsg;
 	using System.Collections.Generic;
 

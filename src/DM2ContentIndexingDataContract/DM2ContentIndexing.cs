@@ -1,5 +1,4 @@
 using XmlManagedMsg;
-using CDSSharedStateObjectCS;
 namespace DM2ContentIndexingDataContract
 {
 [System.SerializableAttribute()]

@@ -5,10 +5,7 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Xml;
 using XmlManagedMsg;
-using CSMessaging;
-using CSMessage;
 using AppDataContract;
-using MessageServiceContracts_BaseDataContract;
 
 namespace DM2ContentIndexingDataContract {
 

@@ -8,7 +8,7 @@ namespace DM2ContentIndexingDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DownLoadReq", Namespace = "", IsNullable = false)]
-    public class DownLoadReq : CommLib.CSMessageBase
+    public class DownLoadReq : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace DM2ContentIndexingDataContract
     [System.Runtime.Serialization.DataContractAttribute()]
     [global::System.SerializableAttribute()]
     [global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DownloadResp", Namespace = "", IsNullable = false)]
-    public class DownloadResp : CommLib.CSMessageBase
+    public class DownloadResp : AppDataContract.CSMessageBase
     {
 
         /// <summary>

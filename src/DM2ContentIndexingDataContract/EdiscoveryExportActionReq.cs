@@ -14,7 +14,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DestinationInfo", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class DestinationInfo : CvDotNetXMLBase.CSMessageBase {
+    public class DestinationInfo : AppDataContract.CSMessageBase {
         private AppDataContract.CloudDestDetailInfo cloudDestDetailInfoField;
         public bool cloudDestDetailInfoFieldSpecified;
 
@@ -159,7 +159,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EdiscoveryExportActionReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class EdiscoveryExportActionReq : CvDotNetXMLBase.CSMessageBase {
+    public class EdiscoveryExportActionReq : AppDataContract.CSMessageBase {
         private DataCubeSearchRequest searchRequestField;
         public bool searchRequestFieldSpecified;
         private AppDataContract.EDiscoveryExportDest destField;

@@ -15,7 +15,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EdiscoverySuspiciousFilesActionReq", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class EdiscoverySuspiciousFilesActionReq : CvDotNetXMLBase.CSMessageBase {
+    public class EdiscoverySuspiciousFilesActionReq : AppDataContract.CSMessageBase {
         private string handlerField;
         public bool handlerFieldSpecified;
         private DataCubeSearchRequest searchRequestField;

@@ -1,6 +1,5 @@
 namespace DM2ContentIndexingDataContract {
     using System.Runtime.Serialization;
-    using BOE.Base;
     using System;
     using System.Collections.Generic;
     using XmlManagedMsg;

@@ -1,6 +1,6 @@
 namespace DM2ContentIndexingDataContract
 {
-    using CVDotNetXMLBase.XmlManagedMsg;
+    using XmlManagedMsg;
     using System;
     using System.Xml.Serialization;
     using System.Xml;

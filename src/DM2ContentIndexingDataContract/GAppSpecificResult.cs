@@ -7,7 +7,6 @@ using XmlManagedMsg;
 using System.Runtime.Serialization;
 namespace DM2ContentIndexingDataContract
 {
-    using IDSUtilityDataContract;
     using TordeRen;
     
     /// <summary>

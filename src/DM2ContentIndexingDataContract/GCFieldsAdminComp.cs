@@ -10,7 +10,7 @@ namespace DM2ContentIndexingDataContract
 	[Serializable]
 	[XmlRootAttribute("DM2ContentIndexing_GCFieldsAdminComp", Namespace = "", IsNullable = false)]
 	[DataContract]
-	public class GCFieldsAdminComp : global::CSMessageBase
+	public class GCFieldsAdminComp : global::AppDataContract.CSMessageBase
 	{
 		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[DataMember]

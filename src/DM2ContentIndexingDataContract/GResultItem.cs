@@ -10,7 +10,7 @@ namespace DM2ContentIndexingDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GResultItem", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class GResultItem : XmlGen.CSMessageBase {
+    public class GResultItem : AppDataContract.CSMessageBase {
         
         private GAppSpecificResult appSpecificField;
         

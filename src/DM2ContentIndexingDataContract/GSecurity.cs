@@ -7,7 +7,6 @@ using XmlManagedMsg;
 using System.Runtime.Serialization;
 namespace DM2ContentIndexingDataContract
 {
-	using IDSUtilityDataContract;
     
     /// <summary>
     /// Message holding the owner of a file as a single string. The owner is written as an XML

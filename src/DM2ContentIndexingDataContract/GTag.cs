@@ -7,7 +7,6 @@ using XmlManagedMsg;
 using System.Runtime.Serialization;
 namespace DM2ContentIndexingDataContract
 {
-	using IDSUtilityDataContract;
     
     /// <summary>
     /// Message describing a single tag by name, id and user id. All three are written as XML

@@ -7,7 +7,6 @@ using XmlManagedMsg;
 using System.Runtime.Serialization;
 namespace DM2ContentIndexingDataContract
 {
-	using IDSUtilityDataContract;
     
     /// <summary>
     /// Message wrapping a list of GTag. Each item is written as a repeated "tag" element directly

@@ -2,7 +2,6 @@ using System;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using IMWSBaseTypes;
 using System.Collections.Generic;
 namespace DM2ContentIndexingDataContract
 {

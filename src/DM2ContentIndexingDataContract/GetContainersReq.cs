@@ -6,7 +6,7 @@ namespace DM2ContentIndexingDataContract
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetContainersReq", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContract]
-    public class GetContainersReq : global::DM2ContentIndexingDataContract.CSMessageBase
+    public class GetContainersReq : global::AppDataContract.CSMessageBase
     {
         /// <summary>
         /// The nine fields each carry a Specified flag. Value-type fields (enums and bools) can

@@ -6,7 +6,7 @@ namespace DM2ContentIndexingDataContract
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetContainersResp", Namespace="", IsNullable=false)]	
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContract]
-    public class GetContainersResp : global::DM2ContentIndexingDataContract.CSMessageBase 
+    public class GetContainersResp : global::AppDataContract.CSMessageBase 
     {
         /// <summary>
         /// The response carries only the container list and its Specified flag.

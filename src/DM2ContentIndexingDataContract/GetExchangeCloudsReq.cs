@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CODE_VAULT_NAMESPACE_NAME;
 
 namespace DM2ContentIndexingDataContract
 {

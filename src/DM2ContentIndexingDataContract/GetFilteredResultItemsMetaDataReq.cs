@@ -2,8 +2,6 @@ namespace DM2ContentIndexingDataContract
 {
     using System;
     using System.Collections.Generic;
-    using CSDotnetXMLUtility;
-    using CSDotNetXMLBase;
     using XmlManagedMsg;
 
     /// <summary>

@@ -4,9 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Security.Principal;
-using CDefManagedMsg;
 using XmlManagedMsg;
-using CvBaseCS;
 
 namespace DM2ContentIndexingDataContract 
 {

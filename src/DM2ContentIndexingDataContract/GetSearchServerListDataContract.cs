@@ -5,11 +5,7 @@ using System.ServiceModel;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
 
-using CommServeDataContract;
-using ContentStoreDataContract;
 using XmlManagedMsg;
-using JsonManagedMsg;
-using CvIMWSDataContract;
 
 namespace DM2ContentIndexingDataContract
 {

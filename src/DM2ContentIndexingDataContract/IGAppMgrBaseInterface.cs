@@ -1,6 +1,5 @@
 namespace DM2ContentIndexingDataContract {
     using System.Xml.Serialization;
-    using CVEntityWSMsgUtilsNS;
     using System.Collections.Generic;
     
     

@@ -1,5 +1,4 @@
 using System;
-using CVCommCommon.XmlUtilities;                    
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;

@@ -1,4 +1,3 @@
-using XmlManagedMsg = CVXMLBase.XmlManagedMsg;
 namespace DM2ContentIndexingDataContract
 {
     

@@ -1,9 +1,3 @@
-using CommonUtil;
-using CVEnums;
-using CVMVCUtils.Models;
-using CVMVCUtils.ViewModels.CustomModels;
-using Salient.ManagedAppMsgDefinitionViewer;
-using Salient.XmlManagedAppMessage;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Runtime;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using DM2ServicesDataContract;
 
 namespace DM2ContentIndexingDataContract 
 {

@@ -6,7 +6,7 @@ namespace DM2ContentIndexingDataContract
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_LHStoragePolicyReq", Namespace="", IsNullable=false)]	
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContract]
-    public class LHStoragePolicyReq : global::DM2ContentIndexingDataContract.CSMessageBase
+    public class LHStoragePolicyReq : global::AppDataContract.CSMessageBase
     {
         /// <summary>
         /// Each field has a paired public Specified flag. The flag records whether the value was

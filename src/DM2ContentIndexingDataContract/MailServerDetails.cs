@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CSXMLBaseLib;
 using System.Xml.Serialization;
 
 namespace DM2ContentIndexingDataContract {
@@ -12,7 +11,7 @@ namespace DM2ContentIndexingDataContract {
 	[Serializable()]
 	[System.Runtime.Serialization.DataContract()]
 	[XmlRoot("DM2ContentIndexing_MailServerDetails", Namespace="", IsNullable=false)]
-	public class MailServerDetails : CSXMLBaseLib.CSMessageBase {
+	public class MailServerDetails : AppDataContract.CSMessageBase {
 		private string smtpUsernameField;
 
 		/// <summary>
@@ -417,7 +416,7 @@ namespace DM2ContentIndexingDataContract {
 							this.smtpPassword = (string)fieldValue;
 							return;
 						case 6303865:
-							this.errorDetail = (CSXMLBaseLib.GenericResp)fieldValue;
+							this.errorDetail = (DM2ContentIndexingDataContract.GenericResp)fieldValue;
 							return;
 						case 6086145:
 							this.mailFrom = (string)fieldValue;

@@ -2,7 +2,6 @@ namespace DM2ContentIndexingDataContract
 {
     using System.Xml.Serialization;
     using System;
-    using CVDotNetXMLBase.DataManagedMessage;
     using System.Runtime.Serialization;
 
 

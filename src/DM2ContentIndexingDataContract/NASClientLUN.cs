@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using Error;
 using System.Runtime.Serialization;
 
 namespace DM2ContentIndexingDataContract

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using Error;
 using System.Runtime.Serialization;
 
 namespace DM2ContentIndexingDataContract
@@ -18,7 +17,7 @@ namespace DM2ContentIndexingDataContract
     {
 
         // backing fields
-        private Error.Error errField;
+        private DM2ContentIndexingDataContract.Error errField;
 
         // remember if property was set
         public bool errFieldSpecified;
@@ -31,7 +30,7 @@ namespace DM2ContentIndexingDataContract
 
         [XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [DataMember]
-        public Error.Error err
+        public DM2ContentIndexingDataContract.Error err
         {
             get
             {
@@ -90,7 +89,7 @@ namespace DM2ContentIndexingDataContract
                         // This has the same null handling as the list: a new Error is returned
                         // without being stored, and the field still reads as unset.
                         if (this.err == null) {
-                            fieldValue = new Error.Error();
+                            fieldValue = new DM2ContentIndexingDataContract.Error();
                             return false;
                         }
                         fieldValue = this.err;
@@ -114,7 +113,7 @@ namespace DM2ContentIndexingDataContract
                     break;
                 case 9 :
                     if (fieldId == 100709) {
-                        this.err = (Error.Error) fieldValue;
+                        this.err = (DM2ContentIndexingDataContract.Error) fieldValue;
                         break;
                     }
                     break;

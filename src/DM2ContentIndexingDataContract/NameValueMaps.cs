@@ -1,4 +1,3 @@
-using CSCommToolsLib;
 
 using System;
 using System.Xml.Serialization;

@@ -1,4 +1,3 @@
-using CcmObjectDataContract;
 using CvEntitiesDataContract;
 
 namespace DM2ContentIndexingDataContract

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using DM2ContentIndexingMsg;
 
 namespace DM2ContentIndexingDataContract
 {

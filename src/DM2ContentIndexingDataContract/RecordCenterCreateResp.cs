@@ -14,7 +14,7 @@ namespace DM2ContentIndexingDataContract
     [XmlRoot("DM2ContentIndexing_RecordCenterCreateResp", Namespace = "", IsNullable = false)]
     [DataContract]
     [Serializable()]
-    public class RecordCenterCreateResp : CommonDataContract.CSMessageBase
+    public class RecordCenterCreateResp : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace DM2ContentIndexingDataContract
     [XmlRoot("DM2ContentIndexing_RecordCenterDeleteReq", Namespace = "", IsNullable = false)]
     [DataContract]
     [Serializable()]
-    public class RecordCenterDeleteReq : CommonDataContract.CSMessageBase
+    public class RecordCenterDeleteReq : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace DM2ContentIndexingDataContract
     [XmlRoot("DM2ContentIndexing_RecordConnector", Namespace = "", IsNullable = false)]
     [DataContract]
     [Serializable()]
-    public class RecordConnector : CommonDataContract.CSMessageBase
+    public class RecordConnector : AppDataContract.CSMessageBase
     {
 
         /// <summary>

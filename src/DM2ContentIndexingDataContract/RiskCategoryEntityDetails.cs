@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using ContentIndexing.CustomTypes;
-using ContentIndexingMsg.MsgBase;
 
 namespace DM2ContentIndexingDataContract {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CSXMLBaseLib;
 using System.Xml.Serialization;
 
 namespace DM2ContentIndexingDataContract {
@@ -12,7 +11,7 @@ namespace DM2ContentIndexingDataContract {
 	[Serializable()]
 	[System.Runtime.Serialization.DataContract()]
 	[XmlRoot("DM2ContentIndexing_SEGetUploadInfoResp", Namespace="", IsNullable=false)]
-	public class SEGetUploadInfoResp : CSXMLBaseLib.CSMessageBase {
+	public class SEGetUploadInfoResp : AppDataContract.CSMessageBase {
 		private string uploadPathField;
 
 		public bool uploadPathFieldSpecified;

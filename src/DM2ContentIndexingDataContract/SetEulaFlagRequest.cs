@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CVIMWSDataContractMessage;
 
 namespace DM2ContentIndexingDataContract
 {

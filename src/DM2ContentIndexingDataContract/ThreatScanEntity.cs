@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using cvf = XmlManagedMsg;
-using CVImWSWebService.Common;
 namespace DM2ContentIndexingDataContract
 {
     /// <summary>

@@ -5,7 +5,6 @@ using XmlManagedMsg;
 using System.Xml;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using CVEnum;
 
 
 namespace DM2ContentIndexingDataContract

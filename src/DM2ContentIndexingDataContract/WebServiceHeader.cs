@@ -5,16 +5,7 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
 
-using SiteMode = ContentIndexingDataContract.SiteMode;
-using SiteStatus = ContentIndexingDataContract.SiteStatus;
-using MigrationOptions = ContentIndexingDataContract.MigrationOptions;
-using Filter = ContentIndexingDataContract.Filter;
-using JobInfo = ContentIndexingDataContract.JobInfo;
-using CheckpointInfo = ContentIndexingDataContract.CheckpointInfo;
-using RestoreHtmlInfo = ContentIndexingDataContract.RestoreHtmlInfo;
-using ClientProperties = ContentIndexingDataContract.ClientProperties;
-using BackupSetProperties = ContentIndexingDataContract.BackupSetProperties;
-using TreeItem = ContentIndexingDataContract.TreeItem;
+using SiteMode = DM2ContentIndexingDataContract.SiteMode;
 
 #region WebServiceHeader
 

@@ -12,7 +12,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_AccessNodePackageDetail", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class AccessNodePackageDetail : PrireVio.CSMessageBase {
+    public class AccessNodePackageDetail : AppDataContract.CSMessageBase {
 
         private List<InfrastructureWorkloadType> workloadTypesField;
 

@@ -13,7 +13,7 @@ namespace PrireVio
     [global::System.Xml.Serialization.XmlRootAttribute("CVModels_ActivityControlOptions", Namespace = "",
                                                                                   IsNullable = false)]
     [global::System.Runtime.Serialization.DataContract]
-    public class ActivityControlOptions : CVDotNetXMLBase.CSMessageBase
+    public class ActivityControlOptions : AppDataContract.CSMessageBase
     {
 
         private ActivityControlOptionsProp restoreActivityControlOptionsField;

@@ -13,7 +13,7 @@ namespace PrireVio {
 [Serializable()]
 [XmlRoot (Namespace="", IsNullable=false, ElementName="CVModels_AlertDefinitionsTargetRecipients")]
 [DataContract]
-public class AlertDefinitionsTargetRecipients : PrireVio.CSMessageBase
+public class AlertDefinitionsTargetRecipients : AppDataContract.CSMessageBase
 {
 #region Child Nodes
     /// <summary>

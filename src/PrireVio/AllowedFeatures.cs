@@ -1,4 +1,3 @@
-using CVModelsMsg;
 using System.Collections.Generic;
 using System;
 using Microsoft.Win32;

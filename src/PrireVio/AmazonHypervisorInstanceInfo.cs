@@ -1,5 +1,4 @@
 namespace PrireVio {
-    using ScaleUpSDK.XmlManagedMsg;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
 

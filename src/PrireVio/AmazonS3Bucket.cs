@@ -5,7 +5,6 @@ namespace PrireVio
     using System.Xml.Schema;
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using GALDAZO;
 
     /// <summary>
     /// The element name in the XmlRoot attribute differs from the class name. getClassAttribute

@@ -13,7 +13,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ArrayLevel", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class ArrayLevel : PrireVio.CSMessageBase {
+    public class ArrayLevel : AppDataContract.CSMessageBase {
         private bool assocFlagField;
 
         /// <summary>

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml;
-using CvMsgUtils;
-using CvMsgUtils.Serialize;
 
 namespace PrireVio
 {    

@@ -4,7 +4,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DataSecurityResourceJobsReq", Namespace = "", IsNullable = false)]
-    public class DataSecurityResourceJobsReq : PrireVio.CSMessageBase {
+    public class DataSecurityResourceJobsReq : AppDataContract.CSMessageBase {
 
         private System.Collections.Generic.List<int> cloudConnectionIdsField;
 
@@ -314,7 +314,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DataSecurityResourceJobsResp", Namespace = "", IsNullable = false)]
-    public class DataSecurityResourceJobsResp : PrireVio.CSMessageBase {
+    public class DataSecurityResourceJobsResp : AppDataContract.CSMessageBase {
 
         private bool successField;
 
@@ -579,7 +579,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateCloudConnectionResponse", Namespace = "", IsNullable = false)]
-    public class CreateCloudConnectionResponse : PrireVio.CSMessageBase {
+    public class CreateCloudConnectionResponse : AppDataContract.CSMessageBase {
 
         private int cloudDiscoveryJobIdField;
 
@@ -895,7 +895,7 @@ namespace PrireVio {
     [System.Runtime.Serialization.DataContractAttribute()]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_GetRelaySamlTokenResp", Namespace = "", IsNullable = false)]
-    public class GetRelaySamlTokenResp : PrireVio.CSMessageBase {
+    public class GetRelaySamlTokenResp : AppDataContract.CSMessageBase {
 
         private string acsUrlField;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using IMWSDataContractStandard;
 
 namespace PrireVio {
     /// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using CVModelBase.XmlManaged;
-using CVModelBase.DataContracts;
-using CVModelBase.Exceptions;
 
 namespace PrireVio {
     /// <summary>
@@ -14,7 +11,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CCLVaultV2BucketContent", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CCLVaultV2BucketContent : CVModelBase.XmlManaged.CSMessageBase {
+    public class CCLVaultV2BucketContent : AppDataContract.CSMessageBase {
     
         /// <summary>
         /// Every value field is paired with a public Specified flag. Setters raise the flag and
@@ -344,11 +341,11 @@ namespace PrireVio {
 
         #region implemented abstract members IMWSMessage
 
-        public override CVModelBase.XmlManaged.XmlManagedMsg.Cdef getClassDef()
+        public override XmlManagedMsg.Cdef getClassDef()
         {
             // This numeric class identifier is passed alongside the type and namespace names.
             // Changing it detaches the class from anything that looks it up by that number.
-            return new CVModelBase.XmlManaged.XmlManagedMsg.Cdef("CCLVaultV2BucketContent","PrireVio",2027558797);
+            return new XmlManagedMsg.Cdef("CCLVaultV2BucketContent","PrireVio",2027558797);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -664,7 +661,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -675,7 +672,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -686,7 +683,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -701,7 +698,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -714,7 +711,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -725,7 +722,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -738,7 +735,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -751,7 +748,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -762,7 +759,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -775,7 +772,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -786,7 +783,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -799,7 +796,7 @@ namespace PrireVio {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
 
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                            return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataMember();
+                            return new XmlManagedMsg.IMWSDataMember();
 
                     }
                     return null;
@@ -826,7 +823,7 @@ namespace PrireVio {
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_CCLVaultV2BucketContent") { Namespace = "", IsNullable = false };
 
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return new CVModelBase.XmlManaged.XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }

@@ -13,7 +13,7 @@ namespace PrireVio {
     [Serializable()]
     [XmlRoot("CVModels_CompareXMLReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class CompareXMLReq : PrireVio.CSMessageBase {
+    public class CompareXMLReq : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// Each value pairs with a public Specified flag that the property setters turn on; the
@@ -212,7 +212,7 @@ namespace PrireVio {
     [Serializable()]
     [XmlRoot("CVModels_CompareXMLResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class CompareXMLResp : PrireVio.CSMessageBase {
+    public class CompareXMLResp : AppDataContract.CSMessageBase {
         
         private string resultField;
         
@@ -333,7 +333,7 @@ namespace PrireVio {
     [Serializable()]
     [XmlRoot("CVModels_GetJobsOnStorageResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class GetJobsOnStorageResp : PrireVio.CSMessageBase {
+    public class GetJobsOnStorageResp : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<PrireVio.JobDetailForStorage> jobsField;
         
@@ -473,7 +473,7 @@ namespace PrireVio {
     [Serializable()]
     [XmlRoot("CVModels_ClientListForStorageResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class ClientListForStorageResp : PrireVio.CSMessageBase {
+    public class ClientListForStorageResp : AppDataContract.CSMessageBase {
         
         private System.Collections.Generic.List<PrireVio.IdName> clientsField;
         
@@ -604,7 +604,7 @@ namespace PrireVio {
     [Serializable()]
     [XmlRoot("CVModels_SnapReconResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class SnapReconResp : PrireVio.CSMessageBase {
+    public class SnapReconResp : AppDataContract.CSMessageBase {
         
         /// <summary>
         /// An unset int reads as 0, so check jobIdFieldSpecified to tell an unset id from a real 0.

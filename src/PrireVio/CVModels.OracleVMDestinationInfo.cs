@@ -16,7 +16,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "CVModels_OracleVMDestinationInfo")]
     [System.Runtime.Serialization.DataContract]
     [Serializable()]
-    public class OracleVMDestinationInfo : global::PrireVio.CSMessageBase
+    public class OracleVMDestinationInfo : AppDataContract.CSMessageBase
     {
 
         /// <summary>

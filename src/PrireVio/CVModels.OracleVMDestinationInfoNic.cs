@@ -14,7 +14,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "CVModels_OracleVMDestinationInfoNic")]
     [System.Runtime.Serialization.DataContract]
     [Serializable()]
-    public class OracleVMDestinationInfoNic : global::PrireVio.CSMessageBase
+    public class OracleVMDestinationInfoNic : AppDataContract.CSMessageBase
     {
 
         private string sourceNetworkField;

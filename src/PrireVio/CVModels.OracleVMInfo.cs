@@ -15,7 +15,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "CVModels_OracleVMInfo")]
     [System.Runtime.Serialization.DataContract]
     [Serializable()]
-    public class OracleVMInfo : global::PrireVio.CSMessageBase
+    public class OracleVMInfo : AppDataContract.CSMessageBase
     {
 
         private string destinationHypervisorField;

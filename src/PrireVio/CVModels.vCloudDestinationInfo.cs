@@ -14,7 +14,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "CVModels_vCloudDestinationInfo")]
     [System.Runtime.Serialization.DataContract]
     [Serializable()]
-    public class vCloudDestinationInfo : global::PrireVio.CSMessageBase
+    public class vCloudDestinationInfo : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CVXMLSerialize;
-using CVDataContract;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;

@@ -1,9 +1,6 @@
 using PrireVio;
 using System;
 using System.Xml.Serialization;
-using CVDotNetXMLBase.Attributes;
-using CVDotNetXMLBase;
-using CVDotNetXMLBase.NodeDictionary;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using PrireVio.XmlManagedMsg;
+using XmlManagedMsg;
 
 namespace PrireVio 
 {
@@ -226,7 +226,7 @@ public class CommCellNameHostName : CSMessageBase
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return new PrireVio.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -242,7 +242,7 @@ public class CommCellNameHostName : CSMessageBase
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return new PrireVio.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -266,7 +266,7 @@ public class CommCellNameHostName : CSMessageBase
             case AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("CVModels_CommCellNameHostName") { Namespace = "", IsNullable = false };
             case AttributeEnum.IMWSDataContract:
-                return new PrireVio.XmlManagedMsg.IMWSDataContract();
+                return new XmlManagedMsg.IMWSDataContract();
             default:
                 return null;
         }

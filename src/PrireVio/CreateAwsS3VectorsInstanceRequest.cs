@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Net.Http.Formatting;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
-using CVCSUsage;
-using CVCSUtil;
 using PrireVio;
 
 namespace PrireVio {

@@ -11,7 +11,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateAzureFoundryInstanceRequest", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract()]
-    public class CreateAzureFoundryInstanceRequest : PrireVio.CSMessageBase
+    public class CreateAzureFoundryInstanceRequest : AppDataContract.CSMessageBase
     {
         private string hostNameField;
 

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ServiceModel;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using NP.Utilities;
 using System.Xml.Schema;
 using PrireVio;
 using XmlManagedMsg;

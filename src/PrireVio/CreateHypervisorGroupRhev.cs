@@ -15,7 +15,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateHypervisorGroupRhev", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContract()]
-    public class CreateHypervisorGroupRhev : PrireVio.CSMessageBase {
+    public class CreateHypervisorGroupRhev : AppDataContract.CSMessageBase {
         
         private bool skipCredentialValidationField;
         

@@ -15,7 +15,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_CreateReplicationGroupVMWare", Namespace = "", IsNullable = false)]
     [Serializable]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class CreateReplicationGroupVMWare : PrireVio.CSMessageBase
+    public class CreateReplicationGroupVMWare : AppDataContract.CSMessageBase
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_CreateRole", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-    public partial class CreateRole : CVDotNetXMLBase.CSMessageBase
+    public partial class CreateRole : AppDataContract.CSMessageBase
     {		
 		/// <summary>
 		/// Each value field is paired with a public Specified flag that starts false, so a field

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
-using CVDotNetXMLBase;
 namespace PrireVio
 {
 	/// <summary>

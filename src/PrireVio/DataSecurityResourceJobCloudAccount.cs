@@ -1,4 +1,3 @@
-using MsgTransformTestStandard;
 using System;
 using System.Collections.Generic;
 using System.Xml;

@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_DefaultPlan", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class DefaultPlan: PrireVio.CSMessageBase {
+    public class DefaultPlan: AppDataContract.CSMessageBase {
         private SubTypes subtypeField;
         
         private string nameField;

@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_EmailSettings", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EmailSettings: PrireVio.CSMessageBase {
+    public class EmailSettings: AppDataContract.CSMessageBase {
         private string senderNameField;
         
         private string senderEmailField;

@@ -11,7 +11,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_EnableDisableReplicationGroupReq", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class EnableDisableReplicationGroupReq : PrireVio.CSMessageBase {
+    public class EnableDisableReplicationGroupReq : AppDataContract.CSMessageBase {
 
         private List<IdName> replicationGroupIdNamesField;
 

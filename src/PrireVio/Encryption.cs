@@ -1,4 +1,3 @@
-using CVXMLBase;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;

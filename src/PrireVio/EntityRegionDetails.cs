@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using CVDotNetXMLBase;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;

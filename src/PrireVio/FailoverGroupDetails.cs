@@ -3,7 +3,6 @@ namespace PrireVio {
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using GALLANIX.Library.XML.XmlBase;
     using System.Security.Cryptography;
     using System.Xml.Schema;
     using System.Xml;

@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_FileExceptions", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class FileExceptions: PrireVio.CSMessageBase {
+    public class FileExceptions: AppDataContract.CSMessageBase {
         /// <summary>
         /// Defaults to false. Only useCompanyGlobalFilterFieldSpecified tells an explicit false
         /// apart from never set.

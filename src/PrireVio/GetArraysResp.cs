@@ -13,7 +13,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_GetArraysResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class GetArraysResp : PrireVio.CSMessageBase {
+    public class GetArraysResp : AppDataContract.CSMessageBase {
         private System.Collections.Generic.List<PrireVio.ArrayLevel> arraysField;
 
         public bool arraysFieldSpecified;

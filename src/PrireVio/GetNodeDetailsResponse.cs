@@ -4,7 +4,6 @@ using System.Web;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CV = BrasaFen;
 using XmlManagedMsg;
 using M = PrireVio;
 namespace PrireVio {

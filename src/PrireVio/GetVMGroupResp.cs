@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using Contracts;
 
 namespace PrireVio {
 /// <summary>

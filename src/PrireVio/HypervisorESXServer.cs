@@ -1,4 +1,3 @@
-using CVDotNetXMLBase;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XmlManagedMsg.Attributes.Validation;
-using XmlManagedMsg.Attributes.Serialization;
 using System.Runtime.Serialization;
 namespace PrireVio {
     /// <summary>

@@ -1,4 +1,3 @@
-using CVWS.Types.XmlCSMessages;
 
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ namespace PrireVio
 {
     using XmlManagedMsg;
     using System;
-    using XmlManagedMsgHelpers;
     using System.Runtime.CompilerServices;
     using System.ServiceModel;
     using System.Runtime.Serialization;

@@ -9,7 +9,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_IsoInfo", Namespace="", IsNullable=false)]
 	[DataContractAttribute()]
-	public partial class IsoInfo : PrireVio.CSMessageBase {
+	public partial class IsoInfo : AppDataContract.CSMessageBase {
 		private string isoPathField;
 		
 		public bool isoPathFieldSpecified;

@@ -13,7 +13,7 @@ namespace PrireVio
     [Serializable]
     [XmlRoot(ElementName = "CVModels_KubernetesAppGroupApplicationBrowseResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class KubernetesAppGroupApplicationBrowseResp : PrireVio.CSMessageBase
+    public class KubernetesAppGroupApplicationBrowseResp : AppDataContract.CSMessageBase
     {
         private System.Collections.Generic.List<KubernetesAppGroupBrowseApplicationItem> itemsField;
         /// <summary>

@@ -14,7 +14,7 @@ namespace PrireVio
     [Serializable]
     [XmlRoot(ElementName = "CVModels_KubernetesAppGroupBrowseApplicationItem", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class KubernetesAppGroupBrowseApplicationItem : PrireVio.CSMessageBase
+    public class KubernetesAppGroupBrowseApplicationItem : AppDataContract.CSMessageBase
     {
         private string pathField;
         /// <summary>

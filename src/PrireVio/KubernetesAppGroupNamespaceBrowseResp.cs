@@ -12,7 +12,7 @@ namespace PrireVio
     [Serializable]
     [XmlRoot(ElementName = "CVModels_KubernetesAppGroupNamespaceBrowseResp", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class KubernetesAppGroupNamespaceBrowseResp : PrireVio.CSMessageBase
+    public class KubernetesAppGroupNamespaceBrowseResp : AppDataContract.CSMessageBase
     {
         private System.Collections.Generic.List<KubernetesAppGroupBrowseNamespaceItem> itemsField;
         /// <summary>

@@ -13,7 +13,7 @@ namespace PrireVio
     [Serializable]
     [XmlRoot(ElementName = "CVModels_KubernetesNamespaceRestoreItem", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class KubernetesNamespaceRestoreItem : PrireVio.CSMessageBase
+    public class KubernetesNamespaceRestoreItem : AppDataContract.CSMessageBase
     {
         /// <summary>
         /// GUID and name use the same field ids as in the browse item class (2199177 and 3373707),

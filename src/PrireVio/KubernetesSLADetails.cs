@@ -2,7 +2,6 @@ namespace PrireVio
 {
     using System;
     using System.Collections.Generic;
-    using CVXmlBase;
 
     #region Class Declarations
 

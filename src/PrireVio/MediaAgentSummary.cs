@@ -4,6 +4,7 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using PrireVio;
+using XmlManagedMsg;
 
 namespace PrireVio
 {

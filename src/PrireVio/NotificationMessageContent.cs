@@ -13,7 +13,7 @@ namespace PrireVio {
 [Serializable()]
 [XmlRoot (Namespace="", IsNullable=false, ElementName="CVModels_NotificationMessageContent")]
 [DataContract]
-public class NotificationMessageContent : PrireVio.CSMessageBase
+public class NotificationMessageContent : AppDataContract.CSMessageBase
 {
 #region Child Nodes
     /// <summary>

@@ -4,9 +4,8 @@ namespace PrireVio
 using System.Xml.Serialization;
 using System;
 using System.Runtime.Serialization;
-using XmlManagedMsg = CVDotNetXMLBase.XmlManagedMsg;
+using XmlManagedMsg;
 using System.Collections.Generic;
-using CVDotNetXMLBase;
 
 /// <summary>
 /// Message contract for one protected client. Every field keeps a private value and a public

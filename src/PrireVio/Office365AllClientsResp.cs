@@ -4,9 +4,8 @@ namespace PrireVio
 using System.Xml.Serialization;
 using System;
 using System.Runtime.Serialization;
-using XmlManagedMsg = CVDotNetXMLBase.XmlManagedMsg;
+using XmlManagedMsg;
 using System.Collections.Generic;
-using CVDotNetXMLBase;
 
 /// <summary>
 /// Paged response. totalRecords carries the overall count, and clients holds the entries for this

@@ -4,9 +4,8 @@ namespace PrireVio
 using System.Xml.Serialization;
 using System;
 using System.Runtime.Serialization;
-using XmlManagedMsg = CVDotNetXMLBase.XmlManagedMsg;
+using XmlManagedMsg;
 using System.Collections.Generic;
-using CVDotNetXMLBase;
 
 /// <summary>
 /// Shared details that hold a plan reference and a status string. The presence rules are the same

@@ -7,8 +7,6 @@ using System.Xml;
 using XmlManagedMsg;
 using System.Net.Mail;
 using System.Runtime.Serialization;
-using CVModelsMsg;
-using CVGlobalMsgDataContract;
 
 #endregion
 

@@ -4,7 +4,6 @@ namespace PrireVio
     using System;
     using System.Collections.Generic;
     using System.Xml;
-    using CVDotNetXMLBase;
     using System.Xml.Serialization;    
 
     /// <summary>

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.Serialization;
 using System.Xml;
 using XmlManagedMsg;
-using XmlDotNetBase;
 namespace PrireVio
 {
     [System.SerializableAttribute()]

@@ -1,10 +1,8 @@
 using System;
 using System.Xml.Serialization;
-using CVDotNetXMLBase;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CVDataContract;
 
 namespace PrireVio {
 /// <summary>

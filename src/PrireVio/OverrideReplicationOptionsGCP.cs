@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using DraveMex;
 
 namespace PrireVio {
     /// <summary>

@@ -8,7 +8,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_Permissions", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-    public partial class Permissions : CVDotNetXMLBase.CSMessageBase
+    public partial class Permissions : AppDataContract.CSMessageBase
     {		
 		/// <summary>
 		/// Both members are element-valued references. Each carries a Specified flag that its

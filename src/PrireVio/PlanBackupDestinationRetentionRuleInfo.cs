@@ -712,11 +712,11 @@ namespace PrireVio
 			{
 				if ((fieldId == 7733110))
 				{
-					return new XmlManagedMsg.Fdef("retentionPeriodDays", PrireVio.XmlManagedMsg.PrimitiveType.uint32, 7733110, false, false);
+					return new XmlManagedMsg.Fdef("retentionPeriodDays", XmlManagedMsg.PrimitiveType.uint32, 7733110, false, false);
 				}
 				if ((fieldId == 2447170))
 				{
-					return new XmlManagedMsg.Fdef("snapRecoveryPoints", PrireVio.XmlManagedMsg.PrimitiveType.uint32, 2447170, false, false);
+					return new XmlManagedMsg.Fdef("snapRecoveryPoints", XmlManagedMsg.PrimitiveType.uint32, 2447170, false, false);
 				}
 			}
 			else
@@ -725,11 +725,11 @@ namespace PrireVio
 				{
 					if ((fieldId == 1241351))
 					{
-						return new XmlManagedMsg.Fdef("inheritRetentionForExistingJobs", PrireVio.XmlManagedMsg.PrimitiveType.Boolean, 1241351, false, false);
+						return new XmlManagedMsg.Fdef("inheritRetentionForExistingJobs", XmlManagedMsg.PrimitiveType.Boolean, 1241351, false, false);
 					}
 					if ((fieldId == 1452591))
 					{
-						return new XmlManagedMsg.Fdef("enableDataAging", PrireVio.XmlManagedMsg.PrimitiveType.Boolean, 1452591, false, false);
+						return new XmlManagedMsg.Fdef("enableDataAging", XmlManagedMsg.PrimitiveType.Boolean, 1452591, false, false);
 					}
 				}
 				else
@@ -738,11 +738,11 @@ namespace PrireVio
 					{
 						if ((fieldId == 5439892))
 						{
-							return new XmlManagedMsg.Fdef("retentionRuleType", PrireVio.XmlManagedMsg.PrimitiveType.varstring, 5439892, false, true);
+							return new XmlManagedMsg.Fdef("retentionRuleType", XmlManagedMsg.PrimitiveType.varstring, 5439892, false, true);
 						}
 						if ((fieldId == 7824522))
 						{
-							return new XmlManagedMsg.Fdef("fullBackupTypesToBeRetained", PrireVio.XmlManagedMsg.PrimitiveType.varstring, 7824522, false, true);
+							return new XmlManagedMsg.Fdef("fullBackupTypesToBeRetained", XmlManagedMsg.PrimitiveType.varstring, 7824522, false, true);
 						}
 					}
 					else
@@ -751,11 +751,11 @@ namespace PrireVio
 						{
 							if ((fieldId == 9216743))
 							{
-								return new XmlManagedMsg.Fdef("financialCalendar", PrireVio.XmlManagedMsg.PrimitiveType.complex, 9216743, false, false);
+								return new XmlManagedMsg.Fdef("financialCalendar", XmlManagedMsg.PrimitiveType.complex, 9216743, false, false);
 							}
 							if ((fieldId == 9756793))
 							{
-								return new XmlManagedMsg.Fdef("useExtendedRetentionRules", PrireVio.XmlManagedMsg.PrimitiveType.Boolean, 9756793, false, false);
+								return new XmlManagedMsg.Fdef("useExtendedRetentionRules", XmlManagedMsg.PrimitiveType.Boolean, 9756793, false, false);
 							}
 						}
 						else
@@ -764,11 +764,11 @@ namespace PrireVio
 							{
 								if ((fieldId == 15636315))
 								{
-									return new XmlManagedMsg.Fdef("skipAgingEnableDateTime", PrireVio.XmlManagedMsg.PrimitiveType.time, 15636315, false, false);
+									return new XmlManagedMsg.Fdef("skipAgingEnableDateTime", XmlManagedMsg.PrimitiveType.time, 15636315, false, false);
 								}
 								if ((fieldId == 4465625))
 								{
-									return new XmlManagedMsg.Fdef("skipAgingEnableTimeZone", PrireVio.XmlManagedMsg.PrimitiveType.time, 4465625, false, false);
+									return new XmlManagedMsg.Fdef("skipAgingEnableTimeZone", XmlManagedMsg.PrimitiveType.time, 4465625, false, false);
 								}
 							}
 							else
@@ -777,7 +777,7 @@ namespace PrireVio
 								{
 									if ((fieldId == 16014866))
 									{
-										return new XmlManagedMsg.Fdef("extendedRetentionRules", PrireVio.XmlManagedMsg.PrimitiveType.complex, 16014866, false, false);
+										return new XmlManagedMsg.Fdef("extendedRetentionRules", XmlManagedMsg.PrimitiveType.complex, 16014866, false, false);
 									}
 								}
 								else
@@ -785,7 +785,7 @@ namespace PrireVio
 									if (((modVal == 9) 
 												&& (fieldId == 8042229)))
 									{
-										return new XmlManagedMsg.Fdef("overrideRetentionSettings", PrireVio.XmlManagedMsg.PrimitiveType.Boolean, 8042229, false, false);
+										return new XmlManagedMsg.Fdef("overrideRetentionSettings", XmlManagedMsg.PrimitiveType.Boolean, 8042229, false, false);
 									}
 								}
 							}
@@ -804,18 +804,18 @@ namespace PrireVio
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> retVal;
 			retVal = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-			retVal.Add(new XmlManagedMsg.Fdef("retentionPeriodDays", PrireVio.XmlManagedMsg.PrimitiveType.uint32, 7733110, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("skipAgingEnableDateTime", PrireVio.XmlManagedMsg.PrimitiveType.time, 15636315, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("inheritRetentionForExistingJobs", PrireVio.XmlManagedMsg.PrimitiveType.Boolean, 1241351, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("retentionRuleType", PrireVio.XmlManagedMsg.PrimitiveType.varstring, 5439892, false, true));
-			retVal.Add(new XmlManagedMsg.Fdef("snapRecoveryPoints", PrireVio.XmlManagedMsg.PrimitiveType.uint32, 2447170, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("enableDataAging", PrireVio.XmlManagedMsg.PrimitiveType.Boolean, 1452591, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("skipAgingEnableTimeZone", PrireVio.XmlManagedMsg.PrimitiveType.time, 4465625, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("useExtendedRetentionRules", PrireVio.XmlManagedMsg.PrimitiveType.Boolean, 9756793, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("fullBackupTypesToBeRetained", PrireVio.XmlManagedMsg.PrimitiveType.varstring, 7824522, false, true));
-			retVal.Add(new XmlManagedMsg.Fdef("overrideRetentionSettings", PrireVio.XmlManagedMsg.PrimitiveType.Boolean, 8042229, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("extendedRetentionRules", PrireVio.XmlManagedMsg.PrimitiveType.complex, 16014866, false, false));
-			retVal.Add(new XmlManagedMsg.Fdef("financialCalendar", PrireVio.XmlManagedMsg.PrimitiveType.complex, 9216743, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("retentionPeriodDays", XmlManagedMsg.PrimitiveType.uint32, 7733110, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("skipAgingEnableDateTime", XmlManagedMsg.PrimitiveType.time, 15636315, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("inheritRetentionForExistingJobs", XmlManagedMsg.PrimitiveType.Boolean, 1241351, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("retentionRuleType", XmlManagedMsg.PrimitiveType.varstring, 5439892, false, true));
+			retVal.Add(new XmlManagedMsg.Fdef("snapRecoveryPoints", XmlManagedMsg.PrimitiveType.uint32, 2447170, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("enableDataAging", XmlManagedMsg.PrimitiveType.Boolean, 1452591, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("skipAgingEnableTimeZone", XmlManagedMsg.PrimitiveType.time, 4465625, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("useExtendedRetentionRules", XmlManagedMsg.PrimitiveType.Boolean, 9756793, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("fullBackupTypesToBeRetained", XmlManagedMsg.PrimitiveType.varstring, 7824522, false, true));
+			retVal.Add(new XmlManagedMsg.Fdef("overrideRetentionSettings", XmlManagedMsg.PrimitiveType.Boolean, 8042229, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("extendedRetentionRules", XmlManagedMsg.PrimitiveType.complex, 16014866, false, false));
+			retVal.Add(new XmlManagedMsg.Fdef("financialCalendar", XmlManagedMsg.PrimitiveType.complex, 9216743, false, false));
 			return retVal;
 		}
 

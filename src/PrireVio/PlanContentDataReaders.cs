@@ -5,7 +5,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_PlanContentDataReaders", Namespace = "", IsNullable = false)]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public partial class PlanContentDataReaders : global::CSMessageBase.CSMessageBase
+    public partial class PlanContentDataReaders : AppDataContract.CSMessageBase
     {
         private int countField;
         public bool countFieldSpecified;

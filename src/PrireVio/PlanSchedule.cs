@@ -5,7 +5,7 @@ namespace PrireVio
     [System.Xml.Serialization.XmlRootAttribute("CVModels_PlanSchedule", Namespace = "", IsNullable = false)]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute()]
-    public partial class PlanSchedule : global::CSMessageBase.CSMessageBase
+    public partial class PlanSchedule : AppDataContract.CSMessageBase
     {
         private string scheduleNameField;
         public bool scheduleNameFieldSpecified;

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CommServe.CVImp;
 using System.Xml;
 using System.Runtime.Serialization;
 namespace PrireVio

@@ -1,6 +1,5 @@
 namespace PrireVio {
     using System.Runtime.Serialization;
-    using CVXMLClassDef;
     using System.Xml.Serialization;
     
     

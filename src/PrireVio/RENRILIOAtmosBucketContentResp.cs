@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using XmlManagedMsg = CVDotNetXMLBaseStandard.CVMsgBase;
 using System.Xml.Serialization;
 using System.Xml;
 using PrireVio;
@@ -412,8 +411,8 @@ namespace PrireVio {
         /// The third argument is a fixed class identifier for this message type. Keep it unchanged
         /// so existing peers still recognise the type.
         /// </summary>
-        public override CVDotNetXMLBaseStandard.CVMsgBase.Cdef getClassDef() {
-            return new CVDotNetXMLBaseStandard.CVMsgBase.Cdef("RENRILIOAtmosBucketContentResp", "PrireVio", 2021063612);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("RENRILIOAtmosBucketContentResp", "PrireVio", 2021063612);
         }
 
         /// <summary>

@@ -1,4 +1,3 @@
-using CVDotNetXmlBase;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -84,7 +83,7 @@ namespace PrireVio {
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[System.Xml.Serialization.XmlElementAttribute("approvers", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[CVDotNetXmlBase.XmlManagedMsg.ListAttribute("PrireVio.IdName")]
+		[XmlManagedMsg.ListAttribute("PrireVio.IdName")]
 		public List<IdName> approvers {
 			get {
 				return this.approversField;
@@ -169,7 +168,7 @@ namespace PrireVio {
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[System.Xml.Serialization.XmlElementAttribute("reviewers", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[CVDotNetXmlBase.XmlManagedMsg.ListAttribute("PrireVio.IdName")]
+		[XmlManagedMsg.ListAttribute("PrireVio.IdName")]
 		public List<IdName> reviewers {
 			get {
 				return this.reviewersField;
@@ -210,7 +209,7 @@ namespace PrireVio {
 		
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[System.Xml.Serialization.XmlElementAttribute("properties", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[CVDotNetXmlBase.XmlManagedMsg.ListAttribute("PrireVio.NameValues")]
+		[XmlManagedMsg.ListAttribute("PrireVio.NameValues")]
 		public List<NameValues> properties {
 			get {
 				return this.propertiesField;

@@ -14,7 +14,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_RecoveryActivity", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
 
-	public class RecoveryActivity : PrireVio.CSMessageBase
+	public class RecoveryActivity : AppDataContract.CSMessageBase
     {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[System.Runtime.Serialization.DataMember]

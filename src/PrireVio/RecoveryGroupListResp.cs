@@ -12,7 +12,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_RecoveryGroupListResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
 
-	public class RecoveryGroupListResp : PrireVio.CSMessageBase
+	public class RecoveryGroupListResp : AppDataContract.CSMessageBase
     {
         [System.Xml.Serialization.XmlElementAttribute("recoveryGroups",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("PrireVio.RecoveryGroup")]

@@ -6,11 +6,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Net.Security;
 using System.Runtime.Serialization;
 
-using CVEnums;
-using CVMWSBaseServiceCallLib;
-using CVRequestResult;
-using CVMWSClientAbstractLib;
-using CVXmlRpCESb;
 using XmlManagedMsg;
 
 namespace PrireVio

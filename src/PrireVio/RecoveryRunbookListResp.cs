@@ -12,7 +12,7 @@ namespace PrireVio {
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_RecoveryRunbookListResp", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract]
 
-	public class RecoveryRunbookListResp : PrireVio.CSMessageBase
+	public class RecoveryRunbookListResp : AppDataContract.CSMessageBase
     {
         [System.Xml.Serialization.XmlElementAttribute("runbooks",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("PrireVio.RecoveryRunbook")]

@@ -1,4 +1,3 @@
-using com.conversant.interaction.DotNetXMLBaseMessaging;
 using System;
 using System.Collections.Generic;
 using System.Numerics;

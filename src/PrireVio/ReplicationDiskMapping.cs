@@ -11,7 +11,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ReplicationDiskMapping", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReplicationDiskMapping : PrireVio.CSMessageBase {
+    public class ReplicationDiskMapping : AppDataContract.CSMessageBase {
 
         private string sourceIdField;
 

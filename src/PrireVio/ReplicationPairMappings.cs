@@ -11,7 +11,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ReplicationPairMappings", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReplicationPairMappings : PrireVio.CSMessageBase {
+    public class ReplicationPairMappings : AppDataContract.CSMessageBase {
 
         private GuidName destinationField;
 

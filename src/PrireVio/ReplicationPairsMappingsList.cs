@@ -10,7 +10,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_ReplicationPairsMappingsList", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class ReplicationPairsMappingsList : PrireVio.CSMessageBase {
+    public class ReplicationPairsMappingsList : AppDataContract.CSMessageBase {
 
         private List<ReplicationPairMappings> replicationPairsField;
 

@@ -4,8 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using XmlBaseDataContract;
-using XmlBaseMessage;
 using System.Runtime.Serialization.Json;
 
 #pragma warning disable 1591

@@ -10,7 +10,7 @@ namespace PrireVio
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_SAMLUpdate", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class SAMLUpdate : PrireVio.CSMessageBase
+    public class SAMLUpdate : AppDataContract.CSMessageBase
     {
         private SAMLAssociations associationsField;
         

@@ -6,7 +6,7 @@ namespace PrireVio {
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_SLAUpdateOptions", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class SLAUpdateOptions : CNetMSCoreInterop.CSMessageBase { 
+public class SLAUpdateOptions : AppDataContract.CSMessageBase { 
     
    	/// <summary>
    	/// Each value field is paired with a public "Specified" flag; the flag, not the value, records

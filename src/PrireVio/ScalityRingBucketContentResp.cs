@@ -2,7 +2,6 @@ using System.Security.Cryptography;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CVConstDataContract;
 using PrireVio;
 using XmlManagedMsg;
 using System.Runtime.ExceptionServices;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
-using CVDotNetXMLBase;
 using PrireVio;
 
 namespace PrireVio {
@@ -16,7 +15,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [XmlRootAttribute("CVModels_SecurityAssembly", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class SecurityAssembly : CVDotNetXMLBase.CSMessageBase {
+    public class SecurityAssembly : AppDataContract.CSMessageBase {
 
         /// <summary>
         /// Backing fields stay private so that every write goes through a property setter, which
@@ -270,8 +269,8 @@ namespace PrireVio {
         /// fixed numeric class id. Changing any of the three breaks matching with peers that still
         /// use the old values.
         /// </summary>
-        public override CVDotNetXMLBase.XmlManagedMsg.Cdef getClassDef() {
-            return new CVDotNetXMLBase.XmlManagedMsg.Cdef("SecurityAssembly", "PrireVio", 2024021350);
+        public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("SecurityAssembly", "PrireVio", 2024021350);
         }
 
         /// <summary>
@@ -451,43 +450,43 @@ namespace PrireVio {
         /// Describes one field by name, primitive type and id, with the same last-digit dispatch as
         /// getFieldValue. An unknown id returns null.
         /// </summary>
-        public override CVDotNetXMLBase.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(((fieldId) % 10)) {
                 case 0:
                     if ((fieldId == 8499690)) {
-                        return new CVDotNetXMLBase.XmlManagedMsg.Fdef("resourcesCount", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.INT32, 8499690, false, false);
+                        return new XmlManagedMsg.Fdef("resourcesCount", XmlManagedMsg.PrimitiveType.INT32, 8499690, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 8022552)) {
-                        return new CVDotNetXMLBase.XmlManagedMsg.Fdef("isRGMigrated", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.BOOLEAN, 8022552, false, false);
+                        return new XmlManagedMsg.Fdef("isRGMigrated", XmlManagedMsg.PrimitiveType.BOOLEAN, 8022552, false, false);
                     }
                     if ((fieldId == 1495662)) {
-                        return new CVDotNetXMLBase.XmlManagedMsg.Fdef("commcell", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.COMPLEX, 1495662, false, false);
+                        return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.COMPLEX, 1495662, false, false);
                     }
                     if ((fieldId == 16240222)) {
-                        return new CVDotNetXMLBase.XmlManagedMsg.Fdef("estimatedRecoveryTime", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.INT64, 16240222, false, false);
+                        return new XmlManagedMsg.Fdef("estimatedRecoveryTime", XmlManagedMsg.PrimitiveType.INT64, 16240222, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 3355)) {
-                        return new CVDotNetXMLBase.XmlManagedMsg.Fdef("id", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.INT32, 3355, false, false);
+                        return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32, 3355, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 9871696)) {
-                        return new CVDotNetXMLBase.XmlManagedMsg.Fdef("runbooksCount", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.INT32, 9871696, false, false);
+                        return new XmlManagedMsg.Fdef("runbooksCount", XmlManagedMsg.PrimitiveType.INT32, 9871696, false, false);
                     }
                     if ((fieldId == 10423606)) {
-                        return new CVDotNetXMLBase.XmlManagedMsg.Fdef("fetSize", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.INT64, 10423606, false, false);
+                        return new XmlManagedMsg.Fdef("fetSize", XmlManagedMsg.PrimitiveType.INT64, 10423606, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new CVDotNetXMLBase.XmlManagedMsg.Fdef("name", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false);
                     }
                     if ((fieldId == 10959997)) {
-                        return new CVDotNetXMLBase.XmlManagedMsg.Fdef("company", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.COMPLEX, 10959997, false, false);
+                        return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.COMPLEX, 10959997, false, false);
                     }
                     break;
             }
@@ -499,17 +498,17 @@ namespace PrireVio {
         /// match getFieldDef entry for entry, and a field added to one but not the other becomes
         /// invisible to one of the two paths.
         /// </summary>
-        public override List<CVDotNetXMLBase.XmlManagedMsg.Fdef> getAllFields() {
+        public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>() {
-                new CVDotNetXMLBase.XmlManagedMsg.Fdef("isRGMigrated", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.BOOLEAN, 8022552, false, false),
-                new CVDotNetXMLBase.XmlManagedMsg.Fdef("runbooksCount", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.INT32, 9871696, false, false),
-                new CVDotNetXMLBase.XmlManagedMsg.Fdef("name", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false),
-                new CVDotNetXMLBase.XmlManagedMsg.Fdef("fetSize", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.INT64, 10423606, false, false),
-                new CVDotNetXMLBase.XmlManagedMsg.Fdef("estimatedRecoveryTime", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.INT64, 16240222, false, false),
-                new CVDotNetXMLBase.XmlManagedMsg.Fdef("id", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.INT32, 3355, false, false),
-                new CVDotNetXMLBase.XmlManagedMsg.Fdef("resourcesCount", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.INT32, 8499690, false, false),
-                new CVDotNetXMLBase.XmlManagedMsg.Fdef("commcell", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.COMPLEX, 1495662, false, false),
-                new CVDotNetXMLBase.XmlManagedMsg.Fdef("company", CVDotNetXMLBase.XmlManagedMsg.PrimitiveType.COMPLEX, 10959997, false, false),
+                new XmlManagedMsg.Fdef("isRGMigrated", XmlManagedMsg.PrimitiveType.BOOLEAN, 8022552, false, false),
+                new XmlManagedMsg.Fdef("runbooksCount", XmlManagedMsg.PrimitiveType.INT32, 9871696, false, false),
+                new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, 3373707, false, false),
+                new XmlManagedMsg.Fdef("fetSize", XmlManagedMsg.PrimitiveType.INT64, 10423606, false, false),
+                new XmlManagedMsg.Fdef("estimatedRecoveryTime", XmlManagedMsg.PrimitiveType.INT64, 16240222, false, false),
+                new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.INT32, 3355, false, false),
+                new XmlManagedMsg.Fdef("resourcesCount", XmlManagedMsg.PrimitiveType.INT32, 8499690, false, false),
+                new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.COMPLEX, 1495662, false, false),
+                new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.COMPLEX, 10959997, false, false),
             };
         }
 
@@ -523,10 +522,10 @@ namespace PrireVio {
                 case 0:
                     if ((fieldId == 8499690)) {
                         switch(attributeName) {
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -535,10 +534,10 @@ namespace PrireVio {
                 case 2:
                     if ((fieldId == 8022552)) {
                         switch(attributeName) {
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -548,22 +547,22 @@ namespace PrireVio {
                             // Mirrors the property's XmlElement attribute with its unqualified
                             // form. If the two disagree, generic and reflection-based
                             // serialization will produce different XML.
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = XmlSchemaForm.Unqualified,
                                 };
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
                     }
                     if ((fieldId == 16240222)) {
                         switch(attributeName) {
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -572,10 +571,10 @@ namespace PrireVio {
                 case 5:
                     if ((fieldId == 3355)) {
                         switch(attributeName) {
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -584,20 +583,20 @@ namespace PrireVio {
                 case 6:
                     if ((fieldId == 9871696)) {
                         switch(attributeName) {
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
                     }
                     if ((fieldId == 10423606)) {
                         switch(attributeName) {
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -606,22 +605,22 @@ namespace PrireVio {
                 case 7:
                     if ((fieldId == 3373707)) {
                         switch(attributeName) {
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
+                            case XmlManagedMsg.AttributeEnum.XMLATTRIBUTE:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
                     }
                     if ((fieldId == 10959997)) {
                         switch(attributeName) {
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = XmlSchemaForm.Unqualified,
                                 };
-                            case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
-                                return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataMember();
+                            case XmlManagedMsg.AttributeEnum.IMWSDATAMEMBER:
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -638,15 +637,15 @@ namespace PrireVio {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLSERIALIZABLE:
+                case XmlManagedMsg.AttributeEnum.XMLSERIALIZABLE:
                     return new System.SerializableAttribute();
-                case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.XMLROOT:
+                case XmlManagedMsg.AttributeEnum.XMLROOT:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_SecurityAssembly") {
                         Namespace = "",
                         IsNullable = false,
                     };
-                case CVDotNetXMLBase.XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
-                    return new CVDotNetXMLBase.XmlManagedMsg.IMWSDataContract();
+                case XmlManagedMsg.AttributeEnum.IMWSDATACONTRACT:
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:
                     return null;
             }

@@ -7,7 +7,7 @@ namespace PrireVio{
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_ServerPlanUpdateSchedules", Namespace="", IsNullable=false)]
 [System.Runtime.Serialization.DataContractAttribute()]
-public class ServerPlanUpdateSchedules : CNetMSCoreInterop.CSMessageBase { 
+public class ServerPlanUpdateSchedules : AppDataContract.CSMessageBase { 
     
    	/// <summary>
    	/// Unlike the value fields in SLAUpdateOptions, this is a reference, so it can be null while

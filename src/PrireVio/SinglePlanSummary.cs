@@ -101,8 +101,8 @@ namespace PrireVio
         /// The name, namespace and numeric id identify this message type to the messaging layer.
         /// They must not change, or peers will no longer match it.
         /// </summary>
-        public override CSMessageBase.XmlManagedMsg.Cdef getClassDef(){
-                        return new CSMessageBase.XmlManagedMsg.Cdef("SinglePlanSummary", "PrireVio", 2020207285);
+        public override XmlManagedMsg.Cdef getClassDef(){
+                        return new XmlManagedMsg.Cdef("SinglePlanSummary", "PrireVio", 2020207285);
                     }
                     
                     public override bool getFieldValue(int fieldId, ref Object fieldValue){
@@ -280,16 +280,16 @@ namespace PrireVio
                     /// complex fields map to Unqualified XmlElementAttribute. Any combination not
                     /// listed returns null.
                     /// </summary>
-                    public override Attribute getFieldAttribute(int fieldId, CSMessageBase.XmlManagedMsg.AttributeEnum attributeName){
+                    public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
                         switch(fieldId % 10){
                             case 0:
                             switch(fieldId){
                                 case 2675980:
                                 switch(attributeName){
-                                    case CSMessageBase.XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                    case CSMessageBase.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSMessageBase.XmlManagedMsg.IMWSDataMember();
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                     return null;
                                 }
@@ -299,10 +299,10 @@ namespace PrireVio
                             switch(fieldId){
                                 case 8026147:
                                 switch(attributeName){
-                                    case CSMessageBase.XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                                    case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute(){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                    case CSMessageBase.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSMessageBase.XmlManagedMsg.IMWSDataMember();
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                     return null;
                                 }
@@ -312,10 +312,10 @@ namespace PrireVio
                             switch(fieldId){
                                 case 6345219:
                                 switch(attributeName){
-                                    case CSMessageBase.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                                    case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case CSMessageBase.XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                    return new CSMessageBase.XmlManagedMsg.IMWSDataMember();
+                                    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                                    return new XmlManagedMsg.IMWSDataMember();
                                     default:
                                     return null;
                                 }
@@ -328,17 +328,17 @@ namespace PrireVio
                         return null;
                     }
                     
-                    public override Attribute getClassAttribute(CSMessageBase.XmlManagedMsg.AttributeEnum attributeName){
+                    public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
                         switch(attributeName){
-                            case CSMessageBase.XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                            case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                             return new System.SerializableAttribute();
-                            case CSMessageBase.XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                            case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                             // This mirrors the XmlRootAttribute declared on the class. The empty
                             // Namespace and IsNullable false must stay in step with that
                             // declaration.
                             return new System.Xml.Serialization.XmlRootAttribute("CVModels_SinglePlanSummary"){Namespace = "", IsNullable = false};
-                            case CSMessageBase.XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                            return new CSMessageBase.XmlManagedMsg.IMWSDataContract();
+                            case XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                            return new XmlManagedMsg.IMWSDataContract();
                             default:
                             return null;
                         }

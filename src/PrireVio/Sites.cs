@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_Sites", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class Sites: PrireVio.CSMessageBase {
+    public class Sites: AppDataContract.CSMessageBase {
         private string primarySiteNameField;
         
         private System.Collections.Generic.List<string> secondarySiteNamesField;

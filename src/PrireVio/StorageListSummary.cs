@@ -5,7 +5,6 @@ namespace PrireVio
     using System.Collections.Generic;
     using System.Xml.Schema;
     using System.Runtime.Serialization;
-    using com.CSDBBase;
     using XmlManagedMsg;
     
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using PrireVio;
-using Metallion;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

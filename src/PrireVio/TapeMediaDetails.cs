@@ -10,7 +10,7 @@ namespace PrireVio{
 	[SerializableAttribute]
 	[XmlRootAttribute("CVModels_TapeMediaDetails", Namespace="", IsNullable=false)]
 	[DataContractAttribute]
-	public class TapeMediaDetails : PrireVio.CSMessageBase {
+	public class TapeMediaDetails : AppDataContract.CSMessageBase {
 
 		/// <summary>
 		/// Each value field pairs with a public Specified flag; the flag, not the value, tells

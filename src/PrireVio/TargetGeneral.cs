@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Newtonsoft.Json;
-using CVSecurity;
 using PrireVio;
 
 namespace PrireVio

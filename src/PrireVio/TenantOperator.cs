@@ -8,7 +8,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_TenantOperator", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class TenantOperator: PrireVio.CSMessageBase {
+    public class TenantOperator: AppDataContract.CSMessageBase {
         private IdName roleField;
         
         private IdName userField;

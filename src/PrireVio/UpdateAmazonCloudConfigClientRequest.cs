@@ -1,4 +1,3 @@
-using CVControl.ServerApp;
 using XmlManagedMsg;
 using System;
 using System.Collections.Generic;

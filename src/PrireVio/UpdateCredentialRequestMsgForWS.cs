@@ -16,7 +16,7 @@ namespace PrireVio
 [System.SerializableAttribute()]
 [System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateCredentialRequestMsgForWS", Namespace = "", IsNullable = false)]
 [System.Runtime.Serialization.DataContract()]
-public class UpdateCredentialRequestMsgForWS : PrireVio.CSMessageBase
+public class UpdateCredentialRequestMsgForWS : AppDataContract.CSMessageBase
 {
     /// <summary>
     /// Each value field is paired with the public flag on the next line. Flags start false, so a

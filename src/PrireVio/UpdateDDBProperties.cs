@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CVXMLSerialize;
 
 namespace PrireVio {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using CVEntitiesAPI;
 using XmlManagedMsg;
 namespace PrireVio{
 /// <summary>

@@ -6,7 +6,6 @@ using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.CodeDom;
 using XmlManagedMsg;
-using XmlManagedMsg.IMCustomCodecs;
 
 
 namespace PrireVio {

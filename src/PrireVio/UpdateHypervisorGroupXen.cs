@@ -16,7 +16,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_UpdateHypervisorGroupXen", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class UpdateHypervisorGroupXen : PrireVio.CSMessageBase {
+    public class UpdateHypervisorGroupXen : AppDataContract.CSMessageBase {
         
         private ActivityControlOptions activityControlField;
         /// <summary>

@@ -14,7 +14,7 @@ namespace PrireVio
     // WARNING!! This is an auto generated file. DO NOT EDIT!! Edits will be lost.
     //--------------------------------------------------------------------------
     //--------------------------------------------------------------------------
-    public class UpdateKubernetesClusterRequest : PrireVio.CSMessageBase {
+    public class UpdateKubernetesClusterRequest : AppDataContract.CSMessageBase {
 		
         private PrireVio.KubernetesServiceTypes serviceTypeField;
         public bool serviceTypeFieldSpecified = false;

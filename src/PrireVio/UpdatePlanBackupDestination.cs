@@ -3,7 +3,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using MessageBase = PrireVio.CSMessageBase;
+using MessageBase = AppDataContract.CSMessageBase;
 namespace PrireVio
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 namespace PrireVio
 {
-    using CVDotNetCommon;
     using System;
     using System.Collections.Generic;
     using System.Xml.Serialization;

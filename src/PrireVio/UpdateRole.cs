@@ -8,7 +8,7 @@ namespace PrireVio
     [System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_UpdateRole", Namespace="", IsNullable=false)]
 	[System.Runtime.Serialization.DataContract()]
-    public partial class UpdateRole : CVDotNetXMLBase.CSMessageBase
+    public partial class UpdateRole : AppDataContract.CSMessageBase
     {		
 		/// <summary>
 		/// Unlike CreateRole, this class has no name field. The rename travels in newName, and

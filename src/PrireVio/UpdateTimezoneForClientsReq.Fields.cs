@@ -1,4 +1,3 @@
-using CVDotNetXmlBase;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using CVDotNetXmlBase;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
@@ -17,7 +16,7 @@ namespace PrireVio {
 		/// </summary>
 		[System.Runtime.Serialization.DataMemberAttribute()]
 		[System.Xml.Serialization.XmlElementAttribute("clients", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[CVDotNetXmlBase.XmlManagedMsg.ListAttribute("PrireVio.IdName")]
+		[XmlManagedMsg.ListAttribute("PrireVio.IdName")]
 		public List<IdName> clients {
 			get {
 				return this.clientsField;

@@ -1,5 +1,4 @@
 using System;
-using CVDotNetXMLBase;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 namespace PrireVio{

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml;
-using System.Xml.Serialization.Advanced;
 using PrireVio;
 using System.Runtime.Serialization;
 

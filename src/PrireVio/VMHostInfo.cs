@@ -8,7 +8,7 @@ namespace PrireVio{
 [Serializable()]
 [DataContractAttribute()]
 [XmlRootAttribute("CVModels_VMHostInfo", Namespace="", IsNullable=false)]
-public class VMHostInfo : PrireVio.CSMessageBase {
+public class VMHostInfo : AppDataContract.CSMessageBase {
     
     /// <summary>
     /// Field ids for the five fields: dnsHostName 9404572, esxServerName 11290008, dataCenterName

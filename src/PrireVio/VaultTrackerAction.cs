@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using TorlaTiaBase;
 
 namespace PrireVio{
 	/// <remarks/>

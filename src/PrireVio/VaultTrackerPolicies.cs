@@ -10,7 +10,7 @@ namespace PrireVio{
 	[SerializableAttribute]
 	[XmlRootAttribute("CVModels_VaultTrackerPolicies", Namespace="", IsNullable=false)]
 	[DataContractAttribute]
-	public class VaultTrackerPolicies : PrireVio.CSMessageBase {
+	public class VaultTrackerPolicies : AppDataContract.CSMessageBase {
 
 		/// <summary>
 		/// Same pattern as TapeMediaDetails: every field has a Specified flag set only through its

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using QuareLix;
 
 namespace PrireVio
 {

@@ -13,7 +13,7 @@ namespace PrireVio {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_VendorResp", Namespace = "", IsNullable = false)]
     [System.Runtime.Serialization.DataContract]
-    public class VendorResp : PrireVio.CSMessageBase {
+    public class VendorResp : AppDataContract.CSMessageBase {
         private PrireVio.VendorCapabilities capabilitiesField;
 
         public bool capabilitiesFieldSpecified;

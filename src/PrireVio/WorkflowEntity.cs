@@ -12,7 +12,7 @@ namespace PrireVio {
 [Serializable()]
 [XmlRoot (Namespace="", IsNullable=false, ElementName="CVModels_WorkflowEntity")]
 [DataContract]
-public class WorkflowEntity : PrireVio.CSMessageBase
+public class WorkflowEntity : AppDataContract.CSMessageBase
 {
 #region Attributes
     /// <summary>

@@ -9,7 +9,7 @@ namespace PrireVio
     [System.SerializableAttribute()] 
     [XmlRoot("CVModels_WorkloadProtectionGroupEntitiesChildEntity", Namespace="", IsNullable=false)]
     [DataContract()]
-    public class WorkloadProtectionGroupEntitiesChildEntity : CVDotNetXMLBase.CSMessageBase
+    public class WorkloadProtectionGroupEntitiesChildEntity : AppDataContract.CSMessageBase
        
     {
         private int subclientIdField;

@@ -9,7 +9,7 @@ namespace PrireVio
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlRootAttribute("CVModels_cloudDestinationOptions", Namespace="", IsNullable=false)]
 	[DataContractAttribute()]
-	public partial class cloudDestinationOptions : PrireVio.CSMessageBase {
+	public partial class cloudDestinationOptions : AppDataContract.CSMessageBase {
 		private string volumeTypeField;
 		
 		public bool volumeTypeFieldSpecified;

@@ -12,7 +12,7 @@ namespace PrireVio
     [global::System.Xml.Serialization.XmlRootAttribute("CVModels_snapCopyInfo", Namespace ="",
                                                                                   IsNullable = false)]
     [global::System.Runtime.Serialization.DataContract]
-    public class snapCopyInfo : CVDotNetXMLBase.CSMessageBase
+    public class snapCopyInfo : AppDataContract.CSMessageBase
     {
 
         private bool useSeparateProxyForSnapToTapeField;

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using PrireVio.XmlManagedMsg;
+using XmlManagedMsg;
 
 namespace PrireVio 
 {
@@ -217,7 +217,7 @@ public class userCredentials : CSMessageBase
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return new PrireVio.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -233,7 +233,7 @@ public class userCredentials : CSMessageBase
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return new PrireVio.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -257,7 +257,7 @@ public class userCredentials : CSMessageBase
             case AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("CVModels_userCredentials") { Namespace = "", IsNullable = false };
             case AttributeEnum.IMWSDataContract:
-                return new PrireVio.XmlManagedMsg.IMWSDataContract();
+                return new XmlManagedMsg.IMWSDataContract();
             default:
                 return null;
         }

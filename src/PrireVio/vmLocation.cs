@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using PrireVio.XmlManagedMsg;
+using XmlManagedMsg;
 
 namespace PrireVio 
 {
@@ -411,7 +411,7 @@ public class vmLocation : CSMessageBase
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return new PrireVio.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -427,7 +427,7 @@ public class vmLocation : CSMessageBase
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return new PrireVio.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -443,7 +443,7 @@ public class vmLocation : CSMessageBase
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return new PrireVio.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -453,7 +453,7 @@ public class vmLocation : CSMessageBase
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return new PrireVio.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -469,7 +469,7 @@ public class vmLocation : CSMessageBase
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return new PrireVio.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -485,7 +485,7 @@ public class vmLocation : CSMessageBase
                             case AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return new PrireVio.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -509,7 +509,7 @@ public class vmLocation : CSMessageBase
             case AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("CVModels_vmLocation") { Namespace = "", IsNullable = false };
             case AttributeEnum.IMWSDataContract:
-                return new PrireVio.XmlManagedMsg.IMWSDataContract();
+                return new XmlManagedMsg.IMWSDataContract();
             default:
                 return null;
         }

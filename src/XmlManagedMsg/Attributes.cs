@@ -34,8 +34,21 @@ namespace XmlManagedMsg
         {
         }
 
+        /// <summary>The element type, as callers that name the argument call it (name:, elemType:, ItemType:, Identity:).</summary>
+        public ListAttribute(string name = null, string elemType = null, string ItemType = null, string Identity = null)
+        {
+            this.typeName = name ?? elemType ?? ItemType ?? Identity;
+        }
+
         /// <summary>The element type, as some callers name it.</summary>
         public string primitiveType
+        {
+            get { return typeName; }
+            set { typeName = value; }
+        }
+
+        /// <summary>The element type, as callers that set it by name (Identity=) call it.</summary>
+        public string Identity
         {
             get { return typeName; }
             set { typeName = value; }
