@@ -380,7 +380,7 @@ namespace ApiDataContract {
 								case XmlManagedMsg.AttributeEnum.XmlElement:
 								    attr = new XmlElementAttribute { ElementName = "entities", Form = XmlSchemaForm.Unqualified };
                             		return attr;
-								case XmlManagedMsg.AttributeEnum.XmlArrayItem:
+								case XmlManagedMsg.AttributeEnum.List:
 								    // This list item type name is in the "ApiMsg" form, while the
 								    // property attribute uses "ApiDataContract". Both strings are
 								    // kept as they stand.

@@ -518,7 +518,7 @@ namespace ApiDataContract {
 								case XmlManagedMsg.AttributeEnum.XmlElement:
 								    attr = new XmlElementAttribute { ElementName = "entities", Form = XmlSchemaForm.Unqualified };
                             		return attr;
-								case XmlManagedMsg.AttributeEnum.XmlArrayItem:
+								case XmlManagedMsg.AttributeEnum.List:
 								    // The item type name uses the "CvEntitiesMsg" form, while the
 								    // property's ListAttribute uses "CvEntitiesDataContract". Keep
 								    // each string as it is.

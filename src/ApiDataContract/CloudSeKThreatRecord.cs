@@ -619,7 +619,7 @@ namespace ApiDataContract
                         case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("credentials") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                         // The XmlArray kind is answered with a ListAttribute, not with an
                         // XmlArrayAttribute.
-                        case AttributeEnum.XmlArray: return new ListAttribute("ApiMsg.CloudSEKCredential");
+                        case AttributeEnum.List: return new ListAttribute("ApiMsg.CloudSEKCredential");
                         case AttributeEnum.DataMember: return new IMWSDataMember();
                     }
                     break;

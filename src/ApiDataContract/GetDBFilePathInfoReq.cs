@@ -275,7 +275,7 @@ namespace ApiDataContract
 								xea.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 								return xea;
 							}
-							case AttributeEnum.CVDataMemberAttribute:
+							case AttributeEnum.List:
 							{
 								return new ListAttribute("String");
 							}

@@ -463,7 +463,7 @@ public class OperationWindow : CSMessageBase {
                 if(fieldId == 4184044) {
                     // The operations list holds enum values, so an enum member is returned in
                     // place of a new object.
-                    return OpType.INVALID_SCHEDULE;
+                    return default(OpType);
                 }
                 break;
             case 5 :

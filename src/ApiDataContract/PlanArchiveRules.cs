@@ -328,8 +328,6 @@ namespace ApiDataContract
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             default:
                                 return null;
@@ -346,8 +344,6 @@ namespace ApiDataContract
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             default:
                                 return null;
@@ -364,8 +360,6 @@ namespace ApiDataContract
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             default:
                                 return null;
@@ -382,8 +376,6 @@ namespace ApiDataContract
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             default:
                                 return null;
@@ -408,8 +400,6 @@ namespace ApiDataContract
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("Api_PlanArchiveRules") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.DataContractAttribute:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
                 default:

@@ -192,9 +192,9 @@ namespace ApiDataContract
 					switch(fieldId)
 					{
 						// When value==10394617
-							case 10394617: return PlanEntities.CUSTOMER;
+							case 10394617: return default(PlanEntities);
 						// When value==9513887
-							case 9513887: return PlanEntities.CUSTOMER;
+							case 9513887: return default(PlanEntities);
 						default:
 							return null;	
 					}
@@ -202,7 +202,7 @@ namespace ApiDataContract
 					switch(fieldId)
 					{
 						// When value==1730929
-							case 1730929: return PlanEntities.CUSTOMER;
+							case 1730929: return default(PlanEntities);
 						default:
 							return null;	
 					}

@@ -382,7 +382,7 @@ case 2:
 case 6:
 	// Enum elements are value types, so ACTIVE_BACKUP serves only as a starting value that the
 	// reader then overwrites.
-	if (fieldId == 5608246) {return ApiDataContract.AnomalyType.ACTIVE_BACKUP;}
+	if (fieldId == 5608246) {return default(ApiDataContract.AnomalyType);}
 	break;
 case 7:
 	if (fieldId == 1422877) {return new ApiDataContract.MarkSafeClientDetailsReq();}

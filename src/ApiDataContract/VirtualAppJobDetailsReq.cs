@@ -271,7 +271,7 @@ namespace ApiDataContract {
 					switch (fieldId){
 						case 10347491:
 							switch ((attributeName)){
-								case XmlManagedMsg.AttributeEnum.Field:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
@@ -311,7 +311,7 @@ namespace ApiDataContract {
 							break;
 						case 1242059:
 							switch ((attributeName)){
-								case XmlManagedMsg.AttributeEnum.Field:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();

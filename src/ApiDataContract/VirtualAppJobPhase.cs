@@ -418,7 +418,7 @@ namespace ApiDataContract {
 					switch (fieldId){
 						case 10347491:
 							switch ((attributeName)){
-								case XmlManagedMsg.AttributeEnum.Field:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
@@ -438,7 +438,7 @@ namespace ApiDataContract {
 							break;
 						case 1411663:
 							switch ((attributeName)){
-								case XmlManagedMsg.AttributeEnum.Field:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
@@ -446,7 +446,7 @@ namespace ApiDataContract {
 							break;
 						case 9874633:
 							switch ((attributeName)){
-								case XmlManagedMsg.AttributeEnum.Field:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();
@@ -458,7 +458,7 @@ namespace ApiDataContract {
 					switch (fieldId){
 						case 3369544:
 							switch ((attributeName)){
-								case XmlManagedMsg.AttributeEnum.Field:
+								case XmlManagedMsg.AttributeEnum.XmlElement:
 									return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 								case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 									return new XmlManagedMsg.IMWSDataMember();

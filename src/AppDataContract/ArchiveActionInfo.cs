@@ -547,7 +547,7 @@ namespace AppDataContract
     {
       switch (attributeName)
       {
-        case XmlManagedMsg.AttributeEnum.XmlClass : 
+        case XmlManagedMsg.AttributeEnum.Serializable : 
           return new System.SerializableAttribute();
         case XmlManagedMsg.AttributeEnum.XmlRoot : 
           return new System.Xml.Serialization.XmlRootAttribute("App_ArchiveActionInfo") { Namespace="", IsNullable=false };

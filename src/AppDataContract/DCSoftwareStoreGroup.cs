@@ -821,7 +821,7 @@ namespace AppDataContract
             {
                 case XmlManagedMsg.AttributeEnum.SerializableAttr:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlTypeAttr:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_DCSoftwareStoreGroup")
                     {
                         Namespace = "",

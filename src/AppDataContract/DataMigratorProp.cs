@@ -2026,7 +2026,7 @@ namespace AppDataContract
 				{
 					return new System.SerializableAttribute();
 				}
-				case AttributeEnum.XMLSTRUCT:
+				case AttributeEnum.XmlRoot:
 				{
 					System.Xml.Serialization.XmlRootAttribute att = new System.Xml.Serialization.XmlRootAttribute("App_DataMigratorProp");
 					att.Namespace = @"";

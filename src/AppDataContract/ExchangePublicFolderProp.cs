@@ -1263,7 +1263,7 @@ namespace AppDataContract
                                     // wrapper.
                                     return new System.Xml.Serialization.XmlElementAttribute("adServerList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 
-                                case XmlManagedMsg.AttributeEnum.ManagedType:
+                                case XmlManagedMsg.AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("String");
                                 
                                 case XmlManagedMsg.AttributeEnum.DataMember:
@@ -1346,7 +1346,7 @@ namespace AppDataContract
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("onlineCILocShare") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 
-                                case XmlManagedMsg.AttributeEnum.ManagedType:
+                                case XmlManagedMsg.AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("String");
                                 
                                 case XmlManagedMsg.AttributeEnum.DataMember:
@@ -1481,7 +1481,7 @@ namespace AppDataContract
                                 case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("ciOWAUrlList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 
-                                case XmlManagedMsg.AttributeEnum.ManagedType:
+                                case XmlManagedMsg.AttributeEnum.List:
                                     return new XmlManagedMsg.ListAttribute("String");
                                 
                                 case XmlManagedMsg.AttributeEnum.DataMember:

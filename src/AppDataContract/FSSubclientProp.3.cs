@@ -4,9 +4,6 @@ using System.Runtime.Serialization;
 
 namespace AppDataContract
 {
-	[Serializable()]
-	[XmlRootAttribute("App_FSSubclientProp", Namespace="", IsNullable=false)]
-	[DataContract]
 	public partial class FSSubclientProp : CSMessageBase
 	{
 		[XmlAttributeAttribute()]

@@ -2,9 +2,6 @@ namespace AppDataContract
 {
     using System;
     using System.Xml.Serialization;
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("App_FSSubclientProp", Namespace="", IsNullable=false)]
-    [System.Runtime.Serialization.DataContractAttribute()]
     public partial class FSSubclientProp : CSMessageBase {
         
         /// <summary>

@@ -475,7 +475,7 @@ namespace AppDataContract
 	{
 		switch (attributeName)
 		{
-		case AttributeEnum.XmlRoot:
+		case AttributeEnum.Serializable:
 			return new SerializableAttribute();
 		case AttributeEnum.NewXmlRoot:
 			return new XmlRootAttribute("App_InformixSubclientProp") {Namespace = "", IsNullable = false};

@@ -535,7 +535,7 @@ namespace AppDataContract
                         {
                             case AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("laptops") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.XmlArrayItem:
+                            case AttributeEnum.List:
                                 // The list item type named here is CvEntitiesMsg.ClientEntity,
                                 // while the ListAttribute on the laptops property names
                                 // CvEntitiesDataContract.ClientEntity.

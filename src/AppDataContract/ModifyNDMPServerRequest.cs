@@ -723,7 +723,7 @@ namespace AppDataContract
                                         // A new attribute instance is built on every call. Callers
                                         // get no shared object to compare by reference.
                                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                    case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                    case (XmlManagedMsg.AttributeEnum.DataMember):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 return null;
@@ -732,7 +732,7 @@ namespace AppDataContract
                                 {
                                     case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTR):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                    case (XmlManagedMsg.AttributeEnum.DataMember):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 return null;
@@ -745,7 +745,7 @@ namespace AppDataContract
                             {
                                 case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTR):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                case (XmlManagedMsg.AttributeEnum.DataMember):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -758,7 +758,7 @@ namespace AppDataContract
                             {
                                 case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLELE):
                                     return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                                case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                case (XmlManagedMsg.AttributeEnum.DataMember):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -771,7 +771,7 @@ namespace AppDataContract
                             {
                                 case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTR):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                case (XmlManagedMsg.AttributeEnum.DataMember):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -785,7 +785,7 @@ namespace AppDataContract
                                 {
                                     case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTR):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                    case (XmlManagedMsg.AttributeEnum.DataMember):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 return null;
@@ -794,7 +794,7 @@ namespace AppDataContract
                                 {
                                     case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTR):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                    case (XmlManagedMsg.AttributeEnum.DataMember):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 return null;
@@ -803,7 +803,7 @@ namespace AppDataContract
                                 {
                                     case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTR):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                    case (XmlManagedMsg.AttributeEnum.DataMember):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 return null;
@@ -817,7 +817,7 @@ namespace AppDataContract
                                 {
                                     case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTR):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                    case (XmlManagedMsg.AttributeEnum.DataMember):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 return null;
@@ -826,7 +826,7 @@ namespace AppDataContract
                                 {
                                     case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTR):
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
-                                    case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                    case (XmlManagedMsg.AttributeEnum.DataMember):
                                         return new XmlManagedMsg.IMWSDataMember();
                                 }
                                 return null;
@@ -839,7 +839,7 @@ namespace AppDataContract
                             {
                                 case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLATTR):
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                                case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWS):
+                                case (XmlManagedMsg.AttributeEnum.DataMember):
                                     return new XmlManagedMsg.IMWSDataMember();
                             }
                             return null;
@@ -860,11 +860,11 @@ namespace AppDataContract
             // be changed both here and on the class.
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLSER):
+                case (XmlManagedMsg.AttributeEnum.Serializable):
                     return new System.SerializableAttribute();
                 case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_XMLROOT):
                     return new System.Xml.Serialization.XmlRootAttribute("App_ModifyNDMPServerRequest") { Namespace = "", IsNullable = false };
-                case (XmlManagedMsg.AttributeEnum.ATTRIBUTE_IMWSC):
+                case (XmlManagedMsg.AttributeEnum.DataContract):
                     return new XmlManagedMsg.IMWSDataContract();
             }
 

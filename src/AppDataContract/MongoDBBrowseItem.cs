@@ -135,7 +135,7 @@ namespace AppDataContract
 		{
 			switch (attributeName)
 			{
-				case AttributeEnum.XmlTypeAttribute: break;
+				case AttributeEnum.XmlType: break;
 				case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
 				case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("App_MongoDBBrowseItem"){Namespace="", IsNullable=false};
 				case AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();

@@ -246,7 +246,7 @@ namespace AppDataContract
 					Namespace = "",
 					IsNullable = false
 				};
-				case AttributeEnum.UCD_CONTRACT:
+				case AttributeEnum.DataContractData:
 				break;
 				case AttributeEnum.IMWS_CONTRACT:
 				return new IMWSDataContract();

@@ -348,7 +348,7 @@ namespace AppDataContract
 					IsNullable = false
 				};
 				// No UCD contract is defined, so this falls through to null.
-				case AttributeEnum.UCD_CONTRACT:
+				case AttributeEnum.DataContractData:
 				break;
 				case AttributeEnum.IMWS_CONTRACT:
 				return new IMWSDataContract();

@@ -197,7 +197,7 @@ namespace AppDataContract {
                         if((fieldId == 10401161))
                         {
                             // method to set the field value for cloudRegion
-                            cloudRegion = ((global::MSCloudRegion)(fieldValue));
+                            cloudRegion = ((global::AppDataContract.MSCloudRegion)(fieldValue));
                         }
                     }
                     return;

@@ -1047,7 +1047,7 @@ namespace AppDataContract {
 					case AttributeEnum.xmlElement: return new XmlElementAttribute("cloudServiceDetails") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified  };
 					// This list type name differs from the AppDataContract.CloudServiceDetails
 					// name given on the property's own List attribute.
-					case AttributeEnum.xmlArray: return new ListAttribute("AppMsg.CloudServiceDetails");
+					case AttributeEnum.List: return new ListAttribute("AppMsg.CloudServiceDetails");
 					case AttributeEnum.dataMember: return new IMWSDataMember();
 					} 
 				}

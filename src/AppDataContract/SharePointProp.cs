@@ -129,10 +129,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -149,10 +147,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -167,10 +163,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -187,10 +181,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -205,10 +197,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -223,10 +213,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -241,10 +229,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -263,10 +249,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -281,10 +265,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -301,10 +283,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -319,10 +299,8 @@ namespace AppDataContract
 							case XmlManagedMsg.AttributeEnum.IsXmlElementName: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return new System.Xml.Serialization.XmlAttributeAttribute();
 							case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 							case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return new XmlManagedMsg.IMWSDataMember();
 							case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-							case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 							case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 							case XmlManagedMsg.AttributeEnum.IsSerializable: return null;
 							case XmlManagedMsg.AttributeEnum.IsXmlRootElement: return null;
@@ -342,10 +320,8 @@ namespace AppDataContract
 				case XmlManagedMsg.AttributeEnum.IsXmlElementName: return null;
 				case XmlManagedMsg.AttributeEnum.IsXmlAttributeName: return null;
 				case XmlManagedMsg.AttributeEnum.IsXmlTypeName: return null;
-				case XmlManagedMsg.AttributeEnum.IsXmlElement: return null;
 				case XmlManagedMsg.AttributeEnum.IsIMWSDataMember: return null;
 				case XmlManagedMsg.AttributeEnum.IsXmlEnumType: return null;
-				case XmlManagedMsg.AttributeEnum.IsXmlAttribute: return null;
 				case XmlManagedMsg.AttributeEnum.UseFunction: return null;
 				case XmlManagedMsg.AttributeEnum.IsSerializable: return new System.SerializableAttribute();
 				// Must agree with the XmlRoot attribute on the class itself, or reflective and

@@ -308,7 +308,7 @@ return null;
 public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 {
 switch (attributeName) {
-case XmlManagedMsg.AttributeEnum.XmlClass : return new System.SerializableAttribute() ; 
+case XmlManagedMsg.AttributeEnum.Serializable : return new System.SerializableAttribute() ; 
 case XmlManagedMsg.AttributeEnum.XmlRoot : return new System.Xml.Serialization.XmlRootAttribute("App_SuspiciousFilesActionInfo") { Namespace="", IsNullable=false } ; 
 case XmlManagedMsg.AttributeEnum.IMWSContract : return new XmlManagedMsg.IMWSDataContract();
 }

@@ -1458,7 +1458,7 @@ namespace AppDataContract
                                 // is on the property. Each list item is written as a repeated
                                 // element of that name, with no wrapper element.
                                 return new System.Xml.Serialization.XmlElementAttribute("backupServers") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 // The type name in this ListAttribute is the string the message
                                 // layer receives for list items. It is kept separate from the one
                                 // written on the backupServers property, so changing one does not

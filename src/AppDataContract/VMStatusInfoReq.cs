@@ -2,6 +2,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using XmlManagedMsg;
+using static XmlManagedMsg.PrimitiveType;
 using System.Xml.Serialization;
 
 

@@ -182,7 +182,7 @@ namespace AppDataContract {
                                 // the XmlElement declaration on the property.
                                 return new System.Xml.Serialization.XmlElementAttribute("regions"){
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case AttributeEnum.xmlArray:
+                            case AttributeEnum.List:
                                 // This ListAttribute names the element type, the same role as the
                                 // ListAttribute on the regions property.
                                 return new ListAttribute("CvEntitiesMsg.RegionEntity");

@@ -647,7 +647,7 @@ namespace CalviTec {
                                // An enum has no empty constructor value to hand back, so one
                                // concrete member, AppServer, serves as the element prototype.
                                // Readers should not take it as a default role for the node.
-                               return OraVALNOTECNodeType.AppServer;
+                               return OraVALNOTECNodeType.ORA_VALNOTEC_WEB_APP_SERVICE;
                        }
                        break;
             }

@@ -220,7 +220,7 @@ namespace ComplianceDataContract
                             // Names the element type of the list as a string. The generic layer
                             // resolves this string, not the CLR type, so it has to be edited along
                             // with any change to the item type.
-                            case XmlManagedMsg.AttributeEnum.COLLECTION_ELEMENT_TYPE:
+                            case XmlManagedMsg.AttributeEnum.List:
                             {
                                 XmlManagedMsg.ListAttribute ListAttribute = new XmlManagedMsg.ListAttribute(@"ComplianceMsg.CompliancePolicy");
                                 

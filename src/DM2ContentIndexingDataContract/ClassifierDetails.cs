@@ -1368,7 +1368,7 @@ namespace DM2ContentIndexingDataContract
                                 }
                             // Only this list field answers the XmlArray kind, with a ListAttribute
                             // naming the element type.
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.AppsUsingClassifier");
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System;
 using XmlManagedMsg;
+using AttributesEnum = XmlManagedMsg.AttributeEnum;
 namespace DM2ContentIndexingDataContract
 {
     /// <summary>

@@ -448,7 +448,7 @@ namespace DM2ContentIndexingDataContract
 						        case XmlManagedMsg.AttributeEnum.XmlElement:
 						            return new XmlElementAttribute("paramValues"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 						        case XmlManagedMsg.AttributeEnum.ListOf:
-						            return new XmlManagedMsg.List("DM2ContentIndexingMsg.DM2CmdParameter");
+						            return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.DM2CmdParameter");
 							    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								    return new XmlManagedMsg.IMWSDataMember();
 							    default:

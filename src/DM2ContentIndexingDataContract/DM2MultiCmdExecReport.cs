@@ -129,7 +129,7 @@ namespace DM2ContentIndexingDataContract
 						        case XmlManagedMsg.AttributeEnum.ListOf:
 						            // This ListOf type name uses a different namespace string from
 						            // the List attribute on the property.
-						            return new XmlManagedMsg.List("DM2ContentIndexingMsg.DM2CmdExecutionReport");
+						            return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.DM2CmdExecutionReport");
 							    case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 								    return new XmlManagedMsg.IMWSDataMember();
 							    default:

@@ -2,6 +2,8 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System;
 using XmlManagedMsg;
+using AttributesEnum = XmlManagedMsg.AttributeEnum;
+using AttributeClassEnum = XmlManagedMsg.AttributeEnum;
 namespace DM2ContentIndexingDataContract
 {
     /// <summary>

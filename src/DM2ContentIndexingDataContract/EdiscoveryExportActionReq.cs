@@ -377,7 +377,7 @@ namespace DM2ContentIndexingDataContract {
                         // through to return null.
                         case 3079842:
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.AppendFieldAttributesXmlAttributeAttrXmlFieldAttrDataMemberAttr: {
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                     var rt = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return rt;
                                 }

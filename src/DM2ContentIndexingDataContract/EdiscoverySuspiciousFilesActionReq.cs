@@ -487,7 +487,7 @@ namespace DM2ContentIndexingDataContract {
                     switch (fieldId) {
                         case 4937546: {
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.AppendFieldAttributesXmlAttributeAttrXmlFieldAttrDataMemberAttr: {
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                     var rt = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return rt;
                                 }
@@ -500,7 +500,7 @@ namespace DM2ContentIndexingDataContract {
                         }
                         case 7712626: {
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.AppendFieldAttributesXmlAttributeAttrXmlFieldAttrDataMemberAttr: {
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                     var rt = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return rt;
                                 }
@@ -537,7 +537,7 @@ namespace DM2ContentIndexingDataContract {
                     switch (fieldId) {
                         case 11732214: {
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.AppendFieldAttributesXmlAttributeAttrXmlFieldAttrDataMemberAttr: {
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                     var rt = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return rt;
                                 }
@@ -555,7 +555,7 @@ namespace DM2ContentIndexingDataContract {
                     switch (fieldId) {
                         case 10173885: {
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.AppendFieldAttributesXmlAttributeAttrXmlFieldAttrDataMemberAttr: {
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                     var rt = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return rt;
                                 }
@@ -573,7 +573,7 @@ namespace DM2ContentIndexingDataContract {
                     switch (fieldId) {
                         case 2175081: {
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.AppendFieldAttributesXmlAttributeAttrXmlFieldAttrDataMemberAttr: {
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                     var rt = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return rt;
                                 }
@@ -625,7 +625,7 @@ namespace DM2ContentIndexingDataContract {
                         }
                         case 5029091: {
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.AppendFieldAttributesXmlAttributeAttrXmlFieldAttrDataMemberAttr: {
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                     var rt = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return rt;
                                 }
@@ -643,7 +643,7 @@ namespace DM2ContentIndexingDataContract {
                     switch (fieldId) {
                         case 3112502: {
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.AppendFieldAttributesXmlAttributeAttrXmlFieldAttrDataMemberAttr: {
+                                case XmlManagedMsg.AttributeEnum.XmlAttribute: {
                                     var rt = new System.Xml.Serialization.XmlAttributeAttribute();
                                     return rt;
                                 }

@@ -397,7 +397,7 @@ namespace DM2ContentIndexingDataContract
                         // The type name in this ListAttribute differs from the one on the
                         // typesStats property, which uses the DM2ContentIndexingDataContract
                         // prefix.
-                        case XmlManagedMsg.AttributeEnum.XmlArrayItem: {
+                        case XmlManagedMsg.AttributeEnum.List: {
                             return new XmlManagedMsg.
                                         ListAttribute("DM2ContentIndexingMsg.SETypeStatsInfo");
                           }

@@ -249,7 +249,7 @@ namespace DM2ContentIndexingDataContract
                           }
                         // This list type name uses the DM2ContentIndexingMsg prefix, while the
                         // property attribute uses DM2ContentIndexingDataContract.
-                        case XmlManagedMsg.AttributeEnum.XmlArrayItem: {
+                        case XmlManagedMsg.AttributeEnum.List: {
                             return new XmlManagedMsg.
                                         ListAttribute("DM2ContentIndexingMsg.SESearchView");
                           }

@@ -425,7 +425,7 @@ namespace DM2ContentIndexingDataContract
 				switch(attributeName)
 				{
 					
-					case AttributeEnum.Array:
+					case AttributeEnum.XmlElement:
 					{
 						return new System.Xml.Serialization.XmlElementAttribute("urlParams") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 					}
@@ -487,7 +487,7 @@ namespace DM2ContentIndexingDataContract
 				switch(attributeName)
 				{
 					
-					case AttributeEnum.Array:
+					case AttributeEnum.XmlElement:
 					{
 						return new System.Xml.Serialization.XmlElementAttribute("headers") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 					}

@@ -1050,7 +1050,7 @@ namespace EVGuiDataContract {
                     // A null header is replaced by a new Header instance for the caller, but it is
                     // still reported as not present.
                     if ((this.header==null)) {
-                        fieldValue=new CvEntitiesDataContract.Header();
+                        fieldValue=new EVGuiDataContract.Header();
                         return false;
                     }
                     else {
@@ -1069,7 +1069,7 @@ namespace EVGuiDataContract {
             case 9:
                 switch (fieldId) {
                 case 3465869:// header
-                    this.header=(CvEntitiesDataContract.Header) fieldValue;
+                    this.header=(EVGuiDataContract.Header) fieldValue;
                     break;
                 }
                 break;

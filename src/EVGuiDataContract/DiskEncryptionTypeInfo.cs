@@ -158,7 +158,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -169,7 +169,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -185,7 +185,7 @@ namespace EVGuiDataContract
                     return new XmlRootAttribute("EVGui_DiskEncryptionTypeInfo"){Namespace="",IsNullable=false};
             }
             if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract) {
-                return new EVGuiDataContract.XmlManagedMsg.IMWSDataContract();
+                return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }

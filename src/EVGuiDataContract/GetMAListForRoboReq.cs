@@ -142,7 +142,7 @@ namespace EVGuiDataContract
                     xmlRootAttribute.Namespace = "";
                     xmlRootAttribute.IsNullable = false;
                     return xmlRootAttribute;
-                case CSMessageBase.AttributeEnumParam.DATACONTRACT:
+                case AttributeEnum.DATACONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();
             }
             return null;

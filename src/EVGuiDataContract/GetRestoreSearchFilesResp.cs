@@ -165,7 +165,7 @@ namespace EVGuiDataContract
                     xmlRootAttribute.Namespace = "";
                     xmlRootAttribute.IsNullable = false;
                     return xmlRootAttribute;
-                case CSMessageBase.AttributeEnumParam.DATACONTRACT:
+                case AttributeEnum.DATACONTRACT:
                     return new IMWSDataContract();
             }
             return null;

@@ -79,7 +79,7 @@ namespace EVGuiDataContract
         {
             // This class id must stay the same for serialized role messages to keep resolving to
             // this type.
-            return new XmlManagedMsg.Cdef("RoleInfo", "EVGuiDataContract", unchecked((XmlManagedMsg.UInt32)(233935460)));
+            return new XmlManagedMsg.Cdef("RoleInfo", "EVGuiDataContract", unchecked((System.UInt32)(233935460)));
         }
 
         /// <summary>
@@ -200,19 +200,19 @@ namespace EVGuiDataContract
                 case 0:
                   if (fieldId == (12733340))
                   {
-                  return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(12733340)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(12733340)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
                 case 5:
                   if (fieldId == (3355))
                   {
-                  return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(3355)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(3355)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
                 case 7:
                   if (fieldId == (3373707))
                   {
-                  return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(3373707)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(3373707)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
 
@@ -228,9 +228,9 @@ namespace EVGuiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>{
-                    new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(3373707)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(3355)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(12733340)), false /*isArray*/, false /*isEnum*/)
+                    new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(3373707)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(3355)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("email", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(12733340)), false /*isArray*/, false /*isEnum*/)
            };
         }
 

@@ -115,7 +115,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -131,7 +131,7 @@ namespace EVGuiDataContract
                     return new XmlRootAttribute("EVGui_StagingStorage"){Namespace="",IsNullable=false};
             }
             if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract) {
-                return new EVGuiDataContract.XmlManagedMsg.IMWSDataContract();
+                return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }

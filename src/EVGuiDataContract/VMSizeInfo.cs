@@ -267,7 +267,7 @@ namespace EVGuiDataContract
         {
             // The class id passed here must stay the same for serialized messages to keep matching
             // this type. The unchecked cast converts the int literal without an overflow check.
-            return new XmlManagedMsg.Cdef("VMSizeInfo", "EVGuiDataContract", unchecked((XmlManagedMsg.UInt32)(227711014)));
+            return new XmlManagedMsg.Cdef("VMSizeInfo", "EVGuiDataContract", unchecked((System.UInt32)(227711014)));
         }
 
         /// <summary>
@@ -554,69 +554,69 @@ namespace EVGuiDataContract
                   {
                   // Every field here is a single scalar value. None is an array or an enum, so
                   // both flags are always false.
-                  return new XmlManagedMsg.Fdef("confidentialComputingCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((XmlManagedMsg.UInt32)(6359680)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("confidentialComputingCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((System.UInt32)(6359680)), false /*isArray*/, false /*isEnum*/);
                   }
                   if (fieldId == (13697760))
                   {
-                  return new XmlManagedMsg.Fdef("diskControllerTypes", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(13697760)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("diskControllerTypes", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(13697760)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
                 case 1:
                   if (fieldId == (10224411))
                   {
-                  return new XmlManagedMsg.Fdef("cpuArchitecture", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(10224411)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("cpuArchitecture", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(10224411)), false /*isArray*/, false /*isEnum*/);
                   }
                   if (fieldId == (5057051))
                   {
-                  return new XmlManagedMsg.Fdef("memoryInMB", XmlManagedMsg.PrimitiveType.kInt32, unchecked((XmlManagedMsg.UInt32)(5057051)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("memoryInMB", XmlManagedMsg.PrimitiveType.kInt32, unchecked((System.UInt32)(5057051)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
                 case 3:
                   if (fieldId == (12342833))
                   {
-                  return new XmlManagedMsg.Fdef("isUEFICompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((XmlManagedMsg.UInt32)(12342833)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("isUEFICompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((System.UInt32)(12342833)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
                 case 4:
                   if (fieldId == (2518444))
                   {
-                  return new XmlManagedMsg.Fdef("availabilityZones", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(2518444)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("availabilityZones", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(2518444)), false /*isArray*/, false /*isEnum*/);
                   }
                   if (fieldId == (958974))
                   {
-                  return new XmlManagedMsg.Fdef("trustedLaunchCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((XmlManagedMsg.UInt32)(958974)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("trustedLaunchCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((System.UInt32)(958974)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
                 case 5:
                   if (fieldId == (3355))
                   {
-                  return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(3355)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(3355)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
                 case 7:
                   if (fieldId == (8601707))
                   {
-                  return new XmlManagedMsg.Fdef("numOfCpu", XmlManagedMsg.PrimitiveType.kInt32, unchecked((XmlManagedMsg.UInt32)(8601707)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("numOfCpu", XmlManagedMsg.PrimitiveType.kInt32, unchecked((System.UInt32)(8601707)), false /*isArray*/, false /*isEnum*/);
                   }
                   if (fieldId == (3373707))
                   {
-                  return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(3373707)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(3373707)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
                 case 8:
                   if (fieldId == (11352418))
                   {
-                  return new XmlManagedMsg.Fdef("isPremiumStorageCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((XmlManagedMsg.UInt32)(11352418)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("isPremiumStorageCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((System.UInt32)(11352418)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
                 case 9:
                   if (fieldId == (12566649))
                   {
-                  return new XmlManagedMsg.Fdef("numOfDisks", XmlManagedMsg.PrimitiveType.kInt32, unchecked((XmlManagedMsg.UInt32)(12566649)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("numOfDisks", XmlManagedMsg.PrimitiveType.kInt32, unchecked((System.UInt32)(12566649)), false /*isArray*/, false /*isEnum*/);
                   }
                   if (fieldId == (5218229))
                   {
-                  return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(5218229)), false /*isArray*/, false /*isEnum*/);
+                  return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(5218229)), false /*isArray*/, false /*isEnum*/);
                   }
                  return null;
 
@@ -633,19 +633,19 @@ namespace EVGuiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>{
-                    new XmlManagedMsg.Fdef("confidentialComputingCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((XmlManagedMsg.UInt32)(6359680)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("numOfDisks", XmlManagedMsg.PrimitiveType.kInt32, unchecked((XmlManagedMsg.UInt32)(12566649)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("cpuArchitecture", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(10224411)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("numOfCpu", XmlManagedMsg.PrimitiveType.kInt32, unchecked((XmlManagedMsg.UInt32)(8601707)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("availabilityZones", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(2518444)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("isUEFICompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((XmlManagedMsg.UInt32)(12342833)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("isPremiumStorageCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((XmlManagedMsg.UInt32)(11352418)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("trustedLaunchCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((XmlManagedMsg.UInt32)(958974)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("diskControllerTypes", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(13697760)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("memoryInMB", XmlManagedMsg.PrimitiveType.kInt32, unchecked((XmlManagedMsg.UInt32)(5057051)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(3373707)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(5218229)), false /*isArray*/, false /*isEnum*/),
-                    new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.kString, unchecked((XmlManagedMsg.UInt32)(3355)), false /*isArray*/, false /*isEnum*/)
+                    new XmlManagedMsg.Fdef("confidentialComputingCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((System.UInt32)(6359680)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("numOfDisks", XmlManagedMsg.PrimitiveType.kInt32, unchecked((System.UInt32)(12566649)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("cpuArchitecture", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(10224411)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("numOfCpu", XmlManagedMsg.PrimitiveType.kInt32, unchecked((System.UInt32)(8601707)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("availabilityZones", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(2518444)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("isUEFICompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((System.UInt32)(12342833)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("isPremiumStorageCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((System.UInt32)(11352418)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("trustedLaunchCompatible", XmlManagedMsg.PrimitiveType.kBool, unchecked((System.UInt32)(958974)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("diskControllerTypes", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(13697760)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("memoryInMB", XmlManagedMsg.PrimitiveType.kInt32, unchecked((System.UInt32)(5057051)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(3373707)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(5218229)), false /*isArray*/, false /*isEnum*/),
+                    new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.kString, unchecked((System.UInt32)(3355)), false /*isArray*/, false /*isEnum*/)
            };
         }
 

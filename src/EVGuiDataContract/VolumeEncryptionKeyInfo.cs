@@ -340,7 +340,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -351,7 +351,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -362,7 +362,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -371,7 +371,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -383,7 +383,7 @@ namespace EVGuiDataContract
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -394,7 +394,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -410,7 +410,7 @@ namespace EVGuiDataContract
                     return new XmlRootAttribute("EVGui_VolumeEncryptionKeyInfo"){Namespace="",IsNullable=false};
             }
             if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract) {
-                return new EVGuiDataContract.XmlManagedMsg.IMWSDataContract();
+                return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }

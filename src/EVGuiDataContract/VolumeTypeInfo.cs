@@ -256,7 +256,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -267,7 +267,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -278,7 +278,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -289,7 +289,7 @@ namespace EVGuiDataContract
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return new EVGuiDataContract.XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         return null;
                     }
@@ -309,7 +309,7 @@ namespace EVGuiDataContract
                     return new XmlRootAttribute("EVGui_VolumeTypeInfo"){Namespace="",IsNullable=false};
             }
             if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract) {
-                return new EVGuiDataContract.XmlManagedMsg.IMWSDataContract();
+                return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }

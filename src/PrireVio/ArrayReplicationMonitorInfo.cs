@@ -628,7 +628,7 @@ namespace PrireVio
                                 rest3.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return rest3;
                              }
-                            case AttributeEnum.kAssocElem:
+                            case AttributeEnum.List:
                             {
                                 // This names CVModelsMsg, while the list declaration names
                                 // PrireVio.

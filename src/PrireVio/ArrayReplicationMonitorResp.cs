@@ -189,7 +189,7 @@ namespace PrireVio
                                 rest.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return rest;
                              }
-                            case AttributeEnum.kAssocElem:
+                            case AttributeEnum.List:
                             {
                                 // This names CVModelsMsg, while the property's ListAttribute names
                                 // PrireVio.

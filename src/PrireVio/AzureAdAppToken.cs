@@ -294,20 +294,20 @@ namespace PrireVio
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
               case 1: 
-                    if (fieldId == 6242711) { return new Fdef ( "certificate", CSMessageBase.Type.String, 6242711, false, false ); }
+                    if (fieldId == 6242711) { return new Fdef ( "certificate", PrimitiveType.String, 6242711, false, false ); }
                     break;
               case 2: 
-                    if (fieldId == 2032672) { return new Fdef ( "applicationSecret", CSMessageBase.Type.String, 2032672, false, false ); }
-                    if (fieldId == 10602462) { return new Fdef ( "refreshToken", CSMessageBase.Type.String, 10602462, false, false ); }
+                    if (fieldId == 2032672) { return new Fdef ( "applicationSecret", PrimitiveType.String, 2032672, false, false ); }
+                    if (fieldId == 10602462) { return new Fdef ( "refreshToken", PrimitiveType.String, 10602462, false, false ); }
                     break;
               case 4: 
-                    if (fieldId == 5833614) { return new Fdef ( "certificateThumbprint", CSMessageBase.Type.String, 5833614, false, false ); }
+                    if (fieldId == 5833614) { return new Fdef ( "certificateThumbprint", PrimitiveType.String, 5833614, false, false ); }
                     break;
               case 7: 
-                    if (fieldId == 12057227) { return new Fdef ( "applicationId", CSMessageBase.Type.String, 12057227, false, false ); }
+                    if (fieldId == 12057227) { return new Fdef ( "applicationId", PrimitiveType.String, 12057227, false, false ); }
                     break;
               case 8: 
-                    if (fieldId == 5232978) { return new Fdef ( "certificatePassword", CSMessageBase.Type.String, 5232978, false, false ); }
+                    if (fieldId == 5232978) { return new Fdef ( "certificatePassword", PrimitiveType.String, 5232978, false, false ); }
                     break;
             }            
             return null;
@@ -318,12 +318,12 @@ namespace PrireVio
         /// </summary>
         public override List<Fdef> getAllFields() {
             return new List<Fdef> {
-                	new Fdef ( "certificateThumbprint", CSMessageBase.Type.String, 5833614, false, false ),
-                	new Fdef ( "certificate", CSMessageBase.Type.String, 6242711, false, false ),
-                	new Fdef ( "applicationId", CSMessageBase.Type.String, 12057227, false, false ),
-                	new Fdef ( "certificatePassword", CSMessageBase.Type.String, 5232978, false, false ),
-                	new Fdef ( "applicationSecret", CSMessageBase.Type.String, 2032672, false, false ),
-                	new Fdef ( "refreshToken", CSMessageBase.Type.String, 10602462, false, false )
+                	new Fdef ( "certificateThumbprint", PrimitiveType.String, 5833614, false, false ),
+                	new Fdef ( "certificate", PrimitiveType.String, 6242711, false, false ),
+                	new Fdef ( "applicationId", PrimitiveType.String, 12057227, false, false ),
+                	new Fdef ( "certificatePassword", PrimitiveType.String, 5232978, false, false ),
+                	new Fdef ( "applicationSecret", PrimitiveType.String, 2032672, false, false ),
+                	new Fdef ( "refreshToken", PrimitiveType.String, 10602462, false, false )
             };
         }
 

@@ -376,7 +376,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("CVModels_CreateDiskStorage") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.XmlSerializer: return new SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
@@ -745,7 +745,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("CVModels_Path") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.XmlSerializer: return new SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
@@ -1003,7 +1003,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("CVModels_SharedBackupLocation") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.XmlSerializer: return new SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
             }
             return null;

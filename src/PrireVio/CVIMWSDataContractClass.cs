@@ -1094,7 +1094,7 @@ namespace PrireVio {
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlElement :
                                     return new System.Xml.Serialization.XmlElementAttribute("paramsList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItem :
+                                case XmlManagedMsg.AttributeEnum.List :
                                     return new ListAttribute("CVModelsMsg.AlertDefinitionsCriteriaParams");
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember :
                                     return new XmlManagedMsg.IMWSDataMember();

@@ -153,7 +153,7 @@ namespace PrireVio
                 switch (fieldId) {
                 case 2778144:
                     switch (attributeName) {
-                        case (AttributeEnum.XmlElement_DataMember) :
+                        case (AttributeEnum.XmlElement) :
                             return new XmlElementAttribute("owners") {
                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case (AttributeEnum.List) :

@@ -232,7 +232,7 @@ namespace PrireVio
                 switch (fieldId) {
                 case 6819621:
                     switch (attributeName) {
-                        case (AttributeEnum.XmlElement_DataMember) :
+                        case (AttributeEnum.XmlElement) :
                             return new XmlElementAttribute("associatedUserGroups") {
                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case (AttributeEnum.List) :
@@ -251,7 +251,7 @@ namespace PrireVio
                 switch (fieldId) {
                 case 9598784:
                     switch (attributeName) {
-                        case (AttributeEnum.XmlElement_DataMember) :
+                        case (AttributeEnum.XmlElement) :
                             // No element name is set, to match the property's XmlElement, which
                             // also gives none.
                             return new XmlElementAttribute() {

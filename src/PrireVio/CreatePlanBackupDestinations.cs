@@ -290,7 +290,7 @@ namespace PrireVio {
             case 1:
                 if ((fieldId == 146981)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.type:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         System.Xml.Serialization.XmlElementAttribute destinationsAttribute = new System.Xml.Serialization.XmlElementAttribute("destinations");
                         destinationsAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return destinationsAttribute;
@@ -308,7 +308,7 @@ namespace PrireVio {
             case 2:
                 if ((fieldId == 4260922)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.type:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         System.Xml.Serialization.XmlElementAttribute snapshotOptionsAttribute = new System.Xml.Serialization.XmlElementAttribute();
                         snapshotOptionsAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return snapshotOptionsAttribute;
@@ -322,7 +322,7 @@ namespace PrireVio {
             case 4:
                 if ((fieldId == 4728564)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.type:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         System.Xml.Serialization.XmlElementAttribute regionAttribute = new System.Xml.Serialization.XmlElementAttribute();
                         regionAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return regionAttribute;
@@ -336,7 +336,7 @@ namespace PrireVio {
             case 7:
                 if ((fieldId == 6802317)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.type:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         System.Xml.Serialization.XmlElementAttribute storagePolicyAttribute = new System.Xml.Serialization.XmlElementAttribute();
                         storagePolicyAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return storagePolicyAttribute;

@@ -184,13 +184,13 @@ namespace PrireVio
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
               case 0: 
-                    if (fieldId == 3575610) { return new Fdef ( "type", CSMessageBase.Type.String, 3575610, false, false ); }
+                    if (fieldId == 3575610) { return new Fdef ( "type", PrimitiveType.String, 3575610, false, false ); }
                     break;
               case 3: 
-                    if (fieldId == 4644383) { return new Fdef ( "office365plan", CSMessageBase.Type.IMWSDataClass, 4644383, false, false ); }
+                    if (fieldId == 4644383) { return new Fdef ( "office365plan", PrimitiveType.IMWSDataClass, 4644383, false, false ); }
                     break;
               case 7: 
-                    if (fieldId == 14743167) { return new Fdef ( "group", CSMessageBase.Type.IMWSDataClass, 14743167, false, false ); }
+                    if (fieldId == 14743167) { return new Fdef ( "group", PrimitiveType.IMWSDataClass, 14743167, false, false ); }
                     break;
             }            
             return null;
@@ -198,9 +198,9 @@ namespace PrireVio
 
         public override List<Fdef> getAllFields() {
             return new List<Fdef> {
-                	new Fdef ( "type", CSMessageBase.Type.String, 3575610, false, false ),
-                	new Fdef ( "office365plan", CSMessageBase.Type.IMWSDataClass, 4644383, false, false ),
-                	new Fdef ( "group", CSMessageBase.Type.IMWSDataClass, 14743167, false, false )
+                	new Fdef ( "type", PrimitiveType.String, 3575610, false, false ),
+                	new Fdef ( "office365plan", PrimitiveType.IMWSDataClass, 4644383, false, false ),
+                	new Fdef ( "group", PrimitiveType.IMWSDataClass, 14743167, false, false )
             };
         }
 

@@ -179,7 +179,7 @@ namespace PrireVio {
                     switch (fieldId) { 
                         case 16128743:
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
+                                case XmlManagedMsg.AttributeEnum.XmlArrayData:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return null;

@@ -166,7 +166,7 @@ namespace PrireVio {
                     switch (fieldId) { 
                         case 12326829:
                             switch (attributeName) {
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
+                                case XmlManagedMsg.AttributeEnum.XmlArrayData:
                                     return null;
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     return null;

@@ -946,7 +946,7 @@ public class GetVMGroupResp : CSMessageBase {
             switch (fieldId) {
             case 8957516:
                 switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.DataMemberAttr:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                     // creationTime is mapped to an XML attribute, not an element, so it has no
                     // Form setting. Requests for DataMemberField on this id return null.
                     return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -992,7 +992,7 @@ public class GetVMGroupResp : CSMessageBase {
                 break;
             case 3373707:
                 switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.DataMemberAttr:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
@@ -1016,7 +1016,7 @@ public class GetVMGroupResp : CSMessageBase {
                 break;
             case 3355:
                 switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.DataMemberAttr:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
@@ -1088,7 +1088,7 @@ public class GetVMGroupResp : CSMessageBase {
                 break;
             case 13488114:
                 switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.DataMemberAttr:
+                case XmlManagedMsg.AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();

@@ -715,7 +715,7 @@ namespace PrireVio
                             // The type name given here starts with CVModelsMsg. The ListAttribute
                             // on the property names PrireVio, so the two do not read
                             // the same string.
-                            case XmlManagedMsg.AttributeEnum.Container: return new XmlManagedMsg.ListAttribute(@"CVModelsMsg.CloudAccessPathsResp");
+                            case XmlManagedMsg.AttributeEnum.List: return new XmlManagedMsg.ListAttribute(@"CVModelsMsg.CloudAccessPathsResp");
                             case XmlManagedMsg.AttributeEnum.Imwsdc: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }

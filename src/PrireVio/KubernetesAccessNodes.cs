@@ -167,7 +167,7 @@ namespace PrireVio
                 switch (fieldId) {
                 case 8727469:
                     switch (attributeName) {
-                        case (AttributeEnum.XmlElement_DataMember) :
+                        case (AttributeEnum.XmlElement) :
                             return new XmlElementAttribute("accessNodes") {
                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case (AttributeEnum.List) :

@@ -286,7 +286,7 @@ namespace PrireVio
                     switch (attributeName) {
                         // No element name is set, to match the unnamed XmlElement on each
                         // property.
-                        case (AttributeEnum.XmlElement_DataMember) :
+                        case (AttributeEnum.XmlElement) :
                             return new XmlElementAttribute() {
                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case (AttributeEnum.IMWSDataMember) :
@@ -301,7 +301,7 @@ namespace PrireVio
                 switch (fieldId) {
                 case 12112655:
                     switch (attributeName) {
-                        case (AttributeEnum.XmlElement_DataMember) :
+                        case (AttributeEnum.XmlElement) :
                             return new XmlElementAttribute() {
                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case (AttributeEnum.IMWSDataMember) :
@@ -316,7 +316,7 @@ namespace PrireVio
                 switch (fieldId) {
                 case 1479829:
                     switch (attributeName) {
-                        case (AttributeEnum.XmlElement_DataMember) :
+                        case (AttributeEnum.XmlElement) :
                             return new XmlElementAttribute() {
                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         case (AttributeEnum.IMWSDataMember) :

@@ -249,7 +249,7 @@ namespace PrireVio
                 // property; any XmlElement query returns null.
                 case 3292052:
                     switch (attributeName) {
-                        case (AttributeEnum.XmlAttribute_DataMember) :
+                        case (AttributeEnum.XmlAttribute) :
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case (AttributeEnum.IMWSDataMember) :
                             return new IMWSDataMember();
@@ -263,7 +263,7 @@ namespace PrireVio
                 switch (fieldId) {
                 case 2199177:
                     switch (attributeName) {
-                        case (AttributeEnum.XmlAttribute_DataMember) :
+                        case (AttributeEnum.XmlAttribute) :
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case (AttributeEnum.IMWSDataMember) :
                             return new IMWSDataMember();
@@ -272,7 +272,7 @@ namespace PrireVio
                 }
                 case 3373707:
                     switch (attributeName) {
-                        case (AttributeEnum.XmlAttribute_DataMember) :
+                        case (AttributeEnum.XmlAttribute) :
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         case (AttributeEnum.IMWSDataMember) :
                             return new IMWSDataMember();

@@ -196,7 +196,7 @@ namespace PrireVio {
             case 9:
                 if ((fieldId == 401639)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.type:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         System.Xml.Serialization.XmlElementAttribute elementAttribute = new System.Xml.Serialization.XmlElementAttribute("backupdestinations");
                         elementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return elementAttribute;

@@ -203,7 +203,7 @@ namespace PrireVio {
             case 6:
                 if ((fieldId == 6085226)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.type:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         System.Xml.Serialization.XmlElementAttribute elementAttribute = new System.Xml.Serialization.XmlElementAttribute("plans");
                         elementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return elementAttribute;

@@ -460,43 +460,43 @@ namespace PrireVio
                     {
                         // Across this class the fourth argument is true only for the list field,
                         // and the fifth only for the enum field.
-                        return new Fdef("locations", PrimitiveType.CSINT, new UInt32?((uint)fieldId), true, false);
+                        return new Fdef("locations", PrimitiveType.CSINT, (uint)fieldId, true, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 2872941)
                     {
-                        return new Fdef("displayName", PrimitiveType.CSSTRING, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("displayName", PrimitiveType.CSSTRING, (uint)fieldId, false, false);
                     }
                     if (fieldId == 13278641)
                     {
-                        return new Fdef("associatedRegionBasedPlans", PrimitiveType.CSINT, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("associatedRegionBasedPlans", PrimitiveType.CSINT, (uint)fieldId, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 12311315)
                     {
-                        return new Fdef("globalConfigInfo", PrimitiveType.CSINT, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("globalConfigInfo", PrimitiveType.CSINT, (uint)fieldId, false, false);
                     }
                     if (fieldId == 3355)
                     {
-                        return new Fdef("id", PrimitiveType.UINT32, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("id", PrimitiveType.UINT32, (uint)fieldId, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3373707)
                     {
-                        return new Fdef("name", PrimitiveType.CSSTRING, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("name", PrimitiveType.CSSTRING, (uint)fieldId, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 6000718)
                     {
-                        return new Fdef("regionType", PrimitiveType.ENUMTYPE, new UInt32?((uint)fieldId), false, true);
+                        return new Fdef("regionType", PrimitiveType.ENUMTYPE, (uint)fieldId, false, true);
                     }
                     if (fieldId == 8907178)
                     {
-                        return new Fdef("associatedServers", PrimitiveType.CSINT, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("associatedServers", PrimitiveType.CSINT, (uint)fieldId, false, false);
                     }
                     break;
             }
@@ -1054,41 +1054,41 @@ namespace PrireVio
                 case 0:
                     if (fieldId == 1529750)
                     {
-                        return new Fdef("country", PrimitiveType.CSSTRING, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("country", PrimitiveType.CSSTRING, (uint)fieldId, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 3053931)
                     {
-                        return new Fdef("city", PrimitiveType.CSSTRING, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("city", PrimitiveType.CSSTRING, (uint)fieldId, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 16002484)
                     {
-                        return new Fdef("continent", PrimitiveType.CSSTRING, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("continent", PrimitiveType.CSSTRING, (uint)fieldId, false, false);
                     }
                     if (fieldId == 3744684)
                     {
-                        return new Fdef("zone", PrimitiveType.CSINT, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("zone", PrimitiveType.CSINT, (uint)fieldId, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3148207)
                     {
-                        return new Fdef("longitude", PrimitiveType.DOUBLE, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("longitude", PrimitiveType.DOUBLE, (uint)fieldId, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 2862188)
                     {
-                        return new Fdef("latitude", PrimitiveType.DOUBLE, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("latitude", PrimitiveType.DOUBLE, (uint)fieldId, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 9094289)
                     {
-                        return new Fdef("state", PrimitiveType.CSSTRING, new UInt32?((uint)fieldId), false, false);
+                        return new Fdef("state", PrimitiveType.CSSTRING, (uint)fieldId, false, false);
                     }
                     break;
             }

@@ -162,7 +162,7 @@ namespace PrireVio {
 
 		public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
 			switch (attributeName){
-				case XmlManagedMsg.AttributeEnum.XmlClass: return new SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("CVModels_shelfDetails") {Namespace = "" , IsNullable= false};
 				case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
 			}
@@ -617,7 +617,7 @@ namespace PrireVio {
 
 		public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
 			switch (attributeName){
-				case XmlManagedMsg.AttributeEnum.XmlClass: return new SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("CVModels_TapeDetails") {Namespace = "" , IsNullable= false};
 				case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
 			}

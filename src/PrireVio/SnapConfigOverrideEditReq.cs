@@ -184,7 +184,7 @@ namespace PrireVio
                                 ListAttribute list= new ListAttribute("CVModelsMsg.SnapConfigsOverrideEdit");
                                 return list;										
 
-                            case AttributeEnum.xmlManagedMsg:
+                            case AttributeEnum.DataMember:
                                 IMWSDataMember dataMember= new IMWSDataMember();
                                 return dataMember;																	
 

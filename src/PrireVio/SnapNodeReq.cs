@@ -236,7 +236,7 @@ namespace PrireVio
                                 ListAttribute list= new ListAttribute("int");
                                 return list;										
 
-                            case AttributeEnum.xmlManagedMsg:
+                            case AttributeEnum.DataMember:
                                 IMWSDataMember dataMember= new IMWSDataMember();
                                 return dataMember;																	
 
@@ -261,7 +261,7 @@ namespace PrireVio
                                 ListAttribute list= new ListAttribute("CVModelsMsg.SnapVolumes");
                                 return list;										
 
-                            case AttributeEnum.xmlManagedMsg:
+                            case AttributeEnum.DataMember:
                                 IMWSDataMember dataMember= new IMWSDataMember();
                                 return dataMember;																	
 

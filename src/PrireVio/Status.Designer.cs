@@ -163,7 +163,7 @@ namespace PrireVio {
 
 		public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName){
 			switch (attributeName){
-				case XmlManagedMsg.AttributeEnum.XmlClass: return new SerializableAttribute();
+				case XmlManagedMsg.AttributeEnum.Serializable: return new SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRoot: return new XmlRootAttribute("CVModels_Status") {Namespace = "" , IsNullable= false};
 				case XmlManagedMsg.AttributeEnum.IMWSDataContract: return new XmlManagedMsg.IMWSDataContract();
 			}

@@ -626,7 +626,7 @@ namespace PrireVio {
             case 1:
                 if(fieldId == 2637331) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -635,7 +635,7 @@ namespace PrireVio {
             case 3:
                 if(fieldId == 8987463) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -653,7 +653,7 @@ namespace PrireVio {
                 }
                 if(fieldId == 9026203) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -671,35 +671,35 @@ namespace PrireVio {
                 }
                 if(fieldId == 5867916) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if(fieldId == 14521546) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if(fieldId == 3208616) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if(fieldId == 10400386) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if(fieldId == 2722006) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -708,14 +708,14 @@ namespace PrireVio {
             case 7:
                 if(fieldId == 7413877) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if(fieldId == 3373707) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
@@ -735,7 +735,7 @@ namespace PrireVio {
             case 9:
                 if(fieldId == 4325509) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.DataMemberAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;

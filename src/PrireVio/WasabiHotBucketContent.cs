@@ -862,7 +862,7 @@ namespace PrireVio
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.StandardSerialization:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XmlSerialization:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("TorlaTia_WasabiHotBucketContent"){ Namespace = "", IsNullable = false };
                 default:
                     break;

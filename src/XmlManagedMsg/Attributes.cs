@@ -5,6 +5,8 @@ namespace XmlManagedMsg
     /// <summary>Marks a message class.</summary>
     public class IMWSDataContract : Attribute
     {
+        /// <summary>The attribute this class is, as some messages name it in their case labels.</summary>
+        public const AttributeEnum SelfType = AttributeEnum.DataContract;
         /// <summary>Some classes pass a contract name; no caller reads it back.</summary>
         public IMWSDataContract(string name = null)
         {
@@ -14,6 +16,8 @@ namespace XmlManagedMsg
     /// <summary>Marks a message field.</summary>
     public class IMWSDataMember : Attribute
     {
+        /// <summary>The attribute this class is, as some messages name it in their case labels.</summary>
+        public const AttributeEnum SelfType = AttributeEnum.DataMember;
         /// <summary>Named arguments some fields give: the member's name, whether it is a key, whether it may be nil.</summary>
         public string Name;
         public bool Key;
@@ -23,6 +27,8 @@ namespace XmlManagedMsg
     /// <summary>Names the element type of a list field.</summary>
     public class ListAttribute : Attribute
     {
+        /// <summary>The attribute this class is, as some messages name it in their case labels.</summary>
+        public const AttributeEnum SelfType = AttributeEnum.List;
         public string typeName;
 
         public ListAttribute(string typeName)

@@ -19,13 +19,23 @@ namespace XmlManagedMsg
             bool? is_array = null, bool? is_enum = null,
             bool? list = null, bool? xEnum = null, bool? isExcluded = null,
             bool? isMessage = null, bool? isKey = null,
-            long? termTag = null, bool? isArr = null, bool? isEncoded = null, bool? isNonZero = null)
+            long? termTag = null, bool? isArr = null, bool? isEncoded = null, bool? isNonZero = null,
+            bool? isMandatory = null, bool? hasMandatory = null, bool? isRepeatable = null, PrimitiveType? ConvertedBaseType = null,
+            bool? isenum = null, bool? IsList = null, bool? IsArray = null, long? FieldId = null,
+            bool? register = null, bool? isEncrypted = null, bool? isElementReadOnly = null, bool? IsOrdered = null,
+            bool? isAttributeField = null, bool? isElemList = null, bool? isCollection = null, bool? isVariableLengthArray = null,
+            bool? notCDirectMapped = null, bool? isSeq = null, bool? isMap = null, bool? isQuerySafe = null, bool? v = null, bool? a = null,
+            bool? isCData = null, bool? isAttribute = null,
+            PrimitiveType? ftype = null, long? fid = null, long? tag = null, bool? isRechable = null, bool? isIMessage = null,
+            bool? m_islist = null, bool? m_isNullable = null, bool? isPrimitive = null,
+            bool? isarray = null, bool? isSet = null, bool? isReference = null, bool? isArrayElement = null, bool? isArrayOfByte = null,
+            bool? isServiceReference = null, bool? isReadOnly = null, bool? isLargeField = null)
         {
             this.name = fieldName ?? Name ?? name;
-            this.type = fieldType ?? primitiveType ?? Type ?? type;
-            this.id = unchecked((uint)(fieldId ?? Id ?? termTag ?? id));
-            this.isList = isArray ?? isRepeated ?? repeated ?? is_array ?? list ?? isArr ?? isList;
-            this.isEnum = is_enum ?? xEnum ?? isEnum;
+            this.type = fieldType ?? primitiveType ?? Type ?? ConvertedBaseType ?? ftype ?? type;
+            this.id = unchecked((uint)(fieldId ?? Id ?? termTag ?? FieldId ?? fid ?? tag ?? id));
+            this.isList = isArray ?? isRepeated ?? repeated ?? is_array ?? list ?? isArr ?? isRepeatable ?? IsList ?? IsArray ?? isElemList ?? isSeq ?? v ?? m_islist ?? isarray ?? isSet ?? isList;
+            this.isEnum = is_enum ?? xEnum ?? isenum ?? isMap ?? isAttribute ?? isEnum;
         }
 
         /// <summary>The same, for callers that write the id as a ulong literal.</summary>
@@ -43,7 +53,13 @@ namespace XmlManagedMsg
         public string fieldName { get => name; set => name = value; }
         /// <summary>Whether the field is a child element; set by some messages' field lists.</summary>
         public bool isChild;
-        public bool isArray => isList;
+        /// <summary>The field's attribute table, as some messages' field lists write it (always empty there).</summary>
+        public System.Collections.Generic.Dictionary<AttributeEnum, System.Attribute> attributeTable { get; } = new System.Collections.Generic.Dictionary<AttributeEnum, System.Attribute>();
+        public bool isArray { get => isList; set => isList = value; }
+        /// <summary>The id, as some messages set it member by member.</summary>
+        public uint key { get => id; set => id = value; }
+        /// <summary>Whether the field is an enum, as some messages set it member by member (true for their Enum fields).</summary>
+        public bool isCollection { get => isEnum; set => isEnum = value; }
 
         /// <summary>Field types, under the names some messages read them from Fdef.</summary>
         public const PrimitiveType PT_STRUCT = PrimitiveType.PT_STRUCT;
@@ -51,5 +67,15 @@ namespace XmlManagedMsg
         public const PrimitiveType PT_U64 = PrimitiveType.PT_U64;
         public const PrimitiveType PT_OBJECT = PrimitiveType.PT_OBJECT;
         public const PrimitiveType PT_ENUM = PrimitiveType.PT_ENUM;
+        public const PrimitiveType PTYPE_INT = PrimitiveType.PTYPE_INT;
+        public const PrimitiveType PTYPE_LONG = PrimitiveType.PTYPE_LONG;
+        public const PrimitiveType PTYPE_STRING = PrimitiveType.PTYPE_STRING;
+        public const PrimitiveType PTYPE_ENUM = PrimitiveType.PTYPE_ENUM;
+        public const PrimitiveType PTYPE_CLASS = PrimitiveType.Class;
+        public const PrimitiveType STRING = PrimitiveType.STRING;
+        public const PrimitiveType STRUCT = PrimitiveType.STRUCT;
+        public const PrimitiveType OBJ = PrimitiveType.OBJ;
+        public const PrimitiveType ENUM = PrimitiveType.ENUM;
+        public const PrimitiveType BOOL = PrimitiveType.BOOL;
     }
 }

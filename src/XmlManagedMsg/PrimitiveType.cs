@@ -13,6 +13,8 @@ namespace XmlManagedMsg
         Bool = 11,
         Binary = 12,
         Class = 13,
+        /// <summary>A message-valued field, as some messages spell it (CSMessageBase.Type.IMWSDataClass).</summary>
+        IMWSDataClass = Class,
         Enum = 17,
         Data = Binary,
         IMTYPE_INTEGER = Int,
@@ -294,6 +296,8 @@ namespace XmlManagedMsg
         CFT_ULL = Class,
         CFT_UTF8_STRING = String,
         CHAR = String,
+        /// <summary>VMStatusInfoReq types its nested entity fields (locale, provider) so.</summary>
+        CHECKSUM_TYPE = Class,
         CHAR16 = String,
         CHARACTERVARYING = String,
         CHARARRAY = String,
@@ -533,6 +537,9 @@ namespace XmlManagedMsg
         CS_INT = Int,
         CS_INT32 = Int,
         CS_INT64 = Long,
+        CS_SHORT = Int,
+        CS_TIME64 = ULong,
+        CS_CLASSINSTANCE = Class,
         CS_LONG = Long,
         CS_MESSAGE = Class,
         CS_NOTPRIM = Class,
@@ -577,6 +584,10 @@ namespace XmlManagedMsg
         CTypeMessage = Class,
         CTypeString = String,
         CTypeUint64 = ULong,
+        CUI_PRI_BASE64BINARY = String,
+        CUI_PRI_INT = Int,
+        CUI_PRI_LONG = Long,
+        CUI_PRI_STR = String,
         CUST = Enum,
         CUSTOM = Class,
         CUSTOMTYPE = Class,
@@ -6523,5 +6534,8 @@ namespace XmlManagedMsg
         xuint64 = ULong,
         xulong = ULong,
         zenumType = Enum,
+        Generic_Enum = Enum,
+        Generic_Complex = Class,
+        Gen_Signed = Long,
     }
 }
