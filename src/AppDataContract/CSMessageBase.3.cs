@@ -14,6 +14,8 @@ namespace AppDataContract
 	{
 		/// <summary>The divisor of the field-id buckets in message switches (case labels are field ids modulo 10).</summary>
 		public const int ID_BASE = XmlManagedMsg.Cdef.TEN_FIELD_ID;
+		/// <summary>Field types as some messages name them bare and cast them to PrimitiveType: a string, a message (class) and a ulong field.</summary>
+		public const int STRINGID = (int)XmlManagedMsg.PrimitiveType.String, CLASSID = (int)XmlManagedMsg.PrimitiveType.Class, UINT64ID = (int)XmlManagedMsg.PrimitiveType.ULong;
 		public abstract XmlManagedMsg.Cdef getClassDef();
 		public abstract int getNameToFieldId(string fieldName);
 		/// <summary>

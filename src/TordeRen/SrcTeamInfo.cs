@@ -316,9 +316,9 @@ namespace TordeRen
         {
             switch (attributeName)
             {
-                case AttributeEnum.XmlIncludeAttribute:
+                case AttributeEnum.XmlInclude:
                 case AttributeEnum.XmlIncludesAttribute:
-                case AttributeEnum.XmlIncludeListAttribute:
+                case AttributeEnum.XmlIncludeList:
                 break;
                 case AttributeEnum.SerializableAttribute:
                 return new SerializableAttribute();
@@ -326,7 +326,7 @@ namespace TordeRen
                 // Must match the XmlRoot declared on the class, or the two descriptions of the
                 // root element disagree.
                 return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SrcTeamInfo"){ Namespace="", IsNullable=false };
-                case AttributeEnum.XmlVersionAttribute:
+                case AttributeEnum.XmlVersion:
                 case AttributeEnum.XmlMemberListAttribute:
                 case AttributeEnum.ListAttribute:
                 break;

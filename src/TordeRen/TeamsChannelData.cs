@@ -314,15 +314,15 @@ namespace TordeRen
         {
             switch (attributeName)
             {
-                case AttributeEnum.XmlIncludeAttribute:
+                case AttributeEnum.XmlInclude:
                 case AttributeEnum.XmlIncludesAttribute:
-                case AttributeEnum.XmlIncludeListAttribute:
+                case AttributeEnum.XmlIncludeList:
                 break;
                 case AttributeEnum.SerializableAttribute:
                 return new SerializableAttribute();
                 case AttributeEnum.XmlRootAttribute:
                 return new System.Xml.Serialization.XmlRootAttribute("IdxMetadata_TeamsChannelData"){ Namespace="", IsNullable=false };
-                case AttributeEnum.XmlVersionAttribute:
+                case AttributeEnum.XmlVersion:
                 case AttributeEnum.XmlMemberListAttribute:
                 case AttributeEnum.ListAttribute:
                 break;

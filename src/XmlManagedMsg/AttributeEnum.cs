@@ -6552,5 +6552,7 @@ namespace XmlManagedMsg
         cmnserializable = Serializable,
         dm_datacontract = DataContract,
         cls_list = List,
+        /// <summary>The version and include-list attributes, which no message returns (their cases only break).</summary>
+        XmlVersion = 9751, XmlIncludeList = 9752,
     }
 }

@@ -54,6 +54,12 @@ namespace XmlManagedMsg
         {
         }
 
+        /// <summary>The same, for callers that pass two flags and a number after the id.</summary>
+        public Cdef(string name, string nameSpace, long id, bool flag1, bool flag2, int number)
+            : this(name, nameSpace, id)
+        {
+        }
+
         /// <summary>The same, for callers that write the id as a ulong literal.</summary>
         public Cdef(string name, string nameSpace, ulong id)
             : this(name, nameSpace, unchecked((long)id))

@@ -50,6 +50,12 @@ namespace XmlManagedMsg
         {
         }
 
+        /// <summary>The same, for callers that pass a number after the flags.</summary>
+        public Fdef(string name, PrimitiveType type, long id, bool isList, bool isEnum, int flags)
+            : this(name, type, id, isList, isEnum)
+        {
+        }
+
         public string fieldName { get => name; set => name = value; }
         /// <summary>Whether the field is a child element; set by some messages' field lists.</summary>
         public bool isChild;
