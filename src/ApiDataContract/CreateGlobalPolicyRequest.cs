@@ -382,7 +382,7 @@ public class CreateGlobalPolicyRequest: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ELEMENT:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ELEMENT:
                             return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -395,7 +395,7 @@ public class CreateGlobalPolicyRequest: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ELEMENT:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ELEMENT:
                             return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -409,7 +409,7 @@ public class CreateGlobalPolicyRequest: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ATTRIBUTE:
                             return new System.Xml.Serialization.XmlAttributeAttribute ();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -423,7 +423,7 @@ public class CreateGlobalPolicyRequest: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ELEMENT:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ELEMENT:
                             return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -435,7 +435,7 @@ public class CreateGlobalPolicyRequest: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ELEMENT:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ELEMENT:
                             // The element name is passed explicitly, as on the property
                             // declaration.
                             return new System.Xml.Serialization.XmlElementAttribute ( "types" ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -214,7 +214,7 @@ public class GlobalPolicyListResponse: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ATTRIBUTE:
                             // This matches the XmlAttribute declaration on filterQueryCount.
                             return new System.Xml.Serialization.XmlAttributeAttribute ();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
@@ -229,7 +229,7 @@ public class GlobalPolicyListResponse: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ELEMENT:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ELEMENT:
                             // The element name is given explicitly, as on the property, so each
                             // list entry is written as a repeated globalPolicies element.
                             return new System.Xml.Serialization.XmlElementAttribute ( "globalPolicies" ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

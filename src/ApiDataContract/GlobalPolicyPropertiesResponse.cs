@@ -364,7 +364,7 @@ public class GlobalPolicyPropertiesResponse: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ELEMENT:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ELEMENT:
                             return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -377,7 +377,7 @@ public class GlobalPolicyPropertiesResponse: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ELEMENT:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ELEMENT:
                             return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -391,7 +391,7 @@ public class GlobalPolicyPropertiesResponse: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ATTRIBUTE:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ATTRIBUTE:
                             return new System.Xml.Serialization.XmlAttributeAttribute ();
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -405,7 +405,7 @@ public class GlobalPolicyPropertiesResponse: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ELEMENT:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ELEMENT:
                             return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -417,7 +417,7 @@ public class GlobalPolicyPropertiesResponse: CSMessageBase
                 {
                     switch(attributeName)
                     {
-                        case XmlManagedMsg.AttributeEnum.IMWS_ELEMENT:
+                        case XmlManagedMsg.AttributeEnum.IMWS_XML_ELEMENT:
                             return new System.Xml.Serialization.XmlElementAttribute ( "types" ) { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWS_ARRAY :
                             return new XmlManagedMsg.ListAttribute ( "ApiMsg.GlobalPolicyType" );

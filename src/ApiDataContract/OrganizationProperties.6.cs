@@ -4,6 +4,7 @@ using System;
 using System.Xml.Serialization;
 
 using XmlManagedMsg;
+using DORMENODataMember = XmlManagedMsg.IMWSDataMember;
 
 public partial class OrganizationProperties : CSMessageBase
 {

@@ -455,8 +455,6 @@ namespace ApiDataContract
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             default:
                                 return null;
@@ -473,8 +471,6 @@ namespace ApiDataContract
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             default:
                                 return null;
@@ -491,8 +487,6 @@ namespace ApiDataContract
                                 return null;
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 // Matches the XmlElement(Form = Unqualified) declared on
                                 // storageOptions. These two must agree or the XML shape will
@@ -513,8 +507,6 @@ namespace ApiDataContract
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             default:
                                 return null;
@@ -531,8 +523,6 @@ namespace ApiDataContract
                                 return null;
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             default:
@@ -550,8 +540,6 @@ namespace ApiDataContract
                                 return null;
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
-                            case XmlManagedMsg.AttributeEnum.DataMemberAttribute:
-                                return null;
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             default:
@@ -577,8 +565,6 @@ namespace ApiDataContract
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("Api_StoragePolicyCommonProps") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.DataContractAttribute:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
                 default:

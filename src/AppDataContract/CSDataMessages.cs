@@ -501,7 +501,7 @@ namespace AppDataContract
                                 // The element name "nodeDetail" repeats each list entry as its own
                                 // unqualified element, as the property attribute does.
                                 return new System.Xml.Serialization.XmlElementAttribute("nodeDetail") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            case XmlManagedMsg.AttributeEnum.XmlElementAttribute:  
+                            case XmlManagedMsg.AttributeEnum.List:  
                                 // The type name given here differs from the
                                 // "AppDataContract.MediaAgentInfo" in the ListAttribute on the
                                 // property. Anything that reads one of these should be checked

@@ -286,8 +286,6 @@ namespace AppDataContract {
                     };
                 case XmlManagedMsg.AttributeEnum.GeneratedCode:
                     return null;
-                case XmlManagedMsg.AttributeEnum.DataContract:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
                 default:
@@ -458,8 +456,6 @@ namespace AppDataContract {
                         IsNullable = false
                     };
                 case XmlManagedMsg.AttributeEnum.GeneratedCode:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.DataContract:
                     return null;
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
@@ -939,8 +935,6 @@ namespace AppDataContract {
                     };
                 case XmlManagedMsg.AttributeEnum.GeneratedCode:
                     return null;
-                case XmlManagedMsg.AttributeEnum.DataContract:
-                    return null;
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
                 default:
@@ -1190,8 +1184,6 @@ namespace AppDataContract {
                         IsNullable = false
                     };
                 case XmlManagedMsg.AttributeEnum.GeneratedCode:
-                    return null;
-                case XmlManagedMsg.AttributeEnum.DataContract:
                     return null;
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();

@@ -447,7 +447,7 @@ namespace AppDataContract
     }
     
     /// <summary>
-    /// Scalar fields answer to AttributeEnum.Field, while additionalCredInfo answers to
+    /// Scalar fields answer to AttributeEnum.XmlAttribute, while additionalCredInfo answers to
     /// AttributeEnum.Property. Each mirrors the XmlAttribute or XmlElement attribute on its
     /// property. Any other kind of attribute falls through the inner switch and ends at the final
     /// null.
@@ -460,7 +460,7 @@ namespace AppDataContract
         if (fieldId == 15415250){
           switch (attributeName)
           {
-          case AttributeEnum.Field:
+          case AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
           case AttributeEnum.Member:
             return new IMWSDataMember ();
@@ -469,7 +469,7 @@ namespace AppDataContract
         if (fieldId == 16469680){
           switch (attributeName)
           {
-          case AttributeEnum.Field:
+          case AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
           case AttributeEnum.Member:
             return new IMWSDataMember ();
@@ -478,7 +478,7 @@ namespace AppDataContract
         if (fieldId == 16700290){
           switch (attributeName)
           {
-          case AttributeEnum.Field:
+          case AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
           case AttributeEnum.Member:
             return new IMWSDataMember ();
@@ -490,7 +490,7 @@ namespace AppDataContract
         if (fieldId == 3507196){
           switch (attributeName)
           {
-          case AttributeEnum.Field:
+          case AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
           case AttributeEnum.Member:
             return new IMWSDataMember ();
@@ -502,7 +502,7 @@ namespace AppDataContract
         if (fieldId == 124977){
           switch (attributeName)
           {
-          case AttributeEnum.Field:
+          case AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
           case AttributeEnum.Member:
             return new IMWSDataMember ();
@@ -514,7 +514,7 @@ namespace AppDataContract
         if (fieldId == 12439878){
           switch (attributeName)
           {
-          case AttributeEnum.Field:
+          case AttributeEnum.XmlAttribute:
             return new System.Xml.Serialization.XmlAttributeAttribute ();
           case AttributeEnum.Member:
             return new IMWSDataMember ();

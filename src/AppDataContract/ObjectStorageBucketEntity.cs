@@ -209,7 +209,7 @@ namespace AppDataContract {
             // Ids are first grouped by their remainder modulo FIELD_BLOCK_SIZE, then matched
             // exactly. Two ids can share a group, as bucketName and size do here. A new id must go
             // under the case for its own remainder, or it will never be matched.
-            switch (fieldId % XmlManagedMsg.FIELD_BLOCK_SIZE) {
+            switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
                 case 0:
                     if ((fieldId == 5434640)) {
                         fieldValue = this.objectCount;
@@ -279,7 +279,7 @@ namespace AppDataContract {
         /// accepts null, which still marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % XmlManagedMsg.FIELD_BLOCK_SIZE) {
+            switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
                 case 0:
                     if ((fieldId == 5434640)) {
                         // Unboxing requires the exact type, so a boxed int here throws instead of
@@ -358,7 +358,7 @@ namespace AppDataContract {
         /// passes true. The values must match getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (fieldId % XmlManagedMsg.FIELD_BLOCK_SIZE) {
+            switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
                 case 0:
                     if ((fieldId == 5434640)) {
                         return new XmlManagedMsg.Fdef("objectCount", XmlManagedMsg.PrimitiveType.ptLong, 5434640, false, false);
@@ -417,7 +417,7 @@ namespace AppDataContract {
         /// atXmlElement with unqualified form. Any other kind, or an unknown id, yields null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (fieldId % XmlManagedMsg.FIELD_BLOCK_SIZE) {
+            switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
                 case 0:
                     if ((fieldId == 5434640)) {
                         switch(attributeName) {

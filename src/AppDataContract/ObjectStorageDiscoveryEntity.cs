@@ -107,7 +107,7 @@ namespace AppDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue ) {
             bool result = false;
-            switch (fieldId % XmlManagedMsg.FIELD_BLOCK_SIZE) {
+            switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
                 case 9: 
                     if ((fieldId == 7271369)) {
                         // A null list is reported as a new empty list together with false, so
@@ -160,7 +160,7 @@ namespace AppDataContract {
         /// specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % XmlManagedMsg.FIELD_BLOCK_SIZE) {
+            switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
                 case 9: 
                     if ((fieldId == 7271369)) {
                         this.buckets = ((List<ObjectStorageBucketEntity>)(fieldValue));
@@ -190,7 +190,7 @@ namespace AppDataContract {
         /// time. Every other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            switch (fieldId % XmlManagedMsg.FIELD_BLOCK_SIZE) {
+            switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
                 case 9: 
                     if ((fieldId == 7271369)) {
                         return new ObjectStorageBucketEntity();
@@ -222,7 +222,7 @@ namespace AppDataContract {
         /// list. The same definition appears in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch (fieldId % XmlManagedMsg.FIELD_BLOCK_SIZE) {
+            switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
                 case 9: 
                     if ((fieldId == 7271369)) {
                         return new XmlManagedMsg.Fdef("buckets", XmlManagedMsg.PrimitiveType.ptElement, 7271369, true, false);
@@ -257,7 +257,7 @@ namespace AppDataContract {
         /// kind not listed returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch (fieldId % XmlManagedMsg.FIELD_BLOCK_SIZE) {
+            switch (fieldId % XmlManagedMsg.Globals.fieldModulo) {
                 case 9: 
                     if ((fieldId == 7271369)) {
                         switch(attributeName) {

@@ -2048,7 +2048,7 @@ namespace AppDataContract {
                     			{
                     				ElementName = "logDataPaths",Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                     			};
-                    		case XmlManagedMsg.AttributeEnum.XML_MSG:
+                    		case XmlManagedMsg.AttributeEnum.XML_LIST:
                     			// The list type name built here starts with "AppMsg." while the
                     			// ListAttribute on the logDataPaths property starts with
                     			// "AppDataContract.". Code that reads one source or the other sees
@@ -2084,7 +2084,7 @@ namespace AppDataContract {
                     			{
                     				ElementName = "archiveLogDest",Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                     			};
-                    		case XmlManagedMsg.AttributeEnum.XML_MSG:
+                    		case XmlManagedMsg.AttributeEnum.XML_LIST:
                     			// For archiveLogDest the list element type is given as "String",
                     			// the same as on the property.
                     			return new XmlManagedMsg.ListAttribute("String");
@@ -2184,7 +2184,7 @@ namespace AppDataContract {
                     			{
                     				ElementName = "cmdLinePaths",Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                     			};
-                    		case XmlManagedMsg.AttributeEnum.XML_MSG:
+                    		case XmlManagedMsg.AttributeEnum.XML_LIST:
                     			// As with logDataPaths, this prefix differs from the
                     			// "AppDataContract." prefix on the cmdLinePaths property
                     			// attribute.

@@ -179,7 +179,7 @@ namespace ExchangeVirtualAgentDataContract {
                 if (fieldId == 10401161) { // 'cloudRegion' element
                     // The cast must use the exact MSCloudRegion enum type. A boxed int of the same
                     // value throws InvalidCastException because of unboxing rules.
-                    this.cloudRegion = ((ExchangeVirtualAgentDataContract.AppDataContract.MSCloudRegion)(fieldValue));
+                    this.cloudRegion = ((AppDataContract.MSCloudRegion)(fieldValue));
                 }
                 break;
               case 4:
@@ -191,7 +191,7 @@ namespace ExchangeVirtualAgentDataContract {
                 if (fieldId == 388575) { // 'azureAppsList' element
                     // The caller's list instance is stored, not a copy, so later changes the
                     // caller makes to that list appear here.
-                    this.azureAppsList = ((System.Collections.Generic.List<ExchangeVirtualAgentDataContract.AppDataContract.Office365AzureAdApp>)(fieldValue));
+                    this.azureAppsList = ((System.Collections.Generic.List<AppDataContract.Office365AzureAdApp>)(fieldValue));
                 }
                 break;
               case 7:

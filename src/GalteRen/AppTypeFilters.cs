@@ -158,7 +158,7 @@ namespace GalteRen
 					{ 
 						switch (attributeName)
 						{
-							case AttributeEnum.ElementType: { return new System.Xml.Serialization.XmlElementAttribute("appTypeFilter") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; }
+							case AttributeEnum.XmlElementType: { return new System.Xml.Serialization.XmlElementAttribute("appTypeFilter") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; }
 							case AttributeEnum.ListType: { return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity"); }
 							case AttributeEnum.IMWSDataMemberType: { return new XmlManagedMsg.IMWSDataMember(); }
 							default: { return null; }

@@ -179,7 +179,7 @@ namespace GalteRen
     }
 
     /// <summary>
-    /// Values run without gaps from 1 to 125, and no member is 0. A serialized number outside that
+    /// Values run without gaps from 1 to 126, and no member is 0. A serialized number outside that
     /// range fails to map to a member.
     /// </summary>
     [XmlType]
@@ -439,7 +439,9 @@ namespace GalteRen
         [EnumMember()]
         NT_BACKUPCOPY_FALLEN_BEHIND = 124,
         [EnumMember()]
-        NT_FAILOVER_ALL_FAILOVER_NODES_UNREACHABLE = 125
+        NT_FAILOVER_ALL_FAILOVER_NODES_UNREACHABLE = 125,
+        [EnumMember()]
+        ALERT_BY_DEVICES = 126
     }
 
     /// <summary>

@@ -48,7 +48,9 @@ namespace GalteRen
         [EnumMember]
         SMS = 1048576,
         [EnumMember]
-        WEBHOOK = 2097152
+        WEBHOOK = 2097152,
+        [EnumMember]
+        IM_NOTICE = 4194304
     }
     #endregion NotificationType enum
 

@@ -119,7 +119,7 @@ namespace JobManagerDataContract
            // Ids are first grouped by their remainder against fieldOverLapFactor. Several ids can
            // share a remainder, so each case still checks the full id. An id that matches the
            // remainder but not the number returns false, the same as an id with no case at all.
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 2:
@@ -144,7 +144,7 @@ namespace JobManagerDataContract
            // Ids this message does not know are ignored without any error. The cast unboxes, so a
            // fieldValue that is not a boxed int throws InvalidCastException, and a null one throws
            // NullReferenceException.
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 2:
@@ -168,7 +168,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override object  getElementInstance(int fieldId)
         {
-          switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+          switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
           {
             
 
@@ -202,7 +202,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 2:
@@ -239,7 +239,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-          switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+          switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
           {
              
             case 2:
@@ -365,7 +365,7 @@ namespace JobManagerDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 0:
@@ -382,7 +382,7 @@ namespace JobManagerDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 0:
@@ -396,7 +396,7 @@ namespace JobManagerDataContract
 
         public override object  getElementInstance(int fieldId)
         {
-          switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+          switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
           {
             
 
@@ -420,7 +420,7 @@ namespace JobManagerDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 0:
@@ -442,7 +442,7 @@ namespace JobManagerDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-          switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+          switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
           {
              
             case 0:
@@ -589,7 +589,7 @@ namespace JobManagerDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 0:
@@ -610,7 +610,7 @@ namespace JobManagerDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 0:
@@ -628,7 +628,7 @@ namespace JobManagerDataContract
 
         public override object  getElementInstance(int fieldId)
         {
-          switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+          switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
           {
             
 
@@ -657,7 +657,7 @@ namespace JobManagerDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 0:
@@ -693,7 +693,7 @@ namespace JobManagerDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-          switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+          switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
           {
              
             case 0:
@@ -816,7 +816,7 @@ namespace JobManagerDataContract
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 2:
@@ -831,7 +831,7 @@ namespace JobManagerDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 2:
@@ -845,7 +845,7 @@ namespace JobManagerDataContract
 
         public override object  getElementInstance(int fieldId)
         {
-          switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+          switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
           {
             
 
@@ -869,7 +869,7 @@ namespace JobManagerDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-           switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+           switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
            {
               
           case 2:
@@ -890,7 +890,7 @@ namespace JobManagerDataContract
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-          switch (fieldId % XmlManagedMsg.fieldOverLapFactor)
+          switch (fieldId % XmlManagedMsg.Globals.fieldModulo)
           {
              
             case 2:

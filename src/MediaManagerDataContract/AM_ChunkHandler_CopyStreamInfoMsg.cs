@@ -1216,9 +1216,9 @@ namespace MediaManagerDataContract
             // getFieldAttribute.
             switch (attributeName)
             {
-                case (XmlManagedMsg.AttributeEnum.isXmlRoot):
+                case (XmlManagedMsg.AttributeEnum.isSerializable):
                     {
-                        // For isXmlRoot a SerializableAttribute is returned, mirroring the
+                        // For isSerializable a SerializableAttribute is returned, mirroring the
                         // attribute on the class. Unlisted attribute kinds get null.
                         return (new SerializableAttribute());
                     }

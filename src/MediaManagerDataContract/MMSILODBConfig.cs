@@ -440,8 +440,6 @@ namespace MediaManagerDataContract
                     break;
                 case AttributeEnum.ReentrantAttribute:
                     break;
-                case AttributeEnum.IMWSXmlAttribute:
-                    break;
                 case AttributeEnum.IMWSXmlElement:
                     break;
                 case AttributeEnum.XmlAttribute:

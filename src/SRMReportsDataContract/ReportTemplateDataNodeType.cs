@@ -534,7 +534,6 @@ namespace SRMReportsDataContract
                 case AttributeEnum.DebuggerStepThroughAttribute: return null;
                 case AttributeEnum.DesignerCategoryAttribute: return null;
                 case AttributeEnum.IMWSDataContract: return new IMWSDataContract();
-                case AttributeEnum.DataContract: return null;
                 case AttributeEnum.DataMember: return null;
             }
             return null;

@@ -388,7 +388,7 @@ namespace UpdatePatchesDataContract
                     return new SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.CXmlRoot:
                     return new XmlRootAttribute("UpdatePatches_ClientIniInfo") { Namespace = "", IsNullable = false };
-                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                case XmlManagedMsg.AttributeEnum.CDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
             }
             return null;

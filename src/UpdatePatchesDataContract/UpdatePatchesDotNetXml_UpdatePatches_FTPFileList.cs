@@ -340,7 +340,7 @@ namespace UpdatePatchesDataContract {
 				case 0:
 					if (fieldId==10574380) {
 						switch(attributeName) {
-							case AttributeEnum.member:
+							case AttributeEnum.xmlelement:
 								return new System.Xml.Serialization.XmlElementAttribute("folderList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 							case AttributeEnum.list:
 								return new ListAttribute("String");
@@ -352,7 +352,7 @@ namespace UpdatePatchesDataContract {
 				case 6:
 					if (fieldId==2423866) {
 						switch(attributeName) {
-							case AttributeEnum.member:
+							case AttributeEnum.xmlelement:
 								return new System.Xml.Serialization.XmlElementAttribute("fileList") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 							case AttributeEnum.list:
 								return new ListAttribute("String");
@@ -1048,7 +1048,7 @@ namespace UpdatePatchesDataContract {
 				case 8:
 					if (fieldId==688068) {
 						switch(attributeName) {
-							case AttributeEnum.member:
+							case AttributeEnum.xmlelement:
 								return new System.Xml.Serialization.XmlElementAttribute("patchInformation") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 							case AttributeEnum.list:
 								// The list type named here differs from the ListAttribute on the

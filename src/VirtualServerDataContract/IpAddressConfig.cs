@@ -263,7 +263,7 @@ namespace VirtualServerDataContract{
 				// Only digits with no field in this class are handed to the base class. Base
 				// fields whose ids end in 0, 1, 2, 6 or 9 would stop at the inner switch instead.
 				default:
-					return base.getFieldValue(fieldId, ref fieldValue);
+					return false;
 			}
 			return false;
 		}
@@ -348,7 +348,7 @@ namespace VirtualServerDataContract{
 					break;
 			}
 
-			return base.getElementInstance(fieldId);
+			return null;
 		}
 
 		/// <summary>
@@ -371,7 +371,7 @@ namespace VirtualServerDataContract{
 				case "dnsServers":
 					return 6324299;
 			}
-			return base.getNameToFieldId(fieldName);
+			return 0;
 		}
 
 		/// <summary>
@@ -414,7 +414,7 @@ namespace VirtualServerDataContract{
 					}
 					break;
 			}
-			return base.getFieldDef(fieldId);
+			return null;
 		}
 
 		/// <summary>
@@ -519,7 +519,7 @@ namespace VirtualServerDataContract{
 					}
 					break;
 			}
-			return base.getFieldAttribute(fieldId, attributeName);
+			return null;
 		
 		}
 
@@ -538,7 +538,7 @@ namespace VirtualServerDataContract{
                     return new DataContractAttribute();
 			}
 			
-			return base.getClassAttribute(attributeName);
+			return null;
 		}
 	}
 }

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
+using ProxyInfo = CalviTec.ProxyInfo;
 namespace WeldaBex
 {
     /// <summary>

@@ -53,6 +53,13 @@ namespace XmlManagedMsg
             set { typeName = value; }
         }
 
+        /// <summary>The element type, as callers that set it by name (objectClassName=) call it.</summary>
+        public string objectClassName
+        {
+            get { return typeName; }
+            set { typeName = value; }
+        }
+
         /// <summary>The element type, as callers that set it by name (Identity=) call it.</summary>
         public string Identity
         {

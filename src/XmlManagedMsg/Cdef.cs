@@ -15,6 +15,14 @@ namespace XmlManagedMsg
         public const int UNIQUE_ID_RADIX = TEN_FIELD_ID;
         /// <summary>The same divisor, under another name some messages use.</summary>
         public const int classNumShft = TEN_FIELD_ID;
+        /// <summary>The same divisor, under another name some messages use, with the buckets those messages name
+        /// (their field ids end in 2, 5 and 3; EXTFIELD_STID heads a switch with no field).</summary>
+        public const int CBITS = TEN_FIELD_ID;
+        public const int EXTFIELD_STID = 0, EXTFIELD_STIDFIELD0_BITS = 2, EXTFIELD_STIDFIELD1_BITS = 5, EXTFIELD_STIDFIELD2_BITS = 3;
+
+        /// <summary>A field id from its leading part and its bucket (the last decimal digit): createId(1, 0) is 10,
+        /// the divisor some messages compute this way.</summary>
+        public static int createId(int head, int bucket) => head * TEN_FIELD_ID + bucket;
 
         /// <summary>Field types, under the names some messages read them from Cdef.</summary>
         public const PrimitiveType BOOL = PrimitiveType.BOOL;
@@ -41,10 +49,10 @@ namespace XmlManagedMsg
         public Cdef(string name = null, string nameSpace = null, long id = 0, string[] parentClasses = null,
             long? classId = null, string ClassName = null, string Name = null, string Namespace = null,
             long? ChecksumHash = null, long? memberHash = null, string ns = null,
-            string messageName = null, string messageNamespace = null, long? messageId = null)
+            string messageName = null, string messageNamespace = null, long? messageId = null, string package = null)
         {
             this.name = ClassName ?? Name ?? messageName ?? name;
-            this.nameSpace = Namespace ?? ns ?? messageNamespace ?? nameSpace;
+            this.nameSpace = Namespace ?? ns ?? messageNamespace ?? package ?? nameSpace;
             this.id = unchecked((int)(classId ?? ChecksumHash ?? memberHash ?? messageId ?? id));
         }
 

@@ -57,6 +57,10 @@ namespace XmlManagedMsg
         }
 
         public string fieldName { get => name; set => name = value; }
+        /// <summary>The type, as some messages set it member by member.</summary>
+        public PrimitiveType fType { get => type; set => type = value; }
+        /// <summary>Whether the field is a key, as some messages set it member by member (always false there); held as given.</summary>
+        public bool keyp;
         /// <summary>Whether the field is a child element; set by some messages' field lists.</summary>
         public bool isChild;
         /// <summary>The field's attribute table, as some messages' field lists write it (always empty there).</summary>
@@ -64,6 +68,10 @@ namespace XmlManagedMsg
         public bool isArray { get => isList; set => isList = value; }
         /// <summary>The id, as some messages set it member by member.</summary>
         public uint key { get => id; set => id = value; }
+        /// <summary>The id, as some messages set it member by member (the id their getFieldDef gives).</summary>
+        public uint dmId { get => id; set => id = value; }
+        /// <summary>Flags that some messages set member by member (always false there); held as given.</summary>
+        public bool nullFlag, isPointer;
         /// <summary>Whether the field is an enum, as some messages set it member by member (true for their Enum fields).</summary>
         public bool isCollection { get => isEnum; set => isEnum = value; }
 
@@ -83,5 +91,11 @@ namespace XmlManagedMsg
         public const PrimitiveType OBJ = PrimitiveType.OBJ;
         public const PrimitiveType ENUM = PrimitiveType.ENUM;
         public const PrimitiveType BOOL = PrimitiveType.BOOL;
+        public const PrimitiveType MSG_INT = PrimitiveType.Int;
+        public const PrimitiveType MSG_INT64 = PrimitiveType.MSG_INT64;
+        public const PrimitiveType MSG_BOOL = PrimitiveType.Bool;
+        public const PrimitiveType MSG_STRING = PrimitiveType.String;
+        public const PrimitiveType MSG_ENUM = PrimitiveType.Enum;
+        public const PrimitiveType MSG_OBJECT = PrimitiveType.MSG_OBJECT;
     }
 }

@@ -3215,6 +3215,7 @@ namespace XmlManagedMsg
         SdoType = Class,
         Sequence = Int,
         SequenceClass = Class,
+        SequenceOfComplexTypes = Class,
         SequenceType = Class,
         Serializable = Class,
         SerializableMessageBase = Class,
