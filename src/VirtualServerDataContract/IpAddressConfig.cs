@@ -260,8 +260,7 @@ namespace VirtualServerDataContract{
 							return dnsServersFieldSpecified;
 					}
 					break;
-				// Only digits with no field in this class are handed to the base class. Base
-				// fields whose ids end in 0, 1, 2, 6 or 9 would stop at the inner switch instead.
+				// Digits with no field in this class end in false: CSMessageBase holds no fields.
 				default:
 					return false;
 			}
@@ -326,7 +325,7 @@ namespace VirtualServerDataContract{
         public override object getElementInstance(int fieldId){
 			
 			// Returns a fresh element for the three List fields so callers can learn the item type
-			// of an empty list. Every other id goes to the base class.
+			// of an empty list. Every other id gets null.
 			switch(fieldId%10){ // field id
 				case 0:
 					switch(fieldId){ // fieldId
@@ -355,8 +354,8 @@ namespace VirtualServerDataContract{
         /// returns the fieldId of the field that matches the passed-in name.
 		/// </summary>
 		public override int getNameToFieldId(string fieldName){
-			// Names are case-sensitive and must match the property names exactly. Unknown names go
-			// to the base class.
+			// Names are case-sensitive and must match the property names exactly. Unknown names give
+			// 0.
 			switch(fieldName){
 				case "gateway":
 					return 3888500;
@@ -438,7 +437,7 @@ namespace VirtualServerDataContract{
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName){
 			// Each field answers only for the attribute kinds its property carries. Any other kind
-			// falls through to the base lookup.
+			// gets null.
 			switch(fieldId%10){
 				case 0:
 					switch(fieldId){	//parent = "IpAddressConfig"
