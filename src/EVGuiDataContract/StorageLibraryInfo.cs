@@ -2357,119 +2357,119 @@ namespace EVGuiDataContract {
               switch (fieldId) {
                 // The name, type string and id here must match getAllFields and the property type.
                 // For example, int fields use "int", byte[] uses "bytes" and long uses "int64".
-                case 8585620: return new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.String, 8585620, false, false); 
-                case 3241900: return new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.String, 3241900, false, false); 
-                case 7705890: return new XmlManagedMsg.Fdef("markLibForMaintenance", XmlManagedMsg.PrimitiveType.Int, 7705890, false, false); 
-                case 8050050: return new XmlManagedMsg.Fdef("libSerialNumber", XmlManagedMsg.PrimitiveType.String, 8050050, false, false); 
+                case 8585620: return new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 8585620, false, false); 
+                case 3241900: return new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 3241900, false, false); 
+                case 7705890: return new XmlManagedMsg.Fdef("markLibForMaintenance", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 7705890, false, false); 
+                case 8050050: return new XmlManagedMsg.Fdef("libSerialNumber", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 8050050, false, false); 
                 default: break; 
           } 
             break; 
             case 1:
               switch (fieldId) {
-                case 12335291: return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Int, 12335291, false, false); 
-                case 16245841: return new XmlManagedMsg.Fdef("activeLibraryController", XmlManagedMsg.PrimitiveType.Class, 16245841, false, false); 
-                case 10467151: return new XmlManagedMsg.Fdef("usePnpWhenBlank", XmlManagedMsg.PrimitiveType.Int, 10467151, false, false); 
-                case 16600091: return new XmlManagedMsg.Fdef("isAutomaticallyManageDisk", XmlManagedMsg.PrimitiveType.Int, 16600091, false, false); 
-                case 9972211: return new XmlManagedMsg.Fdef("backupRetentionDays", XmlManagedMsg.PrimitiveType.Int, 9972211, false, false); 
-                case 14247861: return new XmlManagedMsg.Fdef("numOfWritersForLibrary", XmlManagedMsg.PrimitiveType.Int, 14247861, false, false); 
-                case 5711781: return new XmlManagedMsg.Fdef("resrvSpaceForSiloRestores", XmlManagedMsg.PrimitiveType.Int, 5711781, false, false); 
+                case 12335291: return new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 12335291, false, false); 
+                case 16245841: return new XmlManagedMsg.Fdef("activeLibraryController", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 16245841, false, false); 
+                case 10467151: return new XmlManagedMsg.Fdef("usePnpWhenBlank", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 10467151, false, false); 
+                case 16600091: return new XmlManagedMsg.Fdef("isAutomaticallyManageDisk", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 16600091, false, false); 
+                case 9972211: return new XmlManagedMsg.Fdef("backupRetentionDays", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 9972211, false, false); 
+                case 14247861: return new XmlManagedMsg.Fdef("numOfWritersForLibrary", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 14247861, false, false); 
+                case 5711781: return new XmlManagedMsg.Fdef("resrvSpaceForSiloRestores", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 5711781, false, false); 
                 default: break; 
           } 
             break; 
             case 2:
               switch (fieldId) {
-                case 15523452: return new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.Int, 15523452, false, false); 
-                case 678422: return new XmlManagedMsg.Fdef("archCopyName", XmlManagedMsg.PrimitiveType.String, 678422, false, false); 
-                case 11714182: return new XmlManagedMsg.Fdef("numOfDrives", XmlManagedMsg.PrimitiveType.Int, 11714182, false, false); 
-                case 10894822: return new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822, false, false); 
-                case 7465782: return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false); 
-                case 13139732: return new XmlManagedMsg.Fdef("useDPSettingsForPruning", XmlManagedMsg.PrimitiveType.Int, 13139732, false, false); 
-                case 3956702: return new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.String, 3956702, false, false); 
-                case 15325072: return new XmlManagedMsg.Fdef("lowWaterMark", XmlManagedMsg.PrimitiveType.Int, 15325072, false, false); 
+                case 15523452: return new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 15523452, false, false); 
+                case 678422: return new XmlManagedMsg.Fdef("archCopyName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 678422, false, false); 
+                case 11714182: return new XmlManagedMsg.Fdef("numOfDrives", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 11714182, false, false); 
+                case 10894822: return new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 10894822, false, false); 
+                case 7465782: return new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 7465782, false, false); 
+                case 13139732: return new XmlManagedMsg.Fdef("useDPSettingsForPruning", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 13139732, false, false); 
+                case 3956702: return new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 3956702, false, false); 
+                case 15325072: return new XmlManagedMsg.Fdef("lowWaterMark", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 15325072, false, false); 
                 default: break; 
           } 
             break; 
             case 3:
               switch (fieldId) {
-                case 10268693: return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false); 
-                case 9236993: return new XmlManagedMsg.Fdef("deviceName", XmlManagedMsg.PrimitiveType.String, 9236993, false, false); 
-                case 9026203: return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.Binary, 9026203, false, false); 
-                case 2808093: return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.Int, 2808093, false, false); 
-                case 13233823: return new XmlManagedMsg.Fdef("baseFolder", XmlManagedMsg.PrimitiveType.String, 13233823, false, false); 
+                case 10268693: return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 10268693, false, false); 
+                case 9236993: return new XmlManagedMsg.Fdef("deviceName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 9236993, false, false); 
+                case 9026203: return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.toPrimitiveType("bytes"), 9026203, false, false); 
+                case 2808093: return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 2808093, false, false); 
+                case 13233823: return new XmlManagedMsg.Fdef("baseFolder", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 13233823, false, false); 
                 default: break; 
           } 
             break; 
             case 4:
               switch (fieldId) {
-                case 6169694: return new XmlManagedMsg.Fdef("isWormStorage", XmlManagedMsg.PrimitiveType.Bool, 6169694, false, false); 
-                case 6522734: return new XmlManagedMsg.Fdef("hybridCloudOption", XmlManagedMsg.PrimitiveType.Class, 6522734, false, false); 
-                case 15366724: return new XmlManagedMsg.Fdef("reserveSpaceInMB", XmlManagedMsg.PrimitiveType.Int, 15366724, false, false); 
-                case 4728564: return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Class, 4728564, false, false); 
-                case 13409674: return new XmlManagedMsg.Fdef("enablePruningOfAgedData", XmlManagedMsg.PrimitiveType.Int, 13409674, false, false); 
-                case 10621564: return new XmlManagedMsg.Fdef("NDMPServer", XmlManagedMsg.PrimitiveType.String, 10621564, false, false); 
-                case 5033764: return new XmlManagedMsg.Fdef("preventDataDelFromMntPth", XmlManagedMsg.PrimitiveType.Int, 5033764, false, false); 
-                case 3422914: return new XmlManagedMsg.Fdef("mailContent", XmlManagedMsg.PrimitiveType.String, 3422914, false, false); 
-                case 12351174: return new XmlManagedMsg.Fdef("preferMountPathWithFreeSpace", XmlManagedMsg.PrimitiveType.Int, 12351174, false, false); 
+                case 6169694: return new XmlManagedMsg.Fdef("isWormStorage", XmlManagedMsg.PrimitiveType.toPrimitiveType("boolean"), 6169694, false, false); 
+                case 6522734: return new XmlManagedMsg.Fdef("hybridCloudOption", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 6522734, false, false); 
+                case 15366724: return new XmlManagedMsg.Fdef("reserveSpaceInMB", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 15366724, false, false); 
+                case 4728564: return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 4728564, false, false); 
+                case 13409674: return new XmlManagedMsg.Fdef("enablePruningOfAgedData", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 13409674, false, false); 
+                case 10621564: return new XmlManagedMsg.Fdef("NDMPServer", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 10621564, false, false); 
+                case 5033764: return new XmlManagedMsg.Fdef("preventDataDelFromMntPth", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 5033764, false, false); 
+                case 3422914: return new XmlManagedMsg.Fdef("mailContent", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 3422914, false, false); 
+                case 12351174: return new XmlManagedMsg.Fdef("preferMountPathWithFreeSpace", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 12351174, false, false); 
                 default: break; 
           } 
             break; 
             case 5:
               switch (fieldId) {
-                case 9877635: return new XmlManagedMsg.Fdef("preferMountPathAccordingToMA", XmlManagedMsg.PrimitiveType.Int, 9877635, false, false); 
-                case 12243225: return new XmlManagedMsg.Fdef("hideLibrary", XmlManagedMsg.PrimitiveType.Int, 12243225, false, false); 
+                case 9877635: return new XmlManagedMsg.Fdef("preferMountPathAccordingToMA", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 9877635, false, false); 
+                case 12243225: return new XmlManagedMsg.Fdef("hideLibrary", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 12243225, false, false); 
                 // The fourth argument is true here, in line with the List type of the property.
-                case 4092055: return new XmlManagedMsg.Fdef("sharedBackupLocations", XmlManagedMsg.PrimitiveType.Class, 4092055, true, false); 
-                case 4370675: return new XmlManagedMsg.Fdef("preventDataBlockReferences", XmlManagedMsg.PrimitiveType.Int, 4370675, false, false); 
-                case 8772285: return new XmlManagedMsg.Fdef("markDrive", XmlManagedMsg.PrimitiveType.Int, 8772285, false, false); 
-                case 11096725: return new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.Int, 11096725, false, false); 
-                case 11551355: return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.Class, 11551355, false, false); 
-                case 10173655: return new XmlManagedMsg.Fdef("resetSecondaryCredentials", XmlManagedMsg.PrimitiveType.Bool, 10173655, false, false); 
-                case 1561585: return new XmlManagedMsg.Fdef("createStoragePolicy", XmlManagedMsg.PrimitiveType.Int, 1561585, false, false); 
-                case 10066295: return new XmlManagedMsg.Fdef("diskCapacity", XmlManagedMsg.PrimitiveType.Int, 10066295, false, false); 
-                case 13334585: return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false); 
+                case 4092055: return new XmlManagedMsg.Fdef("sharedBackupLocations", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 4092055, true, false); 
+                case 4370675: return new XmlManagedMsg.Fdef("preventDataBlockReferences", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 4370675, false, false); 
+                case 8772285: return new XmlManagedMsg.Fdef("markDrive", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 8772285, false, false); 
+                case 11096725: return new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 11096725, false, false); 
+                case 11551355: return new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 11551355, false, false); 
+                case 10173655: return new XmlManagedMsg.Fdef("resetSecondaryCredentials", XmlManagedMsg.PrimitiveType.toPrimitiveType("boolean"), 10173655, false, false); 
+                case 1561585: return new XmlManagedMsg.Fdef("createStoragePolicy", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 1561585, false, false); 
+                case 10066295: return new XmlManagedMsg.Fdef("diskCapacity", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 10066295, false, false); 
+                case 13334585: return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 13334585, false, false); 
                 default: break; 
           } 
             break; 
             case 6:
               switch (fieldId) {
-                case 3272116: return new XmlManagedMsg.Fdef("deviceAccessType", XmlManagedMsg.PrimitiveType.Int, 3272116, false, false); 
-                case 13178456: return new XmlManagedMsg.Fdef("distributedStorage", XmlManagedMsg.PrimitiveType.Class, 13178456, false, false); 
-                case 5971016: return new XmlManagedMsg.Fdef("warningWaterMark", XmlManagedMsg.PrimitiveType.Int, 5971016, false, false); 
-                case 9438896: return new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.Int, 9438896, false, false); 
-                case 8451646: return new XmlManagedMsg.Fdef("savedCredential", XmlManagedMsg.PrimitiveType.Class, 8451646, false, false); 
-                case 3800056: return new XmlManagedMsg.Fdef("stopDataAgingWhenDataOccupiedOnDiskIs", XmlManagedMsg.PrimitiveType.Int, 3800056, false, false); 
-                case 3507196: return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false); 
-                case 16209976: return new XmlManagedMsg.Fdef("numOfWritersForMountpath", XmlManagedMsg.PrimitiveType.Int, 16209976, false, false); 
+                case 3272116: return new XmlManagedMsg.Fdef("deviceAccessType", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 3272116, false, false); 
+                case 13178456: return new XmlManagedMsg.Fdef("distributedStorage", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 13178456, false, false); 
+                case 5971016: return new XmlManagedMsg.Fdef("warningWaterMark", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 5971016, false, false); 
+                case 9438896: return new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 9438896, false, false); 
+                case 8451646: return new XmlManagedMsg.Fdef("savedCredential", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 8451646, false, false); 
+                case 3800056: return new XmlManagedMsg.Fdef("stopDataAgingWhenDataOccupiedOnDiskIs", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 3800056, false, false); 
+                case 3507196: return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 3507196, false, false); 
+                case 16209976: return new XmlManagedMsg.Fdef("numOfWritersForMountpath", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 16209976, false, false); 
                 default: break; 
           } 
             break; 
             case 7:
               switch (fieldId) {
-                case 6187107: return new XmlManagedMsg.Fdef("mountPathUsage", XmlManagedMsg.PrimitiveType.Int, 6187107, false, false); 
+                case 6187107: return new XmlManagedMsg.Fdef("mountPathUsage", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 6187107, false, false); 
                 default: break; 
           } 
             break; 
             case 8:
               switch (fieldId) {
-                case 3437448: return new XmlManagedMsg.Fdef("markAsNativeMountpath", XmlManagedMsg.PrimitiveType.Int, 3437448, false, false); 
-                case 210628: return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Int, 210628, false, false); 
-                case 5655448: return new XmlManagedMsg.Fdef("startDataAgingWhenDataOccupiedOnDiskIs", XmlManagedMsg.PrimitiveType.Int, 5655448, false, false); 
-                case 1236468: return new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.String, 1236468, false, false); 
-                case 9392998: return new XmlManagedMsg.Fdef("archCopyId", XmlManagedMsg.PrimitiveType.Int, 9392998, false, false); 
-                case 5884068: return new XmlManagedMsg.Fdef("enabledMP", XmlManagedMsg.PrimitiveType.Int, 5884068, false, false); 
+                case 3437448: return new XmlManagedMsg.Fdef("markAsNativeMountpath", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 3437448, false, false); 
+                case 210628: return new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 210628, false, false); 
+                case 5655448: return new XmlManagedMsg.Fdef("startDataAgingWhenDataOccupiedOnDiskIs", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 5655448, false, false); 
+                case 1236468: return new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 1236468, false, false); 
+                case 9392998: return new XmlManagedMsg.Fdef("archCopyId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 9392998, false, false); 
+                case 5884068: return new XmlManagedMsg.Fdef("enabledMP", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 5884068, false, false); 
                 default: break; 
           } 
             break; 
             case 9:
               switch (fieldId) {
-                case 10672939: return new XmlManagedMsg.Fdef("maxDataToWriteMB", XmlManagedMsg.PrimitiveType.Int, 10672939, false, false); 
-                case 14808299: return new XmlManagedMsg.Fdef("secondaryCredential", XmlManagedMsg.PrimitiveType.Class, 14808299, false, false); 
-                case 1894929: return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.Int, 1894929, false, false); 
-                case 9341739: return new XmlManagedMsg.Fdef("isCloud", XmlManagedMsg.PrimitiveType.Int, 9341739, false, false); 
-                case 10742169: return new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.Int, 10742169, false, false); 
-                case 8368949: return new XmlManagedMsg.Fdef("driveName", XmlManagedMsg.PrimitiveType.String, 8368949, false, false); 
-                case 12688169: return new XmlManagedMsg.Fdef("proxyPassword", XmlManagedMsg.PrimitiveType.Binary, 12688169, false, false); 
-                case 13384629: return new XmlManagedMsg.Fdef("objectAddress", XmlManagedMsg.PrimitiveType.Long, 13384629, false, false); 
+                case 10672939: return new XmlManagedMsg.Fdef("maxDataToWriteMB", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 10672939, false, false); 
+                case 14808299: return new XmlManagedMsg.Fdef("secondaryCredential", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 14808299, false, false); 
+                case 1894929: return new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 1894929, false, false); 
+                case 9341739: return new XmlManagedMsg.Fdef("isCloud", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 9341739, false, false); 
+                case 10742169: return new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 10742169, false, false); 
+                case 8368949: return new XmlManagedMsg.Fdef("driveName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 8368949, false, false); 
+                case 12688169: return new XmlManagedMsg.Fdef("proxyPassword", XmlManagedMsg.PrimitiveType.toPrimitiveType("bytes"), 12688169, false, false); 
+                case 13384629: return new XmlManagedMsg.Fdef("objectAddress", XmlManagedMsg.PrimitiveType.toPrimitiveType("int64"), 13384629, false, false); 
                 default: break; 
           } 
             break; 
@@ -2484,73 +2484,73 @@ namespace EVGuiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
           return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-            new XmlManagedMsg.Fdef("isWormStorage", XmlManagedMsg.PrimitiveType.Bool, 6169694, false, false), 
-            new XmlManagedMsg.Fdef("deviceAccessType", XmlManagedMsg.PrimitiveType.Int, 3272116, false, false), 
-            new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Int, 12335291, false, false), 
-            new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false), 
-            new XmlManagedMsg.Fdef("maxDataToWriteMB", XmlManagedMsg.PrimitiveType.Int, 10672939, false, false), 
-            new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.Int, 1894929, false, false), 
-            new XmlManagedMsg.Fdef("deviceName", XmlManagedMsg.PrimitiveType.String, 9236993, false, false), 
-            new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.Int, 15523452, false, false), 
-            new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.Binary, 9026203, false, false), 
-            new XmlManagedMsg.Fdef("warningWaterMark", XmlManagedMsg.PrimitiveType.Int, 5971016, false, false), 
-            new XmlManagedMsg.Fdef("preferMountPathAccordingToMA", XmlManagedMsg.PrimitiveType.Int, 9877635, false, false), 
-            new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.String, 8585620, false, false), 
-            new XmlManagedMsg.Fdef("archCopyName", XmlManagedMsg.PrimitiveType.String, 678422, false, false), 
-            new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.String, 3241900, false, false), 
-            new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.Int, 9438896, false, false), 
-            new XmlManagedMsg.Fdef("hideLibrary", XmlManagedMsg.PrimitiveType.Int, 12243225, false, false), 
-            new XmlManagedMsg.Fdef("isCloud", XmlManagedMsg.PrimitiveType.Int, 9341739, false, false), 
-            new XmlManagedMsg.Fdef("reserveSpaceInMB", XmlManagedMsg.PrimitiveType.Int, 15366724, false, false), 
-            new XmlManagedMsg.Fdef("preventDataBlockReferences", XmlManagedMsg.PrimitiveType.Int, 4370675, false, false), 
-            new XmlManagedMsg.Fdef("numOfDrives", XmlManagedMsg.PrimitiveType.Int, 11714182, false, false), 
-            new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.Int, 2808093, false, false), 
-            new XmlManagedMsg.Fdef("markDrive", XmlManagedMsg.PrimitiveType.Int, 8772285, false, false), 
-            new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.Int, 10742169, false, false), 
-            new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.Int, 11096725, false, false), 
-            new XmlManagedMsg.Fdef("markAsNativeMountpath", XmlManagedMsg.PrimitiveType.Int, 3437448, false, false), 
-            new XmlManagedMsg.Fdef("mountPathUsage", XmlManagedMsg.PrimitiveType.Int, 6187107, false, false), 
-            new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.String, 10894822, false, false), 
-            new XmlManagedMsg.Fdef("stopDataAgingWhenDataOccupiedOnDiskIs", XmlManagedMsg.PrimitiveType.Int, 3800056, false, false), 
-            new XmlManagedMsg.Fdef("enablePruningOfAgedData", XmlManagedMsg.PrimitiveType.Int, 13409674, false, false), 
-            new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.Int, 7465782, false, false), 
-            new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.Int, 210628, false, false), 
-            new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false), 
-            new XmlManagedMsg.Fdef("driveName", XmlManagedMsg.PrimitiveType.String, 8368949, false, false), 
-            new XmlManagedMsg.Fdef("resetSecondaryCredentials", XmlManagedMsg.PrimitiveType.Bool, 10173655, false, false), 
-            new XmlManagedMsg.Fdef("startDataAgingWhenDataOccupiedOnDiskIs", XmlManagedMsg.PrimitiveType.Int, 5655448, false, false), 
-            new XmlManagedMsg.Fdef("numOfWritersForMountpath", XmlManagedMsg.PrimitiveType.Int, 16209976, false, false), 
-            new XmlManagedMsg.Fdef("usePnpWhenBlank", XmlManagedMsg.PrimitiveType.Int, 10467151, false, false), 
-            new XmlManagedMsg.Fdef("baseFolder", XmlManagedMsg.PrimitiveType.String, 13233823, false, false), 
-            new XmlManagedMsg.Fdef("markLibForMaintenance", XmlManagedMsg.PrimitiveType.Int, 7705890, false, false), 
-            new XmlManagedMsg.Fdef("useDPSettingsForPruning", XmlManagedMsg.PrimitiveType.Int, 13139732, false, false), 
-            new XmlManagedMsg.Fdef("NDMPServer", XmlManagedMsg.PrimitiveType.String, 10621564, false, false), 
-            new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.String, 3956702, false, false), 
-            new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.String, 1236468, false, false), 
-            new XmlManagedMsg.Fdef("isAutomaticallyManageDisk", XmlManagedMsg.PrimitiveType.Int, 16600091, false, false), 
-            new XmlManagedMsg.Fdef("createStoragePolicy", XmlManagedMsg.PrimitiveType.Int, 1561585, false, false), 
-            new XmlManagedMsg.Fdef("proxyPassword", XmlManagedMsg.PrimitiveType.Binary, 12688169, false, false), 
-            new XmlManagedMsg.Fdef("preventDataDelFromMntPth", XmlManagedMsg.PrimitiveType.Int, 5033764, false, false), 
-            new XmlManagedMsg.Fdef("archCopyId", XmlManagedMsg.PrimitiveType.Int, 9392998, false, false), 
-            new XmlManagedMsg.Fdef("backupRetentionDays", XmlManagedMsg.PrimitiveType.Int, 9972211, false, false), 
-            new XmlManagedMsg.Fdef("numOfWritersForLibrary", XmlManagedMsg.PrimitiveType.Int, 14247861, false, false), 
-            new XmlManagedMsg.Fdef("diskCapacity", XmlManagedMsg.PrimitiveType.Int, 10066295, false, false), 
-            new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.String, 13334585, false, false), 
-            new XmlManagedMsg.Fdef("resrvSpaceForSiloRestores", XmlManagedMsg.PrimitiveType.Int, 5711781, false, false), 
-            new XmlManagedMsg.Fdef("mailContent", XmlManagedMsg.PrimitiveType.String, 3422914, false, false), 
-            new XmlManagedMsg.Fdef("libSerialNumber", XmlManagedMsg.PrimitiveType.String, 8050050, false, false), 
-            new XmlManagedMsg.Fdef("objectAddress", XmlManagedMsg.PrimitiveType.Long, 13384629, false, false), 
-            new XmlManagedMsg.Fdef("lowWaterMark", XmlManagedMsg.PrimitiveType.Int, 15325072, false, false), 
-            new XmlManagedMsg.Fdef("preferMountPathWithFreeSpace", XmlManagedMsg.PrimitiveType.Int, 12351174, false, false), 
-            new XmlManagedMsg.Fdef("enabledMP", XmlManagedMsg.PrimitiveType.Int, 5884068, false, false), 
-            new XmlManagedMsg.Fdef("secondaryCredential", XmlManagedMsg.PrimitiveType.Class, 14808299, false, false), 
-            new XmlManagedMsg.Fdef("hybridCloudOption", XmlManagedMsg.PrimitiveType.Class, 6522734, false, false), 
-            new XmlManagedMsg.Fdef("distributedStorage", XmlManagedMsg.PrimitiveType.Class, 13178456, false, false), 
-            new XmlManagedMsg.Fdef("activeLibraryController", XmlManagedMsg.PrimitiveType.Class, 16245841, false, false), 
-            new XmlManagedMsg.Fdef("sharedBackupLocations", XmlManagedMsg.PrimitiveType.Class, 4092055, true, false), 
-            new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Class, 4728564, false, false), 
-            new XmlManagedMsg.Fdef("savedCredential", XmlManagedMsg.PrimitiveType.Class, 8451646, false, false), 
-            new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.Class, 11551355, false, false)
+            new XmlManagedMsg.Fdef("isWormStorage", XmlManagedMsg.PrimitiveType.toPrimitiveType("boolean"), 6169694, false, false), 
+            new XmlManagedMsg.Fdef("deviceAccessType", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 3272116, false, false), 
+            new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 12335291, false, false), 
+            new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 10268693, false, false), 
+            new XmlManagedMsg.Fdef("maxDataToWriteMB", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 10672939, false, false), 
+            new XmlManagedMsg.Fdef("deviceId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 1894929, false, false), 
+            new XmlManagedMsg.Fdef("deviceName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 9236993, false, false), 
+            new XmlManagedMsg.Fdef("mediaAgentId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 15523452, false, false), 
+            new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.toPrimitiveType("bytes"), 9026203, false, false), 
+            new XmlManagedMsg.Fdef("warningWaterMark", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 5971016, false, false), 
+            new XmlManagedMsg.Fdef("preferMountPathAccordingToMA", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 9877635, false, false), 
+            new XmlManagedMsg.Fdef("loginName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 8585620, false, false), 
+            new XmlManagedMsg.Fdef("archCopyName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 678422, false, false), 
+            new XmlManagedMsg.Fdef("mediaAgentName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 3241900, false, false), 
+            new XmlManagedMsg.Fdef("deviceType", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 9438896, false, false), 
+            new XmlManagedMsg.Fdef("hideLibrary", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 12243225, false, false), 
+            new XmlManagedMsg.Fdef("isCloud", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 9341739, false, false), 
+            new XmlManagedMsg.Fdef("reserveSpaceInMB", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 15366724, false, false), 
+            new XmlManagedMsg.Fdef("preventDataBlockReferences", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 4370675, false, false), 
+            new XmlManagedMsg.Fdef("numOfDrives", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 11714182, false, false), 
+            new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 2808093, false, false), 
+            new XmlManagedMsg.Fdef("markDrive", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 8772285, false, false), 
+            new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 10742169, false, false), 
+            new XmlManagedMsg.Fdef("libraryType", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 11096725, false, false), 
+            new XmlManagedMsg.Fdef("markAsNativeMountpath", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 3437448, false, false), 
+            new XmlManagedMsg.Fdef("mountPathUsage", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 6187107, false, false), 
+            new XmlManagedMsg.Fdef("libraryName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 10894822, false, false), 
+            new XmlManagedMsg.Fdef("stopDataAgingWhenDataOccupiedOnDiskIs", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 3800056, false, false), 
+            new XmlManagedMsg.Fdef("enablePruningOfAgedData", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 13409674, false, false), 
+            new XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 7465782, false, false), 
+            new XmlManagedMsg.Fdef("archGroupId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 210628, false, false), 
+            new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 3507196, false, false), 
+            new XmlManagedMsg.Fdef("driveName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 8368949, false, false), 
+            new XmlManagedMsg.Fdef("resetSecondaryCredentials", XmlManagedMsg.PrimitiveType.toPrimitiveType("boolean"), 10173655, false, false), 
+            new XmlManagedMsg.Fdef("startDataAgingWhenDataOccupiedOnDiskIs", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 5655448, false, false), 
+            new XmlManagedMsg.Fdef("numOfWritersForMountpath", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 16209976, false, false), 
+            new XmlManagedMsg.Fdef("usePnpWhenBlank", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 10467151, false, false), 
+            new XmlManagedMsg.Fdef("baseFolder", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 13233823, false, false), 
+            new XmlManagedMsg.Fdef("markLibForMaintenance", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 7705890, false, false), 
+            new XmlManagedMsg.Fdef("useDPSettingsForPruning", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 13139732, false, false), 
+            new XmlManagedMsg.Fdef("NDMPServer", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 10621564, false, false), 
+            new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 3956702, false, false), 
+            new XmlManagedMsg.Fdef("archGroupName", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 1236468, false, false), 
+            new XmlManagedMsg.Fdef("isAutomaticallyManageDisk", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 16600091, false, false), 
+            new XmlManagedMsg.Fdef("createStoragePolicy", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 1561585, false, false), 
+            new XmlManagedMsg.Fdef("proxyPassword", XmlManagedMsg.PrimitiveType.toPrimitiveType("bytes"), 12688169, false, false), 
+            new XmlManagedMsg.Fdef("preventDataDelFromMntPth", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 5033764, false, false), 
+            new XmlManagedMsg.Fdef("archCopyId", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 9392998, false, false), 
+            new XmlManagedMsg.Fdef("backupRetentionDays", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 9972211, false, false), 
+            new XmlManagedMsg.Fdef("numOfWritersForLibrary", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 14247861, false, false), 
+            new XmlManagedMsg.Fdef("diskCapacity", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 10066295, false, false), 
+            new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 13334585, false, false), 
+            new XmlManagedMsg.Fdef("resrvSpaceForSiloRestores", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 5711781, false, false), 
+            new XmlManagedMsg.Fdef("mailContent", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 3422914, false, false), 
+            new XmlManagedMsg.Fdef("libSerialNumber", XmlManagedMsg.PrimitiveType.toPrimitiveType("string"), 8050050, false, false), 
+            new XmlManagedMsg.Fdef("objectAddress", XmlManagedMsg.PrimitiveType.toPrimitiveType("int64"), 13384629, false, false), 
+            new XmlManagedMsg.Fdef("lowWaterMark", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 15325072, false, false), 
+            new XmlManagedMsg.Fdef("preferMountPathWithFreeSpace", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 12351174, false, false), 
+            new XmlManagedMsg.Fdef("enabledMP", XmlManagedMsg.PrimitiveType.toPrimitiveType("int"), 5884068, false, false), 
+            new XmlManagedMsg.Fdef("secondaryCredential", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 14808299, false, false), 
+            new XmlManagedMsg.Fdef("hybridCloudOption", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 6522734, false, false), 
+            new XmlManagedMsg.Fdef("distributedStorage", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 13178456, false, false), 
+            new XmlManagedMsg.Fdef("activeLibraryController", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 16245841, false, false), 
+            new XmlManagedMsg.Fdef("sharedBackupLocations", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 4092055, true, false), 
+            new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 4728564, false, false), 
+            new XmlManagedMsg.Fdef("savedCredential", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 8451646, false, false), 
+            new XmlManagedMsg.Fdef("storage", XmlManagedMsg.PrimitiveType.toPrimitiveType("message"), 11551355, false, false)
           };
         }
         /// <summary>

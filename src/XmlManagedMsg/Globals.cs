@@ -7,6 +7,6 @@ namespace XmlManagedMsg
     /// </summary>
     public static class Globals
     {
-        public const int fieldModulo = 10;
+        public const int fieldModulo = Cdef.TEN_FIELD_ID;
     }
 }

@@ -6218,7 +6218,6 @@ namespace XmlManagedMsg
         timestampType = Class,
         tint32 = Int,
         tint64 = Long,
-        toPrimitiveType = Class,
         tobject = Class,
         tpBool = Bool,
         tpInt = Int,
