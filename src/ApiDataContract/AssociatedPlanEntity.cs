@@ -232,7 +232,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlArray:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.memberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -244,7 +244,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlArray:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.memberAttribute:
                                 return new XmlManagedMsg.IMWSDataMember();

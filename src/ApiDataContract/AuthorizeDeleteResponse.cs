@@ -104,7 +104,7 @@ namespace ApiDataContract
 				case 4:
 					if (fieldId == 12898824) {
 						switch (attributeName) {
-							case AttributeEnum.xmlelt:
+							case AttributeEnum.XmlElement:
 								var f = new XmlElementAttribute();
 								f.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 								return f;

@@ -221,7 +221,7 @@ namespace ApiDataContract {
 		#region class Attribute Methods
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch(attributeName) {
-			case (AttributeEnum.Xml) :
+			case (AttributeEnum.XmlRoot) :
 				return new System.Xml.Serialization.XmlRootAttribute("Api_AutoSynthfullCriteriaList") { Namespace = "", IsNullable = false };
 				break;
 			case (AttributeEnum.Serializable): //SerializableAttribute

@@ -502,7 +502,7 @@ namespace ApiDataContract {
 
     /// <summary>
     /// Rebuilds the attributes declared on each property, so serialization can run without
-    /// reflection. Scalar fields answer XmlAttribute and DataMember; list fields answer XmlArray,
+    /// reflection. Scalar fields answer XmlAttribute and DataMember; list fields answer XmlElement,
     /// ListAttribute and DataMember. Any other attribute kind returns null.
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -534,7 +534,7 @@ namespace ApiDataContract {
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.XmlArray: return new System.Xml.Serialization.XmlElementAttribute("disks") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("disks") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("IdaMsg.AzureStackHCIVMDiskInfo");
                         case AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                     }
@@ -591,7 +591,7 @@ namespace ApiDataContract {
                 {
                     switch (attributeName)
                     {
-                        case AttributeEnum.XmlArray: return new System.Xml.Serialization.XmlElementAttribute("nics") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute("nics") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("IdaMsg.AzureStackHCIVMNicInfo");
                         case AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                     }

@@ -358,7 +358,7 @@ namespace ApiDataContract
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
@@ -384,7 +384,7 @@ namespace ApiDataContract
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }

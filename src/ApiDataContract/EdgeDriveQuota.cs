@@ -198,7 +198,7 @@ namespace ApiDataContract
 
 		/// <summary>
 		/// error is an XML element while the other three fields are attributes, so only error
-		/// answers xmlelt and only the others answer xmlatt.
+		/// answers XmlElement and only the others answer xmlatt.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch (fieldId % 10) {
@@ -215,7 +215,7 @@ namespace ApiDataContract
 					} 
 					if (fieldId == 12898824) {
 						switch (attributeName) {
-							case AttributeEnum.xmlelt:
+							case AttributeEnum.XmlElement:
 								var f = new XmlElementAttribute();
 								f.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 								return f;

@@ -265,7 +265,7 @@ namespace ApiDataContract {
 				case 8:
 					if (fieldId == 6180348) {
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT_TYPE:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("expandedEntity") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 							case XmlManagedMsg.AttributeEnum.LIST:
 								// This name uses the ApiMsg namespace, while the ListAttribute on
@@ -279,7 +279,7 @@ namespace ApiDataContract {
 					}
 					if (fieldId == 3104678) {
 						switch (attributeName) {
-							case XmlManagedMsg.AttributeEnum.XML_ELEMENT_TYPE:
+							case XmlManagedMsg.AttributeEnum.XmlElement:
 								return new System.Xml.Serialization.XmlElementAttribute("ruleDetails") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
 							case XmlManagedMsg.AttributeEnum.LIST:
 								return new XmlManagedMsg.ListAttribute("ApiMsg.PlanEntityRuleInfo");

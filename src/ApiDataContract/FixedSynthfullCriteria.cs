@@ -923,7 +923,7 @@ namespace ApiDataContract {
 		/// </summary>
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch(attributeName) {
-			case (AttributeEnum.Xml) :
+			case (AttributeEnum.XmlRoot) :
 				return new System.Xml.Serialization.XmlRootAttribute("Api_FixedSynthfullCriteria") { Namespace = "", IsNullable = false };
 				break;
 			case (AttributeEnum.Serializable): //SerializableAttribute

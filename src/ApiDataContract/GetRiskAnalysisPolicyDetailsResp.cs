@@ -354,7 +354,7 @@ namespace ApiDataContract
 
         /// <summary>
         /// Each field answers only for the attribute kind it is declared with: errorCode and
-        /// errorMessage for XmlAttribute, entity and policy for Xml. Any other kind returns null.
+        /// errorMessage for XmlAttribute, entity and policy for XmlElement. Any other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
@@ -366,7 +366,7 @@ namespace ApiDataContract
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
@@ -392,7 +392,7 @@ namespace ApiDataContract
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }

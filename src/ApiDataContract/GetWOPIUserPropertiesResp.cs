@@ -226,7 +226,7 @@ namespace ApiDataContract
             if ((attributeName == AttributeEnum.Serializable)) {
                 System.SerializableAttribute attrSerializable = new System.SerializableAttribute();
                 return attrSerializable;
-            } else if ((attributeName == AttributeEnum.Xml)) {
+            } else if ((attributeName == AttributeEnum.XmlRoot)) {
                 System.Xml.Serialization.XmlRootAttribute attrXml = new System.Xml.Serialization.XmlRootAttribute("Api_GetWOPIUserPropertiesResp");
                 attrXml.Namespace = "";
                 attrXml.IsNullable = false;

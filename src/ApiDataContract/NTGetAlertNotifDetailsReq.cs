@@ -175,7 +175,7 @@ namespace ApiDataContract {
                     break;
                 case 5:
                     if ((fieldId == 11193945)) {
-                        if ((attributeName == AttributeEnum.description)) {
+                        if ((attributeName == AttributeEnum.XmlElement)) {
                             return new System.Xml.Serialization.XmlElementAttribute("shareIds") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }

@@ -164,7 +164,7 @@ namespace ApiDataContract {
             switch ((fieldId % 10)) {
                 case 7:
                     if ((fieldId == 11737167)) {
-                        if ((attributeName == AttributeEnum.description)) {
+                        if ((attributeName == AttributeEnum.XmlElement)) {
                             return new System.Xml.Serialization.XmlElementAttribute("shareResp") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }

@@ -218,7 +218,7 @@ namespace ApiDataContract {
                     break;
                 case 4:
                     if ((fieldId == 10386594)) {
-                        if ((attributeName == AttributeEnum.description)) {
+                        if ((attributeName == AttributeEnum.XmlElement)) {
                             return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }

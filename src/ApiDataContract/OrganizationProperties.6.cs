@@ -607,10 +607,10 @@ public partial class OrganizationProperties : CSMessageBase
                     }
                 }
                 if ( fieldId == 13430945 ) 
-                { // dataSizeKB
+                { // clientGroupForceClientSideDownload
                     switch (attributeName)
                     {
-                        case AttributeEnum.isAttribute: return new XmlAttributeAttribute();
+                        case AttributeEnum.XmlElement: return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case AttributeEnum.DormenoDataMember: return new DORMENODataMember();
                     }
                 }
@@ -817,10 +817,10 @@ public partial class OrganizationProperties : CSMessageBase
                     }
                 }
                 if ( fieldId == 12911977 ) 
-                { // dateTimeOffset
+                { // activationKey
                     switch (attributeName)
                     {
-                        case AttributeEnum.isAttribute: return new XmlAttributeAttribute();
+                        case AttributeEnum.XmlElement: return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified, DataType = "base64Binary" };
                         case AttributeEnum.DormenoDataMember: return new DORMENODataMember();
                     }
                 }
@@ -908,12 +908,10 @@ public partial class OrganizationProperties : CSMessageBase
                     }
                 }
                 if ( fieldId == 13375038 ) 
-                { // primaryContact
+                { // restrictConsoleTypes
                     switch (attributeName)
                     {
-                        // Unlike primaryContacts in case 1, this field has neither an itemType nor
-                        // an explicit name. It is a single element named after its member.
-                        case AttributeEnum.serializationFormat: return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case AttributeEnum.isAttribute: return new XmlAttributeAttribute();
                         case AttributeEnum.DormenoDataMember: return new DORMENODataMember();
                     }
                 }

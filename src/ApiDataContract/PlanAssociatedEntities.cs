@@ -381,7 +381,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlArray:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("planEntities") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.listAttribute:
                                 return new XmlManagedMsg.ListAttribute("ApiMsg.AssociatedPlanEntity");
@@ -395,7 +395,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlArray:
+                            case AttributeEnum.XmlElement:
                                 // No element name is given, so the serializer uses the member name
                                 // associatedEntitiesCount.
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -409,7 +409,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlArray:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("companies") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.listAttribute:
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ProviderEntity");
@@ -423,7 +423,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlArray:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("entities") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.listAttribute:
                                 return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");

@@ -353,7 +353,7 @@ namespace ApiDataContract
         }
 
         /// <summary>
-        /// The int fields report xmlAttribute, and the list fields report xmlArray and
+        /// The int fields report xmlAttribute, and the list fields report XmlElement and
         /// listAttribute. Any other kind returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -365,7 +365,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlArray:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("otherSubclients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.listAttribute:
                                 return new XmlManagedMsg.ListAttribute("ApiMsg.PlanAppTypeCount");
@@ -379,7 +379,7 @@ namespace ApiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xmlArray:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("allClients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case AttributeEnum.listAttribute:
                                 return new XmlManagedMsg.ListAttribute("ApiMsg.PlanAppTypeCount");

@@ -850,7 +850,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 9203670) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         // No element name is given, so the serializer falls back to the member's
                         // own name.
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -865,7 +865,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 5617751) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         // backupContent is the only member with an explicit element name and a
                         // list attribute.
                         return new XmlElementAttribute("backupContent") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -880,7 +880,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 9193801) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -891,7 +891,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 16210701) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -904,7 +904,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 4882872) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -917,7 +917,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 7253433) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -930,7 +930,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 7264004) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -941,7 +941,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 14014) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -954,7 +954,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 24585) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -967,7 +967,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 10671176) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -978,7 +978,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 4087046) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -989,7 +989,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 14716) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -1002,7 +1002,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 4097617) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -1015,7 +1015,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 4087748) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -1026,7 +1026,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 16759808) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -1039,7 +1039,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
  if (fieldId == 9193099) { 
                 switch (attributeName)
                 {
-                    case AttributeEnum.XmlAttribute:
+                    case AttributeEnum.XmlElement:
                         return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.IMWSDataMemberAttr:
                         return new IMWSDataMember();
@@ -1065,7 +1065,7 @@ public override System.Attribute getFieldAttribute(Int32 fieldId, AttributeEnum 
                 {
                     case AttributeEnum.SerializableType:
                         return new SerializableAttribute();
-                    case AttributeEnum.XmlType:
+                    case AttributeEnum.XmlRoot:
                         return new XmlRootAttribute("Api_PlanContent") { Namespace=""  ,  IsNullable = false};
                     case AttributeEnum.IMWSDataContractAttr:
                         return new IMWSDataContract();

@@ -234,7 +234,7 @@ namespace ApiDataContract {
             switch ((fieldId % 10)) {
                 case 8:
                     if ((fieldId == 5421428)) {
-                        if ((attributeName == AttributeEnum.description)) {
+                        if ((attributeName == AttributeEnum.XmlElement)) {
                             return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
@@ -246,7 +246,7 @@ namespace ApiDataContract {
                     break;
                 case 9:
                     if ((fieldId == 1242059)) {
-                        if ((attributeName == AttributeEnum.description)) {
+                        if ((attributeName == AttributeEnum.XmlElement)) {
                             return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
@@ -256,7 +256,7 @@ namespace ApiDataContract {
                         return null;
                     }
                     if ((fieldId == 5281449)) {
-                        if ((attributeName == AttributeEnum.description)) {
+                        if ((attributeName == AttributeEnum.XmlElement)) {
                             return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }

@@ -119,7 +119,7 @@ namespace ApiDataContract {
             switch ((fieldId % 10)) {
                 case 4:
                     if ((fieldId == 1876974)) {
-                        if ((attributeName == AttributeEnum.description)) {
+                        if ((attributeName == AttributeEnum.XmlElement)) {
                             return new System.Xml.Serialization.XmlElementAttribute("associationsRemoved") {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }

@@ -605,9 +605,9 @@ public class StartDownloadJobReq: CSMessageBase{
                             {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("sourceItems") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                            // Only sourceItems answers to AttributeEnum.Attribute, because it is
+                            // Only sourceItems answers to AttributeEnum.List, because it is
                             // the only property here that carries ListAttribute.
-                            case XmlManagedMsg.AttributeEnum.Attribute:
+                            case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("String");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

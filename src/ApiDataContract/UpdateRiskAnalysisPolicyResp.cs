@@ -340,7 +340,7 @@ namespace ApiDataContract
         }
 
         /// <summary>
-        /// errorCode and errorMessage answer only for XmlAttribute, entity and policy only for Xml;
+        /// errorCode and errorMessage answer only for XmlAttribute, entity and policy only for XmlElement;
         /// both kinds also answer DataMember.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -353,7 +353,7 @@ namespace ApiDataContract
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }
@@ -379,7 +379,7 @@ namespace ApiDataContract
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                            case XmlManagedMsg.AttributeEnum.XmlElement: return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember();
                             default: return null;
                         }

@@ -1122,7 +1122,7 @@ namespace ApiDataContract {
         public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) {
             case AttributeEnum.CLASS: return new System.SerializableAttribute();
-            case AttributeEnum.XML: return new System.Xml.Serialization.XmlRootAttribute("Api_VMwareDestinationInfo") { Namespace = "", IsNullable = false };
+            case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("Api_VMwareDestinationInfo") { Namespace = "", IsNullable = false };
             case AttributeEnum.CONTRACT: return new XmlManagedMsg.IMWSDataContract();
             default: break;
             }

@@ -272,11 +272,11 @@ namespace ApiDataContract {
                     }
 
                     // The list is written as repeated unqualified "nics" elements rather than as
-                    // an attribute, so it answers to XMLELEMENTNAME and FIELDLIST instead of
+                    // an attribute, so it answers to XmlElement and FIELDLIST instead of
                     // XMLATTRIBUTE.
                     if (3381099 == fieldId) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENTNAME: {
+                            case XmlManagedMsg.AttributeEnum.XmlElement: {
                                 XmlElementAttribute attr = new XmlElementAttribute("nics");
                                 attr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attr;
@@ -838,7 +838,7 @@ namespace ApiDataContract {
                 case 9: {
                     if (3381099 == fieldId) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENTNAME: {
+                            case XmlManagedMsg.AttributeEnum.XmlElement: {
                                 XmlElementAttribute attr = new XmlElementAttribute("nics");
                                 attr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attr;

@@ -319,9 +319,9 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.a_CSharp:
+                case AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
-                case AttributeEnum.a_Xml:
+                case AttributeEnum.XmlRoot:
                     // This mirrors the XmlRootAttribute on the class: the same root name, an empty
                     // namespace and IsNullable false.
                     XmlRootAttribute __del_27 = (new System.Xml.Serialization.XmlRootAttribute("App_SolrCloudCollections"));
@@ -815,9 +815,9 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.a_CSharp:
+                case AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
-                case AttributeEnum.a_Xml:
+                case AttributeEnum.XmlRoot:
                     XmlRootAttribute __del_227 = (new System.Xml.Serialization.XmlRootAttribute("App_CustomProviderAttribute"));
                     __del_227.Namespace = "";
                     __del_227.IsNullable = false;
@@ -1012,9 +1012,9 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.a_CSharp:
+                case AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
-                case AttributeEnum.a_Xml:
+                case AttributeEnum.XmlRoot:
                     XmlRootAttribute __del_227 = (new System.Xml.Serialization.XmlRootAttribute("App_UMDSProviderAttributeMap"));
                     __del_227.Namespace = "";
                     __del_227.IsNullable = false;
@@ -1340,9 +1340,9 @@ namespace AppDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.a_CSharp:
+                case AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
-                case AttributeEnum.a_Xml:
+                case AttributeEnum.XmlRoot:
                     XmlRootAttribute __del_227 = (new System.Xml.Serialization.XmlRootAttribute("App_CustomProviderTypeReq"));
                     __del_227.Namespace = "";
                     __del_227.IsNullable = false;

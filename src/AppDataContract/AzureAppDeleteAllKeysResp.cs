@@ -489,7 +489,7 @@ namespace AppDataContract
                 case AttributeEnum.SerializableT:
                     return (new System.SerializableAttribute());
                     
-                case AttributeEnum.Xml:
+                case AttributeEnum.XmlRoot:
                     return (new System.Xml.Serialization.XmlRootAttribute("App_AzureAppDeleteAllKeysResp") { Namespace = "", IsNullable = false });
                     
                 

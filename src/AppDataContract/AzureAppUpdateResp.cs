@@ -382,7 +382,7 @@ namespace AppDataContract
                 case AttributeEnum.SerializableT:
                     return (new System.SerializableAttribute());
                     
-                case AttributeEnum.Xml:
+                case AttributeEnum.XmlRoot:
                     return (new System.Xml.Serialization.XmlRootAttribute("App_AzureAppUpdateResp") { Namespace = "", IsNullable = false });
                     
                 

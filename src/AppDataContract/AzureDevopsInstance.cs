@@ -969,7 +969,7 @@ namespace AppDataContract
             }
             else
             {
-                if ((attributeName == XmlManagedMsg.AttributeEnum.XMLREQUEST))
+                if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot))
                 {
                     return new System.Xml.Serialization.XmlRootAttribute("App_AzureDevopsInstance") { Namespace = "", IsNullable = false };
                 }

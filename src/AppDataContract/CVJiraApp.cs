@@ -138,7 +138,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
-                case XmlManagedMsg.AttributeEnum.XmlType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     XmlRootAttribute xmlRootAttr = new XmlRootAttribute("App_JiraAppSubClient");
                     xmlRootAttr.Namespace = "";
                     xmlRootAttr.IsNullable = false;
@@ -356,7 +356,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
-                case XmlManagedMsg.AttributeEnum.XmlType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     XmlRootAttribute xmlRootAttr = new XmlRootAttribute("App_JiraAppProjectSubclientInfo");
                     xmlRootAttr.Namespace = "";
                     xmlRootAttr.IsNullable = false;

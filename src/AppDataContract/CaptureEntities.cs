@@ -155,7 +155,7 @@ namespace AppDataContract
 			switch(attributeName) {
 				case AttributeEnum.SERIALIZE:
 				return new System.SerializableAttribute();
-				case AttributeEnum.XMLATTR:
+				case AttributeEnum.XmlRoot:
 				return new System.Xml.Serialization.XmlRootAttribute("App_CaptureEntities") { Namespace="", IsNullable=false };
 				case AttributeEnum.IMWSCONTRACT:
 				return new XmlManagedMsg.IMWSDataContract();

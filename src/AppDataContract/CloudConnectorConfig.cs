@@ -325,7 +325,7 @@ namespace AppDataContract
             {
                 case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XML_SERIALIZER_ATTRIBUTE:
+                case AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("App_CloudConnectorConfigOption");
                     xmlRootAttribute.Namespace = "";
                     xmlRootAttribute.IsNullable = false;
@@ -428,7 +428,7 @@ namespace AppDataContract
             {
                 case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XML_SERIALIZER_ATTRIBUTE:
+                case AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("App_GetCloudConnectorConfigReq");
                     xmlRootAttribute.Namespace = "";
                     xmlRootAttribute.IsNullable = false;
@@ -634,7 +634,7 @@ namespace AppDataContract
             {
                 case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XML_SERIALIZER_ATTRIBUTE:
+                case AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("App_GetCloudConnectorConfigResp");
                     xmlRootAttribute.Namespace = "";
                     xmlRootAttribute.IsNullable = false;
@@ -835,7 +835,7 @@ namespace AppDataContract
             {
                 case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XML_SERIALIZER_ATTRIBUTE:
+                case AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("App_SetCloudConnectorConfigReq");
                     xmlRootAttribute.Namespace = "";
                     xmlRootAttribute.IsNullable = false;
@@ -1035,7 +1035,7 @@ namespace AppDataContract
             {
                 case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XML_SERIALIZER_ATTRIBUTE:
+                case AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("App_SetCloudConnectorConfigResp");
                     xmlRootAttribute.Namespace = "";
                     xmlRootAttribute.IsNullable = false;
@@ -1596,7 +1596,7 @@ namespace AppDataContract
             {
                 case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new System.SerializableAttribute();
-                case AttributeEnum.XML_SERIALIZER_ATTRIBUTE:
+                case AttributeEnum.XmlRoot:
                     System.Xml.Serialization.XmlRootAttribute xmlRootAttribute = new System.Xml.Serialization.XmlRootAttribute("App_CCContentData");
                     xmlRootAttribute.Namespace = "";
                     xmlRootAttribute.IsNullable = false;

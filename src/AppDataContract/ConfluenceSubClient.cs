@@ -145,7 +145,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
-                case XmlManagedMsg.AttributeEnum.XmlType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     XmlRootAttribute xmlRootAttr = new XmlRootAttribute("App_ConfluenceSubClient");
                     xmlRootAttr.Namespace = "";
                     xmlRootAttr.IsNullable = false;

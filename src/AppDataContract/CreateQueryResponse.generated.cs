@@ -347,7 +347,7 @@ namespace AppDataContract
 
         public override global::System.Attribute getClassAttribute(global::XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case global::XmlManagedMsg.AttributeEnum.ClassNew:
+                case global::XmlManagedMsg.AttributeEnum.Serializable:
                     global::System.SerializableAttribute classNewAttr = new global::System.SerializableAttribute();
                     return classNewAttr;
 

@@ -239,7 +239,7 @@ namespace AppDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-            case XmlManagedMsg.AttributeEnum.IsLegacy:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.IsLegacyHeader:
                 return new System.Xml.Serialization.XmlRootAttribute("App_DeleteCredentialRecordResp") { Namespace = "", IsNullable = false };

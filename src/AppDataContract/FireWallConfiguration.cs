@@ -863,7 +863,7 @@ namespace AppDataContract
 
         /// <summary>
         /// Gives back, by id, the same attributes the properties carry, so generic code can use
-        /// them without reflection. Element fields answer Xml and attribute fields answer
+        /// them without reflection. Element fields answer XmlElement and attribute fields answer
         /// XmlAttribute. Only list fields answer List. Any attribute kind that is not handled gives
         /// null.
         /// </summary>
@@ -873,7 +873,7 @@ namespace AppDataContract
             case 0:
                 if ((fieldId == 12376380)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("portRange") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.List:
                         // The list element type name here uses the AppMsg namespace, while the
@@ -890,7 +890,7 @@ namespace AppDataContract
                 else {
                     if ((fieldId == 7291290)) {
                         switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.Xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             // No element name is passed in, so XmlSerializer uses the member name
                             // fwTrivialConfig. This matches the declared property attribute, which
                             // also passes no name.
@@ -908,7 +908,7 @@ namespace AppDataContract
             case 1:
                 if ((fieldId == 4086631)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("restrictionTo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.List:
                         return new XmlManagedMsg.ListAttribute("AppMsg.RestrictionTo");
@@ -924,7 +924,7 @@ namespace AppDataContract
             case 2:
                 if ((fieldId == 3653122)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("inheritanceInformation") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.List:
                         return new XmlManagedMsg.ListAttribute("AppMsg.InheritanceRelation");
@@ -940,7 +940,7 @@ namespace AppDataContract
             case 3:
                 if ((fieldId == 15950243)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                         return new XmlManagedMsg.IMWSDataMember();
@@ -954,7 +954,7 @@ namespace AppDataContract
             case 4:
                 if ((fieldId == 6530774)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("firewallOutGoingRoutes") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.List:
                         return new XmlManagedMsg.ListAttribute("AppMsg.FirewallOutGoingRoutes");
@@ -967,7 +967,7 @@ namespace AppDataContract
                 else {
                     if ((fieldId == 9634174)) {
                         switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.Xml:
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -978,7 +978,7 @@ namespace AppDataContract
                     else {
                         if ((fieldId == 10475824)) {
                             switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("inheritedFromClientGroup") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List:
                                 return new XmlManagedMsg.ListAttribute("String");
@@ -996,7 +996,7 @@ namespace AppDataContract
             case 5:
                 if ((fieldId == 15476815)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("proxyEntities") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.List:
                         // The element type is given as CvEntitiesMsg.GenericEntity here, while the
@@ -1015,7 +1015,7 @@ namespace AppDataContract
                 if ((fieldId == 9066977)) {
                     switch (attributeName) {
                     // isTrivialConfig is written as an XML attribute, so it answers XmlAttribute
-                    // rather than Xml. Asking for Xml returns null.
+                    // rather than XmlElement. Asking for XmlElement returns null.
                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
@@ -1030,7 +1030,7 @@ namespace AppDataContract
             case 8:
                 if ((fieldId == 8782868)) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("inheritedFromSmartTopology") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                     case XmlManagedMsg.AttributeEnum.List:
                         return new XmlManagedMsg.ListAttribute("String");

@@ -246,7 +246,7 @@ namespace AppDataContract {
             case 4:
                 if (fieldId==2761244) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                         };
@@ -260,7 +260,7 @@ namespace AppDataContract {
             case 2:
                 if (fieldId==16061922) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                         };
@@ -274,7 +274,7 @@ namespace AppDataContract {
             case 7:
                 if (fieldId==3599307) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                         };

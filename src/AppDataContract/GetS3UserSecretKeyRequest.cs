@@ -135,7 +135,7 @@ namespace AppDataContract {
             case 7:
                 if (fieldId==3599307) {
                     switch (attributeName) {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute {
                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified,
                         };

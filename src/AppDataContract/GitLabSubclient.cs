@@ -517,7 +517,7 @@ namespace AppDataContract {
         }
 
         /// <summary>
-        /// This duplicates the class-level attributes at runtime. The XmlType request is answered
+        /// This duplicates the class-level attributes at runtime. The XmlRoot request is answered
         /// with an XmlRootAttribute that must keep the same name, namespace and nullability as the
         /// declaration above.
         /// </summary>
@@ -525,7 +525,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
-                case XmlManagedMsg.AttributeEnum.XmlType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     XmlRootAttribute xmlRootAttr = new XmlRootAttribute("App_GitLabSubclient");
                     xmlRootAttr.Namespace = "";
                     xmlRootAttr.IsNullable = false;

@@ -1206,7 +1206,7 @@ namespace AppDataContract
 
         /// <summary>
         /// Returns the serializer attribute matching how the property is declared. Attribute-mapped
-        /// fields answer only XmlType and DataMember, while element-mapped nested fields answer
+        /// fields answer only XmlAttribute and DataMember, while element-mapped nested fields answer
         /// only XmlElement (unqualified) and DataMember. Any other request, or an unknown id,
         /// yields null.
         /// </summary>
@@ -1215,44 +1215,44 @@ namespace AppDataContract
             switch (fieldId % 10)
             {
                 case 0:
-                    if (3562740 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (2202500 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (3562740 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (2202500 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     break;
                 case 1:
                     if (6340001 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlElement: return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (7840101 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (3636001 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (7840101 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (3636001 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     break;
                 case 2:
-                    if (1271892 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (11158612 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (1271892 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (11158612 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     break;
                 case 3:
-                    if (2804303 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (2808093 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (2804303 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (2808093 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     break;
                 case 4:
-                    if (4298324 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (12210534 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (13488114 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (4298324 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (12210534 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (13488114 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     break;
                 case 5:
                     if (11607005 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlElement: return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (469685 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (469685 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     break;
                 case 6:
-                    if (11877886 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (2941976 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (11877886 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (2941976 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     if (1354216 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlElement: return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     break;
                 case 7:
                     if (8903497 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlElement: return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (124977 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (1416937 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (124977 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (1416937 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     break;
                 case 8:
                     if (9877388 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlElement: return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
-                    if (2414918 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlType: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
+                    if (2414918 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlAttribute: return new XmlAttributeAttribute(); case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     if (15230668 == fieldId) { switch (attributeName) { case XmlManagedMsg.AttributeEnum.XmlElement: return new XmlElementAttribute() { Form = XmlSchemaForm.Unqualified }; case XmlManagedMsg.AttributeEnum.DataMember: return new XmlManagedMsg.IMWSDataMember(); default: return null; } }
                     break;
                 case 9:

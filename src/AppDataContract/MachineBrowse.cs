@@ -518,10 +518,10 @@ namespace AppDataContract
                         case 13132775:
                             switch (attributeName)
                             {
-                                // The list field answers the XmlArray kind with an
+                                // The list field answers the XmlElement kind with an
                                 // XmlElementAttribute, matching the declared attribute, so items
                                 // stay unwrapped.
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("accessPathList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.ListAttribute:
                                     return new XmlManagedMsg.ListAttribute("String");
@@ -739,7 +739,7 @@ namespace AppDataContract
                         case 5249452:
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     return new System.Xml.Serialization.XmlElementAttribute("mountPathInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case XmlManagedMsg.AttributeEnum.ListAttribute:
                                     return new XmlManagedMsg.ListAttribute("AppMsg.MachineBrowseMountPathInfo");

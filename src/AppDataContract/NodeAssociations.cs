@@ -182,7 +182,7 @@ namespace AppDataContract
     {
       switch(attributeName)
       {
-      case XmlManagedMsg.AttributeEnum.Xml :
+      case XmlManagedMsg.AttributeEnum.Serializable :
         return new System.SerializableAttribute();
       case XmlManagedMsg.AttributeEnum.SchemaXml:
         return new System.Xml.Serialization.XmlRootAttribute(

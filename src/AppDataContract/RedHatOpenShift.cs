@@ -126,7 +126,7 @@ namespace AppDataContract {
         }
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
-            if ((attributeName == XmlManagedMsg.AttributeEnum.SerializeAble)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
                 return new System.SerializableAttribute();
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)) {

@@ -228,7 +228,7 @@ namespace AppDataContract
                 case AttributeEnum.SerializableT:
                     return (new System.SerializableAttribute());
                     
-                case AttributeEnum.Xml:
+                case AttributeEnum.XmlRoot:
                     return (new System.Xml.Serialization.XmlRootAttribute("App_ServiceAccountCheckReadinessReq") { Namespace = "", IsNullable = false });
                     
                 

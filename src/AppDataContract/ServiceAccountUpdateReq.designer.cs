@@ -402,7 +402,7 @@ namespace AppDataContract {
             {
                 case global::XmlManagedMsg.AttributeEnum.SerializableObject:
                     return new global::System.SerializableAttribute();
-                case global::XmlManagedMsg.AttributeEnum.XmlObject:
+                case global::XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new global::System.Xml.Serialization.XmlRootAttribute("App_ServiceAccountUpdateReq") {Namespace = "", IsNullable = false};
                 default:
                     if((attributeName == global::XmlManagedMsg.AttributeEnum.ServiceContractDefinition))

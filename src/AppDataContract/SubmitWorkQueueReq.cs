@@ -491,7 +491,7 @@ namespace AppDataContract
 		}
 		
 		/// <summary>
-		/// Returns attributes per field and kind; the XmlType kind yields an attribute mapping,
+		/// Returns attributes per field and kind; the XmlAttribute kind yields an attribute mapping,
 		/// XmlElement an element mapping, and any kind not listed for a field returns null.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -500,7 +500,7 @@ namespace AppDataContract
 			case 0:
 				if (fieldId == 3145580) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XmlType:
+					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();
@@ -509,7 +509,7 @@ namespace AppDataContract
 				}
 				if (fieldId == 1244430) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XmlType:
+					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();
@@ -520,7 +520,7 @@ namespace AppDataContract
 			case 1:
 				if (fieldId == 3521831) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XmlType:
+					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();
@@ -531,7 +531,7 @@ namespace AppDataContract
 			case 4:
 				if (fieldId == 6473064) {
 					switch (attributeName) {
-					case XmlManagedMsg.AttributeEnum.XmlType:
+					case XmlManagedMsg.AttributeEnum.XmlAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					case XmlManagedMsg.AttributeEnum.IMWSDataMember:
 						return new XmlManagedMsg.IMWSDataMember();

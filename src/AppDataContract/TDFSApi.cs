@@ -222,7 +222,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.RuntimeSerializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // This root name must match the XmlRootAttribute on the class, with the "App_"
                     // prefix and an empty namespace.
                     return new System.Xml.Serialization.XmlRootAttribute("App_TdfsBackupInfo") {Namespace="", IsNullable=false};
@@ -376,7 +376,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.RuntimeSerializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_GetTdfsBackupInfoRequest") {Namespace="", IsNullable=false};
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.DataContract)) {
@@ -608,7 +608,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.RuntimeSerializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_GetTdfsBackupInfoResp") {Namespace="", IsNullable=false};
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.DataContract)) {
@@ -753,7 +753,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.RuntimeSerializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // The root name must stay equal to the XmlRootAttribute on the class.
                     return new System.Xml.Serialization.XmlRootAttribute("App_GetTdfsObjectStoreStatusReq") {Namespace="", IsNullable=false};
             }
@@ -896,7 +896,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.RuntimeSerializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_GetTdfsObjectStoreStatusResp") {Namespace="", IsNullable=false};
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.DataContract)) {
@@ -1110,7 +1110,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.RuntimeSerializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("App_AddApplicationTypeRequest") {Namespace="", IsNullable=false};
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.DataContract)) {
@@ -1252,7 +1252,7 @@ namespace AppDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.RuntimeSerializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.XMLType:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // The root name must stay equal to the XmlRootAttribute on the class.
                     return new System.Xml.Serialization.XmlRootAttribute("App_AddApplicationTypeResponse") {Namespace="", IsNullable=false};
             }

@@ -345,8 +345,8 @@ namespace AppDataContract
             {
               switch (attributeName)
               {
-                case XmlManagedMsg.AttributeEnum.XmlArrayItemAttribute:
-                  // The value returned for XmlArrayItemAttribute is an XmlElementAttribute, which
+                case XmlManagedMsg.AttributeEnum.XmlElement:
+                  // The value returned for XmlElement is an XmlElementAttribute, which
                   // matches the XmlElement on the testcase property.
                   return new System.Xml.Serialization.XmlElementAttribute("testcase") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                 case XmlManagedMsg.AttributeEnum.ListAttribute:

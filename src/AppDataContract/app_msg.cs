@@ -170,7 +170,7 @@ namespace AppDataContract
                 switch (((int)(fieldId))) {
                         case 9636287: // UsageList
                         switch ((int)attributeName) {
-                            case (int)XmlManagedMsg.AttributeEnum.XMLA_SLXML: 
+                            case (int)XmlManagedMsg.AttributeEnum.XmlElement: 
                             // This attribute mirrors the XmlElementAttribute on the property, so
                             // the element name given here must match the name given there.
                             return new System.Xml.Serialization.XmlElementAttribute("UsageList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -724,7 +724,7 @@ namespace AppDataContract
                 switch (((int)(fieldId))) {
                         case 9636287: // UsageList
                         switch ((int)attributeName) {
-                            case (int)XmlManagedMsg.AttributeEnum.XMLA_SLXML: 
+                            case (int)XmlManagedMsg.AttributeEnum.XmlElement: 
                             return new System.Xml.Serialization.XmlElementAttribute("UsageList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case (int)XmlManagedMsg.AttributeEnum.XMLA_ListAttribute: 
                             // As in UsageResp, this method returns the AppMsg type name, whereas
@@ -902,7 +902,7 @@ namespace AppDataContract
                 switch (((int)(fieldId))) {
                         case 11527413: // WorkLoadList
                         switch ((int)attributeName) {
-                            case (int)XmlManagedMsg.AttributeEnum.XMLA_SLXML: 
+                            case (int)XmlManagedMsg.AttributeEnum.XmlElement: 
                             return new System.Xml.Serialization.XmlElementAttribute("WorkLoadList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case (int)XmlManagedMsg.AttributeEnum.XMLA_ListAttribute: 
                             // This is the AppMsg form of the element type name, while the property
@@ -1134,7 +1134,7 @@ namespace AppDataContract
                 switch (((int)(fieldId))) {
                         case 11527413: // WorkLoadList
                         switch ((int)attributeName) {
-                            case (int)XmlManagedMsg.AttributeEnum.XMLA_SLXML: 
+                            case (int)XmlManagedMsg.AttributeEnum.XmlElement: 
                             return new System.Xml.Serialization.XmlElementAttribute("WorkLoadList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case (int)XmlManagedMsg.AttributeEnum.XMLA_ListAttribute: 
                             // This returns the AppMsg element type name, unlike the

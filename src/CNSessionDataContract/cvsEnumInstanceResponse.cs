@@ -223,7 +223,7 @@ namespace CNSessionDataContract
 					{
 						switch( attributeName )
 						{
-							case AttributeEnum.atXmlEl:
+							case AttributeEnum.XmlElement:
 							{
 								System.Xml.Serialization.XmlElementAttribute o = new System.Xml.Serialization.XmlElementAttribute("instances");
 								o.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -273,7 +273,7 @@ namespace CNSessionDataContract
 				{
 					return new System.SerializableAttribute ();
 				}
-				case AttributeEnum.atCsmsg2:
+				case AttributeEnum.XmlRoot:
 				{
 					System.Xml.Serialization.XmlRootAttribute o = new System.Xml.Serialization.XmlRootAttribute( "CNSession_cvsEnumInstanceResponse" );
 					o.Namespace = "";

@@ -375,7 +375,7 @@ namespace CNSessionDataContract
 					{
 						switch( attributeName )
 						{
-							case AttributeEnum.atXmlEl:
+							case AttributeEnum.XmlElement:
 							{
 								System.Xml.Serialization.XmlElementAttribute o = new System.Xml.Serialization.XmlElementAttribute("clients");
 								o.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -447,7 +447,7 @@ namespace CNSessionDataContract
 				{
 					return new System.SerializableAttribute ();
 				}
-				case AttributeEnum.atCsmsg2:
+				case AttributeEnum.XmlRoot:
 				{
 					System.Xml.Serialization.XmlRootAttribute o = new System.Xml.Serialization.XmlRootAttribute( "CNSession_cvsInstanceInfo" );
 					o.Namespace = "";

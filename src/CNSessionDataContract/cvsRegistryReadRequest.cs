@@ -319,7 +319,7 @@ namespace CNSessionDataContract
 				{
 					return new System.SerializableAttribute ();
 				}
-				case AttributeEnum.atCsmsg2:
+				case AttributeEnum.XmlRoot:
 				{
 					System.Xml.Serialization.XmlRootAttribute o = new System.Xml.Serialization.XmlRootAttribute( "CNSession_cvsRegistryReadRequest" );
 					o.Namespace = "";

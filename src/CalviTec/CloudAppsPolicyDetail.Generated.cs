@@ -427,12 +427,11 @@ namespace CalviTec
         }
         
         /// <summary>
-        /// The XmlTypeAttribute key returns SerializableAttribute. Callers receive that object for
-        /// this key rather than an XmlTypeAttribute.
+        /// The Serializable key returns SerializableAttribute.
         /// </summary>
         public override global::System.Attribute getClassAttribute(global::XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-               case global::XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
+               case global::XmlManagedMsg.AttributeEnum.Serializable:
                   return new global::System.SerializableAttribute();
                case global::XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                   // The root name and its empty namespace must stay the same as the
@@ -708,7 +707,7 @@ namespace CalviTec
         
         public override global::System.Attribute getClassAttribute(global::XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-               case global::XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
+               case global::XmlManagedMsg.AttributeEnum.Serializable:
                   return new global::System.SerializableAttribute();
                case global::XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                   return new global::System.Xml.Serialization.XmlRootAttribute("Ida_CloudAppsCleanUpPolicy") {

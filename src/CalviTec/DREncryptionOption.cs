@@ -377,7 +377,7 @@ namespace CalviTec {
             if ((attributeName == AttributeEnum.A_Serializable)) {
                 return new SerializableAttribute();
             }
-            if ((attributeName == AttributeEnum.A_Namespace)) {
+            if ((attributeName == AttributeEnum.XmlRoot)) {
                 return new XmlRootAttribute("Ida_DREncryptionOption") {
                         Namespace = "",
                         IsNullable = false};

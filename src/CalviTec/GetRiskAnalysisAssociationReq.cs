@@ -180,7 +180,7 @@ namespace CalviTec {
                 case    5: 
                     if (fieldId == 15402495) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Xml: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute("userGuids") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List: 
                                 return new XmlManagedMsg.ListAttribute("String");

@@ -265,7 +265,7 @@ namespace CalviTec {
                 case    2: 
                     if (fieldId == 3496912) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Xml: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember: 
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -275,7 +275,7 @@ namespace CalviTec {
                 case    5: 
                     if (fieldId == 474855) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Xml: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute("cloudAssociations") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List: 
                                 return new XmlManagedMsg.ListAttribute("IdaMsg.CloudAppAssociation");
@@ -287,7 +287,7 @@ namespace CalviTec {
                 case    6: 
                     if (fieldId == 10471886) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.Xml: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new System.Xml.Serialization.XmlElementAttribute("emailAssociations") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List: 
                                 return new XmlManagedMsg.ListAttribute("IdaMsg.EmailAssociation");

@@ -154,7 +154,7 @@ namespace CalviTec
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new System.Xml.Serialization.XmlRootAttribute("Ida_ObjectServerCvAttribute")

@@ -1148,9 +1148,9 @@ namespace CalviTec {
 			    if(fieldId == 4039097) {
 				    switch(attributeName) {
 					    // systemCreated is the only field serialized as an XML attribute. It
-					    // answers XMLSerializableAttribute and returns null for
+					    // answers XmlAttribute and returns null for
 					    // XMLSerializableElement, which matches the XmlAttribute on the property.
-					    case XmlManagedMsg.AttributeEnum.XMLSerializableAttribute:
+					    case XmlManagedMsg.AttributeEnum.XmlAttribute:
 					    return new System.Xml.Serialization.XmlAttributeAttribute ();
 					    case XmlManagedMsg.AttributeEnum.MWSDataMember:
 					    return new XmlManagedMsg.IMWSDataMember();

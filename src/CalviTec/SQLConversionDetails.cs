@@ -536,7 +536,7 @@ namespace CalviTec
 		/// </summary>
 		override public System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.SERAZLIZABLE) : { return (new System.SerializableAttribute()); }
+				case (XmlManagedMsg.AttributeEnum.Serializable) : { return (new System.SerializableAttribute()); }
 				case (XmlManagedMsg.AttributeEnum.XML_ROOT) : { return (new System.Xml.Serialization.XmlRootAttribute("Ida_SQLConversionDetails") { Namespace="", IsNullable=false }); }
 				case (XmlManagedMsg.AttributeEnum.DATACONTRACT_ATTRIBUTE) : { return (new XmlManagedMsg.IMWSDataContract()); }
 			}

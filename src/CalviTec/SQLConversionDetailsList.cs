@@ -128,7 +128,7 @@ namespace CalviTec
 		}
 		override public System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
 			switch (attributeName) {
-				case (XmlManagedMsg.AttributeEnum.SERAZLIZABLE) : { return (new System.SerializableAttribute()); }
+				case (XmlManagedMsg.AttributeEnum.Serializable) : { return (new System.SerializableAttribute()); }
 				// Must match the XmlRoot name on the class, "Ida_SQLConversionDetailsList".
 				case (XmlManagedMsg.AttributeEnum.XML_ROOT) : { return (new System.Xml.Serialization.XmlRootAttribute("Ida_SQLConversionDetailsList") { Namespace="", IsNullable=false }); }
 				case (XmlManagedMsg.AttributeEnum.DATACONTRACT_ATTRIBUTE) : { return (new XmlManagedMsg.IMWSDataContract()); }

@@ -2733,7 +2733,7 @@ namespace CalviTec
             }
         }
         /// <summary>
-        /// Class-level attributes on request. XmlType is answered with the same root name, empty
+        /// Class-level attributes on request. XmlRoot is answered with the same root name, empty
         /// namespace and non-nullable setting as the [XmlRoot] on the class, so the two must be
         /// changed together.
         /// </summary>
@@ -2745,7 +2745,7 @@ namespace CalviTec
                 {
                     return new SerializableAttribute();
                 }
-                case AttributeEnum.XmlType:
+                case AttributeEnum.XmlRoot:
                 {
                     return new XmlRootAttribute("Ida_VMOpReq"){Namespace="", IsNullable=false};
                 }

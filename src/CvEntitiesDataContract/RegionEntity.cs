@@ -845,7 +845,7 @@ namespace CvEntitiesDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.GeneratedCode:
+                case AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("CvEntities_RegionEntity"){IsNullable = false,Namespace = ""};

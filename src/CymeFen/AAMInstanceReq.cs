@@ -834,7 +834,7 @@ namespace CymeFen
             switch (attributeName)
             {        
                 case AttributeEnum.xmlSerializable: return new System.SerializableAttribute();
-                case AttributeEnum.xmlElement: return new System.Xml.Serialization.XmlRootAttribute("LANBETECServer_AAMInstanceReq") { Namespace = "", IsNullable = false};
+                case AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("LANBETECServer_AAMInstanceReq") { Namespace = "", IsNullable = false};
                 case AttributeEnum.dataContract: return new IMWSDataContract();
             
                 // Any other attribute kind returns null.

@@ -455,7 +455,7 @@ namespace CymeFen
 	     */
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
 	    {
-		    // Scalar fields expose XmlAttribute, lists expose XmlElement plus TypeAttribute;
+		    // Scalar fields expose XmlAttribute, lists expose XmlElement plus List;
 		    // asking a field for an attribute kind it does not carry falls through to null.
 		    switch (fieldId % 10) {
 			    case 0:
@@ -478,7 +478,7 @@ namespace CymeFen
 				        			return new IMWSDataMember();
 				        		case AttributeEnum.XmlElement:
 					        		return new XmlElementAttribute("devices") { Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified };
-				        		case AttributeEnum.TypeAttribute:
+				        		case AttributeEnum.List:
 				        			// This type name uses the LANBETECServerMsg namespace while the
 				        			// List attribute on the property uses CymeFen,
 				        			// so the two lookups can resolve to different names.
@@ -535,7 +535,7 @@ namespace CymeFen
 				        			return new IMWSDataMember();
 				        		case AttributeEnum.XmlElement:
 					        		return new XmlElementAttribute("paths") { Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified };
-				        		case AttributeEnum.TypeAttribute:
+				        		case AttributeEnum.List:
 				        			return new ListAttribute("LANBETECServerMsg.VHostStorageAdapterPath");
 						    } // end switch
                         break;

@@ -826,7 +826,7 @@ namespace CymeFen
 			{
 				case(AttributeEnum.serializable):
 					return new System.SerializableAttribute();
-				case(AttributeEnum.xmlElement):
+				case(AttributeEnum.XmlRoot):
 					return new System.Xml.Serialization.XmlRootAttribute("LANBETECServer_VMSVDatastore"){Namespace = "", IsNullable=false};
 				case(AttributeEnum.dataContract):
 					return new IMWSDataContract();

@@ -258,7 +258,7 @@ namespace DM2ContentIndexingDataContract {
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.MsgClass:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                         return (new System.SerializableAttribute());
                 case XmlManagedMsg.AttributeEnum.RootedXmlns:
                         return (new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AnalyticsJobConfig") {

@@ -125,7 +125,7 @@ namespace DM2ContentIndexingDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.CF_XML_SERIALIZATION:
+                case AttributeEnum.XmlRoot:
                     var classAttr33 = new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CIServers");
                     classAttr33.Namespace = "";
                     classAttr33.IsNullable = false;

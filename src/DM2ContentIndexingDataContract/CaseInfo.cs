@@ -1237,7 +1237,7 @@ namespace DM2ContentIndexingDataContract {
             if ((attributeName == XmlManagedMsg.AttributeEnum.ClrBinAttr)) {
                 return new System.SerializableAttribute();
             }
-            if ((attributeName == XmlManagedMsg.AttributeEnum.ClrXmlAttr)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)) {
                 return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CaseInfo") { Namespace = "", IsNullable = false };
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.ClrRestAttr)) {

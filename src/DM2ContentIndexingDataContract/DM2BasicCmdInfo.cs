@@ -693,7 +693,7 @@ namespace DM2ContentIndexingDataContract
 		}
 		
 		/// <summary>
-		/// Attribute-based fields answer the XMLELEMENT query with an XmlAttributeAttribute, so
+		/// Attribute-based fields answer the XmlAttribute query with an XmlAttributeAttribute, so
 		/// they come out as XML attributes and not as elements.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -705,7 +705,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -716,7 +716,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -727,7 +727,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -740,7 +740,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -751,7 +751,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -764,7 +764,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -777,7 +777,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -790,7 +790,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -803,7 +803,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -816,7 +816,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -827,7 +827,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -838,7 +838,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -851,7 +851,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -864,8 +864,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            // scheduleOptions answers only XMLARRAYELEMENT and DATAMEMBER, so an
-                            // XMLELEMENT query for it returns null. The Unqualified form matches
+                            // scheduleOptions answers only XMLARRAYELEMENT and DATAMEMBER. The Unqualified form matches
                             // the XmlElement attribute on the property.
                             case XmlManagedMsg.AttributeEnum.XMLARRAYELEMENT:
                                 return  new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -878,7 +877,7 @@ namespace DM2ContentIndexingDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XMLELEMENT:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATAMEMBER:
                                 return new XmlManagedMsg.IMWSDataMember();

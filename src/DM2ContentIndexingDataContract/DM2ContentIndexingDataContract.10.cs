@@ -540,7 +540,7 @@ namespace DM2ContentIndexingDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.xmlType:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.xmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CaseClientEntities"){Namespace = "", IsNullable = false};
@@ -970,7 +970,7 @@ namespace DM2ContentIndexingDataContract {
 
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.xmlType:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.xmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CustodianAssetInfo"){Namespace = "", IsNullable = false};

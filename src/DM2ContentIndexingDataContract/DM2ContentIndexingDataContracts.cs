@@ -299,7 +299,7 @@ namespace DM2ContentIndexingDataContract {
                 case 0:
                     if (fieldId == 7723520) {
                         switch (attributeName) { 
-                            // Scalar fields carry XSATTR, the XML-attribute form, and never XML.
+                            // Scalar fields carry XSATTR, the XML-attribute form, and never XmlElement.
                             case XmlManagedMsg.AttributeEnum.XSATTR:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DATA_MEMBER:
@@ -321,9 +321,9 @@ namespace DM2ContentIndexingDataContract {
                     }
                     if (fieldId == 4548211) {
                         switch (attributeName) { 
-                            // List fields carry XML, the element form, plus LIST, and never
+                            // List fields carry XmlElement, the element form, plus LIST, and never
                             // XSATTR.
-                            case XmlManagedMsg.AttributeEnum.XML:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("propertyNames") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LIST:
                                 return new XmlManagedMsg.ListAttribute("String");
@@ -337,7 +337,7 @@ namespace DM2ContentIndexingDataContract {
                 case 4:
                     if (fieldId == 3935934) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.XML:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("globalParamNames") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LIST:
                                 return new XmlManagedMsg.ListAttribute("String");
@@ -546,7 +546,7 @@ namespace DM2ContentIndexingDataContract {
                 case 9:
                     if (fieldId == 100709) {
                         switch (attributeName) { 
-                            case XmlManagedMsg.AttributeEnum.XML:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // Unnamed element attribute, matching the declaration on the err
                                 // property.
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -557,7 +557,7 @@ namespace DM2ContentIndexingDataContract {
                     }
                     if (fieldId == 9094289) {
                         switch (attributeName) { 
-                            case XmlManagedMsg.AttributeEnum.XML:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("state") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.LIST:
                                 return new XmlManagedMsg.ListAttribute("DM2ContentIndexingMsg.CIStateResp");

@@ -759,7 +759,7 @@ return 0;
     
     /// <summary>
     /// Mirrors the serialization attributes declared on each property, so reflection-free callers
-    /// see the same shape. customProviderType answers only to saXmlElm, since it is serialized as
+    /// see the same shape. customProviderType answers only to XmlElement, since it is serialized as
     /// an element. All other fields answer only to saXmlAttr. Any other attribute kind on a known
     /// id yields null, and so does an unknown id.
     /// </summary>
@@ -813,7 +813,7 @@ return 0;
             }
             else {
                 if ((fieldId == 12904156)) {
-                    if ((attributeName == XmlManagedMsg.AttributeEnum.saXmlElm)) {
+                    if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElement)) {
                         // Form must stay Unqualified to match the attribute on the
                         // customProviderType property. Otherwise the two serialization paths would
                         // disagree on the element namespace.

@@ -166,7 +166,7 @@ namespace DM2ContentIndexingDataContract {
         {
             switch (attributeName)
             {
-                case AttributeEnum.ManageSerialized:
+                case AttributeEnum.Serializable:
                     Attribute attribute1 = new SerializableAttribute();
                     return attribute1;
                 case AttributeEnum.ManageRootAttribute:

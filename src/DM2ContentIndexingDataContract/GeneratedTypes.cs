@@ -188,7 +188,7 @@ namespace DM2ContentIndexingDataContract {
         }
 
         /// <summary>
-        /// The subClientEntity branch answers only xml and dataMember. The adHocRuleProp branch
+        /// The subClientEntity branch answers only XmlElement and dataMember. The adHocRuleProp branch
         /// answers only xmlAttribute and dataMember, matching its XML attribute mapping. Every
         /// other request yields null.
         /// </summary>
@@ -197,7 +197,7 @@ namespace DM2ContentIndexingDataContract {
                 case 2:
                     if (fieldId==4600302) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new global::System.Xml.Serialization.XmlElementAttribute() {
                                     Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.dataMember:
@@ -402,7 +402,7 @@ namespace DM2ContentIndexingDataContract {
                 case 3:
                     if (fieldId==1816953) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new global::System.Xml.Serialization.XmlElementAttribute() {
                                     Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.dataMember:
@@ -414,7 +414,7 @@ namespace DM2ContentIndexingDataContract {
                 case 4:
                     if (fieldId==12898824) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new global::System.Xml.Serialization.XmlElementAttribute() {
                                     Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.dataMember:
@@ -560,7 +560,7 @@ namespace DM2ContentIndexingDataContract {
         }
 
         /// <summary>
-        /// Besides xml and dataMember, a list field also answers xmlList, which names its element
+        /// Besides XmlElement and dataMember, a list field also answers xmlList, which names its element
         /// type.
         /// </summary>
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -568,7 +568,7 @@ namespace DM2ContentIndexingDataContract {
                 case 8:
                     if (fieldId==93518) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new global::System.Xml.Serialization.XmlElementAttribute("searchParams") {
                                     Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.xmlList:

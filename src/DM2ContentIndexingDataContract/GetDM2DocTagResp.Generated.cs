@@ -196,7 +196,7 @@ namespace DM2ContentIndexingDataContract {
 					}
 				case 8171405: // nameValues
 					switch(attributeName) {
-						case AttributeEnum.xmlRootElement: return new XmlElementAttribute("nameValues") {Form = XmlSchemaForm.Unqualified};
+						case AttributeEnum.XmlElement: return new XmlElementAttribute("nameValues") {Form = XmlSchemaForm.Unqualified};
 						// This names the element type under DM2ContentIndexingMsg, while the
 						// property attribute uses DM2ContentIndexingDataContract; keep the two in
 						// mind together when changing either.

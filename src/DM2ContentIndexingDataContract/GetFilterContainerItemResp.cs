@@ -208,7 +208,7 @@ namespace DM2ContentIndexingDataContract
             {
                 case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new SerializableAttribute();
-                case AttributeEnum.XML_CLASS_ATTRIBUTE:
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetFilterContainerItemResp") { Namespace = "", IsNullable = false };
                 case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();

@@ -312,7 +312,7 @@ namespace DM2ContentIndexingDataContract
             {
                 case AttributeEnum.SERIALIZABLE_ATTRIBUTE:
                     return new SerializableAttribute();
-                case AttributeEnum.XML_CLASS_ATTRIBUTE:
+                case AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GroupItemsResp") { Namespace = "", IsNullable = false };
                 case AttributeEnum.IMWSDataContract:
                     return new IMWSDataContract();

@@ -680,7 +680,7 @@ namespace DM2ContentIndexingDataContract
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.type:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.xmlRoot:
                     // Must stay equal to the XmlRoot attribute on the class, with the same name,

@@ -378,7 +378,7 @@ namespace DM2ContentIndexingDataContract
 				switch(attributeName)
 				{
 					
-					case AttributeEnum.Array:
+					case AttributeEnum.XmlElement:
 					{
 						return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 					}
@@ -435,7 +435,7 @@ namespace DM2ContentIndexingDataContract
 				switch(attributeName)
 				{
 					
-					case AttributeEnum.Array:
+					case AttributeEnum.XmlElement:
 					{
 						return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 					}
@@ -454,7 +454,7 @@ namespace DM2ContentIndexingDataContract
 				switch(attributeName)
 				{
 					
-					case AttributeEnum.Array:
+					case AttributeEnum.XmlElement:
 					{
 						return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
 					}

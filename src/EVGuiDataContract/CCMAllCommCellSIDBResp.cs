@@ -248,7 +248,7 @@ namespace EVGuiDataContract
               switch ((fieldId)) { 
               case 8772823 : { // sidbPerCommCell
                  switch ((attributeName)) {
-                    case XmlManagedMsg.AttributeEnum.XML_ELEMENT_TYPE : {
+                    case XmlManagedMsg.AttributeEnum.XmlElement : {
                        // Unqualified form writes the element without a namespace prefix, matching
                        // the empty root namespace.
                        return new System.Xml.Serialization.XmlElementAttribute("sidbPerCommCell") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -275,7 +275,7 @@ namespace EVGuiDataContract
               switch ((fieldId)) { 
               case 9251699 : { // devicePathsPerCommCell
                  switch ((attributeName)) {
-                    case XmlManagedMsg.AttributeEnum.XML_ELEMENT_TYPE : {
+                    case XmlManagedMsg.AttributeEnum.XmlElement : {
                        // Each list item is written as a repeated element with this name, with no
                        // wrapper element.
                        return new System.Xml.Serialization.XmlElementAttribute("devicePathsPerCommCell") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };

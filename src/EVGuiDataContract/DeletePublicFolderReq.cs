@@ -155,7 +155,7 @@ namespace EVGuiDataContract
             if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContract)) {
                 return new XmlManagedMsg.IMWSDataContract();
             }
-            if ((attributeName == XmlManagedMsg.AttributeEnum.XmlTypeIdentifier)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
                 return new System.SerializableAttribute();
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRootIdentifier)) {

@@ -199,7 +199,7 @@ namespace EVGuiDataContract
                 case 3433509:
                   switch (attributeName)
                   {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                       return( new System.Xml.Serialization.XmlElementAttribute("path"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified} );
                     case XmlManagedMsg.AttributeEnum.List:
                       return( new XmlManagedMsg.ListAttribute("String") );
@@ -211,7 +211,7 @@ namespace EVGuiDataContract
                 case 1242059:
                   switch (attributeName)
                   {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                       return( new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified} );
                     case XmlManagedMsg.AttributeEnum.IMWSMember:
                       return( new XmlManagedMsg.IMWSDataMember() );

@@ -155,7 +155,7 @@ namespace EVGuiDataContract
                 case 3103514:
                   switch (attributeName)
                   {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                       return( new System.Xml.Serialization.XmlElementAttribute("contents"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified} );
                     case XmlManagedMsg.AttributeEnum.List:
                       return( new XmlManagedMsg.ListAttribute("EVGuiMsg.SymbolicLinkContent") );

@@ -264,7 +264,7 @@ namespace EVGuiDataContract {
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.XmlTypeAttribute: {
+                case AttributeEnum.Serializable: {
                     return new System.SerializableAttribute();
                 }
                 case AttributeEnum.XmlRootAttribute: {
@@ -421,7 +421,7 @@ namespace EVGuiDataContract {
         }
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.XmlTypeAttribute: {
+                case AttributeEnum.Serializable: {
                     return new System.SerializableAttribute();
                 }
                 case AttributeEnum.XmlRootAttribute: {
@@ -574,7 +574,7 @@ namespace EVGuiDataContract {
         }
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.XmlTypeAttribute: {
+                case AttributeEnum.Serializable: {
                     return new System.SerializableAttribute();
                 }
                 case AttributeEnum.XmlRootAttribute: {
@@ -1262,7 +1262,7 @@ namespace EVGuiDataContract {
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
-                case AttributeEnum.XmlTypeAttribute: {
+                case AttributeEnum.Serializable: {
                     return new System.SerializableAttribute();
                 }
                 case AttributeEnum.XmlRootAttribute: {

@@ -319,8 +319,7 @@ public class ContentIndexingControlReq : CSMessageBase
     {
         switch (attributeName)
         {
-            // XmlType is answered with SerializableAttribute, not an XmlTypeAttribute.
-            case XmlManagedMsg.AttributeEnum.XmlType:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     System.SerializableAttribute attr = new System.SerializableAttribute();
                     return attr;
@@ -563,7 +562,7 @@ public class ContentIndexingControlResp : CSMessageBase
     {
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.XmlType:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     System.SerializableAttribute attr = new System.SerializableAttribute();
                     return attr;
@@ -792,7 +791,7 @@ public class ContentIndexingGetPropsReq : CSMessageBase
     {
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.XmlType:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     System.SerializableAttribute attr = new System.SerializableAttribute();
                     return attr;
@@ -1157,7 +1156,7 @@ public class ContentIndexingGetPropsResp : CSMessageBase
     {
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.XmlType:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 {
                     System.SerializableAttribute attr = new System.SerializableAttribute();
                     return attr;

@@ -68,7 +68,7 @@ namespace EVGuiDataContract
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             int num = fieldId % 10;
-            if ((num != 8))
+            if ((num != 7))
             {
                 return false;
             }
@@ -95,7 +95,7 @@ namespace EVGuiDataContract
         public override void setFieldValue(int fieldId, object fieldValue)
         {
             int num = fieldId % 10;
-            if ((num != 8))
+            if ((num != 7))
             {
             }
             else
@@ -113,7 +113,7 @@ namespace EVGuiDataContract
         public override object getElementInstance(int fieldId)
         {
             int num = fieldId % 10;
-            if ((num != 8))
+            if ((num != 7))
             {
                 return null;
             }
@@ -145,7 +145,7 @@ namespace EVGuiDataContract
         public override Fdef getFieldDef(int fieldId)
         {
             int num = fieldId % 10;
-            if ((num != 8))
+            if ((num != 7))
             {
                 return null;
             }
@@ -172,7 +172,7 @@ namespace EVGuiDataContract
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
             int num = fieldId % 10;
-            if ((num != 8))
+            if ((num != 7))
             {
                 return null;
             }
@@ -201,7 +201,7 @@ namespace EVGuiDataContract
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName)
         {
-            if ((attributeName == AttributeEnum.XmlType))
+            if ((attributeName == AttributeEnum.Serializable))
             {
                 SerializableAttribute xTypeVar = new SerializableAttribute();
                 return xTypeVar;

@@ -316,7 +316,7 @@ namespace EVGuiDataContract
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName)
         {
-            if ((attributeName == AttributeEnum.XmlType))
+            if ((attributeName == AttributeEnum.Serializable))
             {
                 SerializableAttribute xTypeVar = new SerializableAttribute();
                 return xTypeVar;

@@ -197,7 +197,7 @@ namespace EVGuiDataContract
                         XmlArrayAttributeVar.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return XmlArrayAttributeVar;
                     }
-                    if ((attributeName == AttributeEnum.XmlArrayItem))
+                    if ((attributeName == AttributeEnum.XmlArrayItemAttribute))
                     {
                         XmlArrayItemAttribute XmlArrayItemAttributeVar = new XmlArrayItemAttribute("WinFormsControllerInfo");
                         XmlArrayItemAttributeVar.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -218,12 +218,12 @@ namespace EVGuiDataContract
         }
 
         /// <summary>
-        /// Returns a SerializableAttribute for XmlType. The XmlRoot name matches the one declared
+        /// Returns a SerializableAttribute for Serializable. The XmlRoot name matches the one declared
         /// on the class.
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName)
         {
-            if ((attributeName == AttributeEnum.XmlType))
+            if ((attributeName == AttributeEnum.Serializable))
             {
                 SerializableAttribute xTypeVar = new SerializableAttribute();
                 return xTypeVar;

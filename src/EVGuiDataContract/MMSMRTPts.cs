@@ -208,7 +208,7 @@ namespace EVGuiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xs:
+                            case AttributeEnum.XmlElement:
                                 return (new System.Xml.Serialization.XmlElementAttribute() {
                                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                             case AttributeEnum.imwsMember:
@@ -246,7 +246,7 @@ namespace EVGuiDataContract
             {
                 case AttributeEnum.imws:
                     return (new IMWSDataContract());
-                case AttributeEnum.code:
+                case AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
                 case AttributeEnum.xsRoot:
                     // These values repeat the XmlRoot attribute on the class, so change both
@@ -506,7 +506,7 @@ namespace EVGuiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xs:
+                            case AttributeEnum.XmlElement:
                                 return (new System.Xml.Serialization.XmlElementAttribute() {
                                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                             case AttributeEnum.imwsMember:
@@ -521,7 +521,7 @@ namespace EVGuiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xs:
+                            case AttributeEnum.XmlElement:
                                 return (new System.Xml.Serialization.XmlElementAttribute() {
                                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                             case AttributeEnum.imwsMember:
@@ -536,7 +536,7 @@ namespace EVGuiDataContract
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.xs:
+                            case AttributeEnum.XmlElement:
                                 return (new System.Xml.Serialization.XmlElementAttribute() {
                                             Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                             case AttributeEnum.imwsMember:
@@ -557,7 +557,7 @@ namespace EVGuiDataContract
         {
             switch (attributeName)
             {
-                case AttributeEnum.code:
+                case AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
                 case AttributeEnum.xsRoot:
                     return (new System.Xml.Serialization.XmlRootAttribute("EVGui_MMSMGetVendorConfigListResp") {

@@ -209,7 +209,7 @@ namespace EVGuiDataContract
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
         {
-            if ((attributeName == XmlManagedMsg.AttributeEnum.XmlTypeIdentifier)) {
+            if ((attributeName == XmlManagedMsg.AttributeEnum.Serializable)) {
                 return new System.SerializableAttribute();
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.XmlRootIdentifier)) {

@@ -274,7 +274,7 @@ namespace EVGuiDataContract
 					return null;
 				case XmlManagedMsg.AttributeEnum.xmlElement:
 					return null;
-				case XmlManagedMsg.AttributeEnum.serializer:
+				case XmlManagedMsg.AttributeEnum.Serializable:
 					System.SerializableAttribute attr3 = new System.SerializableAttribute();
 					return attr3;
 				case XmlManagedMsg.AttributeEnum.imwsDataContract:

@@ -106,7 +106,7 @@ namespace EVGuiDataContract
             int num = fieldId%10;
             if ((num != 5))
             {
-                if ((num != 8))
+                if ((num != 7))
                 {
                     return false;
                 }
@@ -146,7 +146,7 @@ namespace EVGuiDataContract
             int num = fieldId%10;
             if ((num != 5))
             {
-                if ((num != 8))
+                if ((num != 7))
                 {
                     return;
                 }
@@ -174,7 +174,7 @@ namespace EVGuiDataContract
         public override object getElementInstance(int fieldId)
         {
             int num = fieldId%10;
-            if ((num != 8))
+            if ((num != 7))
             {
                 return null;
             }
@@ -212,7 +212,7 @@ namespace EVGuiDataContract
             int num = fieldId%10;
             if ((num != 5))
             {
-                if ((num != 8))
+                if ((num != 7))
                 {
                     return null;
                 }
@@ -255,7 +255,7 @@ namespace EVGuiDataContract
             int num = fieldId%10;
             if ((num != 5))
             {
-                if ((num != 8))
+                if ((num != 7))
                 {
                     return null;
                 }
@@ -302,7 +302,7 @@ namespace EVGuiDataContract
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName) 
         {
-            if ((attributeName == AttributeEnum.XmlType))
+            if ((attributeName == AttributeEnum.Serializable))
             {
                 SerializableAttribute xTypeVar = new SerializableAttribute();
                 return xTypeVar;

@@ -116,7 +116,7 @@ namespace EVGuiDataContract
             int num = fieldId % 10;
             if (num != 1)
             {
-                if (num != 2)
+                if (num != 8)
                 {
                     return false;
                 }
@@ -157,7 +157,7 @@ namespace EVGuiDataContract
             int num = fieldId % 10;
             if (num != 1)
             {
-                if (num != 2)
+                if (num != 8)
                 {
                     return;
                 }
@@ -228,7 +228,7 @@ namespace EVGuiDataContract
             int num = fieldId % 10;
             if (num != 1)
             {
-                if (num != 2)
+                if (num != 8)
                 {
                     return null;
                 }
@@ -272,7 +272,7 @@ namespace EVGuiDataContract
             int num = fieldId % 10;
             if (num != 1)
             {
-                if (num != 2)
+                if (num != 8)
                 {
                     return null;
                 }
@@ -304,7 +304,7 @@ namespace EVGuiDataContract
                         XmlArrayAttributeVar.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return XmlArrayAttributeVar;
                     }
-                    if ((attributeName == AttributeEnum.XmlArrayItem))
+                    if ((attributeName == AttributeEnum.XmlArrayItemAttribute))
                     {
                         XmlArrayItemAttribute XmlArrayItemAttributeVar = new XmlArrayItemAttribute("WinFormsControllerInfo");
                         XmlArrayItemAttributeVar.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -325,12 +325,12 @@ namespace EVGuiDataContract
         }
 
         /// <summary>
-        /// For XmlType, a SerializableAttribute comes back rather than an XmlTypeAttribute. The
+        /// For Serializable, a SerializableAttribute comes back. The
         /// root name and empty namespace repeat the XmlRoot declaration on the class.
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName)
         {
-            if ((attributeName == AttributeEnum.XmlType))
+            if ((attributeName == AttributeEnum.Serializable))
             {
                 SerializableAttribute xTypeVar = new SerializableAttribute();
                 return xTypeVar;

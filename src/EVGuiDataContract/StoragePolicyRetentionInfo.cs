@@ -321,11 +321,11 @@ namespace EVGuiDataContract
                     switch (fieldId)
                     {
                         case 16683189:
-                            // The list field answers XmlArray, List and IMWSDataMember instead of
+                            // The list field answers XmlElement, List and IMWSDataMember instead of
                             // XmlAttribute. An XmlAttribute query returns null.
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlArray:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     // This mirrors the [XmlElement] annotation on the property:
                                     // the same element name and unqualified form.
                                     return new System.Xml.Serialization.XmlElementAttribute("copyRetentionInfoList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -218,7 +218,7 @@ namespace EVGuiDataContract
                 case 12190247:
                   switch (attributeName)
                   {
-                    case XmlManagedMsg.AttributeEnum.Xml:
+                    case XmlManagedMsg.AttributeEnum.XmlElement:
                       return( new System.Xml.Serialization.XmlElementAttribute("symbolicLinks"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified} );
                     case XmlManagedMsg.AttributeEnum.List:
                       return( new XmlManagedMsg.ListAttribute("String") );

@@ -221,7 +221,7 @@ namespace ElleRix{
 					switch( fieldId ){
 						case 5709591:
 							switch( attributeName ){
-								case AttributeEnum.Xml:
+								case AttributeEnum.XmlElement:
 									XmlElementAttribute attrxmladvisories = new XmlElementAttribute("advisories" );
 									attrxmladvisories.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 									return attrxmladvisories;
@@ -243,7 +243,7 @@ namespace ElleRix{
 					switch( fieldId ){
 						case 11664537:
 							switch( attributeName ){
-								case AttributeEnum.Xml:
+								case AttributeEnum.XmlElement:
 									XmlElementAttribute attrxmlvolumes = new XmlElementAttribute("volumes" );
 									attrxmlvolumes.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
 									return attrxmlvolumes;

@@ -169,20 +169,20 @@ namespace ElleRix
             {
                 case 2: if (fieldId == 8329382)
                         {
-                            if (attributeName == AttributeEnum.XML_ELEMENT) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                            if (attributeName == AttributeEnum.XmlAttribute) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
 						    if (attributeName == AttributeEnum.DATAMEMBER) { return new IMWSDataMember(); } 
 							return null;
                         }
                         if (fieldId == 1953622)
                         {
-                            if (attributeName == AttributeEnum.XML_ELEMENT) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                            if (attributeName == AttributeEnum.XmlAttribute) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
 						    if (attributeName == AttributeEnum.DATAMEMBER) { return new IMWSDataMember(); } 
 							return null;
                         }
                     break;
                 case 7: if (fieldId == 2448867)
                         {
-                            if (attributeName == AttributeEnum.XML_ELEMENT) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                            if (attributeName == AttributeEnum.XmlAttribute) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
 						    if (attributeName == AttributeEnum.DATAMEMBER) { return new IMWSDataMember(); } 
 							return null;
                         }
@@ -299,7 +299,7 @@ namespace ElleRix
             return fields;
         }
         /// <summary>
-        /// List fields answer PROPERTY with an XmlElement named after the field, so each entry is
+        /// List fields answer XmlElement with an XmlElement named after the field, so each entry is
         /// written as a repeated unqualified child element.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -308,7 +308,7 @@ namespace ElleRix
             {
                 case 8: if (fieldId == 12795848)
                         {
-                            if (attributeName == AttributeEnum.PROPERTY) { return new System.Xml.Serialization.XmlElementAttribute("subclients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; }
+                            if (attributeName == AttributeEnum.XmlElement) { return new System.Xml.Serialization.XmlElementAttribute("subclients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; }
 						    if (attributeName == AttributeEnum.CONTAINER) { return new ListAttribute("LANBETECGuiMsg.SRMOrclSubClientStorageUsage"); }
 						    if (attributeName == AttributeEnum.DATAMEMBER) { return new IMWSDataMember(); } 
 							return null;
@@ -407,7 +407,7 @@ namespace ElleRix
             {
                 case 8: if (fieldId == 10794118)
                         {
-                            if (attributeName == AttributeEnum.XML_ELEMENT) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                            if (attributeName == AttributeEnum.XmlAttribute) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
 						    if (attributeName == AttributeEnum.DATAMEMBER) { return new IMWSDataMember(); } 
 							return null;
                         }
@@ -504,7 +504,7 @@ namespace ElleRix
             {
                 case 1: if (fieldId == 3075641)
                         {
-                            if (attributeName == AttributeEnum.XML_ELEMENT) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                            if (attributeName == AttributeEnum.XmlAttribute) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
 						    if (attributeName == AttributeEnum.DATAMEMBER) { return new IMWSDataMember(); } 
 							return null;
                         }
@@ -655,21 +655,21 @@ namespace ElleRix
             {
                 case 0: if (fieldId == 340160)
                         {
-                            if (attributeName == AttributeEnum.XML_ELEMENT) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                            if (attributeName == AttributeEnum.XmlAttribute) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
 						    if (attributeName == AttributeEnum.DATAMEMBER) { return new IMWSDataMember(); } 
 							return null;
                         }
                     break; 
                 case 7: if (fieldId == 2448867)
                         {
-                            if (attributeName == AttributeEnum.XML_ELEMENT) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                            if (attributeName == AttributeEnum.XmlAttribute) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
 						    if (attributeName == AttributeEnum.DATAMEMBER) { return new IMWSDataMember(); } 
 							return null;
                         }
                     break; 
                 case 8: if (fieldId == 12831888)
                         {
-                            if (attributeName == AttributeEnum.XML_ELEMENT) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
+                            if (attributeName == AttributeEnum.XmlAttribute) { return new System.Xml.Serialization.XmlAttributeAttribute(); }
 						    if (attributeName == AttributeEnum.DATAMEMBER) { return new IMWSDataMember(); } 
 							return null;
                         }
@@ -775,7 +775,7 @@ namespace ElleRix
             {
                 case 2: if (fieldId == 12320382)
                         {
-                            if (attributeName == AttributeEnum.PROPERTY) { return new System.Xml.Serialization.XmlElementAttribute("instances") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; }
+                            if (attributeName == AttributeEnum.XmlElement) { return new System.Xml.Serialization.XmlElementAttribute("instances") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; }
 						    if (attributeName == AttributeEnum.CONTAINER) { return new ListAttribute("LANBETECGuiMsg.SRMOrclInstanceNameStorageUsage"); }
 						    if (attributeName == AttributeEnum.DATAMEMBER) { return new IMWSDataMember(); } 
 							return null;

@@ -154,7 +154,7 @@ namespace IndexingDataContract
 			}
 			switch (attributeName)
 			{
-			case XmlManagedMsg.AttributeEnum.Xml:
+			case XmlManagedMsg.AttributeEnum.XmlElement:
 				return new XmlElementAttribute("archFiles")
 				{
 					Form = System.Xml.Schema.XmlSchemaForm.Unqualified

@@ -227,7 +227,7 @@ namespace IndexingDataContract
         }
 
         /// <summary>
-        /// Each known id answers with an XmlAttribute for Serialization and a data member marker
+        /// Each known id answers with an XmlAttribute for XmlAttribute and a data member marker
         /// for DataMember. Other kinds and unknown ids return null.
         /// </summary>
         public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -242,7 +242,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 
@@ -254,7 +254,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 
@@ -275,7 +275,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 

@@ -246,7 +246,7 @@ namespace IndexingDataContract
         }
 
         /// <summary>
-        /// Only the Serialization and DataMember kinds are answered, and each of the three ids gets
+        /// Only the XmlAttribute and DataMember kinds are answered, and each of the three ids gets
         /// an XmlAttribute. Everything else returns null.
         /// </summary>
         public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -261,7 +261,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 
@@ -282,7 +282,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 
@@ -303,7 +303,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 

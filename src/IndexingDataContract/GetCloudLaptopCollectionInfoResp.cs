@@ -215,7 +215,7 @@ namespace IndexingDataContract
         }
 
         /// <summary>
-        /// Attributes are answered only for the three known ids and the Serialization and
+        /// Attributes are answered only for the three known ids and the XmlAttribute and
         /// DataMember kinds. Every other combination reaches the final null.
         /// </summary>
         public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -230,7 +230,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 
@@ -251,7 +251,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 
@@ -263,7 +263,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 

@@ -233,7 +233,7 @@ namespace IndexingDataContract
         }
 
         /// <summary>
-        /// Only the Serialization and DataMember attributes are described per field. Any other
+        /// Only the XmlAttribute and DataMember attributes are described per field. Any other
         /// attribute kind, or an unknown id, falls through to the final null.
         /// </summary>
         public override Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -248,7 +248,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 
@@ -260,7 +260,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 
@@ -281,7 +281,7 @@ namespace IndexingDataContract
                                 {
                                     switch (attributeName)
                                     {
-                                        case XmlManagedMsg.AttributeEnum.Serialization: return (new System.Xml.Serialization.XmlAttributeAttribute());
+                                        case XmlManagedMsg.AttributeEnum.XmlAttribute: return (new System.Xml.Serialization.XmlAttributeAttribute());
 
                                         case XmlManagedMsg.AttributeEnum.DataMember: return (new XmlManagedMsg.IMWSDataMember());
 

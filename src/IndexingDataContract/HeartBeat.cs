@@ -145,7 +145,7 @@ namespace IndexingDataContract {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.xmlElement:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("Indexing_HeartBeat") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();

@@ -301,7 +301,7 @@ namespace IndexingDataContract
 				}
 				switch (attributeName)
 				{
-				case XmlManagedMsg.AttributeEnum.Xml:
+				case XmlManagedMsg.AttributeEnum.XmlElement:
 					return new XmlElementAttribute
 					{
 						Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -321,7 +321,7 @@ namespace IndexingDataContract
 				}
 				switch (attributeName)
 				{
-				case XmlManagedMsg.AttributeEnum.Xml:
+				case XmlManagedMsg.AttributeEnum.XmlElement:
 					return new XmlElementAttribute("executorTaskGroups")
 					{
 						Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -344,7 +344,7 @@ namespace IndexingDataContract
 			}
 			switch (attributeName)
 			{
-			case XmlManagedMsg.AttributeEnum.Xml:
+			case XmlManagedMsg.AttributeEnum.XmlElement:
 				return new XmlElementAttribute
 				{
 					Form = System.Xml.Schema.XmlSchemaForm.Unqualified

@@ -209,7 +209,7 @@ namespace IndexingDataContract
 		}
 
 		/// <summary>
-		/// Both fields answer only Xml and DCm; any other attribute kind or id returns null.
+		/// Both fields answer only XmlElement and DCm; any other attribute kind or id returns null.
 		/// </summary>
 		public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
@@ -222,7 +222,7 @@ namespace IndexingDataContract
 				}
 				switch (attributeName)
 				{
-				case XmlManagedMsg.AttributeEnum.Xml:
+				case XmlManagedMsg.AttributeEnum.XmlElement:
 					return new XmlElementAttribute
 					{
 						Form = System.Xml.Schema.XmlSchemaForm.Unqualified
@@ -239,7 +239,7 @@ namespace IndexingDataContract
 				}
 				switch (attributeName)
 				{
-				case XmlManagedMsg.AttributeEnum.Xml:
+				case XmlManagedMsg.AttributeEnum.XmlElement:
 					return new XmlElementAttribute
 					{
 						Form = System.Xml.Schema.XmlSchemaForm.Unqualified

@@ -324,7 +324,7 @@ namespace JobManagerDataContract{
 			// digit or lookups never find it.
 			switch (fieldId%10)
 			{
-				case 1:	if(fieldId== 0x9E8509)
+				case 1:	if(fieldId== 0x9E9509)
 				  {
 				     fieldValue = trueupQualifiedItemCount;
 				     return (trueupQualifiedItemCountFieldSpecified);
@@ -423,7 +423,7 @@ namespace JobManagerDataContract{
 		{
 			switch (fieldId%10)
 			{
-				case 1:	if(fieldId== 0x9E8509)
+				case 1:	if(fieldId== 0x9E9509)
 				  {
 				     trueupQualifiedItemCount = ((long)(fieldValue));
 				     return;
@@ -533,7 +533,7 @@ namespace JobManagerDataContract{
 				case "recoveredDataSize":
 					return 0xBA80EE;
 				case "trueupQualifiedItemCount":
-					return 0x9E8509;
+					return 0x9E9509;
 				case "numGraphAPICalls":
 					return 0xFB1163;
 				case "resetBkpAttributesEx":
@@ -557,9 +557,9 @@ namespace JobManagerDataContract{
 		{
 			switch (fieldId%10)
 			{
-				case 1:	if(fieldId== 0x9E8509)
+				case 1:	if(fieldId== 0x9E9509)
 				  {
-				     return new Fdef("trueupQualifiedItemCount", PrimitiveType.LongType, 0x9E8509, false, false);
+				     return new Fdef("trueupQualifiedItemCount", PrimitiveType.LongType, 0x9E9509, false, false);
 				  }
 				  
 				  if(fieldId== 0x192CF7)
@@ -633,7 +633,7 @@ namespace JobManagerDataContract{
 			         new Fdef ("numItemsRetrievedFromAPI", PrimitiveType.IntType, 0xB31142, false, false),
 			        new Fdef ("numItemsRetrievedFromPaidAPI", PrimitiveType.IntType, 0xD5DED6, false, false),
 			        new Fdef ("recoveredDataSize", PrimitiveType.LongType, 0xBA80EE, false, false),
-			        new Fdef ("trueupQualifiedItemCount", PrimitiveType.LongType, 0x9E8509, false, false),
+			        new Fdef ("trueupQualifiedItemCount", PrimitiveType.LongType, 0x9E9509, false, false),
 			        new Fdef ("numGraphAPICalls", PrimitiveType.IntType, 0xFB1163, false, false),
 			        new Fdef ("resetBkpAttributesEx", PrimitiveType.LongType, 0xBB4A02, false, false),
 			        new Fdef ("setBkpAttributesEx", PrimitiveType.LongType, 0x71428F, false, false),
@@ -651,7 +651,7 @@ namespace JobManagerDataContract{
 		{
 			switch(fieldId%10)
 			{
-				case 1:	if(fieldId== 0x9E8509)
+				case 1:	if(fieldId== 0x9E9509)
 				  {
 				     switch(attributeName)
 				     {

@@ -190,7 +190,7 @@ public class GetMIFIDPolicyProp : AppDataContract.CSMessageBase
 	{
 		switch( attributeName )
 		{
-			case XmlManagedMsg.AttributeEnum.OBJECT_XML:
+			case XmlManagedMsg.AttributeEnum.Serializable:
 				return (new System.SerializableAttribute());
 			case XmlManagedMsg.AttributeEnum.OBJECTROOT_XML:
 				return (new System.Xml.Serialization.XmlRootAttribute("LogMonitoring_GetMIFIDPolicyProp") { Namespace =  "",  IsNullable = false });

@@ -445,7 +445,7 @@ namespace LogMonitoringDataContract
                         // This case label must equal the field's id minus this bucket's base. If
                         // an id in getNameToFieldId or getFieldDef changes, these offsets must
                         // change with it.
-                        case (4810930):
+                        case (4809930):
                             fieldValue = this.jobStatus;
                             return this.jobStatusFieldSpecified;
                         case (10056350):
@@ -543,7 +543,7 @@ namespace LogMonitoringDataContract
                         case (0):
                             this.monitoringPolicyName = ((string)(fieldValue));
                             return;
-                        case (4810930):
+                        case (4809930):
                             this.jobStatus = ((int)(fieldValue));
                             return;
                         case (10056350):
@@ -680,7 +680,7 @@ namespace LogMonitoringDataContract
                     switch (((fieldId - 291141))) {
                         case (0):
                             return new XmlManagedMsg.Fdef("monitoringPolicyName", XmlManagedMsg.PrimitiveType.@string, 291141U, false, false);
-                        case (4810930):
+                        case (4809930):
                             return new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.varint, 5101071U, false, false);
                         case (10056350):
                             // PrimitiveType.Entity marks a nested message, as opposed to varint
@@ -796,7 +796,7 @@ namespace LogMonitoringDataContract
                                 default:
                                     return null;
                             }
-                        case (4810930):
+                        case (4809930):
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     XmlAttributeAttribute t_xmlAttributeAttribute = new XmlAttributeAttribute();

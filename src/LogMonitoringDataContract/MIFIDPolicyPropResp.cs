@@ -469,7 +469,7 @@ namespace LogMonitoringDataContract {
 		{
 			switch( attributeName )
 			{
-				case XmlManagedMsg.AttributeEnum.OBJECT_XML:
+				case XmlManagedMsg.AttributeEnum.Serializable:
 					return (new System.SerializableAttribute());
 				case XmlManagedMsg.AttributeEnum.OBJECTROOT_XML:
 					return (new System.Xml.Serialization.XmlRootAttribute("LogMonitoring_MIFIDPolicyPropResp") { Namespace =  "",  IsNullable = false });

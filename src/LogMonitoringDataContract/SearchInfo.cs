@@ -608,7 +608,7 @@ namespace LogMonitoringDataContract
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.Xs:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.Xml:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("LogMonitoring_SearchInfo") {
                         Namespace = "", 
                         IsNullable = false

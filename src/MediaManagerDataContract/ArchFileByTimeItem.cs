@@ -677,7 +677,7 @@ namespace MediaManagerDataContract
         }
         
         /// <summary>
-        /// Every field here is an XML attribute and a data member, so only XmlAttA and DataMemberA
+        /// Every field here is an XML attribute and a data member, so only XmlAttribute and DataMemberA
         /// produce an attribute; any other kind requested returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -690,7 +690,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -703,7 +703,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -716,7 +716,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -727,7 +727,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -740,7 +740,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -753,7 +753,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -766,7 +766,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -777,7 +777,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -788,7 +788,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -799,7 +799,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -810,7 +810,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -829,9 +829,9 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.ClassA:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
-                case XmlManagedMsg.AttributeEnum.XAttA:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return (new System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchFileByTimeItem") { Namespace = "", IsNullable = false });
                 case XmlManagedMsg.AttributeEnum.DataContractA:
                     return (new XmlManagedMsg.IMWSDataContract());

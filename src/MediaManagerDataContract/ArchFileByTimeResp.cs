@@ -240,7 +240,7 @@ namespace MediaManagerDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlAttA:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return (new System.Xml.Serialization.XmlAttributeAttribute());
                             case XmlManagedMsg.AttributeEnum.DataMemberA:
                                 return (new XmlManagedMsg.IMWSDataMember());
@@ -259,9 +259,9 @@ namespace MediaManagerDataContract
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.ClassA:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return (new System.SerializableAttribute());
-                case XmlManagedMsg.AttributeEnum.XAttA:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return (new System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchFileByTimeResp") { Namespace = "", IsNullable = false });
                 case XmlManagedMsg.AttributeEnum.DataContractA:
                     return (new XmlManagedMsg.IMWSDataContract());

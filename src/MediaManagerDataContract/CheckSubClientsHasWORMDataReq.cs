@@ -276,7 +276,7 @@ public class CheckSubClientsHasWORMDataReq : CSMessageBase{
 	public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
 	{
 		switch(attributeName) {
-			case XmlManagedMsg.AttributeEnum.Xml:
+			case XmlManagedMsg.AttributeEnum.Serializable:
 				return new System.SerializableAttribute();
 			case XmlManagedMsg.AttributeEnum.XmlRoot:
 				return new System.Xml.Serialization.XmlRootAttribute("MediaManager_CheckSubClientsHasWORMDataReq") { Namespace = "", IsNullable = false };

@@ -398,7 +398,7 @@ namespace PrireVio
                         case 10347491: // entity
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute | AttributeEnum.set:
+                                case AttributeEnum.XmlElementAttribute or AttributeEnum.set:
                                     return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
@@ -412,7 +412,7 @@ namespace PrireVio
                         case 4814322: // optionsVMWare
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute | AttributeEnum.set:
+                                case AttributeEnum.XmlElementAttribute or AttributeEnum.set:
                                     return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
@@ -426,7 +426,7 @@ namespace PrireVio
                         case 532113: // optionsAzure
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute | AttributeEnum.set:
+                                case AttributeEnum.XmlElementAttribute or AttributeEnum.set:
                                     return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
@@ -440,7 +440,7 @@ namespace PrireVio
                         case 14488488: // optionsHyperV
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute | AttributeEnum.set:
+                                case AttributeEnum.XmlElementAttribute or AttributeEnum.set:
                                     return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();
@@ -449,7 +449,7 @@ namespace PrireVio
                         case 3902018: // optionsAmazon
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlElementAttribute | AttributeEnum.set:
+                                case AttributeEnum.XmlElementAttribute or AttributeEnum.set:
                                     return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                 case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();

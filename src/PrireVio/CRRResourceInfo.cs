@@ -469,7 +469,7 @@ namespace PrireVio
                   case 9616800: // resourceStatus
                       switch(attributeName)
                       {
-                        case AttributeEnum.XmlAttributeAttribute | AttributeEnum.set : 
+                        case AttributeEnum.XmlAttributeAttribute or AttributeEnum.set : 
                             return new XmlAttributeAttribute(); 
                         case AttributeEnum.DataMemberAttribute : 
                             return new IMWSDataMember(); 
@@ -483,7 +483,7 @@ namespace PrireVio
                   case 9790081: // resourceURL
                       switch(attributeName)
                       {
-                        case AttributeEnum.XmlAttributeAttribute | AttributeEnum.set : 
+                        case AttributeEnum.XmlAttributeAttribute or AttributeEnum.set : 
                             return new XmlAttributeAttribute(); 
                         case AttributeEnum.DataMemberAttribute : 
                             return new IMWSDataMember(); 
@@ -497,7 +497,7 @@ namespace PrireVio
                   case 8601172: // scope
                       switch(attributeName)
                       {
-                        case AttributeEnum.XmlAttributeAttribute | AttributeEnum.set : 
+                        case AttributeEnum.XmlAttributeAttribute or AttributeEnum.set : 
                             return new XmlAttributeAttribute(); 
                         case AttributeEnum.DataMemberAttribute : 
                             return new IMWSDataMember(); 
@@ -516,7 +516,7 @@ namespace PrireVio
                   case 12898824: // error
                       switch(attributeName)
                       {
-                        case AttributeEnum.XmlAttributeAttribute | AttributeEnum.set : 
+                        case AttributeEnum.XmlAttributeAttribute or AttributeEnum.set : 
                             return new XmlAttributeAttribute(); 
                         case AttributeEnum.DataMemberAttribute : 
                             return new IMWSDataMember(); 
@@ -530,7 +530,7 @@ namespace PrireVio
                   case 13304265: // resourceId
                       switch(attributeName)
                       {
-                        case AttributeEnum.XmlAttributeAttribute | AttributeEnum.set : 
+                        case AttributeEnum.XmlAttributeAttribute or AttributeEnum.set : 
                             return new XmlAttributeAttribute(); 
                         case AttributeEnum.DataMemberAttribute : 
                             return new IMWSDataMember(); 
@@ -544,7 +544,7 @@ namespace PrireVio
                   case 1172956: // resourceInfo
                       switch(attributeName)
                       {
-                        case AttributeEnum.XmlElementAttribute | AttributeEnum.set : 
+                        case AttributeEnum.XmlElementAttribute or AttributeEnum.set : 
                             return new XmlElementAttribute{Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; 
                         case AttributeEnum.DataMemberAttribute : 
                             return new IMWSDataMember(); 
@@ -563,7 +563,7 @@ namespace PrireVio
                   case 1511528: // resourceType
                       switch(attributeName)
                       {
-                        case AttributeEnum.XmlAttributeAttribute | AttributeEnum.set : 
+                        case AttributeEnum.XmlAttributeAttribute or AttributeEnum.set : 
                             return new XmlAttributeAttribute(); 
                         case AttributeEnum.DataMemberAttribute : 
                             return new IMWSDataMember(); 

@@ -209,7 +209,7 @@ namespace PrireVio
         }
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName){
-                case XmlManagedMsg.AttributeEnum.serialization:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.xmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_CloudConfigSubclient") { Namespace="", IsNullable=false };

@@ -1251,7 +1251,7 @@ namespace PrireVio
 
                     return new System.SerializableAttribute();
 
-                case XmlManagedMsg.AttributeEnum.XML:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
 
                     // The root name has the "CVModels_" prefix, unlike the class name in
                     // getClassDef.

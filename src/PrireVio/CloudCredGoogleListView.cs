@@ -1268,7 +1268,7 @@ namespace PrireVio
 
                     return new System.SerializableAttribute();
 
-                case XmlManagedMsg.AttributeEnum.XML:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
 
                     // The root element name carries the "CVModels_" prefix, so it is not the same
                     // as the class name returned by getClassDef.

@@ -195,7 +195,7 @@ namespace PrireVio {
     
     /// <summary>
     /// Serialized as an XML attribute rather than an element. getFieldAttribute reports this field
-    /// under AttributeEnum.ElementAttribute.
+    /// under AttributeEnum.XmlAttribute.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMember()]
@@ -1898,8 +1898,8 @@ namespace PrireVio {
 
     /// <summary>
     /// Rebuilds the serialization attributes for one field on every call. Fields written as XML
-    /// attributes answer AttributeEnum.ElementAttribute with an XmlAttributeAttribute. Fields
-    /// written as elements answer AttributeEnum.XmlAttribute with an XmlElementAttribute. Any other
+    /// attributes answer AttributeEnum.XmlAttribute with an XmlAttributeAttribute. Fields
+    /// written as elements answer AttributeEnum.XmlElement with an XmlElementAttribute. Any other
     /// combination, or an unknown id, returns null.
     /// </summary>
     override
@@ -1919,7 +1919,7 @@ namespace PrireVio {
                   // Only list fields give the element name explicitly, matching the named
                   // XmlElementAttribute on the property. Other element fields leave the name
                   // empty, so the member name is used.
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute("customPropList") {Form = XmlSchemaForm.Unqualified};
 
@@ -1953,9 +1953,8 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  // displayName is written as an XML attribute, so it answers ElementAttribute,
-                  // and a request for XmlAttribute returns null.
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  // displayName is written as an XML attribute, so it answers XmlAttribute.
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -1976,7 +1975,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -1997,7 +1996,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2018,7 +2017,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2039,7 +2038,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2066,7 +2065,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2087,7 +2086,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2108,7 +2107,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2135,7 +2134,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute("vmGroups") {Form = XmlSchemaForm.Unqualified};
 
@@ -2161,7 +2160,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2182,7 +2181,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute("clientGroups") {Form = XmlSchemaForm.Unqualified};
 
@@ -2214,7 +2213,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2235,7 +2234,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2256,7 +2255,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2277,7 +2276,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2298,7 +2297,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2325,7 +2324,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2346,7 +2345,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2373,7 +2372,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2394,7 +2393,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2421,7 +2420,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2442,7 +2441,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2463,7 +2462,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2484,7 +2483,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2511,7 +2510,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2532,7 +2531,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2559,7 +2558,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 
@@ -2580,7 +2579,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.ElementAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
 
                               return new XmlAttributeAttribute();
 
@@ -2601,7 +2600,7 @@ namespace PrireVio {
 
                   switch (attributeName) {
 
-                  case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                  case XmlManagedMsg.AttributeEnum.XmlElement:
 
                               return new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 

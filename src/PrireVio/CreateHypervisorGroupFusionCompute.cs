@@ -699,10 +699,10 @@ namespace PrireVio
               case 0: {
                   if(fieldId == 13107640) {
                     switch(attributeName) {
-                    // List fields are reported under XmlArray but as a named XmlElementAttribute,
+                    // List fields are reported under XmlElement as a named XmlElementAttribute,
                     // not an XmlArrayAttribute. That matches the property attributes, so each item
                     // is written as a repeated element with no wrapper.
-                    case XmlManagedMsg.AttributeEnum.XmlArray : {           System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute("scaleProfileTags");
+                    case XmlManagedMsg.AttributeEnum.XmlElement : {           System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute("scaleProfileTags");
                     subParam.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                     return subParam; }
                     // This type name uses the CVModelsMsg prefix, while the ListAttribute on the
@@ -758,10 +758,10 @@ namespace PrireVio
                   }
                   if(fieldId == 5061705) {
                     switch(attributeName) {
-                    // Single object fields also answer XmlArray, with an unnamed unqualified
+                    // Single object fields also answer XmlElement, with an unnamed unqualified
                     // element attribute. They do not answer XmlAttribute, which is kept for the
                     // scalar fields.
-                    case XmlManagedMsg.AttributeEnum.XmlArray  : { System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlElement  : { System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute();
                     subParam.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                     return subParam; }
                     case XmlManagedMsg.AttributeEnum.DataMember  : {return new XmlManagedMsg.IMWSDataMember();}
@@ -772,7 +772,7 @@ namespace PrireVio
               case 6: {
                   if(fieldId == 4364396) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlArray  : { System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlElement  : { System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute();
                     subParam.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                     return subParam; }
                     case XmlManagedMsg.AttributeEnum.DataMember  : {return new XmlManagedMsg.IMWSDataMember();}
@@ -811,7 +811,7 @@ namespace PrireVio
                   }
                   if(fieldId == 3209547) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlArray  : { System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlElement  : { System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute();
                     subParam.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                     return subParam; }
                     case XmlManagedMsg.AttributeEnum.DataMember  : {return new XmlManagedMsg.IMWSDataMember();}
@@ -822,7 +822,7 @@ namespace PrireVio
               case 8: {
                   if(fieldId == 3744508) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlArray  : { System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute();
+                    case XmlManagedMsg.AttributeEnum.XmlElement  : { System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute();
                     subParam.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                     return subParam; }
                     case XmlManagedMsg.AttributeEnum.DataMember  : {return new XmlManagedMsg.IMWSDataMember();}
@@ -833,7 +833,7 @@ namespace PrireVio
               case 9: {
                   if(fieldId == 8727469) {
                     switch(attributeName) {
-                    case XmlManagedMsg.AttributeEnum.XmlArray : { System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute("accessNodes");
+                    case XmlManagedMsg.AttributeEnum.XmlElement : { System.Xml.Serialization.XmlElementAttribute subParam = new System.Xml.Serialization.XmlElementAttribute("accessNodes");
                     subParam.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                     return subParam; }
                     case XmlManagedMsg.AttributeEnum.ListObj  : {return new XmlManagedMsg.ListAttribute("CVModelsMsg.accessNodeModel");}

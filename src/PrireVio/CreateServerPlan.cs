@@ -811,7 +811,7 @@ public class CreateServerPlan : CSMessageBase {
                             // The element name and the list item type repeat the property's own
                             // attributes, and they must be changed together with them.
                             return new System.Xml.Serialization.XmlElementAttribute("backupDestinationIds") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case XmlManagedMsg.AttributeEnum.clistType:
+                        case XmlManagedMsg.AttributeEnum.List:
                             return new XmlManagedMsg.ListAttribute("int");    
                         case XmlManagedMsg.AttributeEnum.systemTypeAttribute:
                             return new XmlManagedMsg.IMWSDataMember();
@@ -851,7 +851,7 @@ public class CreateServerPlan : CSMessageBase {
                     switch (attributeName) {
                         case XmlManagedMsg.AttributeEnum.XmlElement:
                             return new System.Xml.Serialization.XmlElementAttribute("backupDestinations") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
-                        case XmlManagedMsg.AttributeEnum.clistType:
+                        case XmlManagedMsg.AttributeEnum.List:
                             // This list item type string is what the message layer receives for
                             // backupDestinations. It is kept as written.
                             return new XmlManagedMsg.ListAttribute("CVModelsMsg.CreatePlanBackupDestination");    

@@ -969,7 +969,7 @@ namespace PrireVio {
                 case XmlManagedMsg.AttributeEnum.SerializableType: {
                     return new System.SerializableAttribute();
                 }
-                case XmlManagedMsg.AttributeEnum.XmlType: {
+                case XmlManagedMsg.AttributeEnum.XmlRoot: {
                     return new System.Xml.Serialization.XmlRootAttribute("CVModels_CreateWorkloadProtectionGroupReq") {
                         Namespace = "", IsNullable = false};
                 }

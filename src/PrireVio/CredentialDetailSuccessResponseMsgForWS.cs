@@ -3579,13 +3579,13 @@ namespace PrireVio {
         }
 
         /// <summary>
-        /// Reports class-level attributes to the framework. SoapA maps to SerializableAttribute,
+        /// Reports class-level attributes to the framework. Serializable maps to SerializableAttribute,
         /// XMLR to the root element, and DCA to the data-contract marker. Any other kind returns
         /// null.
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-                case XmlManagedMsg.AttributeEnum.SoapA:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return(new System.SerializableAttribute());
                 case XmlManagedMsg.AttributeEnum.XMLR:
                     // The root name, the empty namespace and IsNullable=false must match the

@@ -146,7 +146,7 @@ namespace PrireVio
                         case 8442551: // isEnabled
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlAttributeAttribute | AttributeEnum.set:
+                                case AttributeEnum.XmlAttributeAttribute or AttributeEnum.set:
                                     return new XmlAttributeAttribute ();
                                 case AttributeEnum.DataMemberAttribute:
                                     return new IMWSDataMember();

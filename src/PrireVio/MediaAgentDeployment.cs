@@ -149,9 +149,9 @@ namespace PrireVio {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             if ((fieldId % 10) == 1) { //// start #####
                 if ((fieldId == 10171831)) {
-                    // The list is declared as an optional reference with isArray false. The
+                    // The list is declared as an optional reference. The
                     // per-item type comes from ATTRIBUTE_LIST.
-                    return new XmlManagedMsg.Fdef(name: "subclientDetails", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_REFERENCE, fieldId: 10171831, isOptional: true, isArray: false);
+                    return new XmlManagedMsg.Fdef(name: "subclientDetails", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_REFERENCE, fieldId: 10171831, isOptional: true, isArray: true);
                 }
                 return null;
             } //// end #####
@@ -166,7 +166,7 @@ namespace PrireVio {
         /// <returns> List of all fields </returns>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef(name: "subclientDetails", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_REFERENCE, fieldId: 10171831, isOptional: true, isArray: false),
+                new XmlManagedMsg.Fdef(name: "subclientDetails", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_REFERENCE, fieldId: 10171831, isOptional: true, isArray: true),
             };
         }
     

@@ -996,7 +996,7 @@ namespace PrireVio
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.Serializable: return new System.SerializableAttribute(); break;
-                case XmlManagedMsg.AttributeEnum.Xml: return new System.Xml.Serialization.XmlRootAttribute("CVModels_MediaAgentSummary") { Namespace = "", IsNullable = false }; break;
+                case XmlManagedMsg.AttributeEnum.XmlRoot: return new System.Xml.Serialization.XmlRootAttribute("CVModels_MediaAgentSummary") { Namespace = "", IsNullable = false }; break;
                 case XmlManagedMsg.AttributeEnum.DataContract: return new IMWSDataContract(); break;
             }
             return null;

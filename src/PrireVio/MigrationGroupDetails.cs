@@ -1426,7 +1426,7 @@ namespace PrireVio
                         // execution reaches the break and the method ends with null.
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 // This mirrors the XmlElement attribute declared on the property,
                                 // so a reflection-free writer produces the same element layout as
                                 // XmlSerializer.
@@ -1452,7 +1452,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1462,7 +1462,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 // The explicit element name keeps each list item as a repeated
                                 // "destinationAccessNode" sibling, matching the property's
                                 // XmlElement.
@@ -1492,7 +1492,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1502,7 +1502,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1534,7 +1534,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1546,7 +1546,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1556,7 +1556,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1578,7 +1578,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1590,7 +1590,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("sourceAccessNode") { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kList:
                                 return new ListAttribute("CVModelsMsg.AccessNodes");
@@ -1602,7 +1602,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1624,7 +1624,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1636,7 +1636,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1656,7 +1656,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("migrationMonitors") { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kList:
                                 return new ListAttribute("CVModelsMsg.MigrationMonitor");
@@ -1670,7 +1670,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1680,7 +1680,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1722,7 +1722,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            
@@ -1732,7 +1732,7 @@ namespace PrireVio
                     {
                         switch (attributeName)
                         {
-                            case AttributeEnum.kXmlAttribute:
+                            case AttributeEnum.XmlElement:
                                 return new XmlElementAttribute { Form = XmlSchemaForm.Unqualified };
                             case AttributeEnum.kDataMember:
                                 return new IMWSDataMember();                            

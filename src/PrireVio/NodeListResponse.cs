@@ -158,7 +158,7 @@ namespace PrireVio
         switch (attributeName) {
             case XmlManagedMsg.AttributeEnum.SystemSerializableAttribute:
                 return (new System.SerializableAttribute());
-            case XmlManagedMsg.AttributeEnum.XmlSerializationAttribute:
+            case XmlManagedMsg.AttributeEnum.XmlRoot:
                 return (new System.Xml.Serialization.XmlRootAttribute("CVModels_NodeListResponse") { Namespace = "", IsNullable = false });
             case XmlManagedMsg.AttributeEnum.ContractAttribute:
                 return (new XmlManagedMsg.IMWSDataContract());

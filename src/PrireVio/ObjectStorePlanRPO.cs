@@ -274,7 +274,7 @@ namespace PrireVio
             };
         }
         /// <summary>
-        /// For the list, XmlArrayItemAttribute gives an XmlElementAttribute named
+        /// For the list, XmlElement gives an XmlElementAttribute named
         /// "fullBackupWindow". The list items are therefore written as repeated elements, not
         /// wrapped in an array element, matching the property's declaration.
         /// </summary>
@@ -287,7 +287,7 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case AttributeEnum.XmlArrayItemAttribute:
+                    case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form  = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.CVDataMemberAttribute:
                         return new IMWSDataMember();
@@ -299,7 +299,7 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case AttributeEnum.XmlArrayItemAttribute:
+                    case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form  = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.CVDataMemberAttribute:
                         return new IMWSDataMember();
@@ -311,7 +311,7 @@ namespace PrireVio
                 {
                     switch (attributeName)
                     {
-                    case AttributeEnum.XmlArrayItemAttribute:
+                    case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("fullBackupWindow") { Form  = System.Xml.Schema.XmlSchemaForm.Unqualified};
                     case AttributeEnum.ListAttribute:
                         // The element type name given here uses the CVModelsMsg namespace. The

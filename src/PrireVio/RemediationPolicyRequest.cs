@@ -787,7 +787,7 @@ namespace PrireVio {
         public override System.Attribute getClassAttribute (XmlManagedMsg.AttributeEnum attributeName)
         {
             switch (attributeName) {
-            case XmlManagedMsg.AttributeEnum.XmlType:
+            case XmlManagedMsg.AttributeEnum.Serializable:
                 return new System.SerializableAttribute ();
             case XmlManagedMsg.AttributeEnum.XmlRoot:
                 // Must produce the same root element name as the XmlRoot attribute on the class,

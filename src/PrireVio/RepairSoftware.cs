@@ -388,9 +388,7 @@ namespace PrireVio {
                     else break;
                 }
                 case 9: {
-                    // isArray is false even though the property is a List. The list handling
-                    // depends on the ListAttribute returned by getFieldAttribute.
-                    if (fieldId == 11814849) { return new XmlManagedMsg.Fdef(name: "entities", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_REFERENCE, fieldId: 11814849, isOptional: true, isArray: false); }
+                    if (fieldId == 11814849) { return new XmlManagedMsg.Fdef(name: "entities", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_REFERENCE, fieldId: 11814849, isOptional: true, isArray: true); }
                     else break;
                 }
             } ///// end switch 
@@ -412,7 +410,7 @@ namespace PrireVio {
                 new XmlManagedMsg.Fdef(name: "rebootIfRequired", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_BOOL, fieldId: 8747361, isOptional: false, isArray: false),
                 new XmlManagedMsg.Fdef(name: "invokedFrom", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_STRING, fieldId: 12615862, isOptional: false, isArray: false),
                 new XmlManagedMsg.Fdef(name: "username", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_STRING, fieldId: 2722006, isOptional: false, isArray: false),
-                new XmlManagedMsg.Fdef(name: "entities", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_REFERENCE, fieldId: 11814849, isOptional: true, isArray: false),
+                new XmlManagedMsg.Fdef(name: "entities", primitiveType: XmlManagedMsg.PrimitiveType.PrimitiveType_REFERENCE, fieldId: 11814849, isOptional: true, isArray: true),
             };
         }
     

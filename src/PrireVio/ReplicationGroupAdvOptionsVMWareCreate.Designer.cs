@@ -351,7 +351,7 @@ namespace PrireVio
             }
             
             public override global::System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
-                if (((attributeName == XmlManagedMsg.AttributeEnum.xmsaSerMarked) 
+                if (((attributeName == XmlManagedMsg.AttributeEnum.Serializable) 
                             == true)) {
                     return new global::System.SerializableAttribute();
                 }

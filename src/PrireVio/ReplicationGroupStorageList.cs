@@ -246,7 +246,7 @@ namespace PrireVio
 		{
 			switch (attributeName)
 			{
-				case AttributeEnum.serialization:
+				case AttributeEnum.Serializable:
 					return new SerializableAttribute();
 				case AttributeEnum.xmlRoot:
 					return new XmlRootAttribute("CVModels_ReplicationGroupStorageList")

@@ -896,7 +896,7 @@ namespace PrireVio{
                             primitiveType:PrimitiveType.Enumeration,
                             fieldId:2602340,
                             isList:false,
-                            isOptional:true);
+                            isOptional:true, isEnum:true);
                     }
                     else if (fieldId == 14305770)
                     {
@@ -1063,7 +1063,7 @@ namespace PrireVio{
                         primitiveType:PrimitiveType.Enumeration,
                         fieldId:2602340,
                         isList:false,
-                        isOptional:true));
+                        isOptional:true, isEnum:true));
             all_fields.Add(new Fdef(
                         fieldName:"bucket",
                         primitiveType:PrimitiveType.String,

@@ -257,8 +257,6 @@ namespace PrireVio
             // installTime there. A new field must be added to the bucket of its own last digit.
             switch (fieldId % 10)
             {
-                // Every constant below is written as a base plus the bucket digit. The value
-                // compared is the sum, not the base alone.
                 case 0:
                     if (fieldId == (12822280 + 0))
                     {
@@ -296,12 +294,12 @@ namespace PrireVio
                     }
                     break;
                 case 1:
-                    if (fieldId == (2872941 + 1))
+                    if (fieldId == 2872941)
                     {
                         fieldValue = this.displayName;
                         return this.displayNameFieldSpecified;
                     }
-                    if (fieldId == (3552281 + 1))
+                    if (fieldId == 3552281)
                     {
                         if (this.tags == null)
                         {
@@ -314,19 +312,19 @@ namespace PrireVio
                             return this.tagsFieldSpecified;
                         }
                     }
-                    if (fieldId == (15563291 + 1))
+                    if (fieldId == 15563291)
                     {
                         fieldValue = this.updateStatus;
                         return this.updateStatusFieldSpecified;
                     }
                     break;
                 case 2:
-                    if (fieldId == (2532 + 2))
+                    if (fieldId == 2532)
                     {
                         fieldValue = this.OS;
                         return this.OSFieldSpecified;
                     }
-                    if (fieldId == (1495662 + 2))
+                    if (fieldId == 1495662)
                     {
                         if (this.commcell == null)
                         {
@@ -341,39 +339,39 @@ namespace PrireVio
                     }
                     break;
                 case 3:
-                    if (fieldId == (2390833 + 3))
+                    if (fieldId == 2390833)
                     {
                         fieldValue = this.clientDescription;
                         return this.clientDescriptionFieldSpecified;
                     }
-                    if (fieldId == (99033 + 3))
+                    if (fieldId == 99033)
                     {
                         fieldValue = this.releaseStatus;
                         return this.releaseStatusFieldSpecified;
                     }
-                    if (fieldId == (5666173 + 3))
+                    if (fieldId == 5666173)
                     {
                         fieldValue = this.overloadedReason;
                         return this.overloadedReasonFieldSpecified;
                     }
                     break;
                 case 4:
-                    if (fieldId == (13941724 + 4))
+                    if (fieldId == 13941724)
                     {
                         fieldValue = this.networkReadiness;
                         return this.networkReadinessFieldSpecified;
                     }
-                    if (fieldId == (2666824 + 4))
+                    if (fieldId == 2666824)
                     {
                         fieldValue = this.updateState;
                         return this.updateStateFieldSpecified;
                     }
-                    if (fieldId == (16063704 + 4))
+                    if (fieldId == 16063704)
                     {
                         fieldValue = this.version;
                         return this.versionFieldSpecified;
                     }
-                    if (fieldId == (4728564 + 4))
+                    if (fieldId == 4728564)
                     {
                         if (this.region == null)
                         {
@@ -388,19 +386,19 @@ namespace PrireVio
                     }
                     break;
                 case 5:
-                    if (fieldId == (3355 + 5))
+                    if (fieldId == 3355)
                     {
                         fieldValue = this.id;
                         return this.idFieldSpecified;
                     }
-                    if (fieldId == (36205 + 5))
+                    if (fieldId == 36205)
                     {
                         fieldValue = this.isInfrastructure;
                         return this.isInfrastructureFieldSpecified;
                     }
                     break;
                 case 6:
-                    if (fieldId == (6364686 + 6))
+                    if (fieldId == 6364686)
                     {
                         if (this.agents == null)
                         {
@@ -413,7 +411,7 @@ namespace PrireVio
                             return this.agentsFieldSpecified;
                         }
                     }
-                    if (fieldId == (8494266 + 6))
+                    if (fieldId == 8494266)
                     {
                         if (this.additionalProperties == null)
                         {
@@ -428,7 +426,7 @@ namespace PrireVio
                     }
                     break;
                 case 7:
-                    if (fieldId == (10959997 + 7))
+                    if (fieldId == 10959997)
                     {
                         if (this.company == null)
                         {
@@ -441,7 +439,7 @@ namespace PrireVio
                             return this.companyFieldSpecified;
                         }
                     }
-                    if (fieldId == (4667127 + 7))
+                    if (fieldId == 4667127)
                     {
                         if (this.serverGroups == null)
                         {
@@ -454,19 +452,19 @@ namespace PrireVio
                             return this.serverGroupsFieldSpecified;
                         }
                     }
-                    if (fieldId == (3373707 + 7))
+                    if (fieldId == 3373707)
                     {
                         fieldValue = this.name;
                         return this.nameFieldSpecified;
                     }
                     break;
                 case 8:
-                    if (fieldId == (11079218 + 8))
+                    if (fieldId == 11079218)
                     {
                         fieldValue = this.isMAPackageInstalled;
                         return this.isMAPackageInstalledFieldSpecified;
                     }
-                    if (fieldId == (8989688 + 8))
+                    if (fieldId == 8989688)
                     {
                         if (this.lastBackup == null)
                         {
@@ -481,17 +479,17 @@ namespace PrireVio
                     }
                     break;
                 case 9:
-                    if (fieldId == (1232979 + 9))
+                    if (fieldId == 1232979)
                     {
                         fieldValue = this.hostName;
                         return this.hostNameFieldSpecified;
                     }
-                    if (fieldId == (7680989 + 9))
+                    if (fieldId == 7680989)
                     {
                         fieldValue = this.cloudVendor;
                         return this.cloudVendorFieldSpecified;
                     }
-                    if (fieldId == (13389369 + 9))
+                    if (fieldId == 13389369)
                     {
                         fieldValue = this.isCommServer;
                         return this.isCommServerFieldSpecified;
@@ -540,17 +538,17 @@ namespace PrireVio
                     }
                     break;
                 case 1:
-                    if (fieldId == (2872941 + 1))
+                    if (fieldId == 2872941)
                     {
                         this.displayName = (System.String)fieldValue;
                         return;
                     }
-                    if (fieldId == (3552281 + 1))
+                    if (fieldId == 3552281)
                     {
                         this.tags = (System.Collections.Generic.List<IdNameValue>)fieldValue;
                         return;
                     }
-                    if (fieldId == (15563291 + 1))
+                    if (fieldId == 15563291)
                     {
                         // The value must be a boxed UpdateStatus. A boxed int fails this cast.
                         this.updateStatus = (UpdateStatus)fieldValue;
@@ -558,122 +556,122 @@ namespace PrireVio
                     }
                     break;
                 case 2:
-                    if (fieldId == (2532 + 2))
+                    if (fieldId == 2532)
                     {
                         this.OS = (System.String)fieldValue;
                         return;
                     }
-                    if (fieldId == (1495662 + 2))
+                    if (fieldId == 1495662)
                     {
                         this.commcell = (CommcellInfo)fieldValue;
                         return;
                     }
                     break;
                 case 3:
-                    if (fieldId == (2390833 + 3))
+                    if (fieldId == 2390833)
                     {
                         this.clientDescription = (System.String)fieldValue;
                         return;
                     }
-                    if (fieldId == (99033 + 3))
+                    if (fieldId == 99033)
                     {
                         this.releaseStatus = (UpdateStatus)fieldValue;
                         return;
                     }
-                    if (fieldId == (5666173 + 3))
+                    if (fieldId == 5666173)
                     {
                         this.overloadedReason = (System.String)fieldValue;
                         return;
                     }
                     break;
                 case 4:
-                    if (fieldId == (13941724 + 4))
+                    if (fieldId == 13941724)
                     {
                         this.networkReadiness = (FileServerStatus)fieldValue;
                         return;
                     }
-                    if (fieldId == (2666824 + 4))
+                    if (fieldId == 2666824)
                     {
                         this.updateState = (UpdateStatus)fieldValue;
                         return;
                     }
-                    if (fieldId == (16063704 + 4))
+                    if (fieldId == 16063704)
                     {
                         this.version = (System.String)fieldValue;
                         return;
                     }
-                    if (fieldId == (4728564 + 4))
+                    if (fieldId == 4728564)
                     {
                         this.region = (IdNameDisplayName)fieldValue;
                         return;
                     }
                     break;
                 case 5:
-                    if (fieldId == (3355 + 5))
+                    if (fieldId == 3355)
                     {
                         // The value must be a boxed int, exactly.
                         this.id = (System.Int32)fieldValue;
                         return;
                     }
-                    if (fieldId == (36205 + 5))
+                    if (fieldId == 36205)
                     {
                         this.isInfrastructure = (System.Boolean)fieldValue;
                         return;
                     }
                     break;
                 case 6:
-                    if (fieldId == (6364686 + 6))
+                    if (fieldId == 6364686)
                     {
                         this.agents = (System.Collections.Generic.List<IDABackupInfo>)fieldValue;
                         return;
                     }
-                    if (fieldId == (8494266 + 6))
+                    if (fieldId == 8494266)
                     {
                         this.additionalProperties = (ServerAdditionalProperties)fieldValue;
                         return;
                     }
                     break;
                 case 7:
-                    if (fieldId == (10959997 + 7))
+                    if (fieldId == 10959997)
                     {
                         this.company = (IdName)fieldValue;
                         return;
                     }
-                    if (fieldId == (4667127 + 7))
+                    if (fieldId == 4667127)
                     {
                         this.serverGroups = (System.Collections.Generic.List<IdName>)fieldValue;
                         return;
                     }
-                    if (fieldId == (3373707 + 7))
+                    if (fieldId == 3373707)
                     {
                         this.name = (System.String)fieldValue;
                         return;
                     }
                     break;
                 case 8:
-                    if (fieldId == (11079218 + 8))
+                    if (fieldId == 11079218)
                     {
                         this.isMAPackageInstalled = (System.Boolean)fieldValue;
                         return;
                     }
-                    if (fieldId == (8989688 + 8))
+                    if (fieldId == 8989688)
                     {
                         this.lastBackup = (LastBackupInfo)fieldValue;
                         return;
                     }
                     break;
                 case 9:
-                    if (fieldId == (1232979 + 9))
+                    if (fieldId == 1232979)
                     {
                         this.hostName = (System.String)fieldValue;
                         return;
                     }
-                    if (fieldId == (7680989 + 9))
+                    if (fieldId == 7680989)
                     {
                         this.cloudVendor = (System.String)fieldValue;
                         return;
                     }
-                    if (fieldId == (13389369 + 9))
+                    if (fieldId == 13389369)
                     {
                         this.isCommServer = (System.Boolean)fieldValue;
                         return;
@@ -697,13 +695,13 @@ namespace PrireVio
                     if (fieldId == (15487410 + 0)) { return new IdName(); }
                     break;
                 case 1:
-                    if (fieldId == (3552281 + 1)) { return new IdNameValue(); }
+                    if (fieldId == 3552281) { return new IdNameValue(); }
                     break;
                 case 6:
-                    if (fieldId == (6364686 + 6)) { return new IDABackupInfo(); }
+                    if (fieldId == 6364686) { return new IDABackupInfo(); }
                     break;
                 case 7:
-                    if (fieldId == (4667127 + 7)) { return new IdName(); }
+                    if (fieldId == 4667127) { return new IdName(); }
                     break;
             }
             return null;
@@ -762,56 +760,54 @@ namespace PrireVio
             switch (fieldId % 10)
             {
                 case 0:
-                    // The id passed into the descriptor is the bare base (12822280). The lookup
-                    // above compares against base plus digit, and for this bucket that digit is 0.
                     if (fieldId == (12822280 + 0)) { return new XmlManagedMsg.Fdef("installTime", XmlManagedMsg.PrimitiveType.Long, (uint)12822280, false, false); }
                     if (fieldId == (15487410 + 0)) { return new XmlManagedMsg.Fdef("clientRoles", XmlManagedMsg.PrimitiveType.Message, (uint)15487410, true, false); }
                     if (fieldId == (10418750 + 0)) { return new XmlManagedMsg.Fdef("configured", XmlManagedMsg.PrimitiveType.Bool, (uint)10418750, false, false); }
                     if (fieldId == (14084590 + 0)) { return new XmlManagedMsg.Fdef("isMARoleSet", XmlManagedMsg.PrimitiveType.Bool, (uint)14084590, false, false); }
                     break;
                 case 1:
-                    if (fieldId == (2872941 + 1)) { return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, (uint)2872941, false, false); }
-                    if (fieldId == (3552281 + 1)) { return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Message, (uint)3552281, true, false); }
-                    if (fieldId == (15563291 + 1)) { return new XmlManagedMsg.Fdef("updateStatus", XmlManagedMsg.PrimitiveType.Enum, (uint)15563291, false, true); }
+                    if (fieldId == 2872941) { return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, (uint)2872941, false, false); }
+                    if (fieldId == 3552281) { return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.Message, (uint)3552281, true, false); }
+                    if (fieldId == 15563291) { return new XmlManagedMsg.Fdef("updateStatus", XmlManagedMsg.PrimitiveType.Enum, (uint)15563291, false, true); }
                     break;
                 case 2:
-                    if (fieldId == (2532 + 2)) { return new XmlManagedMsg.Fdef("OS", XmlManagedMsg.PrimitiveType.String, (uint)2532, false, false); }
+                    if (fieldId == 2532) { return new XmlManagedMsg.Fdef("OS", XmlManagedMsg.PrimitiveType.String, (uint)2532, false, false); }
                     // commcell is a single nested message, so its list flag is false, unlike
                     // clientRoles or agents.
-                    if (fieldId == (1495662 + 2)) { return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Message, (uint)1495662, false, false); }
+                    if (fieldId == 1495662) { return new XmlManagedMsg.Fdef("commcell", XmlManagedMsg.PrimitiveType.Message, (uint)1495662, false, false); }
                     break;
                 case 3:
-                    if (fieldId == (2390833 + 3)) { return new XmlManagedMsg.Fdef("clientDescription", XmlManagedMsg.PrimitiveType.String, (uint)2390833, false, false); }
-                    if (fieldId == (99033 + 3)) { return new XmlManagedMsg.Fdef("releaseStatus", XmlManagedMsg.PrimitiveType.Enum, (uint)99033, false, true); }
-                    if (fieldId == (5666173 + 3)) { return new XmlManagedMsg.Fdef("overloadedReason", XmlManagedMsg.PrimitiveType.String, (uint)5666173, false, false); }
+                    if (fieldId == 2390833) { return new XmlManagedMsg.Fdef("clientDescription", XmlManagedMsg.PrimitiveType.String, (uint)2390833, false, false); }
+                    if (fieldId == 99033) { return new XmlManagedMsg.Fdef("releaseStatus", XmlManagedMsg.PrimitiveType.Enum, (uint)99033, false, true); }
+                    if (fieldId == 5666173) { return new XmlManagedMsg.Fdef("overloadedReason", XmlManagedMsg.PrimitiveType.String, (uint)5666173, false, false); }
                     break;
                 case 4:
-                    if (fieldId == (13941724 + 4)) { return new XmlManagedMsg.Fdef("networkReadiness", XmlManagedMsg.PrimitiveType.Enum, (uint)13941724, false, true); }
-                    if (fieldId == (2666824 + 4)) { return new XmlManagedMsg.Fdef("updateState", XmlManagedMsg.PrimitiveType.Enum, (uint)2666824, false, true); }
-                    if (fieldId == (16063704 + 4)) { return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, (uint)16063704, false, false); }
-                    if (fieldId == (4728564 + 4)) { return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Message, (uint)4728564, false, false); }
+                    if (fieldId == 13941724) { return new XmlManagedMsg.Fdef("networkReadiness", XmlManagedMsg.PrimitiveType.Enum, (uint)13941724, false, true); }
+                    if (fieldId == 2666824) { return new XmlManagedMsg.Fdef("updateState", XmlManagedMsg.PrimitiveType.Enum, (uint)2666824, false, true); }
+                    if (fieldId == 16063704) { return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.String, (uint)16063704, false, false); }
+                    if (fieldId == 4728564) { return new XmlManagedMsg.Fdef("region", XmlManagedMsg.PrimitiveType.Message, (uint)4728564, false, false); }
                     break;
                 case 5:
-                    if (fieldId == (3355 + 5)) { return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, (uint)3355, false, false); }
-                    if (fieldId == (36205 + 5)) { return new XmlManagedMsg.Fdef("isInfrastructure", XmlManagedMsg.PrimitiveType.Bool, (uint)36205, false, false); }
+                    if (fieldId == 3355) { return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Int, (uint)3355, false, false); }
+                    if (fieldId == 36205) { return new XmlManagedMsg.Fdef("isInfrastructure", XmlManagedMsg.PrimitiveType.Bool, (uint)36205, false, false); }
                     break;
                 case 6:
-                    if (fieldId == (6364686 + 6)) { return new XmlManagedMsg.Fdef("agents", XmlManagedMsg.PrimitiveType.Message, (uint)6364686, true, false); }
-                    if (fieldId == (8494266 + 6)) { return new XmlManagedMsg.Fdef("additionalProperties", XmlManagedMsg.PrimitiveType.Message, (uint)8494266, false, false); }
+                    if (fieldId == 6364686) { return new XmlManagedMsg.Fdef("agents", XmlManagedMsg.PrimitiveType.Message, (uint)6364686, true, false); }
+                    if (fieldId == 8494266) { return new XmlManagedMsg.Fdef("additionalProperties", XmlManagedMsg.PrimitiveType.Message, (uint)8494266, false, false); }
                     break;
                 case 7:
-                    if (fieldId == (10959997 + 7)) { return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Message, (uint)10959997, false, false); }
-                    if (fieldId == (4667127 + 7)) { return new XmlManagedMsg.Fdef("serverGroups", XmlManagedMsg.PrimitiveType.Message, (uint)4667127, true, false); }
-                    if (fieldId == (3373707 + 7)) { return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, (uint)3373707, false, false); }
+                    if (fieldId == 10959997) { return new XmlManagedMsg.Fdef("company", XmlManagedMsg.PrimitiveType.Message, (uint)10959997, false, false); }
+                    if (fieldId == 4667127) { return new XmlManagedMsg.Fdef("serverGroups", XmlManagedMsg.PrimitiveType.Message, (uint)4667127, true, false); }
+                    if (fieldId == 3373707) { return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, (uint)3373707, false, false); }
                     break;
                 case 8:
-                    if (fieldId == (11079218 + 8)) { return new XmlManagedMsg.Fdef("isMAPackageInstalled", XmlManagedMsg.PrimitiveType.Bool, (uint)11079218, false, false); }
-                    if (fieldId == (8989688 + 8)) { return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.Message, (uint)8989688, false, false); }
+                    if (fieldId == 11079218) { return new XmlManagedMsg.Fdef("isMAPackageInstalled", XmlManagedMsg.PrimitiveType.Bool, (uint)11079218, false, false); }
+                    if (fieldId == 8989688) { return new XmlManagedMsg.Fdef("lastBackup", XmlManagedMsg.PrimitiveType.Message, (uint)8989688, false, false); }
                     break;
                 case 9:
-                    if (fieldId == (1232979 + 9)) { return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, (uint)1232979, false, false); }
-                    if (fieldId == (7680989 + 9)) { return new XmlManagedMsg.Fdef("cloudVendor", XmlManagedMsg.PrimitiveType.String, (uint)7680989, false, false); }
-                    if (fieldId == (13389369 + 9)) { return new XmlManagedMsg.Fdef("isCommServer", XmlManagedMsg.PrimitiveType.Bool, (uint)13389369, false, false); }
+                    if (fieldId == 1232979) { return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, (uint)1232979, false, false); }
+                    if (fieldId == 7680989) { return new XmlManagedMsg.Fdef("cloudVendor", XmlManagedMsg.PrimitiveType.String, (uint)7680989, false, false); }
+                    if (fieldId == 13389369) { return new XmlManagedMsg.Fdef("isCommServer", XmlManagedMsg.PrimitiveType.Bool, (uint)13389369, false, false); }
                     break;
             }
             return null;
@@ -911,7 +907,7 @@ namespace PrireVio
                     }
                     break;
                 case 1:
-                    if (fieldId == (2872941 + 1))
+                    if (fieldId == 2872941)
                     {
                         switch (attributeName)
                         {
@@ -920,7 +916,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (3552281 + 1))
+                    if (fieldId == 3552281)
                     {
                         switch (attributeName)
                         {
@@ -930,7 +926,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (15563291 + 1))
+                    if (fieldId == 15563291)
                     {
                         switch (attributeName)
                         {
@@ -941,7 +937,7 @@ namespace PrireVio
                     }
                     break;
                 case 2:
-                    if (fieldId == (2532 + 2))
+                    if (fieldId == 2532)
                     {
                         switch (attributeName)
                         {
@@ -950,7 +946,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (1495662 + 2))
+                    if (fieldId == 1495662)
                     {
                         switch (attributeName)
                         {
@@ -963,7 +959,7 @@ namespace PrireVio
                     }
                     break;
                 case 3:
-                    if (fieldId == (2390833 + 3))
+                    if (fieldId == 2390833)
                     {
                         switch (attributeName)
                         {
@@ -972,7 +968,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (99033 + 3))
+                    if (fieldId == 99033)
                     {
                         switch (attributeName)
                         {
@@ -981,7 +977,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (5666173 + 3))
+                    if (fieldId == 5666173)
                     {
                         switch (attributeName)
                         {
@@ -992,7 +988,7 @@ namespace PrireVio
                     }
                     break;
                 case 4:
-                    if (fieldId == (13941724 + 4))
+                    if (fieldId == 13941724)
                     {
                         switch (attributeName)
                         {
@@ -1001,7 +997,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (2666824 + 4))
+                    if (fieldId == 2666824)
                     {
                         switch (attributeName)
                         {
@@ -1010,7 +1006,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (16063704 + 4))
+                    if (fieldId == 16063704)
                     {
                         switch (attributeName)
                         {
@@ -1019,7 +1015,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (4728564 + 4))
+                    if (fieldId == 4728564)
                     {
                         switch (attributeName)
                         {
@@ -1030,7 +1026,7 @@ namespace PrireVio
                     }
                     break;
                 case 5:
-                    if (fieldId == (3355 + 5))
+                    if (fieldId == 3355)
                     {
                         switch (attributeName)
                         {
@@ -1039,7 +1035,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (36205 + 5))
+                    if (fieldId == 36205)
                     {
                         switch (attributeName)
                         {
@@ -1050,7 +1046,7 @@ namespace PrireVio
                     }
                     break;
                 case 6:
-                    if (fieldId == (6364686 + 6))
+                    if (fieldId == 6364686)
                     {
                         switch (attributeName)
                         {
@@ -1060,7 +1056,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (8494266 + 6))
+                    if (fieldId == 8494266)
                     {
                         switch (attributeName)
                         {
@@ -1071,7 +1067,7 @@ namespace PrireVio
                     }
                     break;
                 case 7:
-                    if (fieldId == (10959997 + 7))
+                    if (fieldId == 10959997)
                     {
                         switch (attributeName)
                         {
@@ -1080,7 +1076,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (4667127 + 7))
+                    if (fieldId == 4667127)
                     {
                         switch (attributeName)
                         {
@@ -1090,7 +1086,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (3373707 + 7))
+                    if (fieldId == 3373707)
                     {
                         switch (attributeName)
                         {
@@ -1101,7 +1097,7 @@ namespace PrireVio
                     }
                     break;
                 case 8:
-                    if (fieldId == (11079218 + 8))
+                    if (fieldId == 11079218)
                     {
                         switch (attributeName)
                         {
@@ -1110,7 +1106,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (8989688 + 8))
+                    if (fieldId == 8989688)
                     {
                         switch (attributeName)
                         {
@@ -1121,7 +1117,7 @@ namespace PrireVio
                     }
                     break;
                 case 9:
-                    if (fieldId == (1232979 + 9))
+                    if (fieldId == 1232979)
                     {
                         switch (attributeName)
                         {
@@ -1130,7 +1126,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (7680989 + 9))
+                    if (fieldId == 7680989)
                     {
                         switch (attributeName)
                         {
@@ -1139,7 +1135,7 @@ namespace PrireVio
                         }
                         return null;
                     }
-                    if (fieldId == (13389369 + 9))
+                    if (fieldId == 13389369)
                     {
                         switch (attributeName)
                         {

@@ -24,7 +24,7 @@ namespace PrireVio
         /// 12102460 % 10 = 0, so this shares case 0 with vmGroup (4035080). The full id comparison
         /// inside the case tells them apart.
         /// </summary>
-        protected const int oldestRecoveryPoint_FIELD_ID = 0x00b8aa3c; // 12102460
+        protected const int oldestRecoveryPoint_FIELD_ID = 0x00b8ab3c; // 12102460
         protected const int latestRecoveryPoint_FIELD_ID = 0x0012aeb4; // 1224372
         protected const int SLA_FIELD_ID = 0x00014108; // 82184
         protected const int lastBackup_FIELD_ID = 0x00892bf8; // 8989688
@@ -896,7 +896,7 @@ namespace PrireVio
                     if (fieldId == oldestRecoveryPoint_FIELD_ID)
                     {
                         // The numeric id passed to Fdef repeats the decimal value of the constant.
-                        // For example, 12102460 is 0x00b8aa3c. Changing a constant without
+                        // For example, 12102460 is 0x00b8ab3c. Changing a constant without
                         // changing this literal makes the definitions disagree.
                         return new XmlManagedMsg.Fdef("oldestRecoveryPoint", PrimitiveType.INT64, 12102460, false, false);
                     }

@@ -395,7 +395,7 @@ public class VMHostInfo : AppDataContract.CSMessageBase {
         switch (attributeName) {
         case AttributeEnum.Serializable:
             return new System.SerializableAttribute();
-        case AttributeEnum.Xml:
+        case AttributeEnum.XmlRoot:
             // This mirrors the class-level XmlRoot attribute, so any rename of the root element
             // must be made in both places.
             return new XmlRootAttribute("CVModels_VMHostInfo") { Namespace = "", IsNullable = false };

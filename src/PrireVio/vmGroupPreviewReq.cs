@@ -392,8 +392,8 @@ new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.CLASS, 12006521, f
 };
         }
         /// <summary>
-        /// The object members answer the XmlArray query with an unqualified XmlElementAttribute,
-        /// not an array attribute. The booleans answer only the XmlElement query, with an
+        /// The object members answer the XmlElement query with an unqualified XmlElementAttribute,
+        /// not an array attribute. The booleans answer only the XmlAttribute query, with an
         /// XmlAttributeAttribute. Any other combination returns null.
         /// </summary>
         public override Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -405,7 +405,7 @@ new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.CLASS, 12006521, f
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -441,7 +441,7 @@ new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.CLASS, 12006521, f
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -453,7 +453,7 @@ new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.CLASS, 12006521, f
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -331,8 +331,8 @@ new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.CLASS, 8388597, fal
 };
         }
         /// <summary>
-        /// The object members answer the XmlArray query with an unqualified XmlElementAttribute.
-        /// The attribute-mapped members answer the XmlElement query with an XmlAttributeAttribute.
+        /// The object members answer the XmlElement query with an unqualified XmlElementAttribute.
+        /// The attribute-mapped members answer the XmlAttribute query with an XmlAttributeAttribute.
         /// Everything else returns null.
         /// </summary>
         public override Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -344,7 +344,7 @@ new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.CLASS, 8388597, fal
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -380,7 +380,7 @@ new XmlManagedMsg.Fdef("vmList", XmlManagedMsg.PrimitiveType.CLASS, 8388597, fal
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlArray:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new XmlManagedMsg.IMWSDataMember();

@@ -1265,7 +1265,7 @@ namespace ReportPlusDataContract {
             {
                 return new System.SerializableAttribute();
             }
-            else if (attributeName == XmlManagedMsg.AttributeEnum.CvXml)
+            else if (attributeName == XmlManagedMsg.AttributeEnum.XmlRoot)
             {
                 // The root element name differs from the class name. Serialized documents use
                 // "ReportPlus_RptChart" with no namespace, and a null root is not allowed.

@@ -1008,7 +1008,7 @@ namespace TordeRen
 			{
 				case XmlManagedMsg.AttributeEnum.Serializable:
 					return new global::System.SerializableAttribute();
-				case XmlManagedMsg.AttributeEnum.XmlType:
+				case XmlManagedMsg.AttributeEnum.XmlRoot:
 					return new global::System.Xml.Serialization.XmlRootAttribute("IdxMetadata_BigQueryMetadata") {Namespace = "", IsNullable = false, };
 				case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 					return new XmlManagedMsg.IMWSDataContract();

@@ -446,7 +446,7 @@ namespace TordeRen {
         /// </summary>
         public override Attribute getClassAttribute(Base.AttributeEnum attributeName) {
             switch (attributeName) {
-                case Base.AttributeEnum.XMLSERIALIZE:
+                case Base.AttributeEnum.Serializable:
 
                     return (new SerializableAttribute());
 
@@ -744,7 +744,7 @@ namespace TordeRen {
 
         public override Attribute getClassAttribute(Base.AttributeEnum attributeName) {
             switch (attributeName) {
-                case Base.AttributeEnum.XMLSERIALIZE:
+                case Base.AttributeEnum.Serializable:
 
                     return (new SerializableAttribute());
 
@@ -985,7 +985,7 @@ namespace TordeRen {
 
         public override Attribute getClassAttribute(Base.AttributeEnum attributeName) {
             switch (attributeName) {
-                case Base.AttributeEnum.XMLSERIALIZE:
+                case Base.AttributeEnum.Serializable:
 
                     return (new SerializableAttribute());
 

@@ -4683,7 +4683,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4696,7 +4696,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4709,7 +4709,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4722,7 +4722,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4735,7 +4735,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4748,7 +4748,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4761,7 +4761,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4774,7 +4774,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4787,7 +4787,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4800,7 +4800,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4813,7 +4813,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4826,7 +4826,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4839,7 +4839,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4854,7 +4854,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4867,7 +4867,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4880,7 +4880,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4893,7 +4893,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4906,7 +4906,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4919,7 +4919,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4932,7 +4932,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4947,7 +4947,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4960,7 +4960,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4973,7 +4973,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4986,7 +4986,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -4999,7 +4999,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5012,7 +5012,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5025,7 +5025,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5038,7 +5038,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5051,7 +5051,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5064,7 +5064,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5077,7 +5077,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5090,7 +5090,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5103,7 +5103,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5116,7 +5116,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5129,7 +5129,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5144,7 +5144,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5157,7 +5157,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5170,7 +5170,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5183,7 +5183,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5196,7 +5196,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5209,7 +5209,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5222,7 +5222,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5235,7 +5235,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5248,7 +5248,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5261,7 +5261,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5276,7 +5276,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5289,7 +5289,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5302,7 +5302,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5315,7 +5315,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5328,7 +5328,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5341,7 +5341,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5354,7 +5354,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5367,7 +5367,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5380,7 +5380,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5395,7 +5395,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5408,7 +5408,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5421,7 +5421,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5434,7 +5434,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5447,7 +5447,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5460,7 +5460,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5473,7 +5473,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5486,7 +5486,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5501,7 +5501,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5514,7 +5514,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5527,7 +5527,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5540,7 +5540,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5553,7 +5553,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5566,7 +5566,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5581,7 +5581,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5594,7 +5594,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // This is the only field whose attribute sets ElementName
                                 // explicitly. Its list attribute names the element type.
                                 return new System.Xml.Serialization.XmlElementAttribute() {
@@ -5615,7 +5615,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5628,7 +5628,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5641,7 +5641,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5654,7 +5654,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5667,7 +5667,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5682,7 +5682,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5695,7 +5695,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5708,7 +5708,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5721,7 +5721,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5734,7 +5734,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5747,7 +5747,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5762,7 +5762,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5775,7 +5775,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5788,7 +5788,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5801,7 +5801,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5814,7 +5814,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5827,7 +5827,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5840,7 +5840,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5853,7 +5853,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
@@ -5866,7 +5866,7 @@ namespace TordeRen {
                     {
                         switch(attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute() {
                                         Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };

@@ -8,7 +8,7 @@ namespace TordeRen {
     
     /// <summary>
     /// The root element name, the empty namespace and IsNullable here must match what
-    /// getClassAttribute builds for AttributeEnum.rf. The generic layer reads the attribute from
+    /// getClassAttribute builds for AttributeEnum.XmlRoot. The generic layer reads the attribute from
     /// that method, not from this declaration.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_CloudAppsV2Detail", Namespace="", IsNullable=false)]
@@ -290,7 +290,7 @@ namespace TordeRen {
         
         /// <summary>
         /// Element fields return an unqualified XmlElementAttribute that mirrors their declaration,
-        /// and xa is the key for it. The key do returns the data-member marker. Any other attribute
+        /// and XmlElement is the key for it. The key do returns the data-member marker. Any other attribute
         /// name, or an unknown id, falls through to the final null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -298,7 +298,7 @@ namespace TordeRen {
                 case FieldId.FID2:
                     if ((fieldId == 14580382)) {
                         switch (attributeName) {
-                            case AttributeEnum.xa:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute nodeelemAttr = new XmlElementAttribute();
                                 nodeelemAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return nodeelemAttr;
@@ -311,7 +311,7 @@ namespace TordeRen {
                     // to null.
                     if ((fieldId == 10484452)) {
                         switch (attributeName) {
-                            case AttributeEnum.xa:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute nodeelemAttr = new XmlElementAttribute();
                                 nodeelemAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return nodeelemAttr;
@@ -323,7 +323,7 @@ namespace TordeRen {
                 case FieldId.FID5:
                     if ((fieldId == 7979395)) {
                         switch (attributeName) {
-                            case AttributeEnum.xa:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute nodeelemAttr = new XmlElementAttribute();
                                 nodeelemAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return nodeelemAttr;
@@ -335,7 +335,7 @@ namespace TordeRen {
                 case FieldId.FID9:
                     if ((fieldId == 97739)) {
                         switch (attributeName) {
-                            case AttributeEnum.xa:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute nodeelemAttr = new XmlElementAttribute();
                                 nodeelemAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return nodeelemAttr;
@@ -351,14 +351,14 @@ namespace TordeRen {
         }
         
         /// <summary>
-        /// Each key mirrors one class-level attribute. re is Serializable, rf is the XmlRoot
+        /// Each key mirrors one class-level attribute. re is Serializable, XmlRoot gives the XmlRoot
         /// declared above, and rj is the data-contract marker. Any other key returns null.
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch (attributeName) {
                 case AttributeEnum.re:
                     return new System.SerializableAttribute();
-                case AttributeEnum.rf:
+                case AttributeEnum.XmlRoot:
                     XmlRootAttribute nodeelemAttr = new XmlRootAttribute();
                     nodeelemAttr.ElementName = "IdxMetadata_CloudAppsV2Detail";
                     nodeelemAttr.Namespace = "";
@@ -926,7 +926,7 @@ namespace TordeRen {
         
         /// <summary>
         /// String, bool and enum fields are XML attributes and answer the rk key. Only mbxInfo and
-        /// cloudAppsV2Detail are elements and answer xa with an unqualified XmlElementAttribute.
+        /// cloudAppsV2Detail are elements and answer XmlElement with an unqualified XmlElementAttribute.
         /// Asking a field for the kind it is not declared as gives null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -983,7 +983,7 @@ namespace TordeRen {
                         switch (attributeName) {
                             case AttributeEnum.@do:
                                 return new IMWSDataMember();
-                            case AttributeEnum.xa:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute nodeelemAttr = new XmlElementAttribute();
                                 nodeelemAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return nodeelemAttr;
@@ -1013,7 +1013,7 @@ namespace TordeRen {
                         switch (attributeName) {
                             case AttributeEnum.@do:
                                 return new IMWSDataMember();
-                            case AttributeEnum.xa:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute nodeelemAttr = new XmlElementAttribute();
                                 nodeelemAttr.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return nodeelemAttr;
@@ -1047,7 +1047,7 @@ namespace TordeRen {
         }
         
         /// <summary>
-        /// This must mirror the class declaration. re is Serializable, rf is the XmlRoot
+        /// This must mirror the class declaration. re is Serializable, XmlRoot gives the XmlRoot
         /// "IdxMetadata_CloudAppsV2" with an empty namespace and IsNullable false, and rj is the
         /// data-contract marker. Any other key returns null.
         /// </summary>
@@ -1055,7 +1055,7 @@ namespace TordeRen {
             switch (attributeName) {
                 case AttributeEnum.re:
                     return new System.SerializableAttribute();
-                case AttributeEnum.rf:
+                case AttributeEnum.XmlRoot:
                     XmlRootAttribute nodeelemAttr = new XmlRootAttribute();
                     nodeelemAttr.ElementName = "IdxMetadata_CloudAppsV2";
                     nodeelemAttr.Namespace = "";

@@ -149,7 +149,7 @@ namespace UpdatePatchesDataContract {
         }
     
         /// <summary>
-        /// Only SoapAttribute and DataMember are answered, since both fields are XML attributes.
+        /// Only XmlAttribute and DataMember are answered, since both fields are XML attributes.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
           switch (fieldId % 10)
@@ -159,7 +159,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }
@@ -169,7 +169,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }

@@ -199,7 +199,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }
@@ -209,7 +209,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }
@@ -219,7 +219,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }

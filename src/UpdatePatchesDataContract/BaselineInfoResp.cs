@@ -384,7 +384,7 @@ namespace UpdatePatchesDataContract
 
         /// <summary>
         /// Rebuilds at run time the serialization attributes declared on each member. List fields
-        /// answer field, list and IMWSDataMember, and clientId answers param and IMWSDataMember.
+        /// answer XmlElement, list and IMWSDataMember, and clientId answers param and IMWSDataMember.
         /// Any other combination returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -398,7 +398,7 @@ namespace UpdatePatchesDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case XmlManagedMsg.AttributeEnum.field:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         {
                                             return new System.Xml.Serialization.XmlElementAttribute("missingPatchesInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                         }
@@ -420,7 +420,7 @@ namespace UpdatePatchesDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case XmlManagedMsg.AttributeEnum.field:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         {
                                             return new System.Xml.Serialization.XmlElementAttribute("installedPatchesInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                         }
@@ -444,7 +444,7 @@ namespace UpdatePatchesDataContract
                             {
                                 switch (attributeName)
                                 {
-                                    case XmlManagedMsg.AttributeEnum.field:
+                                    case XmlManagedMsg.AttributeEnum.XmlElement:
                                         {
                                             return new System.Xml.Serialization.XmlElementAttribute("neededPatchesInfo") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                                         }

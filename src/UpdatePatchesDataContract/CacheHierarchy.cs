@@ -206,7 +206,7 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("FolderStruct") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.Msg:
                                 // The Msg attribute names the UpdatePatchesMsg namespace, while
@@ -223,7 +223,7 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("CacheSystemType") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.Msg:
                                 return new XmlManagedMsg.ListAttribute("UpdatePatchesMsg.CacheSystemType");

@@ -102,7 +102,7 @@ namespace UpdatePatchesDataContract {
         }
     
         /// <summary>
-        /// Returns null for any attribute kind other than SoapAttribute or DataMember.
+        /// Returns null for any attribute kind other than XmlAttribute or DataMember.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
           switch (fieldId % 10)
@@ -112,7 +112,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }

@@ -374,7 +374,7 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute("updateGroup") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.Msg:
                                 return new XmlManagedMsg.ListAttribute("UpdatePatchesMsg.PatchInfo");
@@ -388,7 +388,7 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWS:
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -414,7 +414,7 @@ namespace UpdatePatchesDataContract
                     {
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.Xml:
+                            case XmlManagedMsg.AttributeEnum.XmlElement:
                                 // There is no element name, so the XML element takes the property
                                 // name servicePackInDB.
                                 return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };

@@ -166,7 +166,7 @@ namespace UpdatePatchesDataContract {
         }
     
         /// <summary>
-        /// Both fields are XML attributes, so only the SoapAttribute and DataMember kinds return an
+        /// Both fields are XML attributes, so only the XmlAttribute and DataMember kinds return an
         /// attribute; any other kind, or an unknown id, gives null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -177,7 +177,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }
@@ -187,7 +187,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }

@@ -342,7 +342,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  // Complex fields map to XmlElement (unqualified form) instead of SoapAttribute,
+                  // Complex fields map to XmlElement (unqualified form) instead of XmlAttribute,
                   // matching the attributes on their properties.
                   case XmlManagedMsg.AttributeEnum.XmlElement : return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
@@ -354,7 +354,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }
@@ -364,7 +364,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }
@@ -384,7 +384,7 @@ namespace UpdatePatchesDataContract {
               {
                 switch(attributeName)
                 {
-                  case XmlManagedMsg.AttributeEnum.SoapAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
+                  case XmlManagedMsg.AttributeEnum.XmlAttribute : return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.DataMember : return new XmlManagedMsg.IMWSDataMember();
                 }
               }

@@ -187,7 +187,7 @@ namespace ValroRen
         /// <summary>
         /// Dispatch uses the id's last decimal digit. mailSender 0x14a6cc = 1353420 (0), mailPort
         /// 0x615ed8 = 6381272 and mailServer 0x16bbda = 1489882 (both 2), doSendNotification
-        /// 0x407b3e = 4225854 (4), mailRecipients 0x8ba391 = 9124497 (7). Because digit 2 is
+        /// 0x407b3e = 4225854 (4), mailRecipients 0x8b3a91 = 9124497 (7). Because digit 2 is
         /// shared, that branch must test both ids.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -229,7 +229,7 @@ namespace ValroRen
             }
             else if ((num == 7))
             {
-                if ((fieldId == 0x8ba391))
+                if ((fieldId == 0x8b3a91))
                 {
                     fieldValue = this.mailRecipients;
                     return this.mailRecipientsFieldSpecified;
@@ -276,7 +276,7 @@ namespace ValroRen
             }
             else if ((num == 7))
             {
-                if ((fieldId == 0x8ba391))
+                if ((fieldId == 0x8b3a91))
                 {
                     this.mailRecipients = ((string)(fieldValue));
                 }
@@ -306,7 +306,7 @@ namespace ValroRen
             }
             else if ((fieldName == "mailRecipients"))
             {
-                return 0x8ba391;
+                return 0x8b3a91;
             }
             else if ((fieldName == "mailServer"))
             {
@@ -358,7 +358,7 @@ namespace ValroRen
             }
             else if ((num == 7))
             {
-                if ((fieldId == 0x8ba391))
+                if ((fieldId == 0x8b3a91))
                 {
                     return new XmlManagedMsg.Fdef("mailRecipients", XmlManagedMsg.PrimitiveType.pstring, ((uint)(9124497)), false, false);
                 }
@@ -448,7 +448,7 @@ namespace ValroRen
             }
             else if ((num == 7))
             {
-                if ((fieldId == 0x8ba391))
+                if ((fieldId == 0x8b3a91))
                 {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute))
                     {

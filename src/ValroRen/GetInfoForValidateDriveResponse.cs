@@ -323,7 +323,7 @@ namespace ValroRen
                     		    	                    		    	case 10606228:
                      	switch(attributeName)
                      	{
-                     	     case AttributeEnum.Xml:
+                     	     case AttributeEnum.XmlElement:
 			                     return (new System.Xml.Serialization.XmlElementAttribute("drivePoolInfo"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                                                 case AttributeEnum.List:
      			                     return (new XmlManagedMsg.ListAttribute("TMMsgMsg.DrivePoolAndMediaAgentInfo"));
@@ -335,7 +335,7 @@ namespace ValroRen
                     		    	case 9418418:
                      	switch(attributeName)
                      	{
-                     	     case AttributeEnum.Xml:
+                     	     case AttributeEnum.XmlElement:
 			                     return (new System.Xml.Serialization.XmlElementAttribute("mediaInfo"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                                                 case AttributeEnum.List:
      			                     return (new XmlManagedMsg.ListAttribute("TMMsgMsg.MediaAndMediaSideInfo"));
@@ -363,7 +363,7 @@ namespace ValroRen
             {
                 case AttributeEnum.XmlRoot:
                      return (new System.Xml.Serialization.XmlRootAttribute("TMMsg_GetInfoForValidateDriveResponse"){ Namespace = "", IsNullable = false});
-                case AttributeEnum.Form:
+                case AttributeEnum.Serializable:
                     return (new SerializableAttribute()); 
                 case AttributeEnum.DataContract:
                              return (new XmlManagedMsg.IMWSDataContract()); 

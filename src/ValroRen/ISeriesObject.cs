@@ -387,7 +387,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
     }// getAllFields()
 
     /// <summary>
-    /// Every known field reports XmlAttributeAttribute even when XmlElementAttribute is asked for,
+    /// Every known field reports XmlAttributeAttribute when XmlAttribute is asked for,
     /// which matches the property attributes, since all fields serialize as XML attributes. Other
     /// attribute kinds and unknown ids give null.
     /// </summary>
@@ -402,7 +402,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -411,7 +411,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -422,7 +422,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -431,7 +431,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -442,7 +442,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -453,7 +453,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -464,7 +464,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -473,7 +473,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -484,7 +484,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -493,7 +493,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -504,7 +504,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -513,7 +513,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }
@@ -524,7 +524,7 @@ public class ISeriesObject : AppDataContract.CSMessageBase
                     {
                         switch (attributeName)
                         {
-                		    case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
+                		    case XmlManagedMsg.AttributeEnum.XmlAttribute: return new System.Xml.Serialization.XmlAttributeAttribute() ; 
                 		    case XmlManagedMsg.AttributeEnum.WSDataMemberAttribute: return new XmlManagedMsg.IMWSDataMember() ; 
                 		    default: return null;
                         }

@@ -850,7 +850,7 @@ namespace ValroRen
                     		    	                    		    	case 457581:
                      	switch(attributeName)
                      	{
-                     	     case AttributeEnum.Xml:
+                     	     case AttributeEnum.XmlElement:
 			                     return (new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                                                                                       case AttributeEnum.DataMember:
 			                     return (new XmlManagedMsg.IMWSDataMember());
@@ -928,7 +928,7 @@ namespace ValroRen
                     		    	                    		    	case 3252354:
                      	switch(attributeName)
                      	{
-                     	     case AttributeEnum.Xml:
+                     	     case AttributeEnum.XmlElement:
 			                     return (new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                                                                                       case AttributeEnum.DataMember:
 			                     return (new XmlManagedMsg.IMWSDataMember());
@@ -964,7 +964,7 @@ namespace ValroRen
                     		    	case 5039355:
                      	switch(attributeName)
                      	{
-                     	     case AttributeEnum.Xml:
+                     	     case AttributeEnum.XmlElement:
 			                     return (new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                                                                                       case AttributeEnum.DataMember:
 			                     return (new XmlManagedMsg.IMWSDataMember());
@@ -996,7 +996,7 @@ namespace ValroRen
                     		    	                    		    	case 8473729:
                      	switch(attributeName)
                      	{
-                     	     case AttributeEnum.Xml:
+                     	     case AttributeEnum.XmlElement:
 			                     return (new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified});
                                                                                       case AttributeEnum.DataMember:
 			                     return (new XmlManagedMsg.IMWSDataMember());
@@ -1022,7 +1022,7 @@ namespace ValroRen
             {
                 case AttributeEnum.XmlRoot:
                      return (new System.Xml.Serialization.XmlRootAttribute("TMMsg_MediaDetails"){ Namespace = "", IsNullable = false});
-                case AttributeEnum.Form:
+                case AttributeEnum.Serializable:
                     return (new SerializableAttribute()); 
                 case AttributeEnum.DataContract:
                              return (new XmlManagedMsg.IMWSDataContract()); 

@@ -184,9 +184,9 @@ namespace ValroRen
         {
             switch (attributeName)
             {
-                case XmlManagedMsg.AttributeEnum.DIRECTIVE:
+                case XmlManagedMsg.AttributeEnum.Serializable:
                     return new System.SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.ANONYMOUS_TYPE:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("TMMsg_OscConfig") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.IMWS_CONTRACT:
                     return new XmlManagedMsg.IMWSDataContract();

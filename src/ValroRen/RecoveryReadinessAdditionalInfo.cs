@@ -274,7 +274,7 @@ namespace ValroRen {
         }
 
         /// <summary>
-        /// The element fields answer to AttributeEnum.XmlArray, not to an XmlElement key, and the
+        /// The element fields answer to AttributeEnum.XmlElement, and the
         /// value returned is an unqualified XmlElementAttribute matching the property attributes. A
         /// request for XmlAttribute gets null.
         /// </summary>
@@ -288,7 +288,7 @@ namespace ValroRen {
                         case 5152144:
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlArray:
+                                case AttributeEnum.XmlElement:
                                     return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
@@ -303,7 +303,7 @@ namespace ValroRen {
                         case 13813187:
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlArray:
+                                case AttributeEnum.XmlElement:
                                     return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case AttributeEnum.DataMember:
                                     return new IMWSDataMember();
@@ -318,7 +318,7 @@ namespace ValroRen {
                         case 7853899:
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlArray:
+                                case AttributeEnum.XmlElement:
                                     return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 case AttributeEnum.DataMember:
                                     return new IMWSDataMember();

@@ -389,7 +389,7 @@ namespace ValroRen {
 
         /// <summary>
         /// Attribute fields answer to XmlAttribute, while the child-element fields answer only to
-        /// XmlArray; any other request gets null.
+        /// XmlElement; any other request gets null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
@@ -416,7 +416,7 @@ namespace ValroRen {
                         case 15558005:
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlArray:
+                                case AttributeEnum.XmlElement:
                                     return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
                                 case AttributeEnum.DataMember:
@@ -432,7 +432,7 @@ namespace ValroRen {
                         case 1172956:
                             switch (attributeName)
                             {
-                                case AttributeEnum.XmlArray:
+                                case AttributeEnum.XmlElement:
                                     return new XmlElementAttribute() {Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                     };
                                 case AttributeEnum.DataMember:

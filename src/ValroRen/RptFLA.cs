@@ -998,7 +998,7 @@ namespace ValroRen
         /// <summary>
         /// Returns a fresh copy of the attributes declared on the matching property, so
         /// reflection-free code sees the same XML shape as XmlSerializer. Scalars answer
-        /// XmlAttributeAttribute, and lists answer XmlArrayItemAttribute and ListAttribute. Any
+        /// XmlAttributeAttribute, and lists answer XmlElement and ListAttribute. Any
         /// attribute a field does not carry returns null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -1037,9 +1037,9 @@ namespace ValroRen
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItemAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     {
-                                        // This is asked for as XmlArrayItemAttribute but returns
+                                        // This is asked for as XmlElement and returns
                                         // an XmlElementAttribute. That matches the property, which
                                         // is serialized as repeated unqualified "columnTitles"
                                         // elements with no wrapper element. The name and Form must
@@ -1329,7 +1329,7 @@ namespace ValroRen
                         {
                             switch (attributeName)
                             {
-                                case XmlManagedMsg.AttributeEnum.XmlArrayItemAttribute:
+                                case XmlManagedMsg.AttributeEnum.XmlElement:
                                     {
                                         // As with columnTitles, this mirrors the
                                         // XmlElementAttribute on the patterns property: each item
@@ -1418,9 +1418,9 @@ namespace ValroRen
                         return new System.SerializableAttribute();
                     }
 
-                case XmlManagedMsg.AttributeEnum.XmlTypeAttribute:
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
                     {
-                        // The XmlTypeAttribute request is answered with the XmlRootAttribute the
+                        // The XmlRoot request is answered with the XmlRootAttribute the
                         // class actually carries. The root name "TMMsg_RptFLA", the empty
                         // namespace and IsNullable = false must match the declaration, or the two
                         // serialization paths will disagree on the root element.

@@ -552,8 +552,8 @@ namespace ValroRen
        }
         /// <summary>
         /// Returns, for each field, a new copy of the serialization attribute that the property
-        /// declares, selected by attribute kind. Scalar fields answer only to XmlType, meaning an
-        /// XML attribute, and DataMember. List fields answer to XmlElement, List and DataMember.
+        /// declares, selected by attribute kind. Scalar fields answer only to XmlAttribute and
+        /// DataMember. List fields answer to XmlElement, List and DataMember.
         /// Any other combination gives null. An unknown id also falls through to the null at the
         /// end.
         /// </summary>
@@ -567,7 +567,7 @@ namespace ValroRen
                     case 13639250: //esxHost
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -594,7 +594,7 @@ namespace ValroRen
                     case 839440: //vcloudOrgName
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -610,7 +610,7 @@ namespace ValroRen
                     case 7601051: //vmEsxHost
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -620,7 +620,7 @@ namespace ValroRen
                     case 8940861: //vmeResourcePoolPath
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -630,7 +630,7 @@ namespace ValroRen
                     case 11336311: //diskType
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -646,7 +646,7 @@ namespace ValroRen
                     case 8219072: //vmGUID
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -662,7 +662,7 @@ namespace ValroRen
                     case 10308533: //vcloudVappName
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -672,7 +672,7 @@ namespace ValroRen
                     case 1653903: //resourcePoolPath
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -688,7 +688,7 @@ namespace ValroRen
                     case 13632096: //vmDataStore
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -698,7 +698,7 @@ namespace ValroRen
                     case 6102126: //folder
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -708,7 +708,7 @@ namespace ValroRen
                     case 12396706: //isDriveNode
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -724,7 +724,7 @@ namespace ValroRen
                     case 7442707: //guestOperatingSystemId
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -734,7 +734,7 @@ namespace ValroRen
                     case 14193917: //protectionDomain
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -744,7 +744,7 @@ namespace ValroRen
                     case 5149947: //vcloudOrgVdcName
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -754,7 +754,7 @@ namespace ValroRen
                     case 9797197: //DisplayName
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -764,7 +764,7 @@ namespace ValroRen
                     case 3221967: //browsePath
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -780,7 +780,7 @@ namespace ValroRen
                     case 4384298: //vmInventoryPath
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -790,7 +790,7 @@ namespace ValroRen
                     case 12753808: //isMetadataAvaiable
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -800,7 +800,7 @@ namespace ValroRen
                     case 12657268: //vcloudOwner
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();
@@ -816,7 +816,7 @@ namespace ValroRen
                     case 7422839: //datastore
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.XmlType:
+                            case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
                                 return new IMWSDataMember();

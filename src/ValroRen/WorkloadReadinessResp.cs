@@ -384,7 +384,7 @@ namespace ValroRen
                {
                   switch (attributeName)
                   {
-                     case AttributeEnum.ATTRIBUTE:
+                     case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute("checkItems") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                      case AttributeEnum.LIST_ATTRIBUTE:
                         // This item type name differs from the one on the checkItems property
@@ -402,7 +402,7 @@ namespace ValroRen
                {
                   switch (attributeName)
                   {
-                     case AttributeEnum.ATTRIBUTE:
+                     case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };                     
                      case AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new IMWSDataMember();

@@ -320,7 +320,7 @@ namespace ValroRen
                {
                   switch (attributeName)
                   {
-                     case AttributeEnum.ATTRIBUTE:
+                     case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };                     
                      case AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new IMWSDataMember();
@@ -334,7 +334,7 @@ namespace ValroRen
                {
                   switch (attributeName)
                   {
-                     case AttributeEnum.ATTRIBUTE:
+                     case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };                     
                      case AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new IMWSDataMember();
@@ -348,7 +348,7 @@ namespace ValroRen
                {
                   switch (attributeName)
                   {
-                     case AttributeEnum.ATTRIBUTE:
+                     case AttributeEnum.XmlElement:
                         return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };                     
                      case AttributeEnum.IMWSDATAMEMBER_ATTRIBUTE:
                         return new IMWSDataMember();

@@ -906,7 +906,7 @@ namespace WebReportDataContract {
         }
 
         /// <summary>
-        /// Scalar fields answer only XML_ELEMENT and give an XmlAttributeAttribute, which matches
+        /// Scalar fields answer only XmlAttribute and give an XmlAttributeAttribute, which matches
         /// their serialization as XML attributes. Message fields answer only XML_MSG and give an
         /// unqualified XmlElementAttribute. Any other kind of attribute returns null.
         /// </summary>
@@ -916,7 +916,7 @@ namespace WebReportDataContract {
           case 0:
            if (fieldId == 3790640) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -926,7 +926,7 @@ namespace WebReportDataContract {
            }
            if (fieldId == 8215350) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -936,7 +936,7 @@ namespace WebReportDataContract {
            }
            if (fieldId == 14230960) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -958,7 +958,7 @@ namespace WebReportDataContract {
           case 1:
            if (fieldId == 1287041) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -968,7 +968,7 @@ namespace WebReportDataContract {
            }
            if (fieldId == 140571) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -980,7 +980,7 @@ namespace WebReportDataContract {
           case 2:
            if (fieldId == 2948942) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -990,7 +990,7 @@ namespace WebReportDataContract {
            }
            if (fieldId == 15107732) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1002,7 +1002,7 @@ namespace WebReportDataContract {
           case 3:
            if (fieldId == 1411663) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1014,7 +1014,7 @@ namespace WebReportDataContract {
           case 4:
            if (fieldId == 15294694) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1044,7 +1044,7 @@ namespace WebReportDataContract {
            }
            if (fieldId == 3369544) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1054,7 +1054,7 @@ namespace WebReportDataContract {
            }
            if (fieldId == 13835884) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1101,7 +1101,7 @@ namespace WebReportDataContract {
            }
            if (fieldId == 8285835) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1113,7 +1113,7 @@ namespace WebReportDataContract {
           case 6:
            if (fieldId == 10880176) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1133,7 +1133,7 @@ namespace WebReportDataContract {
            }
            if (fieldId == 13879206) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1145,7 +1145,7 @@ namespace WebReportDataContract {
           case 7:
            if (fieldId == 5578847) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1155,7 +1155,7 @@ namespace WebReportDataContract {
            }
            if (fieldId == 13790337) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1167,7 +1167,7 @@ namespace WebReportDataContract {
           case 8:
            if (fieldId == 6020748) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();
@@ -1177,7 +1177,7 @@ namespace WebReportDataContract {
            }
            if (fieldId == 5147558) {
             switch(attributeName) {
-             case XmlManagedMsg.AttributeEnum.XML_ELEMENT:
+             case XmlManagedMsg.AttributeEnum.XmlAttribute:
               return new System.Xml.Serialization.XmlAttributeAttribute();
              case XmlManagedMsg.AttributeEnum.DATAMEMBER:
               return new XmlManagedMsg.IMWSDataMember();

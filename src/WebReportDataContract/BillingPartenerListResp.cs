@@ -154,7 +154,7 @@ namespace WebReportDataContract {
     {
         return new System.Collections.Generic.List<Fdef> () {
             new Fdef ("msg", PrimitiveType.Embedded, 108417),
-            new Fdef ("items", PrimitiveType.Embedded, 16639936)
+            new Fdef ("items", PrimitiveType.Embedded, 16639936, true)
         };
     }
     public override System.Attribute getFieldAttribute (int fieldId, AttributeEnum attributeName)

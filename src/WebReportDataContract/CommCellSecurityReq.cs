@@ -341,7 +341,7 @@ namespace WebReportDataContract
 					if (fieldId == 1495662) {
 						switch(attributeName) 
 						{	
-							case XmlManagedMsg.AttributeEnum.kXmlE: { 
+							case XmlManagedMsg.AttributeEnum.XmlElement: { 
 									XmlElementAttribute a = new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 									return a;
 								}
@@ -357,7 +357,7 @@ namespace WebReportDataContract
 					if (fieldId == 10915336) {
 						switch(attributeName) 
 						{	
-							case XmlManagedMsg.AttributeEnum.kXmlE: { 
+							case XmlManagedMsg.AttributeEnum.XmlElement: { 
 									XmlElementAttribute a = new XmlElementAttribute("users") {Form = XmlSchemaForm.Unqualified};
 									return a;
 								}
@@ -378,7 +378,7 @@ namespace WebReportDataContract
 					if (fieldId == 15303007) {
 						switch(attributeName) 
 						{	
-							case XmlManagedMsg.AttributeEnum.kXmlE: { 
+							case XmlManagedMsg.AttributeEnum.XmlElement: { 
 									XmlElementAttribute a = new XmlElementAttribute("usergroups") {Form = XmlSchemaForm.Unqualified};
 									return a;
 								}
@@ -395,8 +395,8 @@ namespace WebReportDataContract
 						switch(attributeName) 
 						{	
 							// operation is the only field serialized as an XML attribute, so it
-							// answers kXmlA and never kXmlE.
-							case XmlManagedMsg.AttributeEnum.kXmlA: { 
+							// answers XmlAttribute and never XmlElement.
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: { 
 									XmlAttributeAttribute a = new XmlAttributeAttribute();
 									return a;
 								}
@@ -409,7 +409,7 @@ namespace WebReportDataContract
 					if (fieldId == 7469407) {
 						switch(attributeName) 
 						{	
-							case XmlManagedMsg.AttributeEnum.kXmlE: { 
+							case XmlManagedMsg.AttributeEnum.XmlElement: { 
 									XmlElementAttribute a = new XmlElementAttribute("externalgroups") {Form = XmlSchemaForm.Unqualified};
 									return a;
 								}

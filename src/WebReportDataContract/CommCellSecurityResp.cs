@@ -398,7 +398,7 @@ namespace WebReportDataContract
 					if (fieldId == 1495662) {
 						switch(attributeName) 
 						{	
-							case XmlManagedMsg.AttributeEnum.kXmlE: { 
+							case XmlManagedMsg.AttributeEnum.XmlElement: { 
 									XmlElementAttribute a = new XmlElementAttribute() {Form = XmlSchemaForm.Unqualified};
 									return a;
 								}
@@ -414,7 +414,7 @@ namespace WebReportDataContract
 					if (fieldId == 8487865) {
 						switch(attributeName) 
 						{	
-							case XmlManagedMsg.AttributeEnum.kXmlE: { 
+							case XmlManagedMsg.AttributeEnum.XmlElement: { 
 									XmlElementAttribute a = new XmlElementAttribute("inheritedusergroups") {Form = XmlSchemaForm.Unqualified};
 									return a;
 								}
@@ -436,8 +436,8 @@ namespace WebReportDataContract
 						switch(attributeName) 
 						{	
 							// groupId is the only field written as an XML attribute, so it answers
-							// kXmlA rather than kXmlE.
-							case XmlManagedMsg.AttributeEnum.kXmlA: { 
+							// XmlAttribute rather than XmlElement.
+							case XmlManagedMsg.AttributeEnum.XmlAttribute: { 
 									XmlAttributeAttribute a = new XmlAttributeAttribute();
 									return a;
 								}
@@ -450,7 +450,7 @@ namespace WebReportDataContract
 					if (fieldId == 10915336) {
 						switch(attributeName) 
 						{	
-							case XmlManagedMsg.AttributeEnum.kXmlE: { 
+							case XmlManagedMsg.AttributeEnum.XmlElement: { 
 									XmlElementAttribute a = new XmlElementAttribute("users") {Form = XmlSchemaForm.Unqualified};
 									return a;
 								}
@@ -469,7 +469,7 @@ namespace WebReportDataContract
 					if (fieldId == 15303007) {
 						switch(attributeName) 
 						{	
-							case XmlManagedMsg.AttributeEnum.kXmlE: { 
+							case XmlManagedMsg.AttributeEnum.XmlElement: { 
 									XmlElementAttribute a = new XmlElementAttribute("usergroups") {Form = XmlSchemaForm.Unqualified};
 									return a;
 								}
@@ -488,7 +488,7 @@ namespace WebReportDataContract
 					if (fieldId == 10025838) {
 						switch(attributeName) 
 						{	
-							case XmlManagedMsg.AttributeEnum.kXmlE: { 
+							case XmlManagedMsg.AttributeEnum.XmlElement: { 
 									XmlElementAttribute a = new XmlElementAttribute("inheritedusers") {Form = XmlSchemaForm.Unqualified};
 									return a;
 								}

@@ -1017,9 +1017,9 @@ namespace WebReportDataContract
 			// XmlSerializer.
 			switch (attributeName)
 			{
-				case XmlManagedMsg.AttributeEnum.XmlTypeAttribute :
-					// The XmlTypeAttribute request is answered with SerializableAttribute,
-					// matching the [Serializable] declared on the class rather than an XmlType.
+				case XmlManagedMsg.AttributeEnum.Serializable :
+					// The Serializable request is answered with SerializableAttribute,
+					// matching the [Serializable] declared on the class.
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute :
 					return new System.Xml.Serialization.XmlRootAttribute("WebReport_SLA_FailedSubclient") {Namespace="", IsNullable=false} ;

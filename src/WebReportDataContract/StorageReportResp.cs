@@ -834,7 +834,7 @@ public override object getElementInstance(int fieldId) {
 
         /// <summary>
         /// Returns the attributes the layer needs for each field. Attribute fields answer
-        /// AttributeId and element fields answer Xml. Asking a field for the other kind returns
+        /// AttributeId and element fields answer XmlElement. Asking a field for the other kind returns
         /// null.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
@@ -864,7 +864,7 @@ public override object getElementInstance(int fieldId) {
                         else {
                             if ((fieldId == 4162370)) {
                                 switch (attributeName) {
-                                    case AttributeEnum.Xml:
+                                    case AttributeEnum.XmlElement:
                                         XmlElementAttribute a = new XmlElementAttribute();
                                         a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                         return a;
@@ -910,7 +910,7 @@ public override object getElementInstance(int fieldId) {
                 case (4):
                     if ((fieldId == 13083104)) {
                         switch (attributeName) {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute a = new XmlElementAttribute();
                                 a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return a;
@@ -934,7 +934,7 @@ public override object getElementInstance(int fieldId) {
                         else {
                             if ((fieldId == 9503394)) {
                                 switch (attributeName) {
-                                    case AttributeEnum.Xml:
+                                    case AttributeEnum.XmlElement:
                                         XmlElementAttribute a = new XmlElementAttribute();
                                         a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                         return a;
@@ -964,7 +964,7 @@ public override object getElementInstance(int fieldId) {
                 case (5):
                     if ((fieldId == 1090555)) {
                         switch (attributeName) {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute a = new XmlElementAttribute("filters");
                                 a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return a;
@@ -1011,7 +1011,7 @@ public override object getElementInstance(int fieldId) {
                 case (7):
                     if ((fieldId == 9522347)) {
                         switch (attributeName) {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute a = new XmlElementAttribute();
                                 a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return a;
@@ -1038,7 +1038,7 @@ public override object getElementInstance(int fieldId) {
                     else {
                         if ((fieldId == 112798)) {
                             switch (attributeName) {
-                                case AttributeEnum.Xml:
+                                case AttributeEnum.XmlElement:
                                     XmlElementAttribute a = new XmlElementAttribute();
                                     a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                     return a;
@@ -1055,7 +1055,7 @@ public override object getElementInstance(int fieldId) {
                 case (9):
                     if ((fieldId == 4974869)) {
                         switch (attributeName) {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute a = new XmlElementAttribute();
                                 a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return a;

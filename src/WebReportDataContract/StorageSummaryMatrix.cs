@@ -161,7 +161,7 @@ namespace WebReportDataContract {
                 case (5):
                     if ((fieldId == 9279425)) {
                         switch (attributeName) {
-                            case AttributeEnum.Xml:
+                            case AttributeEnum.XmlElement:
                                 XmlElementAttribute a = new XmlElementAttribute("matrix");
                                 a.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return a;

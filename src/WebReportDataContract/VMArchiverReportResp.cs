@@ -799,7 +799,7 @@ namespace WebReportDataContract {
 
         /// <summary>
         /// Rebuilds at runtime the serialization attributes declared on each property. Fields that
-        /// are XML attributes answer to xmlField. Element and list fields answer to xmlArray, and
+        /// are XML attributes answer to xmlField. Element and list fields answer to XmlElement, and
         /// lists also answer to xmlListHelper. Any other attribute kind, or an unknown id, returns
         /// null.
         /// </summary>
@@ -828,7 +828,7 @@ namespace WebReportDataContract {
                     }
                     if (fieldId == 292950) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmlArray: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 // The element name given here must equal the one in the property's
                                 // XmlElementAttribute, so reflection-based and id-based
                                 // serialization write the same tag.
@@ -844,7 +844,7 @@ namespace WebReportDataContract {
                     }
                     if (fieldId == 16634990) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmlArray: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.wsDataMember: 
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -854,7 +854,7 @@ namespace WebReportDataContract {
                     }
                     if (fieldId == 4162370) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmlArray: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.wsDataMember: 
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -888,7 +888,7 @@ namespace WebReportDataContract {
                     }
                     if (fieldId == 116892) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmlArray: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new XmlElementAttribute("vms") { 
                                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.xmlListHelper: 
@@ -903,7 +903,7 @@ namespace WebReportDataContract {
                 case 3: 
                     if (fieldId == 6518403) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmlArray: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new XmlElementAttribute("aggrVMSummarybydate") { 
                                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.xmlListHelper: 
@@ -918,7 +918,7 @@ namespace WebReportDataContract {
                 case 4: 
                     if (fieldId == 13083104) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmlArray: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.wsDataMember: 
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -950,7 +950,7 @@ namespace WebReportDataContract {
                 case 5: 
                     if (fieldId == 1090555) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmlArray: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new XmlElementAttribute("filters") { 
                                                 Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.xmlListHelper: 
@@ -987,7 +987,7 @@ namespace WebReportDataContract {
                 case 9: 
                     if (fieldId == 4974869) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.xmlArray: 
+                            case XmlManagedMsg.AttributeEnum.XmlElement: 
                                 return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.wsDataMember: 
                                 return new XmlManagedMsg.IMWSDataMember();
@@ -1008,9 +1008,9 @@ namespace WebReportDataContract {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case XmlManagedMsg.AttributeEnum.dc: 
+                case XmlManagedMsg.AttributeEnum.Serializable: 
                     return new SerializableAttribute();
-                case XmlManagedMsg.AttributeEnum.xmlClass: 
+                case XmlManagedMsg.AttributeEnum.XmlRoot: 
                     return new XmlRootAttribute("WebReport_VMArchiverReportResp") { 
                                     Namespace="", IsNullable=false};
                 case XmlManagedMsg.AttributeEnum.wsDataContract: 

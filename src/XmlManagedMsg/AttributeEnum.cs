@@ -4919,7 +4919,7 @@ namespace XmlManagedMsg
         attribute_XmlAttribute = XmlAttribute,
         attribute_XmlAttributeAttribute = XmlAttribute,
         attribute_XmlElement = XmlElement,
-        attribute_XmlMemberAttribute = DataMember,
+        attribute_XmlMemberAttribute = XmlElement,
         attribute_XmlRoot = XmlRoot,
         attribute_XmlRootAttribute = XmlRoot,
         automsg_data_contract = DataContract,

@@ -34,8 +34,10 @@ namespace XmlManagedMsg
             this.name = fieldName ?? Name ?? name;
             this.type = fieldType ?? primitiveType ?? Type ?? ConvertedBaseType ?? ftype ?? type;
             this.id = unchecked((uint)(fieldId ?? Id ?? termTag ?? FieldId ?? fid ?? tag ?? id));
-            this.isList = isArray ?? isRepeated ?? repeated ?? is_array ?? list ?? isArr ?? isRepeatable ?? IsList ?? IsArray ?? isElemList ?? isSeq ?? v ?? m_islist ?? isarray ?? isSet ?? isList;
-            this.isEnum = is_enum ?? xEnum ?? isenum ?? isMap ?? isAttribute ?? isEnum;
+            // isCollection, isQuerySafe and register are true only on list fields; where they are false, another argument may give the list flag.
+            this.isList = (isArray ?? isRepeated ?? repeated ?? is_array ?? list ?? isArr ?? isRepeatable ?? IsList ?? IsArray ?? isElemList ?? isSeq ?? v ?? m_islist ?? isarray ?? isSet ?? isList)
+                || (isCollection ?? isQuerySafe ?? register ?? false);
+            this.isEnum = is_enum ?? xEnum ?? isenum ?? isMap ?? isAttribute ?? a ?? notCDirectMapped ?? m_isNullable ?? isMandatory ?? isEnum;
         }
 
         /// <summary>The same, for callers that write the id as a ulong literal.</summary>
@@ -47,6 +49,12 @@ namespace XmlManagedMsg
         /// <summary>The same, for callers that write the type as its number.</summary>
         public Fdef(string name, int type, long id, bool isList, bool isEnum)
             : this(name, (PrimitiveType)type, id, isList, isEnum)
+        {
+        }
+
+        /// <summary>The same, for callers that pass a string after the flags (always empty there).</summary>
+        public Fdef(string name, PrimitiveType type, long id, bool isList, bool isEnum, string text)
+            : this(name, type, id, isList, isEnum)
         {
         }
 

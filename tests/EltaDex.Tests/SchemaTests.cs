@@ -53,6 +53,7 @@ namespace EltaDex.Tests
         [InlineData(typeof(EntityFlags))]
         [InlineData(typeof(DaysOfWeek))]
         [InlineData(typeof(WebReportDataContract.EDiscoveryDeleteItemResp))]
+        [InlineData(typeof(ApiDataContract.AutoSynthfullCriteriaList))]
         public void ClassAttributesAreTheClassOwn(Type type)
         {
             var msg = (CSMessageBase)Activator.CreateInstance(type);
@@ -62,6 +63,44 @@ namespace EltaDex.Tests
             Assert.IsType<SerializableAttribute>(msg.getClassAttribute(AttributeEnum.Serializable));
             Assert.IsType<IMWSDataContract>(msg.getClassAttribute(AttributeEnum.DataContract));
             Assert.Null(msg.getClassAttribute(AttributeEnum.XmlElement));
+        }
+
+        // Each row is one way a field's id, name or flags went astray: an id bucket, an Fdef argument
+        // after the flags, or a named argument that carries the list or enum flag.
+        [Theory]
+        [InlineData(typeof(PrireVio.ServerSummary), "hostName")]
+        [InlineData(typeof(JobManagerDataContract.AdditionalJobUpdateItems), "trueupQualifiedItemCount")]
+        [InlineData(typeof(ApiDataContract.AwsGetQuickCreateLinkResponse), "iamRoleCftUrl")]
+        [InlineData(typeof(AzureAdAppReadyResp), "appsRequireAttention")]
+        [InlineData(typeof(FirewallEnabledEntitiesResp), "clients")]
+        [InlineData(typeof(PrireVio.AzureCloudConnectionConfiguration), "subscriptions")]
+        [InlineData(typeof(DataAccessNodes), "dataAccessNodes")]
+        [InlineData(typeof(CloudConfigInstance), "ccInstanceType")]
+        [InlineData(typeof(DM2ContentIndexingDataContract.EventOperation), "type")]
+        public void FieldDefAgreesWithTheProperty(Type type, string field)
+        {
+            var msg = (CSMessageBase)Activator.CreateInstance(type);
+            int id = msg.getNameToFieldId(field);
+            Fdef fdef = msg.getFieldDef(id);
+            Assert.Equal(field, fdef.name);
+            Assert.Contains(msg.getAllFields(), f => f.name == field && (int)f.id == id && f.isList == fdef.isList && f.isEnum == fdef.isEnum);
+            Type p = type.GetProperty(field).PropertyType;
+            Assert.Equal(p.IsGenericType || p.IsArray, fdef.isList);
+            Assert.Equal(p.IsEnum, fdef.isEnum);
+        }
+
+        [Theory]
+        [InlineData(typeof(ApiDataContract.DeleteRiskAnalysisPolicyResp), "entity")]
+        [InlineData(typeof(MSSQLInstance), "cloudBackupMethod")]
+        [InlineData(typeof(MediaManagerDataContract.ArchGetNumAfilesByJobReq), "client")]
+        [InlineData(typeof(PrireVio.CRRHypervisor), "entity")]
+        public void FieldAttributeKindIsThePropertyOwn(Type type, string field)
+        {
+            var msg = (CSMessageBase)Activator.CreateInstance(type);
+            int id = msg.getNameToFieldId(field);
+            bool isAttribute = type.GetProperty(field).GetCustomAttribute<XmlAttributeAttribute>() != null;
+            Assert.Equal(isAttribute, msg.getFieldAttribute(id, AttributeEnum.XmlAttribute) is XmlAttributeAttribute);
+            Assert.Equal(!isAttribute, msg.getFieldAttribute(id, AttributeEnum.XmlElement) is XmlElementAttribute);
         }
 
         [Fact]
