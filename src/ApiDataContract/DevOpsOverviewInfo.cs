@@ -311,7 +311,7 @@ namespace ApiDataContract {
 	        switch(fieldId%10) {
             case 1:
             if(fieldId == 6399171) {
-                return new Fdef("backupsize", PrimitiveType.UInt64, (uint) 6399171, false, false);
+                return new Fdef("backupsize", PrimitiveType.Int64, (uint) 6399171, false, false);
             }
 	        else {
 	            return null;
@@ -359,7 +359,7 @@ namespace ApiDataContract {
         public override List<Fdef> getAllFields() {
 	        return new List<Fdef>() {
             new Fdef("vendorType", PrimitiveType.BitInt32, (uint) 6472866, false, false),
-            new Fdef("backupsize", PrimitiveType.UInt64, (uint) 6399171, false, false),
+            new Fdef("backupsize", PrimitiveType.Int64, (uint) 6399171, false, false),
             new Fdef("repos", PrimitiveType.Int64, (uint) 7738177, false, false),
             new Fdef("orgs", PrimitiveType.Int64, (uint) 3419663, false, false),
             new Fdef("users", PrimitiveType.Int64, (uint) 10915336, false, false),

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Serialization;
@@ -65,8 +66,9 @@ namespace EltaDex.Tests
             Assert.Null(msg.getClassAttribute(AttributeEnum.XmlElement));
         }
 
-        // Each row is one way a field's id, name or flags went astray: an id bucket, an Fdef argument
-        // after the flags, or a named argument that carries the list or enum flag.
+        // Each row is one way a field's id, name, type or flags went astray: an id bucket, an Fdef
+        // argument after the flags, a signed field described as unsigned, or a named argument that
+        // carries the list or enum flag.
         [Theory]
         [InlineData(typeof(PrireVio.ServerSummary), "hostName")]
         [InlineData(typeof(JobManagerDataContract.AdditionalJobUpdateItems), "trueupQualifiedItemCount")]
@@ -77,6 +79,7 @@ namespace EltaDex.Tests
         [InlineData(typeof(DataAccessNodes), "dataAccessNodes")]
         [InlineData(typeof(CloudConfigInstance), "ccInstanceType")]
         [InlineData(typeof(DM2ContentIndexingDataContract.EventOperation), "type")]
+        [InlineData(typeof(ApiDataContract.DevOpsOverviewInfo), "backupsize")]
         public void FieldDefAgreesWithTheProperty(Type type, string field)
         {
             var msg = (CSMessageBase)Activator.CreateInstance(type);
@@ -87,6 +90,8 @@ namespace EltaDex.Tests
             Type p = type.GetProperty(field).PropertyType;
             Assert.Equal(p.IsGenericType || p.IsArray, fdef.isList);
             Assert.Equal(p.IsEnum, fdef.isEnum);
+            var scalar = new Dictionary<Type, PrimitiveType> { [typeof(string)] = PrimitiveType.String, [typeof(int)] = PrimitiveType.Int, [typeof(long)] = PrimitiveType.Long, [typeof(ulong)] = PrimitiveType.ULong };
+            if (scalar.TryGetValue(p, out var kind)) Assert.Equal(kind, fdef.type);
         }
 
         [Theory]
