@@ -15,6 +15,7 @@ namespace ApiDataContract
 			// The outer switch groups ids into buckets, and the inner switch picks the exact id. A
 			// field is found only if its id is listed under the bucket being searched.
 			switch (fieldId % 10) {
+				case 0:
 				case 5:
 					switch (fieldId) {
 						case 12170140:
@@ -35,7 +36,7 @@ namespace ApiDataContract
 				case 7:
 					break;
 				case 8:
-					break;
+					goto case 6;
 				case 9:
 					switch (fieldId) {
 						case 2474179:
@@ -54,6 +55,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			switch (fieldId % 10) {
+				case 0:
 				case 5:
 					switch (fieldId) {
 						case 12170140:
@@ -75,7 +77,7 @@ namespace ApiDataContract
 				case 7:
 					break;
 				case 8:
-					break;
+					goto case 6;
 				case 9:
 					switch (fieldId) {
 						case 2474179:
@@ -133,6 +135,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
+				case 0:
 				case 5:
 					switch (fieldId) {
 						case 12170140:
@@ -150,7 +153,7 @@ namespace ApiDataContract
 				case 7:
 					break;
 				case 8:
-					break;
+					goto case 6;
 				case 9:
 					switch (fieldId) {
 						case 2474179:
@@ -180,6 +183,7 @@ namespace ApiDataContract
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch (fieldId % 10) {
+				case 0:
 				case 5:
 					switch (fieldId) {
 						case 12170140:
@@ -215,7 +219,7 @@ namespace ApiDataContract
 				case 7:
 					break;
 				case 8:
-					break;
+					goto case 6;
 				case 9:
 					switch (fieldId) {
 						case 2474179:
