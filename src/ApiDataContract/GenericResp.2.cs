@@ -16,7 +16,6 @@ namespace ApiDataContract
 			// field is found only if its id is listed under the bucket being searched.
 			switch (fieldId % 10) {
 				case 0:
-				case 5:
 					switch (fieldId) {
 						case 12170140:
 							fieldValue = this.statusCode;
@@ -56,7 +55,6 @@ namespace ApiDataContract
 		public override void setFieldValue(int fieldId, object fieldValue) {
 			switch (fieldId % 10) {
 				case 0:
-				case 5:
 					switch (fieldId) {
 						case 12170140:
 							// Going through the property also sets statusCodeFieldSpecified.
@@ -136,7 +134,6 @@ namespace ApiDataContract
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 			switch (fieldId % 10) {
 				case 0:
-				case 5:
 					switch (fieldId) {
 						case 12170140:
 							return new XmlManagedMsg.Fdef("statusCode", XmlManagedMsg.PrimitiveType.em_uint32, 12170140, false, false);
@@ -184,7 +181,6 @@ namespace ApiDataContract
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch (fieldId % 10) {
 				case 0:
-				case 5:
 					switch (fieldId) {
 						case 12170140:
 							switch(attributeName) {
