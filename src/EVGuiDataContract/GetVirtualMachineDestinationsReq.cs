@@ -617,9 +617,9 @@ namespace EVGuiDataContract
                         case 14344408 /* instanceEntity */:
                             return new XmlManagedMsg.Fdef("instanceEntity", PrimitiveType.Object,14344408 /*instanceEntity*/,false,false);
                         case 11290008 /* esxServerName */:
-                            // This string field is listed as DateTime. The serializer handles it
-                            // by that listed kind, not by its C# type.
-                            return new XmlManagedMsg.Fdef("esxServerName", PrimitiveType.DateTime,11290008 /*esxServerName*/,false,false);
+                            // This string field is listed as Array, like the other string fields.
+                            // The serializer handles it by that listed kind, not by its C# type.
+                            return new XmlManagedMsg.Fdef("esxServerName", PrimitiveType.Array,11290008 /*esxServerName*/,false,false);
                         case 7808458 /* filterSet */:
                             return new XmlManagedMsg.Fdef("filterSet", PrimitiveType.Array,7808458 /*filterSet*/,false,false);
                     }
@@ -645,7 +645,7 @@ namespace EVGuiDataContract
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {new XmlManagedMsg.Fdef("browseReqType", PrimitiveType.String,10395406 /*browseReqType*/,false,true)
                     ,new XmlManagedMsg.Fdef("browseDatastore", PrimitiveType.Array,12548109 /*browseDatastore*/,false,false)
                     ,new XmlManagedMsg.Fdef("clientId", PrimitiveType.Int,2438726 /*clientId*/,false,false)
-                    ,new XmlManagedMsg.Fdef("esxServerName", PrimitiveType.DateTime,11290008 /*esxServerName*/,false,false)
+                    ,new XmlManagedMsg.Fdef("esxServerName", PrimitiveType.Array,11290008 /*esxServerName*/,false,false)
                     ,new XmlManagedMsg.Fdef("vendor", PrimitiveType.String,2008392 /*vendor*/,false,true)
                     ,new XmlManagedMsg.Fdef("includeVMs", PrimitiveType.Bool,1300212 /*includeVMs*/,false,false)
                     ,new XmlManagedMsg.Fdef("instanceType", PrimitiveType.Int,542063 /*instanceType*/,false,false)
