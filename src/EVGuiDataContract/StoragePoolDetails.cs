@@ -1473,8 +1473,6 @@ public partial class StoragePoolDetails : CSMessageBase {
                     fieldValue = this.libraryVendorId;
                     return this.libraryVendorIdFieldSpecified;
                 }
-                // lastDayThroughput is boxed as a string, although getFieldDef reports this id as
-                // Type_double. Callers must go by the runtime type of the value.
                 if (fieldId == 12059632) {
                     fieldValue = this.lastDayThroughput;
                     return this.lastDayThroughputFieldSpecified;
@@ -1795,8 +1793,6 @@ public partial class StoragePoolDetails : CSMessageBase {
                     break;
                 }
                 if (fieldId == 12059632) {
-                    // This cast expects a string, although the field definition reports
-                    // Type_double. A boxed double passed here throws.
                     this.lastDayThroughput = ((string) (fieldValue));
                     break;
                 }
@@ -2160,7 +2156,7 @@ public partial class StoragePoolDetails : CSMessageBase {
                     return new XmlManagedMsg.Fdef("libraryVendorId", XmlManagedMsg.PrimitiveType.Type_int32, 6691422, false, false);
                 }
                 if (fieldId == 12059632) {
-                    return new XmlManagedMsg.Fdef("lastDayThroughput", XmlManagedMsg.PrimitiveType.Type_double, 12059632, false, false);
+                    return new XmlManagedMsg.Fdef("lastDayThroughput", XmlManagedMsg.PrimitiveType.Type_string, 12059632, false, false);
                 }
                 if (fieldId == 4251422) {
                     return new XmlManagedMsg.Fdef("retention", XmlManagedMsg.PrimitiveType.Type_string, 4251422, false, false);
@@ -2334,7 +2330,7 @@ public partial class StoragePoolDetails : CSMessageBase {
             new XmlManagedMsg.Fdef("statusCode", XmlManagedMsg.PrimitiveType.Type_int32, 12626175, false, false),
             new XmlManagedMsg.Fdef("totalUsableFreeSpace", XmlManagedMsg.PrimitiveType.Type_int64, 12553214, false, false),
             new XmlManagedMsg.Fdef("numOfCleaningMedia", XmlManagedMsg.PrimitiveType.Type_int32, 11290990, false, false),
-            new XmlManagedMsg.Fdef("lastDayThroughput", XmlManagedMsg.PrimitiveType.Type_double, 12059632, false, false),
+            new XmlManagedMsg.Fdef("lastDayThroughput", XmlManagedMsg.PrimitiveType.Type_string, 12059632, false, false),
             new XmlManagedMsg.Fdef("sizeOnDisk", XmlManagedMsg.PrimitiveType.Type_int64, 3247997, false, false),
             new XmlManagedMsg.Fdef("cloudStorageVendorId", XmlManagedMsg.PrimitiveType.Type_int32, 16548137, false, false),
             new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.Type_int64, 11022705, false, false),
