@@ -629,7 +629,7 @@ namespace EVGuiDataContract {
                 case 1232979:
                     return new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979, false, false);
                 case 1236309:
-                    return new XmlManagedMsg.Fdef("encryptionStatus", XmlManagedMsg.PrimitiveType.Boolean, 1236309, false, false);
+                    return new XmlManagedMsg.Fdef("encryptionStatus", XmlManagedMsg.PrimitiveType.String, 1236309, false, false);
             }
             return null;
         }
@@ -645,7 +645,7 @@ namespace EVGuiDataContract {
             new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979, false, false),
             new XmlManagedMsg.Fdef("os", XmlManagedMsg.PrimitiveType.String, 3556, false, false),
             new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214, false, false),
-            new XmlManagedMsg.Fdef("encryptionStatus", XmlManagedMsg.PrimitiveType.Boolean, 1236309, false, false),
+            new XmlManagedMsg.Fdef("encryptionStatus", XmlManagedMsg.PrimitiveType.String, 1236309, false, false),
             new XmlManagedMsg.Fdef("provisionedStorage", XmlManagedMsg.PrimitiveType.String, 2143143, false, false),
             new XmlManagedMsg.Fdef("virtualFlag", XmlManagedMsg.PrimitiveType.String, 14554391, false, false),
             new XmlManagedMsg.Fdef("timeZone", XmlManagedMsg.PrimitiveType.String, 3193881, false, false),
