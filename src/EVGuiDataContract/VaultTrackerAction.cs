@@ -866,9 +866,9 @@ namespace EVGuiDataContract
                 } // actionTypeStr
                 if (fieldId == 2671151) // initiator
                 {
-                    // This field is declared as kDate here and in getAllFields, while the property
-                    // is a string. Both entries must change together if the type changes.
-                    return new  XmlManagedMsg.Fdef("initiator", XmlManagedMsg.PrimitiveType.kDate, 2671151, false, false);
+                    // This field is declared as kString here and in getAllFields, matching the
+                    // string property. Both entries must change together if the type changes.
+                    return new  XmlManagedMsg.Fdef("initiator", XmlManagedMsg.PrimitiveType.kString, 2671151, false, false);
                 } // initiator
                 if (fieldId == 5790921) // completionTime
                 {
@@ -953,7 +953,7 @@ namespace EVGuiDataContract
             return new  List<XmlManagedMsg.Fdef>{
             new  XmlManagedMsg.Fdef("actionTypeStr", XmlManagedMsg.PrimitiveType.kString, 15041921, false, false),
             new  XmlManagedMsg.Fdef("libraryId", XmlManagedMsg.PrimitiveType.kInt32, 7465782, false, false),
-            new  XmlManagedMsg.Fdef("initiator", XmlManagedMsg.PrimitiveType.kDate, 2671151, false, false),
+            new  XmlManagedMsg.Fdef("initiator", XmlManagedMsg.PrimitiveType.kString, 2671151, false, false),
             new  XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.kInt32, 2829894, false, false),
             new  XmlManagedMsg.Fdef("actionType", XmlManagedMsg.PrimitiveType.kEnum, 6387344, false, true),
             new  XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.kInt32, 633272, false, false),
