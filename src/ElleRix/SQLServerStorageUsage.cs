@@ -88,10 +88,6 @@ namespace ElleRix {
       }
     }
 
-    /// <summary>
-    /// Declared ulong but described to the serializer as PT_UINT32, so values above 4294967295 do
-    /// not fit the declared wire type.
-    /// </summary>
     private ulong utilizationField;
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
@@ -116,9 +112,6 @@ namespace ElleRix {
       }
     }
 
-    /// <summary>
-    /// Same as utilization: ulong in the class, PT_UINT32 in the field definition.
-    /// </summary>
     private ulong idField;
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [System.Runtime.Serialization.DataMemberAttribute()]
@@ -303,7 +296,7 @@ namespace ElleRix {
         case 5:
           switch (fieldId) {
             case 3355:
-              return (new Fdef("id", XmlManagedMsg.PrimitiveType.PT_UINT32, 3355u, false, false));
+              return (new Fdef("id", XmlManagedMsg.PrimitiveType.PT_UINT64, 3355u, false, false));
             default:
               break;
           };
@@ -328,7 +321,7 @@ namespace ElleRix {
         case 8:
           switch (fieldId) {
             case 536098:
-              return (new Fdef("utilization", XmlManagedMsg.PrimitiveType.PT_UINT32, 536098u, false, false));
+              return (new Fdef("utilization", XmlManagedMsg.PrimitiveType.PT_UINT64, 536098u, false, false));
             default:
               break;
           };
@@ -341,7 +334,7 @@ namespace ElleRix {
 
     public override List<Fdef> getAllFields() {
       // Order here is the declaration order of the properties, not the order of the id buckets.
-      return (new List<Fdef> { new Fdef("spaceReserved", XmlManagedMsg.PrimitiveType.PT_INT64, 10123854u, false, false), new Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.PT_INT64, 2448867u, false, false), new Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707u, false, false), new Fdef("utilization", XmlManagedMsg.PrimitiveType.PT_UINT32, 536098u, false, false), new Fdef("id", XmlManagedMsg.PrimitiveType.PT_UINT32, 3355u, false, false) });
+      return (new List<Fdef> { new Fdef("spaceReserved", XmlManagedMsg.PrimitiveType.PT_INT64, 10123854u, false, false), new Fdef("spaceUsed", XmlManagedMsg.PrimitiveType.PT_INT64, 2448867u, false, false), new Fdef("name", XmlManagedMsg.PrimitiveType.PT_STRING, 3373707u, false, false), new Fdef("utilization", XmlManagedMsg.PrimitiveType.PT_UINT64, 536098u, false, false), new Fdef("id", XmlManagedMsg.PrimitiveType.PT_UINT64, 3355u, false, false) });
     }
 
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
