@@ -184,23 +184,23 @@ namespace ElleRix {
         }
 
         /// <summary>
-        /// All three fields are declared UInt32 here even though the properties are ulong.
+        /// All three fields are declared UInt64 here, matching the ulong properties.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case 1:
                     if ((fieldId == 10136561)) {
-                        return new XmlManagedMsg.Fdef("farmId", XmlManagedMsg.PrimitiveType.UInt32, 10136561, false, false);
+                        return new XmlManagedMsg.Fdef("farmId", XmlManagedMsg.PrimitiveType.UInt64, 10136561, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 12772174)) {
-                        return new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UInt32, 12772174, false, false);
+                        return new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UInt64, 12772174, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 2438726)) {
-                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32, 2438726, false, false);
+                        return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726, false, false);
                     }
                     break;
             }
@@ -214,9 +214,9 @@ namespace ElleRix {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt32, 2438726, false, false),
-                new XmlManagedMsg.Fdef("farmId", XmlManagedMsg.PrimitiveType.UInt32, 10136561, false, false),
-                new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UInt32, 12772174, false, false)};
+                new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UInt64, 2438726, false, false),
+                new XmlManagedMsg.Fdef("farmId", XmlManagedMsg.PrimitiveType.UInt64, 10136561, false, false),
+                new XmlManagedMsg.Fdef("opcode", XmlManagedMsg.PrimitiveType.UInt64, 12772174, false, false)};
         }
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
