@@ -212,8 +212,6 @@ switch (fieldId % 10) {
 // makes the field unreachable through every method below.
 case 1: {
 if (fieldId == 0x2EEE39){
-// dbId is ulong, but its Fdef below declares PrimitiveType.UINT; consumers read the type from the
-// Fdef.
 fieldValue = this.dbId;return this.dbIdFieldSpecified; } 
 break;}
 case 3: {
@@ -322,7 +320,7 @@ public override  XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 switch (fieldId % 10) {
 case 1: {
 if (fieldId == 0x2EEE39){
-return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.UINT, 0x2EEE39, false, false);} 
+return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.ULONG, 0x2EEE39, false, false);} 
 break;} 
 case 3: {
 if (fieldId == 0x35E001){
@@ -356,7 +354,7 @@ default: break;}return null;}
 /// getFieldValue and setFieldValue.
 /// </summary>
 public override  System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {new XmlManagedMsg.Fdef("streamingDbPath", XmlManagedMsg.PrimitiveType.STRING, 0x7528C5, false, false), new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.LONG, 0x35E001, false, false), new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.UINT, 0x2EEE39, false, false), new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, 0x2E8C29, false, false), new XmlManagedMsg.Fdef("maxItemsize", XmlManagedMsg.PrimitiveType.LONG, 0x5FFF18, false, false), new XmlManagedMsg.Fdef("isMounted", XmlManagedMsg.PrimitiveType.INT, 0x86EDEE, false, false), new XmlManagedMsg.Fdef("dbPath", XmlManagedMsg.PrimitiveType.STRING, 0x2F75C3, false, false), new XmlManagedMsg.Fdef("warningQuota", XmlManagedMsg.PrimitiveType.LONG, 0x10003C, false, false), new XmlManagedMsg.Fdef("prohibitPostQuota", XmlManagedMsg.PrimitiveType.LONG, 0x66AE99, false, false)};}
+return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {new XmlManagedMsg.Fdef("streamingDbPath", XmlManagedMsg.PrimitiveType.STRING, 0x7528C5, false, false), new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.LONG, 0x35E001, false, false), new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.ULONG, 0x2EEE39, false, false), new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.STRING, 0x2E8C29, false, false), new XmlManagedMsg.Fdef("maxItemsize", XmlManagedMsg.PrimitiveType.LONG, 0x5FFF18, false, false), new XmlManagedMsg.Fdef("isMounted", XmlManagedMsg.PrimitiveType.INT, 0x86EDEE, false, false), new XmlManagedMsg.Fdef("dbPath", XmlManagedMsg.PrimitiveType.STRING, 0x2F75C3, false, false), new XmlManagedMsg.Fdef("warningQuota", XmlManagedMsg.PrimitiveType.LONG, 0x10003C, false, false), new XmlManagedMsg.Fdef("prohibitPostQuota", XmlManagedMsg.PrimitiveType.LONG, 0x66AE99, false, false)};}
 /// <summary>
 /// Every field answers only XML_ATTRIBUTE and IMWS_DATA_MEMBER; any other attribute query gives
 /// null.

@@ -81,6 +81,7 @@ namespace EltaDex.Tests
         [InlineData(typeof(DM2ContentIndexingDataContract.EventOperation), "type")]
         [InlineData(typeof(ApiDataContract.DevOpsOverviewInfo), "backupsize")]
         [InlineData(typeof(EVGuiDataContract.StoragePoolDetails), "lastDayThroughput")]
+        [InlineData(typeof(ElleRix.SRMExchPublicFolderDBData), "dbId")]
         public void FieldDefAgreesWithTheProperty(Type type, string field)
         {
             var msg = (CSMessageBase)Activator.CreateInstance(type);
