@@ -147,15 +147,15 @@ namespace ElleRix {
             switch (fieldId % 10) {
                 case 0: {
                     if(fieldId == 0x009F92C8) {
-                        // The definition reports UInt32 while the property is ulong, so
-                        // setFieldValue still needs a boxed ulong.
-                        return new XmlManagedMsg.Fdef("serverAliasId",XmlManagedMsg.PrimitiveType.UInt32,0x9F92C8,false, false);
+                        // The definition reports UInt64 to match the ulong property, so
+                        // setFieldValue needs a boxed ulong.
+                        return new XmlManagedMsg.Fdef("serverAliasId",XmlManagedMsg.PrimitiveType.UInt64,0x9F92C8,false, false);
                     }
                     break;
                 }
                 case 6: {
                     if(fieldId == 0x00253646) {
-                        return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.UInt32,0x253646,false, false);
+                        return new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.UInt64,0x253646,false, false);
                     }
                     break;
                 }
@@ -165,8 +165,8 @@ namespace ElleRix {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>{
-                new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.UInt32,0x253646,false, false),
-                new XmlManagedMsg.Fdef("serverAliasId",XmlManagedMsg.PrimitiveType.UInt32,0x9F92C8,false, false)};
+                new XmlManagedMsg.Fdef("clientId",XmlManagedMsg.PrimitiveType.UInt64,0x253646,false, false),
+                new XmlManagedMsg.Fdef("serverAliasId",XmlManagedMsg.PrimitiveType.UInt64,0x9F92C8,false, false)};
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
