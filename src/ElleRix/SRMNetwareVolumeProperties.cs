@@ -296,7 +296,7 @@ namespace ElleRix{
 				case 9:
 					switch( fieldId ){
 						case 3362199:
-							// volumeState unboxes to int even though getFieldDef declares it BOOL,
+							// volumeState unboxes to int, as getFieldDef declares it S32,
 							// so the boxed value must be an int.
 							this.volumeState = (int) fieldValue;
 							break;
@@ -386,9 +386,8 @@ namespace ElleRix{
 				case 9:
 					switch( fieldId ){
 						case 3362199:
-							// The type declared here is BOOL while the property holds an int, so
-							// the definition and the stored value differ in type.
-							Fdef fdefvolumeState = new Fdef("volumeState", PrimitiveType.BOOL, 3362199, false, false);
+							// The type declared here is S32, matching the int the property holds.
+							Fdef fdefvolumeState = new Fdef("volumeState", PrimitiveType.S32, 3362199, false, false);
 							return fdefvolumeState;
 						case 9394579:
 							Fdef fdeftotalFiles = new Fdef("totalFiles", PrimitiveType.S64, 9394579, false, false);
@@ -405,7 +404,7 @@ namespace ElleRix{
 		public override List<Fdef> getAllFields(){
 			List<Fdef> fieldList= new List<Fdef>();
 			// The list follows declaration order, not id order or the order of the switch cases.
-			Fdef fdefvolumeState = new Fdef("volumeState", PrimitiveType.BOOL, 3362199, false, false);
+			Fdef fdefvolumeState = new Fdef("volumeState", PrimitiveType.S32, 3362199, false, false);
 			fieldList.Add(fdefvolumeState);
 			Fdef fdefusedSpace = new Fdef("usedSpace", PrimitiveType.S64, 11395913, false, false);
 			fieldList.Add(fdefusedSpace);
