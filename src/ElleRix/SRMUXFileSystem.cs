@@ -334,7 +334,7 @@ namespace ElleRix
                     if (11395913 == fieldId) {
                         return new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913, false, false);
                     } else if (10765393 == fieldId) {
-                        return new XmlManagedMsg.Fdef("percentFree", XmlManagedMsg.PrimitiveType.Int32, 10765393, false, false);
+                        return new XmlManagedMsg.Fdef("percentFree", XmlManagedMsg.PrimitiveType.Int64, 10765393, false, false);
                     } else if (7072933 == fieldId) {
                         return new XmlManagedMsg.Fdef("fileSystemType", XmlManagedMsg.PrimitiveType.Enum, 7072933, false, false);
                     }
@@ -346,7 +346,7 @@ namespace ElleRix
                     break;
                 case 8:
                     if (11213218 == fieldId) {
-                        return new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.Int32, 11213218, false, false);
+                        return new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.Int64, 11213218, false, false);
                     }
                     break;
             }
@@ -362,9 +362,9 @@ namespace ElleRix
                 new XmlManagedMsg.Fdef("usedSpace", XmlManagedMsg.PrimitiveType.Int64, 11395913, false, false),
                 new XmlManagedMsg.Fdef("fileSystemID", XmlManagedMsg.PrimitiveType.Uint64, 3393830, false, false),
                 new XmlManagedMsg.Fdef("freeSpace", XmlManagedMsg.PrimitiveType.Int64, 8326650, false, false),
-                new XmlManagedMsg.Fdef("percentFree", XmlManagedMsg.PrimitiveType.Int32, 10765393, false, false),
+                new XmlManagedMsg.Fdef("percentFree", XmlManagedMsg.PrimitiveType.Int64, 10765393, false, false),
                 new XmlManagedMsg.Fdef("totalCapacity", XmlManagedMsg.PrimitiveType.Int64, 8966174, false, false),
-                new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.Int32, 11213218, false, false),
+                new XmlManagedMsg.Fdef("percentUsed", XmlManagedMsg.PrimitiveType.Int64, 11213218, false, false),
                 new XmlManagedMsg.Fdef("fileSystemName", XmlManagedMsg.PrimitiveType.String, 6871030, false, false),
                 new XmlManagedMsg.Fdef("fileSystemType", XmlManagedMsg.PrimitiveType.Enum, 7072933, false, false),
             });
