@@ -171,7 +171,7 @@ namespace ElleRix
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 10142900) 
-                        return new Fdef("aggregateVolumeId", PrimitiveType.UIntType, 
+                        return new Fdef("aggregateVolumeId", PrimitiveType.IntType, 
                                  10142900u, false, false); 
                     else
                         return null;
@@ -193,7 +193,7 @@ namespace ElleRix
             // Must list the same fields, ids and types as getFieldDef.
             return new List<Fdef>{ 
                 new Fdef("clientId", PrimitiveType.UInt64Type, 2438726u, false, false),
-                new Fdef("aggregateVolumeId", PrimitiveType.UIntType, 10142900u, false, false),
+                new Fdef("aggregateVolumeId", PrimitiveType.IntType, 10142900u, false, false),
         };
         }
 
