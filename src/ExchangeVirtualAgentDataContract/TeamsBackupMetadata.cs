@@ -281,7 +281,7 @@ namespace ExchangeVirtualAgentDataContract
                 {
                     if( (fieldId == 9891609))
                     {
-                        return new Fdef("objectType", PrimitiveType.INT32, 9891609, false, false);
+                        return new Fdef("objectType", PrimitiveType.INT64, 9891609, false, false);
                     }
                     break;
                 }
@@ -302,7 +302,7 @@ namespace ExchangeVirtualAgentDataContract
                 new Fdef("createdTime", PrimitiveType.INT64, 13406677, false, false),
                 new Fdef("itemSize", PrimitiveType.INT64, 3083700, false, false),
                 new Fdef("parentId", PrimitiveType.STRING, 757605, false, false),
-                new Fdef("objectType", PrimitiveType.INT32, 9891609, false, false),
+                new Fdef("objectType", PrimitiveType.INT64, 9891609, false, false),
                 new Fdef("idxmetadata", PrimitiveType.COMPLEX, 12518636, false, false)
             }; 
         }
