@@ -88,8 +88,8 @@ public class VSTreeReq : CSMessageBase {
         switch (fieldId % 10) {
             case 8:
             if (fieldId == 12831888) {
-              // Described to the codec as eU32 to match the uint property.
-              return new Fdef("instanceId", PrimitiveType.eU32, 12831888, false, false);
+              // Described to the codec as eUInt32 to match the uint property.
+              return new Fdef("instanceId", PrimitiveType.eUInt32, 12831888, false, false);
             } else {
               return null;
             }
@@ -100,7 +100,7 @@ public class VSTreeReq : CSMessageBase {
         
       public override List<Fdef> getAllFields() {
         return new List<Fdef> {
-            new Fdef("instanceId", PrimitiveType.eU32, 12831888,  false, false), 
+            new Fdef("instanceId", PrimitiveType.eUInt32, 12831888,  false, false), 
         };
       }
 

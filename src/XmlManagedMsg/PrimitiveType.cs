@@ -5013,7 +5013,6 @@ namespace XmlManagedMsg
         eTypeString = String,
         eTypeUInt64 = ULong,
         eU16 = Class,
-        eU32 = UInt,
         eUINT = UInt,
         eUINT32 = UInt,
         eUINT64 = ULong,
