@@ -208,8 +208,7 @@ public class QExecuteScriptReqMsg : CSMessageBase
     public bool scriptInputsFieldSpecified;
 
     /// <summary>
-    /// outputFormat is a string property, yet its field definitions declare PrimitiveType.Int
-    /// rather than String.
+    /// outputFormat is a string property, and its field definitions declare PrimitiveType.String.
     /// </summary>
     private string outputFormatField;
     
@@ -392,9 +391,8 @@ public class QExecuteScriptReqMsg : CSMessageBase
                     case 13591030:
                         return new XmlManagedMsg.Fdef("scriptName", XmlManagedMsg.PrimitiveType.String, 13591030, false, false);
                     case 12941400:
-                        // outputFormat is described as Int here, even though the property holds a
-                        // string.
-                        return new XmlManagedMsg.Fdef("outputFormat", XmlManagedMsg.PrimitiveType.Int, 12941400, false, false);
+                        // outputFormat is described as String here, matching the property.
+                        return new XmlManagedMsg.Fdef("outputFormat", XmlManagedMsg.PrimitiveType.String, 12941400, false, false);
                     default:
                         return null;
                 }
@@ -451,7 +449,7 @@ public class QExecuteScriptReqMsg : CSMessageBase
         ret.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.String, 3050537, false, false));
         ret.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.Int32, 12335291, false, false));
         ret.Add(new XmlManagedMsg.Fdef("scriptName", XmlManagedMsg.PrimitiveType.String, 13591030, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("outputFormat", XmlManagedMsg.PrimitiveType.Int, 12941400, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("outputFormat", XmlManagedMsg.PrimitiveType.String, 12941400, false, false));
         ret.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.Message, 5276310, false, false));
         ret.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.Message, 3465869, false, false));
         ret.Add(new XmlManagedMsg.Fdef("scriptInputs", XmlManagedMsg.PrimitiveType.Message, 11491988, true, false));
