@@ -1002,8 +1002,7 @@ namespace GalaxyOperationsDataContract
 
 		/// <summary>
 		/// The property is a string written as an XML attribute. The field table further down
-		/// describes the same id with a different primitive type, so serializer code may see it as
-		/// either one.
+		/// describes the same id as a string too.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttribute()]
         [System.Runtime.Serialization.DataMember(IsRequired = false)]
@@ -1932,10 +1931,10 @@ namespace GalaxyOperationsDataContract
                     return new Fdef("recoverTime", PrimitiveType.ComplexType, 13738577, false, false);
                 if (fieldId == 1399327) //catConnectUser
                     return new Fdef("catConnectUser", PrimitiveType.StringType, 1399327, false, false);
-                // Typed as variant even though the property is a string. getAllFields uses the
+                // Typed as a string, like the property. getAllFields uses the
                 // same type, so keep the two consistent if either changes.
                 if (fieldId == 8711417) //restoreScript
-                    return new Fdef("restoreScript", PrimitiveType.VariantType, 8711417, false, false);
+                    return new Fdef("restoreScript", PrimitiveType.StringType, 8711417, false, false);
             }
             if (i == 8)
             {
@@ -2004,7 +2003,7 @@ namespace GalaxyOperationsDataContract
                 new Fdef("tableImportOption", PrimitiveType.Int32Type, 1909608, false, false),
                 new Fdef("auxDbClientId", PrimitiveType.Int32Type, 12450504, false, false),
                 new Fdef("tableStagingPath", PrimitiveType.StringType, 6879826, false, false),
-                new Fdef("restoreScript", PrimitiveType.VariantType, 8711417, false, false),
+                new Fdef("restoreScript", PrimitiveType.StringType, 8711417, false, false),
                 new Fdef("connectString", PrimitiveType.StringType, 2551195, false, false),
                 new Fdef("duplicateToName", PrimitiveType.StringType, 15682705, false, false),
                 new Fdef("passPhrase", PrimitiveType.StringType, 1433130, false, false),
@@ -2479,8 +2478,8 @@ namespace GalaxyOperationsDataContract
                 }
                 if (fieldId == 8711417) //restoreScript
                 {
-                    // Reported as an XML attribute, in line with the property, even though the
-                    // field definition types it as variant.
+                    // Reported as an XML attribute, in line with the property and its
+                    // field definition.
                     if (attributeName == AttributeEnum.XmlAttribute)
                     {
                       return new System.Xml.Serialization.XmlAttributeAttribute();
