@@ -243,7 +243,7 @@ namespace GalteRen
                     }
                 else if (fieldId == (6447307)) 
                     {
-                      return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.ENUM, 6447307, false, false); 
+                      return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false); 
                     }
                 break;
 
@@ -262,7 +262,7 @@ namespace GalteRen
             fieldDefList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT24, 5022633, false, false)); 
             fieldDefList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false)); 
             fieldDefList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT24, 10268693, false, false)); 
-            fieldDefList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.ENUM, 6447307, false, false)); 
+            fieldDefList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false)); 
 
           return fieldDefList;
         }
