@@ -225,13 +225,13 @@ namespace GalteRen
                 case 4:
                     if (fieldId == 11303254)
                     {
-                        return new Fdef("arguments", PrimitiveType.Date, 11303254, false, false);
+                        return new Fdef("arguments", PrimitiveType.String, 11303254, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 11545727)
                     {
-                        return new Fdef("cmdPath", PrimitiveType.Date, 11545727, false, false);
+                        return new Fdef("cmdPath", PrimitiveType.String, 11545727, false, false);
                     }
                     break;
                 case 8:
@@ -250,8 +250,8 @@ namespace GalteRen
         {
             return new List<Fdef>
             {
-                new Fdef("arguments", PrimitiveType.Date, 11303254, false, false),
-                new Fdef("cmdPath", PrimitiveType.Date, 11545727, false, false),
+                new Fdef("arguments", PrimitiveType.String, 11303254, false, false),
+                new Fdef("cmdPath", PrimitiveType.String, 11545727, false, false),
                 new Fdef("credentials", PrimitiveType.Entity, 3744508, false, false),
             };
         }

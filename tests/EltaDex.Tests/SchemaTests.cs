@@ -67,8 +67,9 @@ namespace EltaDex.Tests
         }
 
         // Each row is one way a field's id, name, type or flags went astray: an id bucket, an Fdef
-        // argument after the flags, a signed field described as unsigned, a string as a number, a
-        // 64-bit id as 32-bit, or a named argument that carries the list or enum flag.
+        // argument after the flags, a signed field described as unsigned, a string as a number or a
+        // date, an int as a bool, a 64-bit id as 32-bit, or a named argument that carries the list
+        // or enum flag.
         [Theory]
         [InlineData(typeof(PrireVio.ServerSummary), "hostName")]
         [InlineData(typeof(JobManagerDataContract.AdditionalJobUpdateItems), "trueupQualifiedItemCount")]
@@ -82,6 +83,7 @@ namespace EltaDex.Tests
         [InlineData(typeof(ApiDataContract.DevOpsOverviewInfo), "backupsize")]
         [InlineData(typeof(EVGuiDataContract.StoragePoolDetails), "lastDayThroughput")]
         [InlineData(typeof(ElleRix.SRMExchPublicFolderDBData), "dbId")]
+        [InlineData(typeof(GalteRen.RunCommandInfo), "arguments")]
         public void FieldDefAgreesWithTheProperty(Type type, string field)
         {
             var msg = (CSMessageBase)Activator.CreateInstance(type);
