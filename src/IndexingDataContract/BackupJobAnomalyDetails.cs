@@ -420,7 +420,7 @@ namespace IndexingDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3145580)) {
-                        return new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.UInt64, 3145580, false, false);
+                        return new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.Int64, 3145580, false, false);
                     }
                     return null;
                 case 1:
@@ -472,7 +472,7 @@ namespace IndexingDataContract {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
                 new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false),
                 new XmlManagedMsg.Fdef("totalFilesCount", XmlManagedMsg.PrimitiveType.Int64, 14486332, false, false),
-                new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.UInt64, 3145580, false, false),
+                new XmlManagedMsg.Fdef("flag", XmlManagedMsg.PrimitiveType.Int64, 3145580, false, false),
                 new XmlManagedMsg.Fdef("modifiedFilesCount", XmlManagedMsg.PrimitiveType.Int64, 6443137, false, false),
                 new XmlManagedMsg.Fdef("addedFilesCount", XmlManagedMsg.PrimitiveType.Int64, 8197624, false, false),
                 new XmlManagedMsg.Fdef("rootSizeDiff", XmlManagedMsg.PrimitiveType.Int64, 7232168, false, false),
