@@ -274,12 +274,12 @@ namespace IndexingDataContract {
             break;
             case 3:
             if (fieldId == 10100213) {
-                return new XmlManagedMsg.Fdef("totalNumFiles", XmlManagedMsg.PrimitiveType.I32, 10100213, false, false);
+                return new XmlManagedMsg.Fdef("totalNumFiles", XmlManagedMsg.PrimitiveType.I64, 10100213, false, false);
             }
             break;
             case 4:
             if (fieldId == 8999994) {
-                return new XmlManagedMsg.Fdef("failedFiles", XmlManagedMsg.PrimitiveType.I32, 8999994, false, false);
+                return new XmlManagedMsg.Fdef("failedFiles", XmlManagedMsg.PrimitiveType.I64, 8999994, false, false);
             }
             break;
             case 5:
@@ -303,11 +303,11 @@ namespace IndexingDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() 
                  { 
-                     new XmlManagedMsg.Fdef("failedFiles", XmlManagedMsg.PrimitiveType.I32, 8999994, false, false),
+                     new XmlManagedMsg.Fdef("failedFiles", XmlManagedMsg.PrimitiveType.I64, 8999994, false, false),
                      new XmlManagedMsg.Fdef("jobAttemptStartTime", XmlManagedMsg.PrimitiveType.I64, 16479199, false, false),
                      new XmlManagedMsg.Fdef("applicationSize", XmlManagedMsg.PrimitiveType.I64, 11022705, false, false),
                      new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.I64, 4371981, false, false),
-                     new XmlManagedMsg.Fdef("totalNumFiles", XmlManagedMsg.PrimitiveType.I32, 10100213, false, false)
+                     new XmlManagedMsg.Fdef("totalNumFiles", XmlManagedMsg.PrimitiveType.I64, 10100213, false, false)
                  };
         } // end method getAllFields
         
