@@ -580,7 +580,7 @@ namespace IndexingDataContract
 				}
 				else if (fieldId == 16063704)
 				{
-					return new Fdef("version", PrimitiveType.PT_DATE, 16063704, false, false);
+					return new Fdef("version", PrimitiveType.PT_STRING, 16063704, false, false);
 				}
 				break;
 			case 3:
@@ -592,7 +592,7 @@ namespace IndexingDataContract
 			case 9:
 				if (fieldId == 1232979)
 				{
-					return new Fdef("hostName", PrimitiveType.PT_DATE, 1232979, false, false);
+					return new Fdef("hostName", PrimitiveType.PT_STRING, 1232979, false, false);
 				}
 				break;
 			case 8:
@@ -614,14 +614,14 @@ namespace IndexingDataContract
 		{
 			List<Fdef> fields = new List<Fdef>();
 			fields.Add(new Fdef("basePort", PrimitiveType.PT_INTEGER, 6439666, false, false));
-			fields.Add(new Fdef("hostName", PrimitiveType.PT_DATE, 1232979, false, false));
+			fields.Add(new Fdef("hostName", PrimitiveType.PT_STRING, 1232979, false, false));
 			fields.Add(new Fdef("clientId", PrimitiveType.PT_INTEGER, 2438726, false, false));
 			fields.Add(new Fdef("clientName", PrimitiveType.PT_STRING, 11732214, false, false));
 			fields.Add(new Fdef("isUnity", PrimitiveType.PT_BOOLEAN, 9241707, false, false));
 			fields.Add(new Fdef("cloudID", PrimitiveType.PT_INTEGER, 10956304, false, false));
 			fields.Add(new Fdef("cIServerURL", PrimitiveType.PT_STRING, 1028486, false, false));
 			fields.Add(new Fdef("engineName", PrimitiveType.PT_STRING, 13760493, false, false));
-			fields.Add(new Fdef("version", PrimitiveType.PT_DATE, 16063704, false, false));
+			fields.Add(new Fdef("version", PrimitiveType.PT_STRING, 16063704, false, false));
 			fields.Add(new Fdef("ccn", PrimitiveType.PT_INTEGER, 98318, false, false));
 			return fields;
 		}
