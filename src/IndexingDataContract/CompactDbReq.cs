@@ -36,9 +36,7 @@ public bool backupSetGUIDFieldSpecified;
     }
     
     /// <summary>
-    /// The property is a ulong, but the field definitions below describe it as UInt32. Any path
-    /// driven by those definitions sees the narrower type. Reflection-driven serialization is
-    /// unaffected.
+    /// The property is a ulong, and the field definitions below describe it as UInt64.
     /// </summary>
     private ulong commcellIdField;
 public bool commcellIdFieldSpecified;
@@ -352,8 +350,7 @@ public bool isSplitBackupsetReqFieldSpecified;
                 if ((fieldId == 11270185))
                 {
                     fieldValue = commcellId;
-                    // The boxed value is a ulong. Callers that unbox according to the UInt32 field
-                    // definition would throw.
+                    // The boxed value is a ulong, as the UInt64 field definition says.
                     return this.commcellIdFieldSpecified;
                 }
 
@@ -479,8 +476,6 @@ public bool isSplitBackupsetReqFieldSpecified;
             {
                 if ((fieldId == 11270185))
                 {
-                    // Requires a boxed ulong. A uint, matching the UInt32 field definition, throws
-                    // on this cast.
                     this.commcellId = ((ulong)(fieldValue));
                 }
 
@@ -688,9 +683,7 @@ public bool isSplitBackupsetReqFieldSpecified;
             {
                 if ((fieldId == 11270185))
                 {
-                    // Declares UInt32 while the property is ulong, so tools using this definition
-                    // see a narrower type.
-                    return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt32, 11270185, false, false);
+                    return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt64, 11270185, false, false);
                 }
 
                 if ((fieldId == 5222155))
@@ -748,7 +741,7 @@ public bool isSplitBackupsetReqFieldSpecified;
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
         return new System.Collections.Generic.List<XmlManagedMsg.Fdef>(new XmlManagedMsg.Fdef[] {
                     new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.String, 15257033, false, false),
-                    new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt32, 11270185, false, false),
+                    new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.UInt64, 11270185, false, false),
                     new XmlManagedMsg.Fdef("idxServerName", XmlManagedMsg.PrimitiveType.String, 5222155, false, false),
                     new XmlManagedMsg.Fdef("retentionCycle", XmlManagedMsg.PrimitiveType.Int32, 9210984, false, false),
                     new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214, false, false),
