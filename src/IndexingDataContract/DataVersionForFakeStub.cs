@@ -378,13 +378,13 @@ namespace IndexingDataContract
             case 2:
                 if(fieldId==15470312) 
                 {
-                    return new XmlManagedMsg.Fdef("dataAGroup",XmlManagedMsg.PrimitiveType.INT,15470312,false,false); 
+                    return new XmlManagedMsg.Fdef("dataAGroup",XmlManagedMsg.PrimitiveType.LONG,15470312,false,false); 
                 }
                 return null;
             case 3:
                 if(fieldId==9074113) 
                 {
-                    return new XmlManagedMsg.Fdef("dataCommCellNumber",XmlManagedMsg.PrimitiveType.INT,9074113,false,false); 
+                    return new XmlManagedMsg.Fdef("dataCommCellNumber",XmlManagedMsg.PrimitiveType.LONG,9074113,false,false); 
                 }
                 return null;
             case 7:
@@ -396,7 +396,7 @@ namespace IndexingDataContract
             case 8:
                 if(fieldId==6325358) 
                 {
-                    return new XmlManagedMsg.Fdef("dataAFileId",XmlManagedMsg.PrimitiveType.INT,6325358,false,false); 
+                    return new XmlManagedMsg.Fdef("dataAFileId",XmlManagedMsg.PrimitiveType.LONG,6325358,false,false); 
                 }
                 return null;
            }
@@ -411,10 +411,10 @@ namespace IndexingDataContract
             return new List<XmlManagedMsg.Fdef> {
             new XmlManagedMsg.Fdef("fakeVersion",XmlManagedMsg.PrimitiveType.BOOL,9561027,false,false),
             new XmlManagedMsg.Fdef("dataOffset",XmlManagedMsg.PrimitiveType.LONG,8345821,false,false),
-            new XmlManagedMsg.Fdef("dataAGroup",XmlManagedMsg.PrimitiveType.INT,15470312,false,false),
-            new XmlManagedMsg.Fdef("dataCommCellNumber",XmlManagedMsg.PrimitiveType.INT,9074113,false,false),
+            new XmlManagedMsg.Fdef("dataAGroup",XmlManagedMsg.PrimitiveType.LONG,15470312,false,false),
+            new XmlManagedMsg.Fdef("dataCommCellNumber",XmlManagedMsg.PrimitiveType.LONG,9074113,false,false),
             new XmlManagedMsg.Fdef("stubComponentGuid",XmlManagedMsg.PrimitiveType.STRING,15045400,false,false),
-            new XmlManagedMsg.Fdef("dataAFileId",XmlManagedMsg.PrimitiveType.INT,6325358,false,false)};
+            new XmlManagedMsg.Fdef("dataAFileId",XmlManagedMsg.PrimitiveType.LONG,6325358,false,false)};
         }
         /// <summary>
         /// For a known id this returns a new attribute instance for XML_ATTRIBUTE or
