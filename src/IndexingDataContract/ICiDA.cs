@@ -1241,7 +1241,7 @@ namespace IndexingDataContract {
                 case 6:
                     switch (fieldId) {
                         case 10005056:
-							return new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.FDEF_bool, 10005056, false, false);
+							return new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.FDEF_string, 10005056, false, false);
 						case 2438726:
 							return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.FDEF_int, 2438726, false, false);
 						case 4872226:
@@ -1300,7 +1300,7 @@ namespace IndexingDataContract {
 					new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.FDEF_IEnum, 12041062, false, true),
 					new XmlManagedMsg.Fdef("commCellName", XmlManagedMsg.PrimitiveType.FDEF_string, 7028281, false, false),
 					new XmlManagedMsg.Fdef("providerId", XmlManagedMsg.PrimitiveType.FDEF_int, 3823340, false, false),
-					new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.FDEF_bool, 10005056, false, false),
+					new XmlManagedMsg.Fdef("providerDomainName", XmlManagedMsg.PrimitiveType.FDEF_string, 10005056, false, false),
 					new XmlManagedMsg.Fdef("commCellId", XmlManagedMsg.PrimitiveType.FDEF_int, 1107017, false, false),
 					new XmlManagedMsg.Fdef("commCellNumber", XmlManagedMsg.PrimitiveType.FDEF_int, 11430775, false, false),
 					new XmlManagedMsg.Fdef("csGUID", XmlManagedMsg.PrimitiveType.FDEF_string, 6677241, false, false),
