@@ -875,7 +875,7 @@ namespace IndexingDataContract
                 case 8:
                     if (fieldId == 13251558)
                     {
-                        return new XmlManagedMsg.Fdef("classification", XmlManagedMsg.PrimitiveType.BOOL, (UInt32)13251558, false, false);
+                        return new XmlManagedMsg.Fdef("classification", XmlManagedMsg.PrimitiveType.INT32, (UInt32)13251558, false, false);
                     }
 
                     return null;
@@ -897,7 +897,7 @@ namespace IndexingDataContract
             fields.Add(new XmlManagedMsg.Fdef("trend", XmlManagedMsg.PrimitiveType.DOUBLE, (UInt32)9961885, false, false));
             fields.Add(new XmlManagedMsg.Fdef("avgPredicted", XmlManagedMsg.PrimitiveType.DOUBLE, (UInt32)6267014, false, false));
             fields.Add(new XmlManagedMsg.Fdef("k", XmlManagedMsg.PrimitiveType.DOUBLE, (UInt32)107, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("classification", XmlManagedMsg.PrimitiveType.BOOL, (UInt32)13251558, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("classification", XmlManagedMsg.PrimitiveType.INT32, (UInt32)13251558, false, false));
             fields.Add(new XmlManagedMsg.Fdef("predictedCapacity", XmlManagedMsg.PrimitiveType.DOUBLE, (UInt32)1028114, false, false));
             fields.Add(new XmlManagedMsg.Fdef("capacity", XmlManagedMsg.PrimitiveType.DOUBLE, (UInt32)16061626, false, false));
             fields.Add(new XmlManagedMsg.Fdef("timestamp", XmlManagedMsg.PrimitiveType.UINT32, (UInt32)4794646, false, false));

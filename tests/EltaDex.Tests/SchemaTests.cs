@@ -84,6 +84,7 @@ namespace EltaDex.Tests
         [InlineData(typeof(EVGuiDataContract.StoragePoolDetails), "lastDayThroughput")]
         [InlineData(typeof(ElleRix.SRMExchPublicFolderDBData), "dbId")]
         [InlineData(typeof(GalteRen.RunCommandInfo), "arguments")]
+        [InlineData(typeof(IndexingDataContract.SetIdxServerLoadMetrics), "classification")]
         public void FieldDefAgreesWithTheProperty(Type type, string field)
         {
             var msg = (CSMessageBase)Activator.CreateInstance(type);
