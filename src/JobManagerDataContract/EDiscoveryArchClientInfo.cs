@@ -950,9 +950,9 @@ namespace JobManagerDataContract
                     }
                     else if (fieldId == 3507196)
                     {
-                        // description is declared as a string property, but its definition here
-                        // says DateTimeType. The same type appears in getAllFields.
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.DateTimeType, 3507196, false, false);
+                        // description is declared as a string property, and its definition here
+                        // says StringType. The same type appears in getAllFields.
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196, false, false);
                     }
                     else if (fieldId == 6143316)
                     {
@@ -1005,7 +1005,7 @@ namespace JobManagerDataContract
                 new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.IntType, 2438726, false, false),
                 new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.StringType, 11732214, false, false),
                 new XmlManagedMsg.Fdef("DataSourceList", XmlManagedMsg.PrimitiveType.StringType, 4494019, false, false),
-                new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.DateTimeType, 3507196, false, false),
+                new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196, false, false),
                 new XmlManagedMsg.Fdef("planName", XmlManagedMsg.PrimitiveType.StringType, 6143316, false, false),
                 new XmlManagedMsg.Fdef("hasAnalyticsSchedules", XmlManagedMsg.PrimitiveType.BooleanType, 3831824, false, false),
                 new XmlManagedMsg.Fdef("ciserver", XmlManagedMsg.PrimitiveType.StringType, 8705833, false, false),
