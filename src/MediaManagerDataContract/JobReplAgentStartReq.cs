@@ -283,7 +283,7 @@ namespace MediaManagerDataContract
 		                case 7:
 		               		if (fieldId == 391657)
 		               		{
-		               			return new XmlManagedMsg.Fdef("Reserved1", XmlManagedMsg.PrimitiveType.UInt32, 391657, false, false);
+		               			return new XmlManagedMsg.Fdef("Reserved1", XmlManagedMsg.PrimitiveType.Int32, 391657, false, false);
 		               		}
 		               		break;
 		                case 8:
@@ -310,7 +310,7 @@ namespace MediaManagerDataContract
 			{
 				new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false),
 				new XmlManagedMsg.Fdef("sAgentName", XmlManagedMsg.PrimitiveType.String, 595965, false, false),
-				new XmlManagedMsg.Fdef("Reserved1", XmlManagedMsg.PrimitiveType.UInt32, 391657, false, false),
+				new XmlManagedMsg.Fdef("Reserved1", XmlManagedMsg.PrimitiveType.Int32, 391657, false, false),
 				new XmlManagedMsg.Fdef("Reserved2", XmlManagedMsg.PrimitiveType.UInt64, 391658, false, false)
 			};
 		}
