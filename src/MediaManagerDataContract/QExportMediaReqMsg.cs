@@ -1244,7 +1244,7 @@ namespace MediaManagerDataContract
                     if (fieldId == (int)FieldNum.operation) return new Fdef("operation", PrimitiveType.INT, (uint)FieldNum.operation, false, false);
                     break;
                 case 8:
-                    if (fieldId == (int)FieldNum.mediaSideName) return new Fdef("mediaSideName", PrimitiveType.BOOLEAN, (uint)FieldNum.mediaSideName, false, false);
+                    if (fieldId == (int)FieldNum.mediaSideName) return new Fdef("mediaSideName", PrimitiveType.STRING, (uint)FieldNum.mediaSideName, false, false);
                     if (fieldId == (int)FieldNum.containerName) return new Fdef("containerName", PrimitiveType.STRING, (uint)FieldNum.containerName, false, false);
                     if (fieldId == (int)FieldNum.vtTransitLocationId1) return new Fdef("vtTransitLocationId1", PrimitiveType.INT, (uint)FieldNum.vtTransitLocationId1, false, false);
                     if (fieldId == (int)FieldNum.vtUseVMSForExport) return new Fdef("vtUseVMSForExport", PrimitiveType.INT, (uint)FieldNum.vtUseVMSForExport, false, false);
@@ -1273,7 +1273,7 @@ namespace MediaManagerDataContract
             new Fdef("mediaAttrId", PrimitiveType.INT, (uint)FieldNum.mediaAttrId, false, false),
             new Fdef("libraryId", PrimitiveType.INT, (uint)FieldNum.libraryId, false, false),
             new Fdef("DestscratchPoolId", PrimitiveType.INT, (uint)FieldNum.DestscratchPoolId, false, false),
-            new Fdef("mediaSideName", PrimitiveType.BOOLEAN, (uint)FieldNum.mediaSideName, false, false),
+            new Fdef("mediaSideName", PrimitiveType.STRING, (uint)FieldNum.mediaSideName, false, false),
             new Fdef("vtDestinationLocationName", PrimitiveType.STRING, (uint)FieldNum.vtDestinationLocationName, false, false),
             new Fdef("drivePoolId", PrimitiveType.INT, (uint)FieldNum.drivePoolId, false, false),
             new Fdef("mediaAgentId", PrimitiveType.INT, (uint)FieldNum.mediaAgentId, false, false),
