@@ -232,7 +232,7 @@ namespace PrireVio {
             switch(fieldId % 10)
             {
                 case 0: {
-                    if (fieldId == 4439880) { return new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.INT64, 4439880, false, false);}
+                    if (fieldId == 4439880) { return new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.INT32, 4439880, false, false);}
                     if (fieldId == 3575610) { return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false);}
                 }
                     break;  
@@ -252,7 +252,7 @@ namespace PrireVio {
         }
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
-            return new List<XmlManagedMsg.Fdef>{new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.INT64, 4439880, false, false), new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false), new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.MESSAGE, 10915336, true, false), new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.MESSAGE, 12006521, true, false)};}
+            return new List<XmlManagedMsg.Fdef>{new XmlManagedMsg.Fdef("totalRunningTime", XmlManagedMsg.PrimitiveType.INT32, 4439880, false, false), new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.STRING, 3575610, false, false), new XmlManagedMsg.Fdef("users", XmlManagedMsg.PrimitiveType.MESSAGE, 10915336, true, false), new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.MESSAGE, 12006521, true, false)};}
 
         /// <summary>
         /// Attributes follow how each field is serialized: scalars as XML attributes, lists as
