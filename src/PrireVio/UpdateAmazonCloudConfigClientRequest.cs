@@ -160,7 +160,7 @@ namespace PrireVio
                     }
                     if ((fieldId == 7943396))
                     {
-                        return new Fdef("useIamRole", PrimitiveType.UINT, 7943396, false, false);
+                        return new Fdef("useIamRole", PrimitiveType.BOOL, 7943396, false, false);
                     }
                     break;
             }
@@ -170,7 +170,7 @@ namespace PrireVio
         {
             List<Fdef> l = new List<Fdef>();
             l.Add(new Fdef("regionEndPoints", PrimitiveType.STRING, 7736586, false, false));
-            l.Add(new Fdef("useIamRole", PrimitiveType.UINT, 7943396, false, false));
+            l.Add(new Fdef("useIamRole", PrimitiveType.BOOL, 7943396, false, false));
             return l;
         }
         /// <summary>
