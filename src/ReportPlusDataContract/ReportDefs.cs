@@ -208,7 +208,7 @@ namespace ReportPlusDataContract
 	/// <summary>
 	/// Members are serialized by their Value strings.
 	/// </summary>
-	[DataContract(Name = "RptMarker")]
+	[DataContract(Name = "RptOperator")]
 	[XmlType]
 	public enum RptOperator
 	{
