@@ -278,8 +278,7 @@ namespace SRMReportsDataContract {
             case 6:
                 if(fieldId == (4160916U))
                 {
-                    // The cast requires a boxed int, even though the field definition below
-                    // reports this field as Short.
+                    // The cast requires a boxed int, as the field definition below reports.
                     numberOfCores = (int)fieldValue;
                     return;
                 }
@@ -399,7 +398,7 @@ namespace SRMReportsDataContract {
             case 6:
                 if(fieldId == (4160916U))
                 {
-                    return new XmlManagedMsg.Fdef("numberOfCores", XmlManagedMsg.PrimitiveType.Short, 4160916U, false, false);
+                    return new XmlManagedMsg.Fdef("numberOfCores", XmlManagedMsg.PrimitiveType.Int, 4160916U, false, false);
                 }
                 break;
             case 7:
@@ -443,7 +442,7 @@ namespace SRMReportsDataContract {
             fieldDefs.Add(new XmlManagedMsg.Fdef("tertiaryCacheSize", XmlManagedMsg.PrimitiveType.Long, 13092465U, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("is64BitSupported", XmlManagedMsg.PrimitiveType.Bool, 15712169U, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("primaryCacheSize", XmlManagedMsg.PrimitiveType.Long, 9971393U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("numberOfCores", XmlManagedMsg.PrimitiveType.Short, 4160916U, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("numberOfCores", XmlManagedMsg.PrimitiveType.Int, 4160916U, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("secondaryCacheSize", XmlManagedMsg.PrimitiveType.Long, 14975887U, false, false));
             return fieldDefs;
         }
