@@ -142,13 +142,13 @@ namespace SRMReportsDataContract
                 case 3:
                     if (fieldId == 14338023)
                     {
-                        return new Fdef("crReportDymanicQueryId", PrimitiveType.Int64, 14338023, false, false);
+                        return new Fdef("crReportDymanicQueryId", PrimitiveType.Int32, 14338023, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 12309834)
                     {
-                        return new Fdef("crReportXMLDocumentId", PrimitiveType.Int64, 12309834, false, false);
+                        return new Fdef("crReportXMLDocumentId", PrimitiveType.Int32, 12309834, false, false);
                     }
                     break;
             }
@@ -159,8 +159,8 @@ namespace SRMReportsDataContract
         public override List<Fdef> getAllFields()
         {
             return new List<Fdef>() {
-            new Fdef("crReportXMLDocumentId", PrimitiveType.Int64, 12309834, false, false),
-            new Fdef("crReportDymanicQueryId", PrimitiveType.Int64, 14338023, false, false)
+            new Fdef("crReportXMLDocumentId", PrimitiveType.Int32, 12309834, false, false),
+            new Fdef("crReportDymanicQueryId", PrimitiveType.Int32, 14338023, false, false)
             };
         }
 
