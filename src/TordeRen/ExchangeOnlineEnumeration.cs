@@ -73,6 +73,7 @@ namespace TordeRen
     /// Each correction is its own bit, so several can be recorded at once, for example MIGRATED |
     /// PARENTGUID_CORRECTION = 0x00000003; NOTMIGRATED (0) means no bits set.
     /// </summary>
+    [System.Flags]
     [XmlType]
     [DataContract]
     public enum ExchMigrated

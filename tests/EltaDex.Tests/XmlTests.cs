@@ -32,6 +32,11 @@ namespace EltaDex.Tests
             var evtBack = RoundTrip(evt, "Common_EventMessage");
             Assert.Equal(42, evtBack.messageId);
             Assert.Equal(2, evtBack.arguments.Count);
+
+            var msg = new ExchangeVirtualAgentDataContract.IdxMsgInfo {
+                migrationStatus = TordeRen.ExchMigrated.MIGRATED | TordeRen.ExchMigrated.PARENTGUID_CORRECTION };
+            var msgBack = RoundTrip(msg, "ExchangeVirtualAgent_IdxMsgInfo");
+            Assert.Equal(msg.migrationStatus, msgBack.migrationStatus);
         }
     }
 }
