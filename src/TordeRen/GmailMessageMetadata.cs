@@ -234,8 +234,8 @@ namespace TordeRen
         
 
         /// <summary>
-        /// Stored as int. setFieldValue therefore needs a boxed int here, whatever type the field
-        /// descriptor reports.
+        /// Stored as int, as the field descriptor reports. setFieldValue therefore needs a boxed int
+        /// here.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [System.Runtime.Serialization.DataMember]
@@ -593,7 +593,7 @@ namespace TordeRen
 					if (fieldId == 11633455)
 					{
 						return new XmlManagedMsg.Fdef("attachmentFlag",
-							XmlManagedMsg.PrimitiveType.XMLBOOLEAN,
+							XmlManagedMsg.PrimitiveType.XMLINT,
 							11633455,
 							false,     // isRepeated
 							false);    // isMessage
@@ -668,7 +668,7 @@ namespace TordeRen
 			results.Add(new XmlManagedMsg.Fdef("toDisplayName", XmlManagedMsg.PrimitiveType.XMLSTRING, 16458994, false, false));
 			results.Add(new XmlManagedMsg.Fdef("from", XmlManagedMsg.PrimitiveType.XMLSTRING, 3151786, false, false));
 			results.Add(new XmlManagedMsg.Fdef("to", XmlManagedMsg.PrimitiveType.XMLSTRING, 3707, false, false));
-			results.Add(new XmlManagedMsg.Fdef("attachmentFlag", XmlManagedMsg.PrimitiveType.XMLBOOLEAN, 11633455, false, false));
+			results.Add(new XmlManagedMsg.Fdef("attachmentFlag", XmlManagedMsg.PrimitiveType.XMLINT, 11633455, false, false));
 			results.Add(new XmlManagedMsg.Fdef("labels", XmlManagedMsg.PrimitiveType.XMLSTRING, 13656063, false, false));
 			results.Add(new XmlManagedMsg.Fdef("gmailMessageId", XmlManagedMsg.PrimitiveType.XMLINT64, 12311172, false, false));
 			return results;
