@@ -339,7 +339,7 @@ namespace ValroRen
                         case 12053727: //errorMessage
                             return new Fdef("errorMessage", PrimitiveType.CSString, 12053727, false, false);
                         case 6447307: //warningMessage
-                            return new Fdef("warningMessage", PrimitiveType.CSDateTime, 6447307, false, false);
+                            return new Fdef("warningMessage", PrimitiveType.CSString, 6447307, false, false);
                         default:
                             return null;
                     }
@@ -356,7 +356,7 @@ namespace ValroRen
             AllFields.Add(new Fdef("warningCode", PrimitiveType.CSInt32, 5022633, false, false));
             AllFields.Add(new Fdef("errorMessage", PrimitiveType.CSString, 12053727, false, false));
             AllFields.Add(new Fdef("errorCode", PrimitiveType.CSInt32, 10268693, false, false));
-            AllFields.Add(new Fdef("warningMessage", PrimitiveType.CSDateTime, 6447307, false, false));
+            AllFields.Add(new Fdef("warningMessage", PrimitiveType.CSString, 6447307, false, false));
             AllFields.Add(new Fdef("adCompareDetails", PrimitiveType.CSComplexType, 12406944, true, false));
             return AllFields;
         }
