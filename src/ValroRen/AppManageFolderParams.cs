@@ -225,7 +225,7 @@ namespace ValroRen {
                       return null;
                    case 9:
                       if ((fieldId == 4974869)) {
-                         return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.UInt, (uint) 4974869, false, false);
+                         return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.Int, (uint) 4974869, false, false);
                       }
                       return null;
                    default:
@@ -241,7 +241,7 @@ namespace ValroRen {
               return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
                             new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.ULong, (uint) 16099297, false, false),
                             new XmlManagedMsg.Fdef("xml", XmlManagedMsg.PrimitiveType.Str, (uint) 118807, false, false),
-                            new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.UInt, (uint) 4974869, false, false),
+                            new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.Int, (uint) 4974869, false, false),
                             new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Obj, (uint) 3599307, false, false)};
         }
 
