@@ -680,9 +680,9 @@ namespace ValroRen {
                         return new XmlManagedMsg.Fdef("restoreFields", XmlManagedMsg.PrimitiveType.CMLIST, 10787559, true, false);
                     }
                     if ((fieldId == 13189239)) {
-                        // destLocation is a string yet is described as CMLIST here and in
-                        // getAllFields; the two descriptions must stay in agreement.
-                        return new XmlManagedMsg.Fdef("destLocation", XmlManagedMsg.PrimitiveType.CMLIST, 13189239, false, false);
+                        // destLocation is described as CM_STRING here and in getAllFields; the two
+                        // descriptions must stay in agreement.
+                        return new XmlManagedMsg.Fdef("destLocation", XmlManagedMsg.PrimitiveType.CM_STRING, 13189239, false, false);
                     }
                     return null;
             }
@@ -706,7 +706,7 @@ namespace ValroRen {
                     new XmlManagedMsg.Fdef("restoreDestination", XmlManagedMsg.PrimitiveType.CMENUM, 12031136, false, true),
                     new XmlManagedMsg.Fdef("restoreRelatedRecordsLevel", XmlManagedMsg.PrimitiveType.CMINT, 2477247, false, false),
                     new XmlManagedMsg.Fdef("overWriteItems", XmlManagedMsg.PrimitiveType.CMBOOLEAN, 3068693, false, false),
-                    new XmlManagedMsg.Fdef("destLocation", XmlManagedMsg.PrimitiveType.CMLIST, 13189239, false, false),
+                    new XmlManagedMsg.Fdef("destLocation", XmlManagedMsg.PrimitiveType.CM_STRING, 13189239, false, false),
                     new XmlManagedMsg.Fdef("restoreUsingFindQuery", XmlManagedMsg.PrimitiveType.CMBOOLEAN, 4605081, false, false),
                     new XmlManagedMsg.Fdef("maxCsvFileSize", XmlManagedMsg.PrimitiveType.CMINT, 12593087, false, false),
                     new XmlManagedMsg.Fdef("restoreFields", XmlManagedMsg.PrimitiveType.CMLIST, 10787559, true, false),
