@@ -842,12 +842,12 @@ namespace ValroRen {
                     return (new Fdef("browseFiltersJSON", PrimitiveType.t_Vector, (uint)9337465, true, false));
                 }
                 if (fieldId == (1063343 * 10 + 5)) {  // searchItem
-                    return (new Fdef("searchItem", PrimitiveType.t_Vector, (uint)10633435, false, false));
+                    return (new Fdef("searchItem", PrimitiveType.t_String, (uint)10633435, false, false));
                 }
                 return (null);
             case 6:
                 if (fieldId == (959822 * 10 + 6)) {  // versionGuids
-                    return (new Fdef("versionGuids", PrimitiveType.t_String, (uint)9598226, true, false));
+                    return (new Fdef("versionGuids", PrimitiveType.t_Vector, (uint)9598226, true, false));
                 }
                 return (null);
             case 7:
@@ -888,8 +888,8 @@ namespace ValroRen {
                 new Fdef("shareMountOptions", PrimitiveType.t_String, (uint)8491460, false, false),
                 new Fdef("runThreatAnalysis", PrimitiveType.t_Boolean, (uint)9347713, false, false),
                 new Fdef("enableOOPRestoreReparsePoints", PrimitiveType.t_Boolean, (uint)14290722, false, false),
-                new Fdef("searchItem", PrimitiveType.t_Vector, (uint)10633435, false, false),
-                new Fdef("versionGuids", PrimitiveType.t_String, (uint)9598226, true, false),
+                new Fdef("searchItem", PrimitiveType.t_String, (uint)10633435, false, false),
+                new Fdef("versionGuids", PrimitiveType.t_Vector, (uint)9598226, true, false),
                 new Fdef("filterItem", PrimitiveType.t_Vector, (uint)6897323, true, false),
                 new Fdef("fsCloneOptions", PrimitiveType.t_object, (uint)623598, false, false),
                 new Fdef("sourceFolderGuid", PrimitiveType.t_Vector, (uint)12476050, true, false),
