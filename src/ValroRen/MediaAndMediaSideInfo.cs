@@ -190,8 +190,8 @@ namespace ValroRen {
 			case 9:
 				switch (fieldId) {
 				case (int)XmlManagedMsg.MemberEnum.isAged:
-					// Unboxing requires exactly a boxed int; a boxed long or other numeric type
-					// throws InvalidCastException even though the field definition declares Int64.
+					// Unboxing requires exactly a boxed int, the type that the field definition
+					// declares.
 					isAged = (int)fieldValue;
 					break;
 				} //--- eo switch fieldId of case 9 ---
@@ -244,9 +244,9 @@ namespace ValroRen {
 				}
 			case 9:
 				switch (fieldId) {
-				// The definition declares Int64 although the property is int, so values passed
-				// back through setFieldValue must still be boxed int.
-				case (int)XmlManagedMsg.MemberEnum.isAged:			return (new XmlManagedMsg.Fdef ("isAged", XmlManagedMsg.PrimitiveType.Int64, (uint)XmlManagedMsg.MemberEnum.isAged, false, false));
+				// The definition declares Int32, the property's type, so values passed back
+				// through setFieldValue are boxed int.
+				case (int)XmlManagedMsg.MemberEnum.isAged:			return (new XmlManagedMsg.Fdef ("isAged", XmlManagedMsg.PrimitiveType.Int32, (uint)XmlManagedMsg.MemberEnum.isAged, false, false));
 				default:
 					return (null);
 				}
@@ -261,7 +261,7 @@ namespace ValroRen {
 			// Order here differs from getNameToFieldId and the declarations; lookups go by id, not
 			// by position.
 			return new List<XmlManagedMsg.Fdef>{
-				new XmlManagedMsg.Fdef ("isAged", XmlManagedMsg.PrimitiveType.Int64, (uint)XmlManagedMsg.MemberEnum.isAged, false, false),
+				new XmlManagedMsg.Fdef ("isAged", XmlManagedMsg.PrimitiveType.Int32, (uint)XmlManagedMsg.MemberEnum.isAged, false, false),
 				new XmlManagedMsg.Fdef ("media", XmlManagedMsg.PrimitiveType.EntityClass, (uint)XmlManagedMsg.MemberEnum.media, false, false),
 				new XmlManagedMsg.Fdef ("mediaSide", XmlManagedMsg.PrimitiveType.EntityClass, (uint)XmlManagedMsg.MemberEnum.mediaSide, false, false)
 			};
