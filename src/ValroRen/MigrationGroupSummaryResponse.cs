@@ -227,7 +227,7 @@ public class MigrationGroupSummaryResponse : CSMessageBase
         case 7:
             if ((fieldId == 6484207))
             {
-                // Requires a boxed double; a boxed long or int here throws InvalidCastException.
+                // Requires a boxed double, the type that the definition declares.
                 this.migrationSize = ((double)(fieldValue));
             }
             break;
@@ -312,9 +312,8 @@ public class MigrationGroupSummaryResponse : CSMessageBase
         case 7:
             if ((fieldId == 6484207))
             {
-                // Declares Long while the property holds a double; code driven by this definition
-                // sees a different type from the stored value.
-                return new XmlManagedMsg.Fdef("migrationSize", XmlManagedMsg.PrimitiveType.Long, 6484207, false, false); // 'TMMsg_MigrationGroupSummaryResponse.migrationSize'
+                // Declares Double, the type that the property holds.
+                return new XmlManagedMsg.Fdef("migrationSize", XmlManagedMsg.PrimitiveType.Double, 6484207, false, false); // 'TMMsg_MigrationGroupSummaryResponse.migrationSize'
             }
             break;
         case 8:
@@ -339,7 +338,7 @@ public class MigrationGroupSummaryResponse : CSMessageBase
         new XmlManagedMsg.Fdef("activeMigrations", XmlManagedMsg.PrimitiveType.Int, 14357003, false, false), // 'TMMsg_MigrationGroupSummaryResponse.activeMigrations'
         new XmlManagedMsg.Fdef("completedMigrations", XmlManagedMsg.PrimitiveType.Int, 8910608, false, false), // 'TMMsg_MigrationGroupSummaryResponse.completedMigrations'
         new XmlManagedMsg.Fdef("failedMigrations", XmlManagedMsg.PrimitiveType.Int, 5131906, false, false), // 'TMMsg_MigrationGroupSummaryResponse.failedMigrations'
-        new XmlManagedMsg.Fdef("migrationSize", XmlManagedMsg.PrimitiveType.Long, 6484207, false, false), // 'TMMsg_MigrationGroupSummaryResponse.migrationSize'
+        new XmlManagedMsg.Fdef("migrationSize", XmlManagedMsg.PrimitiveType.Double, 6484207, false, false), // 'TMMsg_MigrationGroupSummaryResponse.migrationSize'
     };
     }
 
