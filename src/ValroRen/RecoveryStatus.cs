@@ -89,7 +89,7 @@ namespace ValroRen
         /// When adding a reason, give it a value that shares no bit with any other member here.
         /// </summary>
         [EnumMember]
-        RESOURCE_SCALE_OPTION_MISMATCH = 65636,
+        RESOURCE_SCALE_OPTION_MISMATCH = 65536,
         [EnumMember]
         REGION_HYPERVISOR_TARGET_MISMATCH = 131072,
         [EnumMember]
