@@ -42,7 +42,7 @@ namespace ValroRen
 		
         /// <summary>
         /// Declared as a string property mapped to an XML attribute. Its field definition below
-        /// gives the primitive type BYTE, and that entry is what the messaging layer reads for this
+        /// gives the primitive type STRING, and that entry is what the messaging layer reads for this
         /// id.
         /// </summary>
         private string siteLocationField;
@@ -177,7 +177,7 @@ namespace ValroRen
                 case 6:
                     if ((fieldId == 764956))
                     {
-                        return new XmlManagedMsg.Fdef("siteLocation", XmlManagedMsg.PrimitiveType.BYTE, 764956U, false, false);
+                        return new XmlManagedMsg.Fdef("siteLocation", XmlManagedMsg.PrimitiveType.STRING, 764956U, false, false);
                     }
 
                     break;
@@ -189,7 +189,7 @@ namespace ValroRen
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
-                    new XmlManagedMsg.Fdef("siteLocation", XmlManagedMsg.PrimitiveType.BYTE, 764956U, false, false),
+                    new XmlManagedMsg.Fdef("siteLocation", XmlManagedMsg.PrimitiveType.STRING, 764956U, false, false),
                     new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.ENTITY, 12849030U, false, false)};
         }
 
