@@ -397,10 +397,10 @@ namespace ValroRen {
                     break;
                 case 7:
                     if ((fieldId == 12053727)) {
-                        // errorMessage is declared as dateTimeData here and in getAllFields,
-                        // although the property is a string. Both entries must stay consistent
+                        // errorMessage is declared as stringData here and in getAllFields,
+                        // matching the string property. Both entries must stay consistent
                         // with each other.
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.dateTimeData, 12053727, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.stringData, 12053727, false, false);
                     }
                     break;
             }
@@ -416,7 +416,7 @@ namespace ValroRen {
                     new XmlManagedMsg.Fdef("subClientDescription", XmlManagedMsg.PrimitiveType.stringData, 5457105, false, false),
                     new XmlManagedMsg.Fdef("subclientFilter", XmlManagedMsg.PrimitiveType.boolData, 15058275, false, false),
                     new XmlManagedMsg.Fdef("filterOnSubClientDesc", XmlManagedMsg.PrimitiveType.boolData, 181541, false, false),
-                    new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.dateTimeData, 12053727, false, false),
+                    new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.stringData, 12053727, false, false),
                     new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.boolData, 10268693, false, false),
                     new XmlManagedMsg.Fdef("groupBy", XmlManagedMsg.PrimitiveType.byData, 8215350, false, true),
                     new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.structData, 633272, false, false),
