@@ -684,10 +684,10 @@ namespace ValroRen {
                     break;
                 case 2:
                     if ((fieldId == 12308942)) {
-                        // This type tag differs from the string type tags of the other text
+                        // This type tag matches the string type tags of the other text
                         // fields. Any change to it alters the field definition the message layer
                         // sees for sourceItem.
-                        return new XmlManagedMsg.Fdef("sourceItem", XmlManagedMsg.PrimitiveType.Time, 12308942u, false, false);
+                        return new XmlManagedMsg.Fdef("sourceItem", XmlManagedMsg.PrimitiveType.String, 12308942u, false, false);
                     }
                     break;
                 case 1:
@@ -713,7 +713,7 @@ namespace ValroRen {
                 new XmlManagedMsg.Fdef("newDirectoryName", XmlManagedMsg.PrimitiveType.String, 8141016u, false, false),
                 new XmlManagedMsg.Fdef("newDatabaseServerName", XmlManagedMsg.PrimitiveType.String, 11375113u, false, false),
                 new XmlManagedMsg.Fdef("newRBSLocation", XmlManagedMsg.PrimitiveType.String, 1867608u, false, false),
-                new XmlManagedMsg.Fdef("sourceItem", XmlManagedMsg.PrimitiveType.Time, 12308942u, false, false),
+                new XmlManagedMsg.Fdef("sourceItem", XmlManagedMsg.PrimitiveType.String, 12308942u, false, false),
                 new XmlManagedMsg.Fdef("newWebApplicationURL", XmlManagedMsg.PrimitiveType.String, 6734003u, false, false),
                 new XmlManagedMsg.Fdef("newDatabaseName", XmlManagedMsg.PrimitiveType.String, 1988710u, false, false),
                 new XmlManagedMsg.Fdef("newServiceName", XmlManagedMsg.PrimitiveType.String, 527648u, false, false),
