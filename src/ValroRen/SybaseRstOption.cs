@@ -1563,7 +1563,7 @@ namespace ValroRen {
                     }
                     if (fieldId == 3013079)
                     {
-                        return new XmlManagedMsg.Fdef("destinationDbName", XmlManagedMsg.PrimitiveType.DateTime, 3013079, false, false);
+                        return new XmlManagedMsg.Fdef("destinationDbName", XmlManagedMsg.PrimitiveType.String, 3013079, false, false);
                     }
                     if (fieldId == 13897579)
                     {
@@ -1601,7 +1601,7 @@ namespace ValroRen {
             fList.Add(new XmlManagedMsg.Fdef("sybaseOCS", XmlManagedMsg.PrimitiveType.String, 5799784, false, false));
             fList.Add(new XmlManagedMsg.Fdef("sybaseRecoverType", XmlManagedMsg.PrimitiveType.Enum, 7756807, false, true));
             fList.Add(new XmlManagedMsg.Fdef("instanceRestore", XmlManagedMsg.PrimitiveType.Bool, 13464633, false, false));
-            fList.Add(new XmlManagedMsg.Fdef("destinationDbName", XmlManagedMsg.PrimitiveType.DateTime, 3013079, false, false));
+            fList.Add(new XmlManagedMsg.Fdef("destinationDbName", XmlManagedMsg.PrimitiveType.String, 3013079, false, false));
             fList.Add(new XmlManagedMsg.Fdef("restoreOptions", XmlManagedMsg.PrimitiveType.Bool, 13299760, false, false));
             fList.Add(new XmlManagedMsg.Fdef("clearAuxiliary", XmlManagedMsg.PrimitiveType.Bool, 229625, false, false));
             fList.Add(new XmlManagedMsg.Fdef("includeConstraints", XmlManagedMsg.PrimitiveType.Bool, 1310830, false, false));
