@@ -1071,7 +1071,7 @@ namespace VirtualServerDataContract
 				{
 					if ((fieldId == 8600683))
 					{
-						// Like nMemorySizeInMb, this needs a boxed long, whatever type the field
+						// Like nMemorySizeInMb, this needs a boxed long, as the field
 						// definition below reports.
 						this.numOfCPU = ((long)(fieldValue));
 						return;
@@ -1406,7 +1406,7 @@ namespace VirtualServerDataContract
 				{
 					if ((fieldId == 8600683))
 					{
-						return new XmlManagedMsg.Fdef("numOfCPU", XmlManagedMsg.PrimitiveType.Int32, 8600683u, false, false);
+						return new XmlManagedMsg.Fdef("numOfCPU", XmlManagedMsg.PrimitiveType.Int64, 8600683u, false, false);
 					}
 					return null;
 				}
@@ -1513,7 +1513,7 @@ namespace VirtualServerDataContract
                 new XmlManagedMsg.Fdef("hostName", XmlManagedMsg.PrimitiveType.String, 1232979u, false, false), 
                 new XmlManagedMsg.Fdef("strArchitecture", XmlManagedMsg.PrimitiveType.String, 4241956u, false, false), 
                 new XmlManagedMsg.Fdef("strBiosUUID", XmlManagedMsg.PrimitiveType.String, 14631927u, false, false), 
-                new XmlManagedMsg.Fdef("numOfCPU", XmlManagedMsg.PrimitiveType.Int32, 8600683u, false, false), 
+                new XmlManagedMsg.Fdef("numOfCPU", XmlManagedMsg.PrimitiveType.Int64, 8600683u, false, false), 
                 new XmlManagedMsg.Fdef("strDatacenterName", XmlManagedMsg.PrimitiveType.String, 1166395u, false, false), 
                 new XmlManagedMsg.Fdef("strDatastoreName", XmlManagedMsg.PrimitiveType.String, 2058225u, false, false), 
                 new XmlManagedMsg.Fdef("strGuestOSName", XmlManagedMsg.PrimitiveType.String, 1680246u, false, false), 
