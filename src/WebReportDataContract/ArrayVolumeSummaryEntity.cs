@@ -552,7 +552,7 @@ namespace WebReportDataContract
                     {
                         case 13727754:
                             return new XmlManagedMsg.Fdef("lunCount", 
-                               XmlManagedMsg.PrimitiveType.PrimitiveType_i32, 
+                               XmlManagedMsg.PrimitiveType.PrimitiveType_i64, 
                                13727754, false, false);
                         case 12730014:
                             return new XmlManagedMsg.Fdef("usedSpaceMB", 
@@ -573,7 +573,7 @@ namespace WebReportDataContract
                                15510526, false, false);
                         case 3117906:
                             return new XmlManagedMsg.Fdef("jobCount", 
-                               XmlManagedMsg.PrimitiveType.PrimitiveType_i32, 
+                               XmlManagedMsg.PrimitiveType.PrimitiveType_i64, 
                                3117906, false, false);
                     }
                     return null;
@@ -582,7 +582,7 @@ namespace WebReportDataContract
                     {
                         case 12500837:
                             return new XmlManagedMsg.Fdef("snapCount", 
-                               XmlManagedMsg.PrimitiveType.PrimitiveType_i32, 
+                               XmlManagedMsg.PrimitiveType.PrimitiveType_i64, 
                                12500837, false, false);
                         case 15958287:
                             return new XmlManagedMsg.Fdef("freeSpaceMB", 
@@ -623,11 +623,11 @@ namespace WebReportDataContract
                            5531662, false, false));
 
             fdefList.Add(new XmlManagedMsg.Fdef("snapCount", 
-                           XmlManagedMsg.PrimitiveType.PrimitiveType_i32, 
+                           XmlManagedMsg.PrimitiveType.PrimitiveType_i64, 
                            12500837, false, false));
 
             fdefList.Add(new XmlManagedMsg.Fdef("lunCount", 
-                           XmlManagedMsg.PrimitiveType.PrimitiveType_i32, 
+                           XmlManagedMsg.PrimitiveType.PrimitiveType_i64, 
                            13727754, false, false));
 
             fdefList.Add(new XmlManagedMsg.Fdef("usedSpaceMB", 
@@ -643,7 +643,7 @@ namespace WebReportDataContract
                            3754324, false, false));
 
             fdefList.Add(new XmlManagedMsg.Fdef("jobCount", 
-                           XmlManagedMsg.PrimitiveType.PrimitiveType_i32, 
+                           XmlManagedMsg.PrimitiveType.PrimitiveType_i64, 
                            3117906, false, false));
 
             return fdefList;
