@@ -1220,7 +1220,7 @@ namespace WebReportDataContract
 			{
 				case 2: 
 	                if (fieldId == 3605972)		// GetCommCellSiteResp.siteCode
-	                    return new XmlManagedMsg.Fdef("siteCode", (XmlManagedMsg.PrimitiveType)9, 3605972, false, false);
+	                    return new XmlManagedMsg.Fdef("siteCode", (XmlManagedMsg.PrimitiveType)8, 3605972, false, false);
 				    break;
 				case 7: 
 	                if (fieldId == 108417)		// GetCommCellSiteResp.msg
@@ -1233,7 +1233,7 @@ namespace WebReportDataContract
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
     		return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
-                    new XmlManagedMsg.Fdef("siteCode", (XmlManagedMsg.PrimitiveType)9, 3605972, false, false),
+                    new XmlManagedMsg.Fdef("siteCode", (XmlManagedMsg.PrimitiveType)8, 3605972, false, false),
                     new XmlManagedMsg.Fdef("msg", (XmlManagedMsg.PrimitiveType)13, 108417, false, false)
 				};
 		}
