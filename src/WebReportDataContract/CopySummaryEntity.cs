@@ -355,7 +355,7 @@ namespace WebReportDataContract {
                         }
                         else {
                             if (fieldId == 3117906) {
-                                return new XmlManagedMsg.Fdef("jobCount", XmlManagedMsg.PrimitiveType.SINT32, 3117906, false, false);
+                                return new XmlManagedMsg.Fdef("jobCount", XmlManagedMsg.PrimitiveType.SINT64, 3117906, false, false);
                             }
                             else {
                                 return null;
@@ -364,7 +364,7 @@ namespace WebReportDataContract {
                     }
                 case 7:
                     if (fieldId == 12500837) {
-                        return new XmlManagedMsg.Fdef("snapCount", XmlManagedMsg.PrimitiveType.SINT32, 12500837, false, false);
+                        return new XmlManagedMsg.Fdef("snapCount", XmlManagedMsg.PrimitiveType.SINT64, 12500837, false, false);
                     }
                     else {
                         return null;
@@ -392,8 +392,8 @@ namespace WebReportDataContract {
     new XmlManagedMsg.Fdef("copyName", XmlManagedMsg.PrimitiveType.STRING, 13949856, false, false),
     new XmlManagedMsg.Fdef("snapSizeMB", XmlManagedMsg.PrimitiveType.SINT64, 1329600, false, false),
     new XmlManagedMsg.Fdef("copyType", XmlManagedMsg.PrimitiveType.UINT32, 14151759, false, false),
-    new XmlManagedMsg.Fdef("snapCount", XmlManagedMsg.PrimitiveType.SINT32, 12500837, false, false),
-    new XmlManagedMsg.Fdef("jobCount", XmlManagedMsg.PrimitiveType.SINT32, 3117906, false, false)
+    new XmlManagedMsg.Fdef("snapCount", XmlManagedMsg.PrimitiveType.SINT64, 12500837, false, false),
+    new XmlManagedMsg.Fdef("jobCount", XmlManagedMsg.PrimitiveType.SINT64, 3117906, false, false)
     };
         }
 
