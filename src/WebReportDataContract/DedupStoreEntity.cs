@@ -866,9 +866,7 @@ namespace WebReportDataContract {
             }
             if ((fieldId
                         == 3676514)) {
-                // The wire type declared here is what the messaging layer uses for this field; the
-                // boxed value from getFieldValue is still the property's own type.
-                return new XmlManagedMsg.Fdef("averageQITime", XmlManagedMsg.PrimitiveType.Int, 3676514, false, false);
+                return new XmlManagedMsg.Fdef("averageQITime", XmlManagedMsg.PrimitiveType.LongLong, 3676514, false, false);
             }
             if ((fieldId
                         == 2464607)) {
@@ -905,7 +903,7 @@ namespace WebReportDataContract {
                     new XmlManagedMsg.Fdef("freeSpaceWarningMB", XmlManagedMsg.PrimitiveType.LongLong, 10644823, false, false), 
                     new XmlManagedMsg.Fdef("primaryRecordsMeter", XmlManagedMsg.PrimitiveType.Float, 3253641, false, false), 
                     new XmlManagedMsg.Fdef("primaryRecords", XmlManagedMsg.PrimitiveType.LongLong, 1655264, false, false), 
-                    new XmlManagedMsg.Fdef("averageQITime", XmlManagedMsg.PrimitiveType.Int, 3676514, false, false), 
+                    new XmlManagedMsg.Fdef("averageQITime", XmlManagedMsg.PrimitiveType.LongLong, 3676514, false, false), 
                     new XmlManagedMsg.Fdef("dedupDBSizeMB", XmlManagedMsg.PrimitiveType.LongLong, 15330130, false, false), 
                     new XmlManagedMsg.Fdef("secondaryRecords", XmlManagedMsg.PrimitiveType.LongLong, 13793838, false, false), 
                     new XmlManagedMsg.Fdef("avgQITimeGrowthList", XmlManagedMsg.PrimitiveType.Array, 9404604, true, false), 
