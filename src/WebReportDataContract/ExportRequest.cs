@@ -777,7 +777,7 @@ namespace WebReportDataContract
                     switch (fieldId)
                     {
                         case 3507196: return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.StringType, 3507196, false, false);
-                        case 8102926: return new XmlManagedMsg.Fdef("cvpassword", XmlManagedMsg.PrimitiveType.Int32Type, 8102926, false, false);
+                        case 8102926: return new XmlManagedMsg.Fdef("cvpassword", XmlManagedMsg.PrimitiveType.StringType, 8102926, false, false);
                         case 6556626: return new XmlManagedMsg.Fdef("localeLanguage", XmlManagedMsg.PrimitiveType.StringType, 6556626, false, false);
                         case 15979716: return new XmlManagedMsg.Fdef("domain", XmlManagedMsg.PrimitiveType.StringType, 15979716, false, false);
                         case 5495116: return new XmlManagedMsg.Fdef("pdfOptions", XmlManagedMsg.PrimitiveType.CSMessage, 5495116, false, false);
@@ -790,7 +790,7 @@ namespace WebReportDataContract
                         case 1804767: return new XmlManagedMsg.Fdef("reportName", XmlManagedMsg.PrimitiveType.StringType, 1804767, false, false);
                         case 4010257: return new XmlManagedMsg.Fdef("saveReport", XmlManagedMsg.PrimitiveType.BooleanType, 4010257, false, false);
                         case 3373707: return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.StringType, 3373707, false, false);
-                        case 1980897: return new XmlManagedMsg.Fdef("isSchedule", XmlManagedMsg.PrimitiveType.DateTimeType, 1980897, false, false);
+                        case 1980897: return new XmlManagedMsg.Fdef("isSchedule", XmlManagedMsg.PrimitiveType.BooleanType, 1980897, false, false);
                         default: return null;
                     }
                 case 9:
@@ -818,14 +818,14 @@ namespace WebReportDataContract
  new XmlManagedMsg.Fdef ("reportType", XmlManagedMsg.PrimitiveType.EnumType,2006670,false,true),
  new XmlManagedMsg.Fdef ("path", XmlManagedMsg.PrimitiveType.StringType,3433509,false,false),
  new XmlManagedMsg.Fdef ("requestStr", XmlManagedMsg.PrimitiveType.StringType,3544354,false,false),
- new XmlManagedMsg.Fdef ("cvpassword", XmlManagedMsg.PrimitiveType.Int32Type,8102926,false,false),
+ new XmlManagedMsg.Fdef ("cvpassword", XmlManagedMsg.PrimitiveType.StringType,8102926,false,false),
  new XmlManagedMsg.Fdef ("localeLanguage", XmlManagedMsg.PrimitiveType.StringType,6556626,false,false),
  new XmlManagedMsg.Fdef ("domain", XmlManagedMsg.PrimitiveType.StringType,15979716,false,false),
  new XmlManagedMsg.Fdef ("name", XmlManagedMsg.PrimitiveType.StringType,3373707,false,false),
  new XmlManagedMsg.Fdef ("wspassword", XmlManagedMsg.PrimitiveType.StringType,7023991,false,false),
  new XmlManagedMsg.Fdef ("exportFormat", XmlManagedMsg.PrimitiveType.EnumType,7692491,false,true),
  new XmlManagedMsg.Fdef ("localeId", XmlManagedMsg.PrimitiveType.BooleanType,4974869,false,false),
- new XmlManagedMsg.Fdef ("isSchedule", XmlManagedMsg.PrimitiveType.DateTimeType,1980897,false,false),
+ new XmlManagedMsg.Fdef ("isSchedule", XmlManagedMsg.PrimitiveType.BooleanType,1980897,false,false),
  new XmlManagedMsg.Fdef ("pdfOptions", XmlManagedMsg.PrimitiveType.CSMessage,5495116,false,false)};
         }
         /// <summary>
