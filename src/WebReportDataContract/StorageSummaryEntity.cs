@@ -514,8 +514,8 @@ namespace WebReportDataContract {
                             return;
                         }
                         case 1982736: {
-                            // The value must be a boxed long, even though getFieldDef describes
-                            // this field as tDouble. Passing a boxed double throws here.
+                            // The value must be a boxed long, as getFieldDef describes this
+                            // field as tInt64. Passing a boxed double throws here.
                             dataOnMediaMB = (long)fieldValue;
                             return;
                         }
@@ -660,10 +660,10 @@ namespace WebReportDataContract {
                             return fieldDef;
                         }
                         case 1982736: {
-                            // The declared type tDouble differs from the property's long type, and
-                            // numberOfMedia uses tInt64. Code that converts values by this type
+                            // The declared type tInt64 matches the property's long type, as
+                            // numberOfMedia does. Code that converts values by this type
                             // needs to produce a long before calling setFieldValue.
-                            var fieldDef = new XmlManagedMsg.Fdef("dataOnMediaMB", XmlManagedMsg.PrimitiveType.tDouble, 1982736, false, false);
+                            var fieldDef = new XmlManagedMsg.Fdef("dataOnMediaMB", XmlManagedMsg.PrimitiveType.tInt64, 1982736, false, false);
                             return fieldDef;
                         }
                     }
@@ -673,8 +673,8 @@ namespace WebReportDataContract {
                 {
                     switch(fieldId) {
                         case 15958287: {
-                            // freeSpaceMB is likewise a long property described as tDouble.
-                            var fieldDef = new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.tDouble, 15958287, false, false);
+                            // freeSpaceMB is likewise a long property described as tInt64.
+                            var fieldDef = new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.tInt64, 15958287, false, false);
                             return fieldDef;
                         }
                     }
@@ -735,9 +735,9 @@ namespace WebReportDataContract {
 			
                 new XmlManagedMsg.Fdef("mountPathName", XmlManagedMsg.PrimitiveType.tString, 5386121, false, false),
 			
-                new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.tDouble, 15958287, false, false),
+                new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.tInt64, 15958287, false, false),
 			
-                new XmlManagedMsg.Fdef("dataOnMediaMB", XmlManagedMsg.PrimitiveType.tDouble, 1982736, false, false),
+                new XmlManagedMsg.Fdef("dataOnMediaMB", XmlManagedMsg.PrimitiveType.tInt64, 1982736, false, false),
 			
             };
             return allFields;
