@@ -758,7 +758,7 @@ namespace WebReportDataContract {
                     }
                 case 8: 
                     if (fieldId == 6020748) {
-                        return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.boolType, 6020748, false, false);
+                        return new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.intType, 6020748, false, false);
                     }
                     return null;
                 case 9: 
@@ -784,7 +784,7 @@ namespace WebReportDataContract {
                     new XmlManagedMsg.Fdef("sortColumn", XmlManagedMsg.PrimitiveType.classEnum, 15107732, false, true), 
                     new XmlManagedMsg.Fdef("sortDirection", XmlManagedMsg.PrimitiveType.classEnum, 1287041, false, true), 
                     new XmlManagedMsg.Fdef("pagingOn", XmlManagedMsg.PrimitiveType.boolType, 8285835, false, false), 
-                    new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.boolType, 6020748, false, false), 
+                    new XmlManagedMsg.Fdef("maxPageRows", XmlManagedMsg.PrimitiveType.intType, 6020748, false, false), 
                     new XmlManagedMsg.Fdef("lastUpdateTime", XmlManagedMsg.PrimitiveType.intType, 13835884, false, false), 
                     new XmlManagedMsg.Fdef("aggrVMSummarybydate", XmlManagedMsg.PrimitiveType.classType, 6518403, true, false), 
                     new XmlManagedMsg.Fdef("reportPaging", XmlManagedMsg.PrimitiveType.classType, 13083104, false, false), 
