@@ -392,9 +392,9 @@ namespace ApiDataContract {
             case 5:
                 // Cloud.Api_OnPremMetadataForActiveManagement.commservName or Cloud.OnPremMetadataForActiveManagement.commservName
                 if (fieldId == 7186125) {
-                    // commservName is described as AnyType even though the property is declared as
-                    // a string; keep this in step with getAllFields.
-                    return new XmlManagedMsg.Fdef("commservName", PrimitiveType.AnyType, 7186125, false, false);
+                    // commservName is described as a string, matching the property type; keep this
+                    // in step with getAllFields.
+                    return new XmlManagedMsg.Fdef("commservName", PrimitiveType.StringValue, 7186125, false, false);
                 }
                 break;
 
@@ -426,7 +426,7 @@ namespace ApiDataContract {
         {
             // The order of this list differs from the switch order in the lookups; keep the ids
             // and kinds identical to getFieldDef when a field changes.
-            return new List<XmlManagedMsg.Fdef> { new XmlManagedMsg.Fdef("commservName", PrimitiveType.AnyType, 7186125, false, false),  new XmlManagedMsg.Fdef("GCMHubServerURL", PrimitiveType.StringValue, 9831240, false, false),  new XmlManagedMsg.Fdef("csGuid", PrimitiveType.StringValue, 6709017, false, false),  new XmlManagedMsg.Fdef("errorResponse", PrimitiveType.ElementType, 8897129, false, false)}; 
+            return new List<XmlManagedMsg.Fdef> { new XmlManagedMsg.Fdef("commservName", PrimitiveType.StringValue, 7186125, false, false),  new XmlManagedMsg.Fdef("GCMHubServerURL", PrimitiveType.StringValue, 9831240, false, false),  new XmlManagedMsg.Fdef("csGuid", PrimitiveType.StringValue, 6709017, false, false),  new XmlManagedMsg.Fdef("errorResponse", PrimitiveType.ElementType, 8897129, false, false)}; 
         }
 
         /// <summary>Get field attribute.
