@@ -4,11 +4,11 @@ using System.Runtime.Serialization;
 namespace ApiDataContract
 {
     /// <summary>
-    /// The data-contract name PlanEntityAssociation matches the other enum's, so both map to one
-    /// contract name in the same namespace.
+    /// The data-contract name PlanEntityOverride is distinct from the other enum's, so each maps to
+    /// its own contract name in the same namespace.
     /// </summary>
     [XmlType(Namespace = "ApiDataContract", IncludeInSchema = true)]
-    [DataContract(Namespace = "ApiDataContract", Name = "PlanEntityAssociation")]
+    [DataContract(Namespace = "ApiDataContract", Name = "PlanEntityOverride")]
     public enum PlanEntityOverride
     {
         [EnumMember]
