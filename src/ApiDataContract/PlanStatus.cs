@@ -7,6 +7,7 @@ namespace ApiDataContract
     /// Enabled is 0, meaning no status bit is set; the other members are single bits that can be
     /// combined.
     /// </summary>
+    [System.Flags]
     [XmlType(Namespace = "ApiDataContract", IncludeInSchema = true)]
     [DataContract(Namespace = "ApiDataContract", Name = "PlanStatus")]
     public enum PlanStatus
