@@ -232,9 +232,9 @@ namespace ApiDataContract
 					switch (fieldId)
 					{
 						case 11205066:
-							// uploadDeleteList is described as MessageRef here although its list
-							// attribute names String; generic readers go by this definition.
-							return new XmlManagedMsg.Fdef("uploadDeleteList", XmlManagedMsg.PrimitiveType.MessageRef, 11205066,true,false);
+							// uploadDeleteList is described as String here, matching its list
+							// attribute; generic readers go by this definition.
+							return new XmlManagedMsg.Fdef("uploadDeleteList", XmlManagedMsg.PrimitiveType.String, 11205066,true,false);
 						default:
 							return null;
 					}
@@ -256,7 +256,7 @@ namespace ApiDataContract
 			// Order here is declaration order, not id order; the three entries must carry the same
 			// ids and types as getFieldDef.
 			return new List<XmlManagedMsg.Fdef> {
-				new XmlManagedMsg.Fdef("uploadDeleteList", XmlManagedMsg.PrimitiveType.MessageRef, 11205066,true,false),
+				new XmlManagedMsg.Fdef("uploadDeleteList", XmlManagedMsg.PrimitiveType.String, 11205066,true,false),
 				new XmlManagedMsg.Fdef("turboGuidList", XmlManagedMsg.PrimitiveType.String, 11485957,true,false),
 				new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.Message, 12898824,false,false)
 			};
