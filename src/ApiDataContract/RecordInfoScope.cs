@@ -7,6 +7,7 @@ namespace ApiDataContract
     /// <summary>
     /// Path and Properties are separate bits, so 3 selects both.
     /// </summary>
+    [System.Flags]
     [XmlType(Namespace = "ApiDataContract", IncludeInSchema = true)]
     [DataContract(Namespace = "ApiDataContract", Name = ApiJsonConstants.Enums.RecordInfoScope)]
     public enum RecordInfoScope
