@@ -468,7 +468,7 @@ namespace ApiDataContract
                         }
                         if (fieldId == 11950106)
                         {
-                            return new XmlManagedMsg.Fdef("syncDbSize", XmlManagedMsg.PrimitiveType.UInt64, 11950106, false, false);
+                            return new XmlManagedMsg.Fdef("syncDbSize", XmlManagedMsg.PrimitiveType.Int64, 11950106, false, false);
                         }
                         if (fieldId == 5104336)
                         {
@@ -490,7 +490,7 @@ namespace ApiDataContract
                 ,new XmlManagedMsg.Fdef("records", XmlManagedMsg.PrimitiveType.Int64, 8855106, false, false)
                 ,new XmlManagedMsg.Fdef("objects", XmlManagedMsg.PrimitiveType.Int32, 1295636, false, false)
                 ,new XmlManagedMsg.Fdef("files", XmlManagedMsg.PrimitiveType.Int32, 13548151, false, false)
-                ,new XmlManagedMsg.Fdef("syncDbSize", XmlManagedMsg.PrimitiveType.UInt64, 11950106, false, false)
+                ,new XmlManagedMsg.Fdef("syncDbSize", XmlManagedMsg.PrimitiveType.Int64, 11950106, false, false)
                 ,new XmlManagedMsg.Fdef("totalFilesToBackup", XmlManagedMsg.PrimitiveType.Int32, 5104336, false, false)
                 ,new XmlManagedMsg.Fdef("apiCalls", XmlManagedMsg.PrimitiveType.Object, 1484763, false, false)
             
