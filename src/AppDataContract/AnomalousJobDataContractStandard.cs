@@ -126,7 +126,7 @@ namespace AppDataContract
                 case 2:
                     switch (fieldId){
                     case 633272:
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.t_int, 633272, isAttributeField: false, isElemList: false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.t_int, 633272, isAttributeField: true, isElemList: false);
                     default:
                         return null;
                     }
@@ -141,7 +141,7 @@ namespace AppDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() => new List<XmlManagedMsg.Fdef>
         {
-            new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.t_int, 633272, isAttributeField: false, isElemList: false)
+            new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.t_int, 633272, isAttributeField: true, isElemList: false)
         };
 
         /// <summary>
