@@ -562,10 +562,10 @@ namespace AppDataContract
                     /************ description ************/
                     if (fieldId == 3507196)
                     {
-                        // The type given here differs from the property's string type. Code that
+                        // The type given here matches the property's string type. Code that
                         // converts values by this definition sees this entry, not the property
                         // type.
-                        return new Fdef("description", PrimitiveType.DateTime, 3507196, false, false);
+                        return new Fdef("description", PrimitiveType.String, 3507196, false, false);
                     }
                     /************ planName ************/
                     if (fieldId == 6143316)
@@ -611,7 +611,7 @@ namespace AppDataContract
                 new Fdef("clientName", PrimitiveType.String, 11732214, false, false),
                 new Fdef("DataSourceList", PrimitiveType.String, 4494019, false, false),
                 new Fdef("hasAnalyticsJobs", PrimitiveType.Boolean, 8052866, false, false),
-                new Fdef("description", PrimitiveType.DateTime, 3507196, false, false),
+                new Fdef("description", PrimitiveType.String, 3507196, false, false),
                 new Fdef("planName", PrimitiveType.String, 6143316, false, false),
                 new Fdef("hasAnalyticsSchedules", PrimitiveType.Boolean, 3831824, false, false),
                 new Fdef("planId", PrimitiveType.String, 4091428, false, false),
