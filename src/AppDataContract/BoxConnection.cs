@@ -90,9 +90,9 @@ namespace AppDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 3760442) {
-                        // Type code 9 differs from the 8 used for the other string fields; it must
+                        // Type code 8 is the one used for the other string fields; it must
                         // stay equal to the one in getAllFields.
-                        return new XmlManagedMsg.Fdef("boxConfigJsonPath", ((XmlManagedMsg.PrimitiveType)(9)), 3760442, false, false);
+                        return new XmlManagedMsg.Fdef("boxConfigJsonPath", ((XmlManagedMsg.PrimitiveType)(8)), 3760442, false, false);
                     }
                     return null;
             }
@@ -101,7 +101,7 @@ namespace AppDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>{
-                    new XmlManagedMsg.Fdef("boxConfigJsonPath", ((XmlManagedMsg.PrimitiveType)(9)), 3760442, false, false)};
+                    new XmlManagedMsg.Fdef("boxConfigJsonPath", ((XmlManagedMsg.PrimitiveType)(8)), 3760442, false, false)};
         }
 
         public override System.Attribute getFieldAttribute(System.Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName) {
