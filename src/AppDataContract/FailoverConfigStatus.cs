@@ -8,6 +8,7 @@ namespace AppDataContract
     /// <summary>
 	/// Different Status Of Configuring Failover Client 
 	/// </summary>
+    [Flags]
     [XmlType]
     [DataContract]
     public enum FailoverConfigStatus
