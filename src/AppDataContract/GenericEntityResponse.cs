@@ -329,9 +329,8 @@ namespace AppDataContract
                 case 7:
                     if ( fieldId == 6447307 ) // 'warningMessage'
                     {
-                        // This Fdef types warningMessage as dt_datetime, even though the property
-                        // is a string.
-                        return new XmlManagedMsg.Fdef( "warningMessage", XmlManagedMsg.PrimitiveType.dt_datetime, 6447307, false, false );
+                        // This Fdef types warningMessage as dt_string, matching the property.
+                        return new XmlManagedMsg.Fdef( "warningMessage", XmlManagedMsg.PrimitiveType.dt_string, 6447307, false, false );
                     }
 
                     break;
@@ -353,7 +352,7 @@ namespace AppDataContract
                 new XmlManagedMsg.Fdef( "errorString", XmlManagedMsg.PrimitiveType.dt_string, 13334585, false, false ),
                 new XmlManagedMsg.Fdef( "warningCode", XmlManagedMsg.PrimitiveType.dt_int, 5022633, false, false ),
                 new XmlManagedMsg.Fdef( "errorCode", XmlManagedMsg.PrimitiveType.dt_long, 10268693, false, false ),
-                new XmlManagedMsg.Fdef( "warningMessage", XmlManagedMsg.PrimitiveType.dt_datetime, 6447307, false, false ),
+                new XmlManagedMsg.Fdef( "warningMessage", XmlManagedMsg.PrimitiveType.dt_string, 6447307, false, false ),
                 new XmlManagedMsg.Fdef( "entity", XmlManagedMsg.PrimitiveType.dt_element, 10347491, false, false ),
             };
         }
