@@ -274,9 +274,9 @@ namespace AppDataContract
 					}
 					else if (fieldId == 6447307)
 					{
-						// The type recorded for warningMessage here differs from its string
+						// The type recorded for warningMessage here matches its string
 						// property; this description is the one getAllFields also returns.
-						return new Fdef("warningMessage", PrimitiveType.T_DATETIME, 6447307u, false, false);
+						return new Fdef("warningMessage", PrimitiveType.T_STRING, 6447307u, false, false);
 					}
 					return null;
 				case 3:
@@ -305,7 +305,7 @@ namespace AppDataContract
 				new Fdef("warningCode", PrimitiveType.T_INT32, 5022633u, false, false),
 				new Fdef("errorMessage", PrimitiveType.T_STRING, 12053727u, false, false),
 				new Fdef("errorCode", PrimitiveType.T_INT32, 10268693u, false, false),
-				new Fdef("warningMessage", PrimitiveType.T_DATETIME, 6447307u, false, false),
+				new Fdef("warningMessage", PrimitiveType.T_STRING, 6447307u, false, false),
 			};
 		}
 
