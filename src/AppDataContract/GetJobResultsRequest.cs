@@ -305,8 +305,6 @@ namespace AppDataContract {
             if (fieldId == (int)367991) { rmanLogs = (bool)fieldValue; return; }
             break;
           case 2:
-            // jobId is unboxed as long here, even though its field definition reports UInt32. Any
-            // caller that builds the value from the definition must box a long.
             if (fieldId == (int)633272) { jobId = (long)fieldValue; return; }
             break;
           case 4:
@@ -377,9 +375,7 @@ namespace AppDataContract {
             if (fieldId == (int)367991) { return new XmlManagedMsg.Fdef("rmanLogs", XmlManagedMsg.PrimitiveType.Bool, (uint)367991); }
             break;
           case 2:
-            // Declared as UInt32 while the property is a long. Changing either one alters how the
-            // framework reads and writes the value, so they should only be changed together.
-            if (fieldId == (int)633272) { return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt32, (uint)633272); }
+            if (fieldId == (int)633272) { return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, (uint)633272); }
             break;
           case 4:
             if (fieldId == (int)1689034) { return new XmlManagedMsg.Fdef("restoredItems", XmlManagedMsg.PrimitiveType.Bool, (uint)1689034); }
@@ -402,7 +398,7 @@ namespace AppDataContract {
         /// property declarations.
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-          return new System.Collections.Generic.List<XmlManagedMsg.Fdef>(){new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.UInt32, (uint)633272)
+          return new System.Collections.Generic.List<XmlManagedMsg.Fdef>(){new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, (uint)633272)
                                                                           , new XmlManagedMsg.Fdef("rmanLogs", XmlManagedMsg.PrimitiveType.Bool, (uint)367991)
                                                                           , new XmlManagedMsg.Fdef("backedUpItems", XmlManagedMsg.PrimitiveType.Bool, (uint)6048575)
                                                                           , new XmlManagedMsg.Fdef("restoredItems", XmlManagedMsg.PrimitiveType.Bool, (uint)1689034)
