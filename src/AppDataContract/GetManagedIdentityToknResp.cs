@@ -220,7 +220,7 @@ public class GetManagedIdentityToknResp : CSMessageBase
 				break;
 			case 7:
 				if (fieldId == 12053727)
-				   return new Fdef("errorMessage", PrimitiveType.cdecimal, 12053727, false, false);
+				   return new Fdef("errorMessage", PrimitiveType.cstring, 12053727, false, false);
 				if (fieldId == 6447307)
 				   return new Fdef("warningMessage", PrimitiveType.cstring, 6447307, false, false);
 				break;
@@ -285,7 +285,7 @@ public class GetManagedIdentityToknResp : CSMessageBase
 		// The list order follows the field declarations, not the id order used in the switches.
 		return new List<Fdef> {
 			new Fdef("warningCode", PrimitiveType.cint, 5022633, false, false),
-			new Fdef("errorMessage", PrimitiveType.cdecimal, 12053727, false, false),
+			new Fdef("errorMessage", PrimitiveType.cstring, 12053727, false, false),
 			new Fdef("errorCode", PrimitiveType.cint, 10268693, false, false),
 			new Fdef("warningMessage", PrimitiveType.cstring, 6447307, false, false),
 			new Fdef("managedIdentityToken", PrimitiveType.cbytearray, 15784572, false, false)
