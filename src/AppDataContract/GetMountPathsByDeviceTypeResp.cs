@@ -336,7 +336,7 @@ namespace AppDataContract
                   case  7:
                       if (  fieldId == 12053727 )
                       {              
-                          return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.Uint, 12053727, false, false);
+                          return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                       }
                       if (  fieldId == 6447307 )
                       {              
@@ -352,7 +352,7 @@ namespace AppDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-           return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() { new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633, false, false) , new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.Uint, 12053727, false, false) , new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false) , new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false) , new XmlManagedMsg.Fdef("mountPaths", XmlManagedMsg.PrimitiveType.String, 5217365, true, false) , };
+           return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() { new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633, false, false) , new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false) , new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false) , new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false) , new XmlManagedMsg.Fdef("mountPaths", XmlManagedMsg.PrimitiveType.String, 5217365, true, false) , };
          }
         /// <summary>
         /// Returns the attribute a field actually carries, and null for any attribute it does not.
