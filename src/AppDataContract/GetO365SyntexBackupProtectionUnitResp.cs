@@ -288,7 +288,7 @@ System.Runtime.Serialization.DataContract()]
                     switch (fieldId)
                     {
                         case 12053727:
-                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.dateTimeType, 12053727, false, false);
+                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.stringType, 12053727, false, false);
                         case 6447307:
                             return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.stringType, 6447307, false, false);
                     }
@@ -302,7 +302,7 @@ System.Runtime.Serialization.DataContract()]
         {
             return new List<XmlManagedMsg.Fdef>() {
                   new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.integerType, 5022633, false, false),
-                  new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.dateTimeType, 12053727, false, false),
+                  new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.stringType, 12053727, false, false),
                   new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.integerType, 10268693, false, false),
                   new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.stringType, 6447307, false, false),
                   new XmlManagedMsg.Fdef("protectionUnit", XmlManagedMsg.PrimitiveType.objectType, 9458685, false, false)};
