@@ -315,13 +315,13 @@ namespace AppDataContract
                     }
                     if (fieldId == 8329382)
                     {
-                        return new Fdef("subClientId", PrimitiveType.Int32, 8329382,false, false);
+                        return new Fdef("subClientId", PrimitiveType.Int64, 8329382,false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        return new Fdef("clientId", PrimitiveType.Int32, 2438726,false, false);
+                        return new Fdef("clientId", PrimitiveType.Int64, 2438726,false, false);
                     }
                     if (fieldId == 1547476)
                     {
@@ -349,11 +349,11 @@ namespace AppDataContract
         public override List<Fdef> getAllFields()
         {
             return new List<Fdef> { new Fdef("jobId", PrimitiveType.Int64, 633272,false, false),
-                                    new Fdef("clientId", PrimitiveType.Int32, 2438726,false, false),
+                                    new Fdef("clientId", PrimitiveType.Int64, 2438726,false, false),
                                     new Fdef("userGUID", PrimitiveType.String, 1547476,false, false),
                                     new Fdef("appTypeId", PrimitiveType.Sequence,6306678,false, false),
                                     new Fdef("options", PrimitiveType.ComplexElement, 8816286, false, true),
-                                    new Fdef("subClientId", PrimitiveType.Int32, 8329382,false, false) };
+                                    new Fdef("subClientId", PrimitiveType.Int64, 8329382,false, false) };
         }
 
         /// <summary>
