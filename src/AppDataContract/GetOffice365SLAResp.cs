@@ -496,7 +496,7 @@ namespace AppDataContract
                 case 7:
                     //-|cc|12053727|const char*|
                     if ((12053727 == fieldId)) {
-                        retFdef = new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.KerberosOpaqueToken, 12053727, false, false);
+                        retFdef = new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                     }
                     //-|cx.|15541957||Office365SLA|
                     if ((15541957 == fieldId)) {
@@ -526,7 +526,7 @@ namespace AppDataContract
             XmlManagedMsg.Fdef field5022633 = new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633, false, false);
             flist.Add(field5022633);
             //-|cc|12053727|const char*|
-            XmlManagedMsg.Fdef field12053727 = new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.KerberosOpaqueToken, 12053727, false, false);
+            XmlManagedMsg.Fdef field12053727 = new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
             flist.Add(field12053727);
             //-|i|10268693|int32|
             XmlManagedMsg.Fdef field10268693 = new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false);
