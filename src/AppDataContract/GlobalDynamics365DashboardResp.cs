@@ -445,11 +445,11 @@ namespace AppDataContract {
 			} else
 			if (fieldId == 6447307) {
 				return new XmlManagedMsg.Fdef
-					("warningMessage", XmlManagedMsg.PrimitiveType.TK_ENUM, 6447307, false, false);
+					("warningMessage", XmlManagedMsg.PrimitiveType.TK_STRING, 6447307, false, false);
 			} else
 			if (fieldId == 9493017) {
 				return new XmlManagedMsg.Fdef
-					("commcellName", XmlManagedMsg.PrimitiveType.TK_ENUM, 9493017, false, false);
+					("commcellName", XmlManagedMsg.PrimitiveType.TK_STRING, 9493017, false, false);
 			}
 			break;
 		case 9:
@@ -480,9 +480,9 @@ namespace AppDataContract {
 		v.Add(new XmlManagedMsg.Fdef
 			("errorCode", XmlManagedMsg.PrimitiveType.TK_INT, 10268693, false, false));
 		v.Add(new XmlManagedMsg.Fdef
-			("warningMessage", XmlManagedMsg.PrimitiveType.TK_ENUM, 6447307, false, false));
+			("warningMessage", XmlManagedMsg.PrimitiveType.TK_STRING, 6447307, false, false));
 		v.Add(new XmlManagedMsg.Fdef
-			("commcellName", XmlManagedMsg.PrimitiveType.TK_ENUM, 9493017, false, false));
+			("commcellName", XmlManagedMsg.PrimitiveType.TK_STRING, 9493017, false, false));
 		v.Add(new XmlManagedMsg.Fdef
 			("reports", XmlManagedMsg.PrimitiveType.TK_CLASS, 4084159, false, false));
 		v.Add(new XmlManagedMsg.Fdef
