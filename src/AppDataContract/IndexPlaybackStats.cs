@@ -586,7 +586,7 @@ namespace AppDataContract {
                         case 15288809:
                             return new XmlManagedMsg.Fdef("backupSetGuid", XmlManagedMsg.PrimitiveType.String, 15288809, false, false);
                         case 143819:
-                            return new XmlManagedMsg.Fdef("mimeClassCount", XmlManagedMsg.PrimitiveType.Double, 143819, false, false);
+                            return new XmlManagedMsg.Fdef("mimeClassCount", XmlManagedMsg.PrimitiveType.Long, 143819, false, false);
                         case 690519:
                             return new XmlManagedMsg.Fdef("addedFiles", XmlManagedMsg.PrimitiveType.Int, 690519, false, false);
                     }
@@ -608,7 +608,7 @@ namespace AppDataContract {
                 new XmlManagedMsg.Fdef("playbackTimeSecs", XmlManagedMsg.PrimitiveType.Float, 742890, false, false),
                 new XmlManagedMsg.Fdef("modifiedFiles", XmlManagedMsg.PrimitiveType.Int, 7019822, false, false),
                 new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.String, 11732214, false, false),
-                new XmlManagedMsg.Fdef("mimeClassCount", XmlManagedMsg.PrimitiveType.Double, 143819, false, false),
+                new XmlManagedMsg.Fdef("mimeClassCount", XmlManagedMsg.PrimitiveType.Long, 143819, false, false),
                 new XmlManagedMsg.Fdef("dataWritten", XmlManagedMsg.PrimitiveType.Long, 4371981, false, false),
                 new XmlManagedMsg.Fdef("deletedFolders", XmlManagedMsg.PrimitiveType.Int, 3947372, false, false),
                 new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Long, 633272, false, false),
