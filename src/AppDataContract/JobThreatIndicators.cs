@@ -166,16 +166,11 @@ namespace AppDataContract
                     return 0;
             }
         }    
-        /// <summary>
-        /// The PrimitiveType tags here, ULONG for jobId and UINT for commcellId, are not the CLR
-        /// types long and ulong. Any serializer that relies on these tags gets the descriptor's
-        /// types, not the property types.
-        /// </summary>
         public override Fdef getFieldDef(int fieldId) {
             switch (fieldId % 10) {
                 case (2):
                     if (fieldId == (633272)) {
-                        return new Fdef("jobId", PrimitiveType.ULONG, 633272, false, false);
+                        return new Fdef("jobId", PrimitiveType.LONG, 633272, false, false);
                     }
                     if (fieldId == (14390782)) {
                         return new Fdef("threatIndicators", PrimitiveType.COMPLEXTYPE, 14390782, false, false);
@@ -183,7 +178,7 @@ namespace AppDataContract
                     break;
                 case (5):
                     if (fieldId == (11270185)) {
-                        return new Fdef("commcellId", PrimitiveType.UINT, 11270185, false, false);
+                        return new Fdef("commcellId", PrimitiveType.ULONG, 11270185, false, false);
                     }
                     break;
             }
@@ -194,8 +189,8 @@ namespace AppDataContract
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> fdl = new List<Fdef> {
-                new Fdef("jobId" , PrimitiveType.ULONG , 633272 , false , false),
-                new Fdef("commcellId" , PrimitiveType.UINT , 11270185 , false , false),
+                new Fdef("jobId" , PrimitiveType.LONG , 633272 , false , false),
+                new Fdef("commcellId" , PrimitiveType.ULONG , 11270185 , false , false),
                 new Fdef("threatIndicators", PrimitiveType.COMPLEXTYPE , 14390782 , false , false)
           };
             return fdl;
