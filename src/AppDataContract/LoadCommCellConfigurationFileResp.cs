@@ -204,10 +204,9 @@ public class LoadCommCellConfigurationFileResp : CSMessageBase
         case 6:
             if (fieldId != 4690406)
                 return null;
-            // The type is declared with both the String and Int32 flags, unlike the plain String
-            // of errorString. The same flags appear again in getAllFields, so the two must be kept
-            // in step.
-            return new Fdef("configXMLString", PrimitiveType.String|PrimitiveType.Int32, 4690406, false, false);
+            // The type is declared as plain String, like errorString. The same type appears again
+            // in getAllFields, so the two must be kept in step.
+            return new Fdef("configXMLString", PrimitiveType.String, 4690406, false, false);
         default:
             return null;
         }
@@ -220,7 +219,7 @@ public class LoadCommCellConfigurationFileResp : CSMessageBase
     {
         return new List<Fdef>
         {
-            new Fdef("configXMLString", PrimitiveType.String|PrimitiveType.Int32, 4690406, false, false),
+            new Fdef("configXMLString", PrimitiveType.String, 4690406, false, false),
             new Fdef("errorString", PrimitiveType.String, 13334585, false, false),
             new Fdef("errorCode", PrimitiveType.Int32, 10268693, false, false)
         };
