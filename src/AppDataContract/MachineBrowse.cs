@@ -412,7 +412,7 @@ namespace AppDataContract
                     switch (fieldId)
                     {
                         case 2193779:
-                            return new XmlManagedMsg.Fdef("volumeTypeFlags", XmlManagedMsg.PrimitiveType.ptBoolean, 2193779, false, false);
+                            return new XmlManagedMsg.Fdef("volumeTypeFlags", XmlManagedMsg.PrimitiveType.ptLong, 2193779, false, false);
                         case 3693799:
                             return new XmlManagedMsg.Fdef("partitionStyle", XmlManagedMsg.PrimitiveType.ptEnum, 3693799, false, true);
                     }
@@ -446,7 +446,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new List<XmlManagedMsg.Fdef> {
-                new XmlManagedMsg.Fdef("volumeTypeFlags", XmlManagedMsg.PrimitiveType.ptBoolean, 2193779, false, false),
+                new XmlManagedMsg.Fdef("volumeTypeFlags", XmlManagedMsg.PrimitiveType.ptLong, 2193779, false, false),
                 new XmlManagedMsg.Fdef("freeSize", XmlManagedMsg.PrimitiveType.ptInt, 5133453, false, false),
                 new XmlManagedMsg.Fdef("size", XmlManagedMsg.PrimitiveType.ptInt, 3530753, false, false),
                 new XmlManagedMsg.Fdef("guid", XmlManagedMsg.PrimitiveType.ptString, 3184265, false, false),
