@@ -160,8 +160,7 @@ namespace AppDataContract
         public bool statusFieldSpecified;
 
         /// <summary>
-        /// Unsigned, so it cannot be negative. It is sent as Int64 according to its field
-        /// definition.
+        /// Unsigned, so it cannot be negative.
         /// </summary>
         private ulong readinessTimeField;
 
@@ -1526,9 +1525,7 @@ namespace AppDataContract
                 case 5:
                     if ((fieldId == 2679895))
                     {
-                        // readinessTime is described here as Int64, while the property holds a
-                        // ulong.
-                        return new Fdef("readinessTime", PrimitiveType.Int64, ((uint)(2679895)), false, false);
+                        return new Fdef("readinessTime", PrimitiveType.UInt64, ((uint)(2679895)), false, false);
                     }
                     return null;
                 case 6: 
@@ -1613,7 +1610,7 @@ namespace AppDataContract
             fds.Add(new Fdef("isDDBSubclientConfigured", PrimitiveType.Bool, ((uint)(12995889)), false, false));
             fds.Add(new Fdef("hyperscaleType", PrimitiveType.Str, ((uint)(12620472)), false, false));
             fds.Add(new Fdef("status", PrimitiveType.EnumNameId, ((uint)(13488114)), false, true));
-            fds.Add(new Fdef("readinessTime", PrimitiveType.Int64, ((uint)(2679895)), false, false));
+            fds.Add(new Fdef("readinessTime", PrimitiveType.UInt64, ((uint)(2679895)), false, false));
             fds.Add(new Fdef("associations", PrimitiveType.ClassNameId, ((uint)(5420050)), false, false));
             fds.Add(new Fdef("pRDMMountInfo", PrimitiveType.ClassNameId, ((uint)(12309180)), false, false));
             fds.Add(new Fdef("mediaAgentProps", PrimitiveType.ClassNameId, ((uint)(2191471)), false, false));
