@@ -170,7 +170,7 @@ namespace AppDataContract
                     if (fieldId == 5148247) //MightMissSLADetail.MightMissSLADetail.mightMissReason
                     {
                         return new Fdef("mightMissReason",
-                                        XmlManagedMsg.PrimitiveType.Int, 5148247, false, false);
+                                        XmlManagedMsg.PrimitiveType.String, 5148247, false, false);
                     }
                     break;
 
@@ -188,7 +188,7 @@ namespace AppDataContract
         {
             return new List<Fdef> {
                  new Fdef("slaStatus", XmlManagedMsg.PrimitiveType.Enum, 2882362, false, true),
-                 new Fdef("mightMissReason", XmlManagedMsg.PrimitiveType.Int, 5148247, false, false),
+                 new Fdef("mightMissReason", XmlManagedMsg.PrimitiveType.String, 5148247, false, false),
                  new Fdef("entity", XmlManagedMsg.PrimitiveType.Class, 10347491, false, false)
             };
         }
