@@ -274,7 +274,7 @@ namespace AppDataContract
                     {
                         // The wire type given here for warningMessage must be kept identical to
                         // the one in getAllFields.
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.BYTES, 6447307U, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307U, false, false);
                     }
                     break;
             }
@@ -291,7 +291,7 @@ namespace AppDataContract
             fieldDefs.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT32, 5022633U, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727U, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT32, 10268693U, false, false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.BYTES, 6447307U, false, false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307U, false, false));
             fieldDefs.Add(new XmlManagedMsg.Fdef("office365ClientInfo", XmlManagedMsg.PrimitiveType.MESSAGE, 5017007U, false, false));
             return fieldDefs;
         }
