@@ -548,10 +548,10 @@ namespace AppDataContract {
                             return new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false);
                         }
                         case (6447307): {
-                            return new Fdef("warningMessage", PrimitiveType.DateTime, 6447307, false, false);
+                            return new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false);
                         }
                         case (9493017): {
-                            return new Fdef("commcellName", PrimitiveType.DateTime, 9493017, false, false);
+                            return new Fdef("commcellName", PrimitiveType.String, 9493017, false, false);
                         }
                         case (3964129): {
                             return new Fdef("agentSummary", PrimitiveType.Object, 3964129, true, false);
@@ -571,8 +571,8 @@ namespace AppDataContract {
             fieldDefs.Add(new Fdef("warningCode", PrimitiveType.Int, 5022633, false, false));
             fieldDefs.Add(new Fdef("errorMessage", PrimitiveType.String, 12053727, false, false));
             fieldDefs.Add(new Fdef("errorCode", PrimitiveType.Int, 10268693, false, false));
-            fieldDefs.Add(new Fdef("warningMessage", PrimitiveType.DateTime, 6447307, false, false));
-            fieldDefs.Add(new Fdef("commcellName", PrimitiveType.DateTime, 9493017, false, false));
+            fieldDefs.Add(new Fdef("warningMessage", PrimitiveType.String, 6447307, false, false));
+            fieldDefs.Add(new Fdef("commcellName", PrimitiveType.String, 9493017, false, false));
             fieldDefs.Add(new Fdef("reports", PrimitiveType.Object, 4084159, false, false));
             fieldDefs.Add(new Fdef("solutionSummary", PrimitiveType.Object, 14649325, false, false));
             fieldDefs.Add(new Fdef("lastBackupStatus", PrimitiveType.Object, 16322058, true, false));
