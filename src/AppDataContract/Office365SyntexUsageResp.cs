@@ -238,7 +238,7 @@ namespace AppDataContract {
                 case 7:
                     switch (fieldId) {
                         case 12053727:
-                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PrimitiveBool, 12053727, false, false);
+                            return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PrimitiveStr, 12053727, false, false);
                         case 6447307:
                             return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PrimitiveStr, 6447307, false, false);
                     }
@@ -254,7 +254,7 @@ namespace AppDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
             new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.PrimitiveInt, 5022633, false, false),
-            new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PrimitiveBool, 12053727, false, false),
+            new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.PrimitiveStr, 12053727, false, false),
             new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.PrimitiveInt, 10268693, false, false),
             new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.PrimitiveStr, 6447307, false, false)
             };
