@@ -426,7 +426,7 @@ namespace AppDataContract
                     }
                     if( fieldId == 6447307 ) // warningMessage
                     {
-                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.@bool, 6447307, false, false);
+                        return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.@string, 6447307, false, false);
                     }
                     if( fieldId == 6869027 ) // syntexActivationDate
                     {
@@ -448,7 +448,7 @@ namespace AppDataContract
             allFields.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.@int, 5022633, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.@string, 12053727, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.@int, 10268693, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.@bool, 6447307, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.@string, 6447307, false, false));
             allFields.Add(new XmlManagedMsg.Fdef("syntexBackupServiceStatus", XmlManagedMsg.PrimitiveType.@enum, 2766214, false, true));
             allFields.Add(new XmlManagedMsg.Fdef("syntexActivationDate", XmlManagedMsg.PrimitiveType.@dmObject, 6869027, false, false));
             return allFields;
