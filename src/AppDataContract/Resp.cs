@@ -213,7 +213,7 @@ namespace AppDataContract
 						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
 					}
 					if (fieldId == 6447307) {
-						return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Float, 6447307, false, false);
+						return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false);
 					}
 					return null;
 
@@ -230,7 +230,7 @@ namespace AppDataContract
 				new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633, false, false),
 				new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false),
 				new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false),
-				new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Float, 6447307, false, false),
+				new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false),
 			};
 		}
 
@@ -587,7 +587,7 @@ namespace AppDataContract
 
 				case 9:
 					if (fieldId == 9878009) {
-						return new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.Float, 9878009, false, false);
+						return new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.String, 9878009, false, false);
 					}
 					return null;
 
@@ -596,7 +596,7 @@ namespace AppDataContract
 						return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
 					}
 					if (fieldId == 6447307) {
-						return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Float, 6447307, false, false);
+						return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false);
 					}
 					return null;
 
@@ -620,9 +620,9 @@ namespace AppDataContract
 				new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.Int, 5022633, false, false),
 				new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false),
 				new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false),
-				new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.Float, 6447307, false, false),
+				new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.String, 6447307, false, false),
 				new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ElementValue, 13488114, false, true),
-				new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.Float, 9878009, false, false),
+				new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.String, 9878009, false, false),
 			};
 		}
 
