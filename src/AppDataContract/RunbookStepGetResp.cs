@@ -266,7 +266,7 @@ namespace AppDataContract
                     if (fieldId == 12053727)
                         return new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false);
                     if (fieldId == 6447307)
-                        return new Fdef("warningMessage", PrimitiveType.OBJECT, 6447307, false);
+                        return new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false);
                     return null;
                 case 0:
                     if (fieldId == 16220590)
@@ -287,7 +287,7 @@ namespace AppDataContract
             list.Add(new Fdef("warningCode", PrimitiveType.INT, 5022633, false));
             list.Add(new Fdef("errorMessage", PrimitiveType.STRING, 12053727, false));
             list.Add(new Fdef("errorCode", PrimitiveType.INT, 10268693, false));
-            list.Add(new Fdef("warningMessage", PrimitiveType.OBJECT, 6447307, false));
+            list.Add(new Fdef("warningMessage", PrimitiveType.STRING, 6447307, false));
             list.Add(new Fdef("runbookStepInfo", PrimitiveType.CLASS, 16220590, false));
             return list;
         }
