@@ -246,10 +246,8 @@ namespace AppDataContract
           { return new Fdef ("records", PrimitiveType.Long, 8855106, false, false); }
           if (fieldId == 1295636) // objects
           { return new Fdef ("objects", PrimitiveType.Integer, 1295636, false, false); }
-          // syncDbSize is a long property, yet it is described here and in getAllFields as Double.
-          // Any change to this type has to be made in both places.
           if (fieldId == 11950106) // syncDbSize
-          { return new Fdef ("syncDbSize", PrimitiveType.Double, 11950106, false, false); }
+          { return new Fdef ("syncDbSize", PrimitiveType.Long, 11950106, false, false); }
           if (fieldId == 5104336) // totalFilesToBackup
           { return new Fdef ("totalFilesToBackup", PrimitiveType.Integer, 5104336, false, false); }
           return null;
@@ -267,7 +265,7 @@ namespace AppDataContract
         new Fdef ("records", PrimitiveType.Long, 8855106, false, false),
         new Fdef ("objects", PrimitiveType.Integer, 1295636, false, false),
         new Fdef ("files", PrimitiveType.Integer, 13548151, false, false),
-        new Fdef ("syncDbSize", PrimitiveType.Double, 11950106, false, false),
+        new Fdef ("syncDbSize", PrimitiveType.Long, 11950106, false, false),
         new Fdef ("totalFilesToBackup", PrimitiveType.Integer, 5104336, false, false),
         new Fdef ("apiCalls", PrimitiveType.CustomType, 1484763, false, false),
       };
