@@ -278,10 +278,8 @@ namespace AppDataContract
 				case 7:
 					if (fieldId == 1952647)
 					{
-						// filterNoOfDays is an int property but is described as Boolean, so a
-						// layer converting by this type must still give back a boxed int.
 						return new  Fdef("filterNoOfDays", 
-						PrimitiveType.Boolean, 1952647, 
+						PrimitiveType.Integer, 1952647, 
 						false, false);
 					}
 					return null;
@@ -322,7 +320,7 @@ namespace AppDataContract
 						9703662, 
 						false, true),
 				new Fdef("filterNoOfDays", 
-						PrimitiveType.Boolean, 
+						PrimitiveType.Integer, 
 						1952647, 
 						false, false)
 			};
