@@ -261,7 +261,7 @@ namespace AppDataContract
             case 12053727://errorMessage
               return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false);
             case 6447307://warningMessage
-              return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.URI, 6447307, false, false);
+              return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false);
           }
           return null;
       }
@@ -278,7 +278,7 @@ namespace AppDataContract
         new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.INT, 5022633, false, false),
         new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false),
         new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false),
-        new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.URI, 6447307, false, false),
+        new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.STRING, 6447307, false, false),
         new XmlManagedMsg.Fdef("syntexBackupServiceStatus", XmlManagedMsg.PrimitiveType.ENUM, 2766214, false, true),
       };
     }
