@@ -70,10 +70,6 @@ namespace AppDataContract
 
         public bool GalaxyBuildNumberFieldSpecified = false;
         
-        /// <summary>
-        /// Carried as an int on the property, yet described to the message layer as Boolean in
-        /// getFieldDef and getAllFields.
-        /// </summary>
         private int IsBaselineComparedToClientField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
@@ -278,8 +274,6 @@ namespace AppDataContract
         			return false;
             	case 6: 
         			if( fieldId == 4295476 ) {
-        				// The int is boxed as an int, so a reader treating the value as bool must
-        				// convert it instead of casting.
         				fieldValue = IsBaselineComparedToClient; 
         				return this.IsBaselineComparedToClientFieldSpecified;
         			}
@@ -433,7 +427,7 @@ namespace AppDataContract
         			return null;
             	case 6: 
         			if( fieldId == 4295476 ) {
-        				return new XmlManagedMsg.Fdef( "IsBaselineComparedToClient",  XmlManagedMsg.PrimitiveType.Boolean, 4295476, false, false); 
+        				return new XmlManagedMsg.Fdef( "IsBaselineComparedToClient",  XmlManagedMsg.PrimitiveType.Integer, 4295476, false, false); 
         			}
         			return null;
             	case 8: 
@@ -458,7 +452,7 @@ namespace AppDataContract
         	return new List<XmlManagedMsg.Fdef>{ 
         		new XmlManagedMsg.Fdef( "UpdateStatus",  XmlManagedMsg.PrimitiveType.Enum, 12111419, false, true), 
         		new XmlManagedMsg.Fdef( "GalaxyBuildNumber",  XmlManagedMsg.PrimitiveType.String, 10632711, false, false), 
-        		new XmlManagedMsg.Fdef( "IsBaselineComparedToClient",  XmlManagedMsg.PrimitiveType.Boolean, 4295476, false, false), 
+        		new XmlManagedMsg.Fdef( "IsBaselineComparedToClient",  XmlManagedMsg.PrimitiveType.Integer, 4295476, false, false), 
         		new XmlManagedMsg.Fdef( "releaseName",  XmlManagedMsg.PrimitiveType.String, 11844402, false, false), 
         		new XmlManagedMsg.Fdef( "ReleaseStatus",  XmlManagedMsg.PrimitiveType.Enum, 10531513, false, true), 
         		new XmlManagedMsg.Fdef( "version",  XmlManagedMsg.PrimitiveType.String, 16063704, false, false), 
