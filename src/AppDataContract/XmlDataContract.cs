@@ -553,7 +553,7 @@ namespace AppDataContract
         {
         // This is the Fdef recorded for errorMessage. getAllFields repeats the same arguments, and
         // the two must stay identical.
-        XmlManagedMsg.Fdef fielddef1 = new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.OBJECT, 12053727, false, false);
+        XmlManagedMsg.Fdef fielddef1 = new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false);
         return fielddef1;
         }
         else
@@ -569,7 +569,7 @@ namespace AppDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
      List<XmlManagedMsg.Fdef> lfdef = new List<XmlManagedMsg.Fdef>(); 
-            lfdef.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.OBJECT, 12053727, false, false)); 
+            lfdef.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false)); 
             lfdef.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.INT, 10268693, false, false)); 
             lfdef.Add(new XmlManagedMsg.Fdef("Buckets", XmlManagedMsg.PrimitiveType.STRING, 10980265, true, false)); 
            return lfdef;
