@@ -369,11 +369,6 @@ namespace BelvoLio {
 
     public class IXTETECFileSystemGetItemCountResp : CSMessageBase {
         
-        /// <summary>
-        /// Stored as a signed long, while getFieldDef and getAllFields describe the field as ULong.
-        /// Values from the message layer must arrive boxed as long for setFieldValue to accept
-        /// them.
-        /// </summary>
         private long ullCountField;
         
         public bool ullCountFieldSpecified;
@@ -515,8 +510,6 @@ namespace BelvoLio {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 3818842) {
-                        // Needs a boxed long exactly. A boxed ulong, which the ULong descriptor
-                        // might suggest, throws InvalidCastException.
                         this.ullCount = (long)fieldValue;
                     }
                     break;
@@ -566,7 +559,7 @@ namespace BelvoLio {
             switch (fieldId % 10) {
                 case 2:
                     if (fieldId == 3818842) {
-                        return new XmlManagedMsg.Fdef("ullCount", XmlManagedMsg.PrimitiveType.ULong, 3818842, false, false);
+                        return new XmlManagedMsg.Fdef("ullCount", XmlManagedMsg.PrimitiveType.Long, 3818842, false, false);
                     }
                     break;
                 case 8:
@@ -590,7 +583,7 @@ namespace BelvoLio {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             var fields = new List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("ullCount", XmlManagedMsg.PrimitiveType.ULong, 3818842, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ullCount", XmlManagedMsg.PrimitiveType.Long, 3818842, false, false));
             fields.Add(new XmlManagedMsg.Fdef("err", XmlManagedMsg.PrimitiveType.Complex, 100709, false, false));
             fields.Add(new XmlManagedMsg.Fdef("req", XmlManagedMsg.PrimitiveType.Complex, 112798, false, false));
             return fields;
