@@ -226,11 +226,11 @@ namespace CalviTec
                         return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int,10268693,false,false);
                 break;
                 case 7:
-                    // errorMessage is typed Binary in its metadata, while warningMessage is typed
-                    // String, even though both properties are strings. The same typing appears
+                    // errorMessage and warningMessage are both typed String in their metadata,
+                    // matching their properties. The same typing appears
                     // again in getAllFields.
                     if(fieldId == 12053727)
-                        return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.Binary,12053727,false,false);
+                        return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.String,12053727,false,false);
                     if(fieldId == 6447307)
                         return new XmlManagedMsg.Fdef("warningMessage",XmlManagedMsg.PrimitiveType.String,6447307,false,false);
                 break;
@@ -239,7 +239,7 @@ namespace CalviTec
         }
         public override List< XmlManagedMsg.Fdef > getAllFields()
         {
-            return new List< XmlManagedMsg.Fdef >(){new XmlManagedMsg.Fdef("warningCode",XmlManagedMsg.PrimitiveType.Int,5022633,false,false),new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.Binary,12053727,false,false),new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int,10268693,false,false),new XmlManagedMsg.Fdef("warningMessage",XmlManagedMsg.PrimitiveType.String,6447307,false,false)};
+            return new List< XmlManagedMsg.Fdef >(){new XmlManagedMsg.Fdef("warningCode",XmlManagedMsg.PrimitiveType.Int,5022633,false,false),new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.String,12053727,false,false),new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int,10268693,false,false),new XmlManagedMsg.Fdef("warningMessage",XmlManagedMsg.PrimitiveType.String,6447307,false,false)};
         }
         /// <summary>
         /// Every field of this response is an XML attribute, so only the XmlAttribute and
