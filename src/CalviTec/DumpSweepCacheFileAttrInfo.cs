@@ -421,7 +421,7 @@ namespace CalviTec {
                 case 0:
                     switch (fieldId) {
                         case (11102640): {
-                            return new XmlManagedMsg.Fdef(("ctime"),((XmlManagedMsg.PrimitiveType) 5),(11102640),(false),(false));
+                            return new XmlManagedMsg.Fdef(("ctime"),((XmlManagedMsg.PrimitiveType) 3),(11102640),(false),(false));
                         }
                         default: 
                             return null;
@@ -448,7 +448,7 @@ namespace CalviTec {
                 case 3:
                     switch (fieldId) {
                         case (3530753): {
-                            return new XmlManagedMsg.Fdef(("size"),((XmlManagedMsg.PrimitiveType) 5),(3530753),(false),(false));
+                            return new XmlManagedMsg.Fdef(("size"),((XmlManagedMsg.PrimitiveType) 3),(3530753),(false),(false));
                         }
                         default: 
                             return null;
@@ -456,7 +456,7 @@ namespace CalviTec {
                 case 4:
                     switch (fieldId) {
                         case (3560634): {
-                            return new XmlManagedMsg.Fdef(("mtime"),((XmlManagedMsg.PrimitiveType) 5),(3560634),(false),(false));
+                            return new XmlManagedMsg.Fdef(("mtime"),((XmlManagedMsg.PrimitiveType) 3),(3560634),(false),(false));
                         }
                         default: 
                             return null;
@@ -498,11 +498,11 @@ namespace CalviTec {
             return new List<XmlManagedMsg.Fdef>(){
                     new XmlManagedMsg.Fdef(("uid"),((XmlManagedMsg.PrimitiveType) 1),(115792),(false),(false)),
                     new XmlManagedMsg.Fdef(("gid"),((XmlManagedMsg.PrimitiveType) 1),(102338),(false),(false)),
-                    new XmlManagedMsg.Fdef(("size"),((XmlManagedMsg.PrimitiveType) 5),(3530753),(false),(false)),
+                    new XmlManagedMsg.Fdef(("size"),((XmlManagedMsg.PrimitiveType) 3),(3530753),(false),(false)),
                     new XmlManagedMsg.Fdef(("filePath"),((XmlManagedMsg.PrimitiveType) 8),(2535361),(false),(false)),
-                    new XmlManagedMsg.Fdef(("ctime"),((XmlManagedMsg.PrimitiveType) 5),(11102640),(false),(false)),
+                    new XmlManagedMsg.Fdef(("ctime"),((XmlManagedMsg.PrimitiveType) 3),(11102640),(false),(false)),
                     new XmlManagedMsg.Fdef(("mountPathId"),((XmlManagedMsg.PrimitiveType) 3),(10742169),(false),(false)),
-                    new XmlManagedMsg.Fdef(("mtime"),((XmlManagedMsg.PrimitiveType) 5),(3560634),(false),(false)),
+                    new XmlManagedMsg.Fdef(("mtime"),((XmlManagedMsg.PrimitiveType) 3),(3560634),(false),(false)),
                     new XmlManagedMsg.Fdef(("isDir"),((XmlManagedMsg.PrimitiveType) 11),(16578307),(false),(false))
             };
         } //End of method getAllFields
