@@ -342,7 +342,7 @@ public class GenericInstanceProperties : CSMessageBase {
                 return new XmlManagedMsg.Fdef("exelocation", XmlManagedMsg.PrimitiveType.STRING, (uint) 16185287, false, false);
             }
             if(fieldId == 3373707) { // name
-                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.DATE, (uint) 3373707, false, false);
+                return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint) 3373707, false, false);
             }
             break;
         case 9: // 12961929-12961929
@@ -362,7 +362,7 @@ public class GenericInstanceProperties : CSMessageBase {
         return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
             new XmlManagedMsg.Fdef("exelocation", XmlManagedMsg.PrimitiveType.STRING, (uint) 16185287, false, false),
             new XmlManagedMsg.Fdef("datahome", XmlManagedMsg.PrimitiveType.STRING, (uint) 11272073, false, false),
-            new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.DATE, (uint) 3373707, false, false),
+            new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.STRING, (uint) 3373707, false, false),
             new XmlManagedMsg.Fdef("masterServer", XmlManagedMsg.PrimitiveType.STRING, (uint) 1012805, false, false),
             new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.ULONG, (uint) 3355, false, false),
             new XmlManagedMsg.Fdef("stagingFolder", XmlManagedMsg.PrimitiveType.STRING, (uint) 12961929, false, false),
