@@ -363,9 +363,9 @@ namespace CalviTec
                 case 7:
                     if (fieldId == 12053727)
                     {
-                        // errorMessage is a string property, but it is described as kuBYTE here
+                        // errorMessage is a string property, and it is described as kuSTRING here
                         // and in getAllFields. Both places must stay in step.
-                        return new Fdef("errorMessage", PrimitiveType.kuBYTE, (uint)12053727, false, false);
+                        return new Fdef("errorMessage", PrimitiveType.kuSTRING, (uint)12053727, false, false);
                     }
                     return null;
             }
@@ -381,7 +381,7 @@ namespace CalviTec
         {
             List<Fdef> allFields = new List<Fdef>();
             allFields.Add(new Fdef("nextPageToken", PrimitiveType.kuSTRING, (uint)6414071, false, false));
-            allFields.Add(new Fdef("errorMessage", PrimitiveType.kuBYTE, (uint)12053727, false, false));
+            allFields.Add(new Fdef("errorMessage", PrimitiveType.kuSTRING, (uint)12053727, false, false));
             allFields.Add(new Fdef("errorCode", PrimitiveType.kuINT32, (uint)10268693, false, false));
             allFields.Add(new Fdef("pageInfo", PrimitiveType.kuCOMPOSITE, (uint)3496925, false, false));
             allFields.Add(new Fdef("users", PrimitiveType.kuCOMPOSITE, (uint)10915336, false, false));
