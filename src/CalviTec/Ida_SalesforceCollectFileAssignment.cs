@@ -244,7 +244,7 @@ namespace CalviTec
             {
                 case 5:
                     if (fieldId == 5120275)
-                        return new XmlManagedMsg.Fdef("collectNumber", PRM_INT, 5120275, false, false);
+                        return new XmlManagedMsg.Fdef("collectNumber", PRM_LONG, 5120275, false, false);
                     break;
                 case 7:
                     if (fieldId == 2927197)
@@ -266,7 +266,7 @@ namespace CalviTec
             return new List<XmlManagedMsg.Fdef> {
                 new XmlManagedMsg.Fdef("path", PRM_STRING, 3433509, false, false),
                 new XmlManagedMsg.Fdef("collectOffset", PRM_LONG, 2927197, false, false),
-                new XmlManagedMsg.Fdef("collectNumber", PRM_INT, 5120275, false, false),
+                new XmlManagedMsg.Fdef("collectNumber", PRM_LONG, 5120275, false, false),
             };
         }
 	
