@@ -205,8 +205,6 @@ namespace CalviTec {
               break;
             case 9:
               if (10742169 == fieldId) {
-                // The boxed value must be a long, even though the field table lists this id as
-                // DT_INT32.
                 mountPathId = ((long)fieldValue);
                 return;
              }
@@ -278,7 +276,7 @@ namespace CalviTec {
               break;
             case 9:
               if (10742169 == fieldId) {
-                return new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.DT_INT32, ((uint)(10742169)), false, false);
+                return new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.DT_INT64, ((uint)(10742169)), false, false);
               }
               break;
           }
@@ -292,7 +290,7 @@ namespace CalviTec {
           return new System.Collections.Generic.List<XmlManagedMsg.Fdef> { 
                new XmlManagedMsg.Fdef("lastSeenFileTimeStamp", XmlManagedMsg.PrimitiveType.DT_INT64, ((uint)(1653801)), false, false),
                new XmlManagedMsg.Fdef("uniqueGuid", XmlManagedMsg.PrimitiveType.DT_BUFFER_SZ, ((uint)(4998650)), false, false),
-               new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.DT_INT32, ((uint)(10742169)), false, false),
+               new XmlManagedMsg.Fdef("mountPathId", XmlManagedMsg.PrimitiveType.DT_INT64, ((uint)(10742169)), false, false),
                new XmlManagedMsg.Fdef("items", XmlManagedMsg.PrimitiveType.DT_OBJ_VEC, ((uint)(16639936)), true, false)
               };
         }
