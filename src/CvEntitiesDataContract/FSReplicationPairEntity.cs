@@ -604,7 +604,7 @@ namespace CvEntitiesDataContract {
                     return null;
                 case 8:
                     if ((fieldId == 7746078)) {
-                        return new XmlManagedMsg.Fdef("sourceDestinationName", XmlManagedMsg.PrimitiveType.BASE64BINARY, 7746078, false, false);
+                        return new XmlManagedMsg.Fdef("sourceDestinationName", XmlManagedMsg.PrimitiveType.STRING, 7746078, false, false);
                     }
                     return null;
                 default:
@@ -624,7 +624,7 @@ namespace CvEntitiesDataContract {
                         new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.STRING, 16304203, false, false),
                         new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false),
                         new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false),
-                        new XmlManagedMsg.Fdef("sourceDestinationName", XmlManagedMsg.PrimitiveType.BASE64BINARY, 7746078, false, false),
+                        new XmlManagedMsg.Fdef("sourceDestinationName", XmlManagedMsg.PrimitiveType.STRING, 7746078, false, false),
                         new XmlManagedMsg.Fdef("replicationPairId", XmlManagedMsg.PrimitiveType.INT, 13502593, false, false),
                         new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.OBJECT, 9835313, false, false),
                         new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.OBJECT, 13627015, false, false),
