@@ -580,7 +580,7 @@ namespace CvEntitiesDataContract {
                         return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false);
                     }
                     if ((fieldId == 9555087)) {
-                        return new XmlManagedMsg.Fdef("mediaName", XmlManagedMsg.PrimitiveType.TIMEt, 9555087, false, false);
+                        return new XmlManagedMsg.Fdef("mediaName", XmlManagedMsg.PrimitiveType.STRING, 9555087, false, false);
                     }
                     break;
             }
@@ -599,7 +599,7 @@ namespace CvEntitiesDataContract {
             __result.Add(new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false));
             __result.Add(new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false));
             __result.Add(new XmlManagedMsg.Fdef("mediaId", XmlManagedMsg.PrimitiveType.INT, 1249311, false, false));
-            __result.Add(new XmlManagedMsg.Fdef("mediaName", XmlManagedMsg.PrimitiveType.TIMEt, 9555087, false, false));
+            __result.Add(new XmlManagedMsg.Fdef("mediaName", XmlManagedMsg.PrimitiveType.STRING, 9555087, false, false));
             __result.Add(new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.LISTELEMENT, 9835313, false, false));
             __result.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.LISTELEMENT, 13627015, false, false));
             __result.Add(new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.LISTELEMENT, 12311315, false, false));
