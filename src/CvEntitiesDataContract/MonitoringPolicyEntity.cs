@@ -305,7 +305,7 @@ namespace CvEntitiesDataContract {
 				if( fieldId == (int)2199177 ) return new((string)"GUID", XmlManagedMsg.PrimitiveType.S, (uint)2199177, false, false );
 				break;
 			case 9:
-				if( fieldId == (int)16296669 ) return new((string)"policyName", XmlManagedMsg.PrimitiveType.B, (uint)16296669, false, false );
+				if( fieldId == (int)16296669 ) return new((string)"policyName", XmlManagedMsg.PrimitiveType.S, (uint)16296669, false, false );
 				break;
 			}
 			return null;
@@ -320,7 +320,7 @@ namespace CvEntitiesDataContract {
 				new((string)"_type_", XmlManagedMsg.PrimitiveType.ENUM, (uint)12041062, false, true ),
 				new((string)"newName", XmlManagedMsg.PrimitiveType.S, (uint)16304203, false, false ),
 				new((string)"policyId", XmlManagedMsg.PrimitiveType.UL, (uint)10037741, false, false ),
-				new((string)"policyName", XmlManagedMsg.PrimitiveType.B, (uint)16296669, false, false ),
+				new((string)"policyName", XmlManagedMsg.PrimitiveType.S, (uint)16296669, false, false ),
 				new((string)"GUID", XmlManagedMsg.PrimitiveType.S, (uint)2199177, false, false ),
 				new((string)"workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.S, (uint)4872226, false, false ),
 				new((string)"entityInfo", XmlManagedMsg.PrimitiveType.Object, (uint)9835313, false, false ),
