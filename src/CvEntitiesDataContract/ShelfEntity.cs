@@ -516,7 +516,7 @@ namespace CvEntitiesDataContract {
             case 9: // 9
                 switch ( fieldId ) {
                 case 1779669: // shelfName
-                    return new Fdef( "shelfName", PrimitiveType.Float, (uint)fieldId, false, false);
+                    return new Fdef( "shelfName", PrimitiveType.String, (uint)fieldId, false, false);
                 default: return null;
                 }
             default: return null;
@@ -534,7 +534,7 @@ namespace CvEntitiesDataContract {
                           new Fdef( "shelfId", PrimitiveType.Int, 10912997, false, false),
                           new Fdef( "GUID", PrimitiveType.String, 2199177, false, false),
                           new Fdef( "workloadRegionDisplayName", PrimitiveType.String, 4872226, false, false),
-                          new Fdef( "shelfName", PrimitiveType.Float, 1779669, false, false),
+                          new Fdef( "shelfName", PrimitiveType.String, 1779669, false, false),
                           new Fdef( "entityInfo", PrimitiveType.Class, 9835313, false, false),
                           new Fdef( "flags", PrimitiveType.Class, 13627015, false, false),
                           new Fdef( "globalConfigInfo", PrimitiveType.Class, 12311315, false, false),
