@@ -682,7 +682,7 @@ namespace CvEntitiesDataContract
                     switch (fieldId)
                     {
                         case 7531764:
-                            return new Fdef("trackingPolicyName", PrimitiveType.DateTime, 7531764, false, false);
+                            return new Fdef("trackingPolicyName", PrimitiveType.String, 7531764, false, false);
                         default:
                             return null;
                     }
@@ -735,7 +735,7 @@ namespace CvEntitiesDataContract
             return new List<Fdef> {new Fdef("workloadRegionId", PrimitiveType.Int, 14146502, false, false),
 new Fdef("_type_", PrimitiveType.Enum, 12041062, false, true),
 new Fdef("newName", PrimitiveType.String, 16304203, false, false),
-new Fdef("trackingPolicyName", PrimitiveType.DateTime, 7531764, false, false),
+new Fdef("trackingPolicyName", PrimitiveType.String, 7531764, false, false),
 new Fdef("GUID", PrimitiveType.String, 2199177, false, false),
 new Fdef("workloadRegionDisplayName", PrimitiveType.String, 4872226, false, false),
 new Fdef("trackingPolicyId", PrimitiveType.Int, 1770948, false, false),
