@@ -1701,7 +1701,7 @@ namespace CvEntitiesDataContract
                 case 6:
                     if (fieldId == 10005056)
                     {
-                        return new Fdef("providerDomainName", PrimitiveType.kUnsignedInt64Type, 10005056, false, false);
+                        return new Fdef("providerDomainName", PrimitiveType.kStringType, 10005056, false, false);
                     }
                     else
                     {
@@ -1797,7 +1797,7 @@ namespace CvEntitiesDataContract
                 new Fdef("_type_", PrimitiveType.kEnumerationType, 12041062, false, true),
                 new Fdef("commCellName", PrimitiveType.kStringType, 7028281, false, false),
                 new Fdef("providerId", PrimitiveType.kInt32Type, 3823340, false, false),
-                new Fdef("providerDomainName", PrimitiveType.kUnsignedInt64Type, 10005056, false, false),
+                new Fdef("providerDomainName", PrimitiveType.kStringType, 10005056, false, false),
                 new Fdef("commCellId", PrimitiveType.kInt32Type, 1107017, false, false),
                 new Fdef("commCellNumber", PrimitiveType.kInt32Type, 11430775, false, false),
                 new Fdef("csGUID", PrimitiveType.kStringType, 6677241, false, false),
