@@ -632,7 +632,7 @@ namespace CvEntitiesDataContract {
                 case 2:
                     switch(fieldId) {
                         case 14146502:
-                            return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.BOOL, 14146502, false, false);
+                            return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false);
                         case 12041062:
                             return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENTITY_TYPE, 12041062, false, true);
                         case 8711482:
@@ -686,7 +686,7 @@ namespace CvEntitiesDataContract {
             // A new list is built on each call, so callers may change it freely. Its order groups
             // attributes before elements and does not follow declaration order.
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.BOOL, 14146502, false, false),
+                new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.INT, 14146502, false, false),
                 new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENTITY_TYPE, 12041062, false, true),
                 new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.CHAR_STAR_ARRAY, 16304203, false, false),
                 new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.CHAR_STAR_ARRAY, 2199177, false, false),
