@@ -6,6 +6,7 @@ namespace DM2ContentIndexingDataContract
     /// Members other than NONE are single bits from 1 to 64, so types may be ORed. For example
     /// PUBLIC | SURVEY = 17.
     /// </summary>
+    [System.Flags]
     [System.Xml.Serialization.XmlTypeAttribute]
     [System.Runtime.Serialization.DataContractAttribute]
     public enum CvEventType
