@@ -17,7 +17,7 @@ namespace DM2ContentIndexingDataContract
     {
       private System.String messageNameField;
       /// <summary>
-      /// Declared here as a string but described to the messaging layer as VT_DECIMAL in
+      /// Declared here as a string and described to the messaging layer as VT_STRING in
       /// getFieldDef and getAllFields. Both descriptions must be changed together if either one
       /// changes.
       /// </summary>
@@ -266,7 +266,7 @@ namespace DM2ContentIndexingDataContract
       
           case 6: {
               if (fieldId == 5706086) {
-                return new Fdef("genericReqObject", PrimitiveType.VT_DECIMAL, 5706086, false, false);
+                return new Fdef("genericReqObject", PrimitiveType.VT_STRING, 5706086, false, false);
               }
               return null;
             }
@@ -284,7 +284,7 @@ namespace DM2ContentIndexingDataContract
       public override List<Fdef> getAllFields() {
         List<Fdef> fieldDefList = new List<Fdef>();
         fieldDefList.Add(new Fdef("messageName", PrimitiveType.VT_STRING, 15897394, false, false));
-        fieldDefList.Add(new Fdef("genericReqObject", PrimitiveType.VT_DECIMAL, 5706086, false, false));
+        fieldDefList.Add(new Fdef("genericReqObject", PrimitiveType.VT_STRING, 5706086, false, false));
         fieldDefList.Add(new Fdef("ver", PrimitiveType.VT_STRING, 116643, false, false));
         fieldDefList.Add(new Fdef("token", PrimitiveType.VT_STRING, 9878009, false, false));
         return fieldDefList;
