@@ -276,9 +276,8 @@ namespace DM2ContentIndexingDataContract
 					break;
 				case 5:
 					if (fieldId == 8551165) {
-						// engineId is declared INT32 here though the property holds a string; the
-						// descriptor is kept as it stands.
-						return new XmlManagedMsg.Fdef("engineId", XmlManagedMsg.PrimitiveType.INT32, 8551165, false, false);
+						// engineId is declared STRING here, matching the string the property holds.
+						return new XmlManagedMsg.Fdef("engineId", XmlManagedMsg.PrimitiveType.STRING, 8551165, false, false);
 					}
 					break;
 				case 6:
@@ -297,7 +296,7 @@ namespace DM2ContentIndexingDataContract
 			// the three elements; callers should not assume declaration order.
 			List<XmlManagedMsg.Fdef> ls = new List<XmlManagedMsg.Fdef>();
 			ls.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.STRING, 1579252, false, false));
-			ls.Add(new XmlManagedMsg.Fdef("engineId", XmlManagedMsg.PrimitiveType.INT32, 8551165, false, false));
+			ls.Add(new XmlManagedMsg.Fdef("engineId", XmlManagedMsg.PrimitiveType.STRING, 8551165, false, false));
 			ls.Add(new XmlManagedMsg.Fdef("input", XmlManagedMsg.PrimitiveType.ELEMENT, 16472010, false, false));
 			ls.Add(new XmlManagedMsg.Fdef("sharedEntities", XmlManagedMsg.PrimitiveType.ELEMENT, 4662086, false, false));
 			ls.Add(new XmlManagedMsg.Fdef("currentContainer", XmlManagedMsg.PrimitiveType.ELEMENT, 6473480, false, false));
