@@ -165,7 +165,7 @@ namespace DM2ContentIndexingDataContract
             {
                 case 5:
                     if (fieldId == 14388115) { 
-                        return (new XmlManagedMsg.Fdef("entityId1", XmlManagedMsg.PrimitiveType.eFloat, 14388115, false, false));
+                        return (new XmlManagedMsg.Fdef("entityId1", XmlManagedMsg.PrimitiveType.eInt, 14388115, false, false));
                     }
                     else
                         return (null);
@@ -173,7 +173,7 @@ namespace DM2ContentIndexingDataContract
 
                 case 6:
                     if (fieldId == 13400596) { 
-                        return (new XmlManagedMsg.Fdef("entityType1", XmlManagedMsg.PrimitiveType.eFloat, 13400596, false, false));
+                        return (new XmlManagedMsg.Fdef("entityType1", XmlManagedMsg.PrimitiveType.eInt, 13400596, false, false));
                     }
                     else
                         return (null);
@@ -191,9 +191,9 @@ namespace DM2ContentIndexingDataContract
             var localRef = new List<XmlManagedMsg.Fdef>(); // Local reference for a list of field type
             
             // The order follows declaration, not id.
-            localRef.Add(new XmlManagedMsg.Fdef("entityType1", XmlManagedMsg.PrimitiveType.eFloat, 13400596, false, false)); 
+            localRef.Add(new XmlManagedMsg.Fdef("entityType1", XmlManagedMsg.PrimitiveType.eInt, 13400596, false, false)); 
 
-            localRef.Add(new XmlManagedMsg.Fdef("entityId1", XmlManagedMsg.PrimitiveType.eFloat, 14388115, false, false)); 
+            localRef.Add(new XmlManagedMsg.Fdef("entityId1", XmlManagedMsg.PrimitiveType.eInt, 14388115, false, false)); 
 
             return localRef;
         }
