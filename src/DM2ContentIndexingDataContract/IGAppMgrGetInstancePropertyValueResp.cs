@@ -184,8 +184,8 @@ namespace DM2ContentIndexingDataContract
         }
 
         /// <summary>
-        /// errorString is declared as _cdeClass rather than std_string even though its property is
-        /// a string; keep this the same as the entry in getAllFields.
+        /// errorString is declared as std_string, matching its string property; keep this the same
+        /// as the entry in getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
@@ -206,7 +206,7 @@ namespace DM2ContentIndexingDataContract
             case 5:
                 if (fieldId == 13334585)
                 {
-                    return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType._cdeClass, 13334585, false, false);
+                    return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.std_string, 13334585, false, false);
                 }
                 break;
             }
@@ -220,7 +220,7 @@ namespace DM2ContentIndexingDataContract
         {
             return new List<XmlManagedMsg.Fdef>
 			{
-				new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType._cdeClass, 13334585, false, false),
+				new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.std_string, 13334585, false, false),
 				new XmlManagedMsg.Fdef("attrVal", XmlManagedMsg.PrimitiveType.std_string, 13001584, false, false),
 				new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType._unsigned_int, 10268693, false, false)
 			};
