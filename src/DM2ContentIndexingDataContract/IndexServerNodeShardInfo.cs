@@ -1634,10 +1634,10 @@ namespace DM2ContentIndexingDataContract
                         return new global::XmlManagedMsg.Fdef("serverType", global::XmlManagedMsg.PrimitiveType.CsType, ((uint)(2808093u)), false, true);
                     }
                     if ((fieldId == 13760493)) {
-                        // engineName is a string property, yet its definition gives
-                        // PrimitiveType.DateTimeOffset. The same pairing appears for clientName
+                        // engineName is a string property, and its definition gives
+                        // PrimitiveType.String. The same pairing appears for clientName
                         // and cIServerURL, both here and in getAllFields.
-                        return new global::XmlManagedMsg.Fdef("engineName", global::XmlManagedMsg.PrimitiveType.DateTimeOffset, ((uint)(13760493u)), false, false);
+                        return new global::XmlManagedMsg.Fdef("engineName", global::XmlManagedMsg.PrimitiveType.String, ((uint)(13760493u)), false, false);
                     }
                     if ((fieldId == 10909403)) {
                         return new global::XmlManagedMsg.Fdef("multiNodeDataSourceId", global::XmlManagedMsg.PrimitiveType.Int, ((uint)(10909403u)), false, false);
@@ -1648,7 +1648,7 @@ namespace DM2ContentIndexingDataContract
                         return new global::XmlManagedMsg.Fdef("isDefaultCIServer", global::XmlManagedMsg.PrimitiveType.Boolean, ((uint)(13824u)), false, false);
                     }
                     if ((fieldId == 11732214)) {
-                        return new global::XmlManagedMsg.Fdef("clientName", global::XmlManagedMsg.PrimitiveType.DateTimeOffset, ((uint)(11732214u)), false, false);
+                        return new global::XmlManagedMsg.Fdef("clientName", global::XmlManagedMsg.PrimitiveType.String, ((uint)(11732214u)), false, false);
                     }
                     if ((fieldId == 16063704)) {
                         return new global::XmlManagedMsg.Fdef("version", global::XmlManagedMsg.PrimitiveType.String, ((uint)(16063704u)), false, false);
@@ -1679,7 +1679,7 @@ namespace DM2ContentIndexingDataContract
                     break;
                 case 6:
                     if ((fieldId == 1028486)) {
-                        return new global::XmlManagedMsg.Fdef("cIServerURL", global::XmlManagedMsg.PrimitiveType.DateTimeOffset, ((uint)(1028486u)), false, false);
+                        return new global::XmlManagedMsg.Fdef("cIServerURL", global::XmlManagedMsg.PrimitiveType.String, ((uint)(1028486u)), false, false);
                     }
                     if ((fieldId == 6439666)) {
                         return new global::XmlManagedMsg.Fdef("basePort", global::XmlManagedMsg.PrimitiveType.Int, ((uint)(6439666u)), false, false);
@@ -1746,9 +1746,9 @@ namespace DM2ContentIndexingDataContract
                     new global::XmlManagedMsg.Fdef("isDefaultCIServer", global::XmlManagedMsg.PrimitiveType.Boolean, ((uint)(13824u)), false, false),
                     new global::XmlManagedMsg.Fdef("hostName", global::XmlManagedMsg.PrimitiveType.String, ((uint)(1232979u)), false, false),
                     new global::XmlManagedMsg.Fdef("internalCloudName", global::XmlManagedMsg.PrimitiveType.String, ((uint)(10504227u)), false, false),
-                    new global::XmlManagedMsg.Fdef("clientName", global::XmlManagedMsg.PrimitiveType.DateTimeOffset, ((uint)(11732214u)), false, false),
+                    new global::XmlManagedMsg.Fdef("clientName", global::XmlManagedMsg.PrimitiveType.String, ((uint)(11732214u)), false, false),
                     new global::XmlManagedMsg.Fdef("indexLocation", global::XmlManagedMsg.PrimitiveType.String, ((uint)(10500775u)), false, false),
-                    new global::XmlManagedMsg.Fdef("cIServerURL", global::XmlManagedMsg.PrimitiveType.DateTimeOffset, ((uint)(1028486u)), false, false),
+                    new global::XmlManagedMsg.Fdef("cIServerURL", global::XmlManagedMsg.PrimitiveType.String, ((uint)(1028486u)), false, false),
                     new global::XmlManagedMsg.Fdef("type", global::XmlManagedMsg.PrimitiveType.CsType, ((uint)(3575610u)), false, true),
                     new global::XmlManagedMsg.Fdef("isActive", global::XmlManagedMsg.PrimitiveType.Boolean, ((uint)(6058192u)), false, false),
                     new global::XmlManagedMsg.Fdef("ccn", global::XmlManagedMsg.PrimitiveType.Int, ((uint)(98318u)), false, false),
@@ -1774,7 +1774,7 @@ namespace DM2ContentIndexingDataContract
                     new global::XmlManagedMsg.Fdef("cloudID", global::XmlManagedMsg.PrimitiveType.Int, ((uint)(10956304u)), false, false),
                     new global::XmlManagedMsg.Fdef("serverType", global::XmlManagedMsg.PrimitiveType.CsType, ((uint)(2808093u)), false, true),
                     new global::XmlManagedMsg.Fdef("entityGUID", global::XmlManagedMsg.PrimitiveType.String, ((uint)(9750764u)), false, false),
-                    new global::XmlManagedMsg.Fdef("engineName", global::XmlManagedMsg.PrimitiveType.DateTimeOffset, ((uint)(13760493u)), false, false),
+                    new global::XmlManagedMsg.Fdef("engineName", global::XmlManagedMsg.PrimitiveType.String, ((uint)(13760493u)), false, false),
                     new global::XmlManagedMsg.Fdef("recoveryPointId", global::XmlManagedMsg.PrimitiveType.Int, ((uint)(9146742u)), false, false),
                     new global::XmlManagedMsg.Fdef("multiNodeDataSourceId", global::XmlManagedMsg.PrimitiveType.Int, ((uint)(10909403u)), false, false),
                     new global::XmlManagedMsg.Fdef("indexServerClientId", global::XmlManagedMsg.PrimitiveType.Int, ((uint)(15004699u)), false, false),
