@@ -469,7 +469,7 @@ namespace DM2ContentIndexingDataContract
                     }
                     else if (fieldId == 3507196)
                     {
-                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.Date, 3507196, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                     }
                     break;
                 case 7:
@@ -503,7 +503,7 @@ namespace DM2ContentIndexingDataContract
             return new List<XmlManagedMsg.Fdef>()
             {
                 new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false),
-                new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.Date, 3507196, false, false),
+                new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false),
                 new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.Long, 3355, false, false),
                 new XmlManagedMsg.Fdef("url", XmlManagedMsg.PrimitiveType.String, 116079, false, false),
                 new XmlManagedMsg.Fdef("userPassword", XmlManagedMsg.PrimitiveType.Class, 12849030, false, false),
