@@ -568,7 +568,7 @@ namespace EVGuiDataContract
                     
                 case 7: 
                     if ((fieldId == 12053727)) {
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.DateTime, 12053727, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false);
                     }
                     return null ;
                     
@@ -583,7 +583,7 @@ namespace EVGuiDataContract
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> valueList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            valueList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.DateTime, 12053727, false, false));
+            valueList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String, 12053727, false, false));
             valueList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int, 10268693, false, false));
             return valueList;
         }
