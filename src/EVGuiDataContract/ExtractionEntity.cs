@@ -221,9 +221,9 @@ namespace EVGuiDataContract
                 case 2:
                     if ((fieldId == 9971982))
                     {
-                        // The property entityName is a string, but its metadata type here is
-                        // SINT64, and getAllFields repeats the same type.
-                        return new XmlManagedMsg.Fdef("entityName", PrimitiveType.SINT64, 9971982, false, false);
+                        // The property entityName is a string, and its metadata type here is
+                        // STRING, and getAllFields repeats the same type.
+                        return new XmlManagedMsg.Fdef("entityName", PrimitiveType.STRING, 9971982, false, false);
                     }
                     if ((fieldId == 11829342))
                     {
@@ -243,7 +243,7 @@ namespace EVGuiDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fLst = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fLst.Add(new XmlManagedMsg.Fdef("entityName", PrimitiveType.SINT64, 9971982, false, false));
+            fLst.Add(new XmlManagedMsg.Fdef("entityName", PrimitiveType.STRING, 9971982, false, false));
             fLst.Add(new XmlManagedMsg.Fdef("entityId", PrimitiveType.INT, 11829342, false, false));
             fLst.Add(new XmlManagedMsg.Fdef("enabled", PrimitiveType.BOOL, 1018689, false, false));
             return fLst;
