@@ -2,7 +2,7 @@ namespace XmlManagedMsg
 {
     /// <summary>
     /// The bucket of a field id: its remainder by <see cref="Globals.fieldModulo"/>. Written from its callers
-    /// (DM2ContentIndexingDataContract.14.cs), which cast <c>fieldId % 10</c> to it and switch on the members below.
+    /// (DM2ContentIndexingDataContract.FileMonitoringParam.cs), which cast <c>fieldId % 10</c> to it and switch on the members below.
     /// </summary>
     public enum FieldIndex
     {
