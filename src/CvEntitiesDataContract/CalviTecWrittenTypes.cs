@@ -18,16 +18,3 @@ namespace CvEntitiesDataContract
     {
     }
 }
-
-namespace databrowseDataContract
-{
-    /// <summary>The paging of a browse (EmailDiscoverReq, CloudAppObjects ... .paging).</summary>
-    public class BrowsePaging
-    {
-    }
-
-    /// <summary>The kind of a browsed object (ItemToDeleteFromMbx.objectType); an enum field (PrimitiveType Enum).</summary>
-    public enum ObjectType
-    {
-    }
-}

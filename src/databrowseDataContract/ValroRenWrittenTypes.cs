@@ -24,14 +24,3 @@ namespace databrowseDataContract
         USE_SYNTH_RESTORE_SYSRECOM,
     }
 }
-
-namespace CvEntitiesDataContract
-{
-    /// <summary>
-    /// A license (ValroRen.IndividualLicUsage.license; AppDataContract.ClientInfo.AdvancedFeatures).
-    /// Written from its callers, which only create, store and cast it; no file of the tree declares it.
-    /// </summary>
-    public class LicenseEntity
-    {
-    }
-}
