@@ -268,7 +268,7 @@ namespace ApiDataContract {
 					break;
 				case 3:
 					if (fieldId == 8033633) {
-						return new XmlManagedMsg.Fdef("replicationGroupInfo", XmlManagedMsg.PrimitiveType.TEXT, 8033633U, false, false);
+						return new XmlManagedMsg.Fdef("replicationGroupInfo", XmlManagedMsg.PrimitiveType.CLASS, 8033633U, false, false);
 					}
 					
 					break;
@@ -292,7 +292,7 @@ namespace ApiDataContract {
 				new XmlManagedMsg.Fdef("newBackupsetName", XmlManagedMsg.PrimitiveType.STRING, 11124811U, false, false), 
 				new XmlManagedMsg.Fdef("createNewBackupset", XmlManagedMsg.PrimitiveType.BOOL, 11140284U, false, false), 
 				new XmlManagedMsg.Fdef("removeFromExistingSubclients", XmlManagedMsg.PrimitiveType.BOOL, 12306081U, false, false), 
-				new XmlManagedMsg.Fdef("replicationGroupInfo", XmlManagedMsg.PrimitiveType.TEXT, 8033633U, false, false)
+				new XmlManagedMsg.Fdef("replicationGroupInfo", XmlManagedMsg.PrimitiveType.CLASS, 8033633U, false, false)
 			};
 		}
 

@@ -105,7 +105,7 @@ namespace AppDataContract {
             switch (fieldId % 10) {
             case 5: 
                 if ((fieldId == 8984135)) {
-                    return new XmlManagedMsg.Fdef("genericResp", XmlManagedMsg.PrimitiveType.STRING, 8984135u, false, false);
+                    return new XmlManagedMsg.Fdef("genericResp", XmlManagedMsg.PrimitiveType.CLASS, 8984135u, false, false);
                 }
                 return null;
             default: 
@@ -115,7 +115,7 @@ namespace AppDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("genericResp", XmlManagedMsg.PrimitiveType.STRING, 8984135u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("genericResp", XmlManagedMsg.PrimitiveType.CLASS, 8984135u, false, false));
             return fields;
         }
 

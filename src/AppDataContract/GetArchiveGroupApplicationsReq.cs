@@ -593,7 +593,7 @@ public bool istagsSet {
                         return new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.String,4872226u,false,false);
                     }
                     if (fieldId == 7482296) {
-                        return new XmlManagedMsg.Fdef("storagePolicyName",XmlManagedMsg.PrimitiveType.Binary,7482296u,false,false);
+                        return new XmlManagedMsg.Fdef("storagePolicyName",XmlManagedMsg.PrimitiveType.String,7482296u,false,false);
                     }
                     if (fieldId == 10691976) {
                         return new XmlManagedMsg.Fdef("storagePolicyId",XmlManagedMsg.PrimitiveType.Int32,10691976u,false,false);
@@ -615,7 +615,7 @@ public bool istagsSet {
         /// affecting this class. Entries must match getFieldDef for the same id.
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() { new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.Int32,14146502u,false,false), new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.StringEnum,12041062u,false,true), new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.String,16304203u,false,false), new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.String,2199177u,false,false), new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.String,4872226u,false,false), new XmlManagedMsg.Fdef("storageType",XmlManagedMsg.PrimitiveType.StringEnum,11309141u,false,true), new XmlManagedMsg.Fdef("storagePolicyName",XmlManagedMsg.PrimitiveType.Binary,7482296u,false,false), new XmlManagedMsg.Fdef("storagePolicyId",XmlManagedMsg.PrimitiveType.Int32,10691976u,false,false), new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.MessageType,9835313u,false,false), new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.MessageType,13627015u,false,false), new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.MessageType,12311315u,false,false), new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.MessageType,3552281u,true,false) };
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() { new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.Int32,14146502u,false,false), new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.StringEnum,12041062u,false,true), new XmlManagedMsg.Fdef("newName",XmlManagedMsg.PrimitiveType.String,16304203u,false,false), new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.String,2199177u,false,false), new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.String,4872226u,false,false), new XmlManagedMsg.Fdef("storageType",XmlManagedMsg.PrimitiveType.StringEnum,11309141u,false,true), new XmlManagedMsg.Fdef("storagePolicyName",XmlManagedMsg.PrimitiveType.String,7482296u,false,false), new XmlManagedMsg.Fdef("storagePolicyId",XmlManagedMsg.PrimitiveType.Int32,10691976u,false,false), new XmlManagedMsg.Fdef("entityInfo",XmlManagedMsg.PrimitiveType.MessageType,9835313u,false,false), new XmlManagedMsg.Fdef("flags",XmlManagedMsg.PrimitiveType.MessageType,13627015u,false,false), new XmlManagedMsg.Fdef("globalConfigInfo",XmlManagedMsg.PrimitiveType.MessageType,12311315u,false,false), new XmlManagedMsg.Fdef("tags",XmlManagedMsg.PrimitiveType.MessageType,3552281u,true,false) };
         }
 
         /// <summary>

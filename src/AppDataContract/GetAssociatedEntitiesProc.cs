@@ -160,11 +160,10 @@ namespace AppDataContract
                     case config.AttributeEnum.XML_ROOT_ATTRIBUTE:
                         return new System.Xml.Serialization.XmlRootAttribute("App_GetAssociatedEntitiesProc") { 
                                                                          Namespace="", IsNullable=false};
-                    // The stored-procedure name returned here is the one the service runs,
-                    // whatever the class is called.
+                    // The stored-procedure name returned here is the one the service runs.
                     case config.AttributeEnum.STORED_PROCEDURE:
                         return new config.StoredProcedureAttribute() {
-                                                name="GetStartedEntitiesProc"};
+                                                name="GetAssociatedEntitiesProc"};
                 }
                 return null;
             }

@@ -3035,7 +3035,7 @@ namespace XmlManagedMsg
         SIGNED32 = Int,
         SIGNED32BITINT = Int,
         SIGNED64BITINT = Long,
-        SIGNEDBYTE_TYPE = Binary,
+        SIGNEDBYTE_TYPE = Int,
         SIGNED_64 = Class,
         SIGNED_INT_32 = Int,
         SIGNED_INT_64 = Long,

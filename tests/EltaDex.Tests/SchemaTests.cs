@@ -66,6 +66,13 @@ namespace EltaDex.Tests
             Assert.Null(msg.getClassAttribute(AttributeEnum.XmlElement));
         }
 
+        [Fact]
+        public void StoredProcedureIsTheOneTheRequestIsFor()
+        {
+            var proc = Assert.IsType<StoredProcedureAttribute>(new GetAssociatedEntitiesProc().getClassAttribute(AttributeEnum.StoredProcedure));
+            Assert.Equal("GetAssociatedEntitiesProc", proc.name);
+        }
+
         // Each row is one way a field's id, name, type or flags went astray: an id bucket, an Fdef
         // argument after the flags, a signed field described as unsigned, a string as a number or a
         // date, an int as a bool, a 64-bit id as 32-bit, or a named argument that carries the list
@@ -85,6 +92,10 @@ namespace EltaDex.Tests
         [InlineData(typeof(ElleRix.SRMExchPublicFolderDBData), "dbId")]
         [InlineData(typeof(GalteRen.RunCommandInfo), "arguments")]
         [InlineData(typeof(IndexingDataContract.SetIdxServerLoadMetrics), "classification")]
+        [InlineData(typeof(ApiDataContract.CreateReplicationGroupReq), "replicationGroupInfo")]
+        [InlineData(typeof(ConfigureAutoTPPMWithCSResp), "genericResp")]
+        [InlineData(typeof(GetArchiveGroupApplicationsReq), "storagePolicyName")]
+        [InlineData(typeof(ActiveDirectorySettings), "includeInADRecoveryReadiness")]
         public void FieldDefAgreesWithTheProperty(Type type, string field)
         {
             var msg = (CSMessageBase)Activator.CreateInstance(type);
@@ -97,6 +108,7 @@ namespace EltaDex.Tests
             Assert.Equal(p.IsEnum, fdef.isEnum);
             var scalar = new Dictionary<Type, PrimitiveType> { [typeof(string)] = PrimitiveType.String, [typeof(int)] = PrimitiveType.Int, [typeof(long)] = PrimitiveType.Long, [typeof(ulong)] = PrimitiveType.ULong };
             if (scalar.TryGetValue(p, out var kind)) Assert.Equal(kind, fdef.type);
+            if (typeof(CSMessageBase).IsAssignableFrom(p)) Assert.Equal(PrimitiveType.Class, fdef.type);
         }
 
         [Theory]
