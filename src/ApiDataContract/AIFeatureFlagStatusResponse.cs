@@ -120,7 +120,7 @@ namespace ApiDataContract
         public override XmlManagedMsg.Cdef getClassDef()
         {
             // The trailing number identifies this class to the serializer and has to differ from
-            // the request's 1982369581 counterpart.
+            // the request's 1988913699 counterpart.
             return new XmlManagedMsg.Cdef("AIFeatureFlagStatusResponse",  "ApiDataContract", 1982369581);
         }
 

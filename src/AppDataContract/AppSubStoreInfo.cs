@@ -572,9 +572,8 @@ namespace AppDataContract {
 					{
 						switch(attributeName)
 						{
-							// accessPath is the only child element. Its unqualified
-							// XmlElementAttribute is returned only for the XmlArrayAttribute key;
-							// the XmlElementAttribute key gives null.
+							// accessPath is the only child element, with an unqualified
+							// XmlElementAttribute.
 							case XmlManagedMsg.AttributeEnum.XmlElement:
 								System.Xml.Serialization.XmlElementAttribute element =
 									new System.Xml.Serialization.XmlElementAttribute();
