@@ -74,9 +74,9 @@ namespace EltaDex.Tests
         }
 
         // Each row is one way a field's id, name, type or flags went astray: an id bucket, an Fdef
-        // argument after the flags, a signed field described as unsigned, a string as a number or a
-        // date, an int as a bool, a 64-bit id as 32-bit, or a named argument that carries the list
-        // or enum flag.
+        // argument after the flags, a signed field described as unsigned, a string as a number, a
+        // date or binary, an int as a bool or binary, a message as a string, a 64-bit id as 32-bit,
+        // or a named argument that carries the list or enum flag.
         [Theory]
         [InlineData(typeof(PrireVio.ServerSummary), "hostName")]
         [InlineData(typeof(JobManagerDataContract.AdditionalJobUpdateItems), "trueupQualifiedItemCount")]
