@@ -147,8 +147,8 @@ public class ValidateObjectStorageCredentialResponse : CSMessageBase {
 			break;
 		case 8:
 			if(fieldId == 16197278) {
-				// Declared to the framework as Uint32 although the property is UInt64; this entry
-				// and the one in getAllFields must stay the same.
+				// PrimitiveTypeUint32 stands for ULong, the property's UInt64; this entry and the
+				// one in getAllFields must stay the same.
 				XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("lastCheckedTime", XmlManagedMsg.PrimitiveType.PrimitiveTypeUint32, 16197278u, false, false);
 				return fdef;
 			}

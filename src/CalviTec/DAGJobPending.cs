@@ -113,7 +113,7 @@ namespace CalviTec
                 case 6:
                     if (fieldId == 2547986)
                     {
-                        return new XmlManagedMsg.Fdef("pendingCause", XmlManagedMsg.PrimitiveType.String, 2547986, false);
+                        return new XmlManagedMsg.Fdef("pendingCause", XmlManagedMsg.PrimitiveType.Int, 2547986, false);
                     }
                     return null;
             }
@@ -126,7 +126,7 @@ namespace CalviTec
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
-            new XmlManagedMsg.Fdef("pendingCause", XmlManagedMsg.PrimitiveType.String, 2547986, false)};
+            new XmlManagedMsg.Fdef("pendingCause", XmlManagedMsg.PrimitiveType.Int, 2547986, false)};
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -413,8 +413,8 @@ namespace CalviTec {
                 case 1: switch (fieldId)
                     {
                     case 11371771: 
-                        // The wire type declared here is boolean, while the property is an int.
-                        // Both appType and appId are declared this way.
+                        // XDT_BOOLEAN stands for Int, the property's type. Both appType and appId
+                        // are declared this way.
                         return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.XDT_BOOLEAN, 11371771, false);
                     case 345931: 
                         return new XmlManagedMsg.Fdef("updateValues", XmlManagedMsg.PrimitiveType.XDT_MESSAGE, 345931, false);

@@ -255,7 +255,7 @@ namespace DM2ContentIndexingDataContract
             {
                 case 2:
                     if (fieldId == 9971982) { 
-                        // The strings use eString, while the int fields are described with eFloat.
+                        // The strings use eString and the int fields eInt.
                         // The messaging layer reads the type from these entries, so they must stay
                         // consistent with the reply's list element.
                         return (new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.eString, 9971982, false, false));
@@ -266,7 +266,7 @@ namespace DM2ContentIndexingDataContract
 
                 case 4:
                     if (fieldId == 13488114) { 
-                        return (new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.eFloat, 13488114, false, false));
+                        return (new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.eInt, 13488114, false, false));
                     }
                     else
                         return (null);
@@ -274,7 +274,7 @@ namespace DM2ContentIndexingDataContract
 
                 case 5:
                     if (fieldId == 10173885) { 
-                        return (new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.eFloat, 10173885, false, false));
+                        return (new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.eInt, 10173885, false, false));
                     }
                     else
                         return (null);
@@ -300,13 +300,13 @@ namespace DM2ContentIndexingDataContract
             // The list follows declaration order: entityType, entityName, hashInfo, status.
             var localRef = new List<XmlManagedMsg.Fdef>(); // Local reference for a list of field type
             
-            localRef.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.eFloat, 10173885, false, false)); 
+            localRef.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.eInt, 10173885, false, false)); 
 
             localRef.Add(new XmlManagedMsg.Fdef("entityName", XmlManagedMsg.PrimitiveType.eString, 9971982, false, false)); 
 
             localRef.Add(new XmlManagedMsg.Fdef("hashInfo", XmlManagedMsg.PrimitiveType.eString, 13656796, false, false)); 
 
-            localRef.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.eFloat, 13488114, false, false)); 
+            localRef.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.eInt, 13488114, false, false)); 
 
             return localRef;
         }

@@ -180,7 +180,7 @@ namespace DM2ContentIndexingDataContract
                     if (fieldId == 10173885) { 
                         // These Fdef entries must carry the same id as getNameToFieldId and
                         // getFieldValue, or lookups by name and by id will disagree.
-                        return (new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.eFloat, 10173885, false, false));
+                        return (new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.eInt, 10173885, false, false));
                     }
                     else
                         return (null);
@@ -188,7 +188,7 @@ namespace DM2ContentIndexingDataContract
 
                 case 6:
                     if (fieldId == 5798976) { 
-                        return (new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.eFloat, 5798976, false, false));
+                        return (new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.eInt, 5798976, false, false));
                     }
                     else
                         return (null);
@@ -206,9 +206,9 @@ namespace DM2ContentIndexingDataContract
             // The order of the list follows the property declarations. It is not sorted by id.
             var localRef = new List<XmlManagedMsg.Fdef>(); // Local reference for a list of field type
             
-            localRef.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.eFloat, 10173885, false, false)); 
+            localRef.Add(new XmlManagedMsg.Fdef("entityType", XmlManagedMsg.PrimitiveType.eInt, 10173885, false, false)); 
 
-            localRef.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.eFloat, 5798976, false, false)); 
+            localRef.Add(new XmlManagedMsg.Fdef("datasourceId", XmlManagedMsg.PrimitiveType.eInt, 5798976, false, false)); 
 
             return localRef;
         }

@@ -75,8 +75,8 @@ namespace EltaDex.Tests
 
         // Each row is one way a field's id, name, type or flags went astray: an id bucket, an Fdef
         // argument after the flags, a signed field described as unsigned, a string as a number, a
-        // date or binary, an int as a bool or binary, a message as a string, a 64-bit id as 32-bit,
-        // or a named argument that carries the list or enum flag.
+        // date or binary, an int as a bool, binary, float or string, a message as a string, a
+        // 64-bit id as 32-bit, or a named argument that carries the list or enum flag.
         [Theory]
         [InlineData(typeof(PrireVio.ServerSummary), "hostName")]
         [InlineData(typeof(JobManagerDataContract.AdditionalJobUpdateItems), "trueupQualifiedItemCount")]
@@ -96,6 +96,8 @@ namespace EltaDex.Tests
         [InlineData(typeof(ConfigureAutoTPPMWithCSResp), "genericResp")]
         [InlineData(typeof(GetArchiveGroupApplicationsReq), "storagePolicyName")]
         [InlineData(typeof(ActiveDirectorySettings), "includeInADRecoveryReadiness")]
+        [InlineData(typeof(CalviTec.DAGJobPending), "pendingCause")]
+        [InlineData(typeof(DM2ContentIndexingDataContract.EntityHashInfo), "status")]
         public void FieldDefAgreesWithTheProperty(Type type, string field)
         {
             var msg = (CSMessageBase)Activator.CreateInstance(type);
