@@ -213,7 +213,7 @@ namespace DM2ContentIndexingDataContract
         }
 
         /// <summary>
-        /// errorString is again marked _cdeClass, matching the value reply; keep both replies
+        /// errorString is a std_string, matching the value reply; keep both replies
         /// alike.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
@@ -235,7 +235,7 @@ namespace DM2ContentIndexingDataContract
             case 5:
                 if (fieldId == 13334585)
                 {
-                    return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType._cdeClass, 13334585, false, false);
+                    return new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.std_string, 13334585, false, false);
                 }
                 break;
             case 6:
@@ -255,7 +255,7 @@ namespace DM2ContentIndexingDataContract
         {
             return new List<XmlManagedMsg.Fdef>
 			{
-				new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType._cdeClass, 13334585, false, false),
+				new XmlManagedMsg.Fdef("errorString", XmlManagedMsg.PrimitiveType.std_string, 13334585, false, false),
 				new XmlManagedMsg.Fdef("hasChanged", XmlManagedMsg.PrimitiveType._int, 3090106, false, false),
 				new XmlManagedMsg.Fdef("propId", XmlManagedMsg.PrimitiveType._int, 10051550, false, false),
 				new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType._unsigned_int, 10268693, false, false)

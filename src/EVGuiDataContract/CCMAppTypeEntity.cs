@@ -207,9 +207,7 @@ namespace EVGuiDataContract {
                 case 8:
                     switch (fieldId) {
                         case 6306678:
-                            // appTypeId is an int but is described as ShortType. Code that relies
-                            // on this definition sees that type.
-                            return new Fdef("appTypeId", PrimitiveType.ShortType, 6306678u, false, false);
+                            return new Fdef("appTypeId", PrimitiveType.IntType, 6306678u, false, false);
                     };
                     break;
             };
@@ -217,7 +215,7 @@ namespace EVGuiDataContract {
         }
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
-            return new System.Collections.Generic.List<Fdef>()  { new Fdef("appTypename", PrimitiveType.StringType, 5245446u, false, false), new Fdef("appTypeId", PrimitiveType.ShortType, 6306678u, false, false), new Fdef("instanceList", PrimitiveType.ListType, 288467u, true, false)};
+            return new System.Collections.Generic.List<Fdef>()  { new Fdef("appTypename", PrimitiveType.StringType, 5245446u, false, false), new Fdef("appTypeId", PrimitiveType.IntType, 6306678u, false, false), new Fdef("instanceList", PrimitiveType.ListType, 288467u, true, false)};
         }
         /// <summary>
         /// Gives back a new attribute for each call, and null for attributes a field does not

@@ -194,9 +194,7 @@ namespace EVGuiDataContract {
                 case 8:
                     switch (fieldId) {
                         case 12831888:
-                            // instanceId is an int but is described as ShortType. Code working
-                            // from this definition sees that narrower type.
-                            return new Fdef("instanceId", PrimitiveType.ShortType, 12831888u, false, false);
+                            return new Fdef("instanceId", PrimitiveType.IntType, 12831888u, false, false);
                         case 15426558:
                             return new Fdef("backupSetList", PrimitiveType.ListType, 15426558u, true, false);
                     };
@@ -210,7 +208,7 @@ namespace EVGuiDataContract {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
-            return new System.Collections.Generic.List<Fdef>()  { new Fdef("instanceId", PrimitiveType.ShortType, 12831888u, false, false), new Fdef("instanceName", PrimitiveType.StringType, 340160u, false, false), new Fdef("backupSetList", PrimitiveType.ListType, 15426558u, true, false)};
+            return new System.Collections.Generic.List<Fdef>()  { new Fdef("instanceId", PrimitiveType.IntType, 12831888u, false, false), new Fdef("instanceName", PrimitiveType.StringType, 340160u, false, false), new Fdef("backupSetList", PrimitiveType.ListType, 15426558u, true, false)};
         }
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {

@@ -573,8 +573,8 @@ namespace EVGuiDataContract {
                                 case AttributeEnum.XML_ELEMENT:
                                     return new XmlElementAttribute { ElementName = "portRange", Form = XmlSchemaForm.Unqualified };
                                 // The type name given here is the one reported to generic
-                                // serialization. It is not taken from the ListAttribute on the
-                                // property, so the two strings can be compared directly.
+                                // serialization. It names the type on the message side (EVGuiMsg),
+                                // while the ListAttribute on the property names the data contract.
                                 case AttributeEnum.DEFAULT_LIST:
                                     return new ListAttribute("EVGuiMsg.PortRange");
                                 case AttributeEnum.DATA_MEMBER:

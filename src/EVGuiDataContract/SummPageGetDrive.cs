@@ -1095,7 +1095,7 @@ namespace EVGuiDataContract
 
                 case 3:
                     if (fieldId == 349703)
-                        return new XmlManagedMsg.Fdef("offlineReason", PrimitiveType.FieldAction, 349703, false, false);
+                        return new XmlManagedMsg.Fdef("offlineReason", PrimitiveType.String, 349703, false, false);
                     if (fieldId == 16678493)
                         return new XmlManagedMsg.Fdef("serialNumber", PrimitiveType.String, 16678493, false, false);
                     if (fieldId == 4525293)
@@ -1156,7 +1156,7 @@ namespace EVGuiDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
-            return new List<XmlManagedMsg.Fdef> { new XmlManagedMsg.Fdef("offlineReason", PrimitiveType.FieldAction, 349703, false, false)
+            return new List<XmlManagedMsg.Fdef> { new XmlManagedMsg.Fdef("offlineReason", PrimitiveType.String, 349703, false, false)
             , new XmlManagedMsg.Fdef("controller", PrimitiveType.String, 16671644, false, false)
             , new XmlManagedMsg.Fdef("serialNumber", PrimitiveType.String, 16678493, false, false)
             , new XmlManagedMsg.Fdef("lastUseTime", PrimitiveType.String, 8094078, false, false)

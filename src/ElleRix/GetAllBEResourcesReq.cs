@@ -216,7 +216,7 @@ namespace ElleRix
                     {
                         if (fieldId == 1298783)
                         {
-                            return new Fdef("billableEntityId", PrimitiveType.UINT, 1298783, false, false);
+                            return new Fdef("billableEntityId", PrimitiveType.ULONG, 1298783, false, false);
                         }
                         break;
                     }
@@ -225,7 +225,7 @@ namespace ElleRix
                     {
                         if (fieldId == 6306678)
                         {
-                            return new Fdef("appTypeId", PrimitiveType.UINT, 6306678, false, false);
+                            return new Fdef("appTypeId", PrimitiveType.ULONG, 6306678, false, false);
                         }
                         break;
                     }
@@ -240,8 +240,8 @@ namespace ElleRix
         {
             var fieldDefs = new List<Fdef>
             {
-                new Fdef("appTypeId", PrimitiveType.UINT, 6306678, false, false),
-                new Fdef("billableEntityId", PrimitiveType.UINT, 1298783, false, false),
+                new Fdef("appTypeId", PrimitiveType.ULONG, 6306678, false, false),
+                new Fdef("billableEntityId", PrimitiveType.ULONG, 1298783, false, false),
             };
             return fieldDefs;
         }

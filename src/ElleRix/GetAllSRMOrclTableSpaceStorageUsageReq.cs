@@ -147,7 +147,7 @@ namespace ElleRix
                     switch(fieldId)
                     {
                         case 3075641:
-                            return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.UINT, 3075641);
+                            return new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.ULONG, 3075641);
                     }
                     break;
             }
@@ -160,7 +160,7 @@ namespace ElleRix
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             // This must match getFieldDef for the single dbId field.
-            return new List<XmlManagedMsg.Fdef>(){new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.UINT, 3075641)};
+            return new List<XmlManagedMsg.Fdef>(){new XmlManagedMsg.Fdef("dbId", XmlManagedMsg.PrimitiveType.ULONG, 3075641)};
         }
 
         /// <summary>

@@ -56,7 +56,7 @@ namespace ElleRix
         public override XmlManagedMsg.Cdef getClassDef()
         {
             // Class identity used by XmlManagedMsg. The numeric type id must stay distinct from
-            // the sibling contracts, which here run 268435806 to 268435809.
+            // the sibling contracts, which here run 268435807 to 268435809.
             return new XmlManagedMsg.Cdef("GetAssociatedBillableEntityResp", "ElleRix", 268435806);
         }
 

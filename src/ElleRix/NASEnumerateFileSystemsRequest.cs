@@ -133,10 +133,8 @@ namespace ElleRix {
         switch(fieldId % 10) {
             case 6: 
 			   if (fieldId == 2438726) {
-					   // clientId is described as ENUM here although the property is a ulong;
-					   // readers of the definition must not infer the CLR type from this tag.
 					   return new XmlManagedMsg.Fdef("clientId", 
-						XmlManagedMsg.PrimitiveType.ENUM,
+						XmlManagedMsg.PrimitiveType.UINT64,
 						 2438726, false, false); 
 			   }
 			   break; 
@@ -152,7 +150,7 @@ namespace ElleRix {
         }        
         
         override public System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>{	new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.ENUM, 2438726, false, false)
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>{	new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.UINT64, 2438726, false, false)
 				, new XmlManagedMsg.Fdef("filerId", XmlManagedMsg.PrimitiveType.INT32, 654897, false, false)
 				};
         }

@@ -175,8 +175,8 @@ namespace ElleRix {
 	    case 6:
 		switch (fieldId) {
 		case 8796406:
-	            // timeStamp is described with PrimitiveType.List though the property holds a
-	            // single object; readers of this definition must handle that mix.
+	            // PrimitiveType.List is an alias of Class and isList is false, so timeStamp is
+	            // described as one nested message.
 	            return new XmlManagedMsg.Fdef("timeStamp", XmlManagedMsg.PrimitiveType.List, 8796406, false, false);
 		default:
 		    break;

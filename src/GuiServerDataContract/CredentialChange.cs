@@ -167,8 +167,7 @@ namespace GuiServerDataContract {
                         case 11814849:
                         return new Fdef("entities",PrimitiveType.ComplexType,11814849,true,false);
                         case 746179:
-                        // The descriptor gives changes as Int, but the property is a string.
-                        return new Fdef("changes",PrimitiveType.Int,746179,false,false);
+                        return new Fdef("changes",PrimitiveType.String,746179,false,false);
                         default:
                         return null;
                     }
@@ -183,7 +182,7 @@ namespace GuiServerDataContract {
         /// </summary>
         public override List<Fdef> getAllFields() {
             return new List<Fdef> { 
-                    new Fdef("changes",PrimitiveType.Int,746179,false,false),
+                    new Fdef("changes",PrimitiveType.String,746179,false,false),
                     new Fdef("entities",PrimitiveType.ComplexType,11814849,true,false)};
         }
         

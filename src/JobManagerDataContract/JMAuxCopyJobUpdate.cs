@@ -647,9 +647,9 @@ namespace JobManagerDataContract
                 case 6:
                   switch (fieldId) {
                     case 4239216:
-                      return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint32, 4239216, false, false);
+                      return new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint64, 4239216, false, false);
                     case 12377226:
-                      return new XmlManagedMsg.Fdef("mediaUsageTime", XmlManagedMsg.PrimitiveType.Uint32, 12377226, false, false);
+                      return new XmlManagedMsg.Fdef("mediaUsageTime", XmlManagedMsg.PrimitiveType.Uint64, 12377226, false, false);
                     case 3493676:
                       return new XmlManagedMsg.Fdef("rcId", XmlManagedMsg.PrimitiveType.Int32, 3493676, false, false);
                     default:
@@ -692,10 +692,10 @@ namespace JobManagerDataContract
                     ,new XmlManagedMsg.Fdef("srcMediaAgent", XmlManagedMsg.PrimitiveType.String, 2997893, false, false)
                     ,new XmlManagedMsg.Fdef("srcStreamNumber", XmlManagedMsg.PrimitiveType.Int32, 316141, false, false)
                     ,new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.String, 9878009, false, false)
-                    ,new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint32, 4239216, false, false)
+                    ,new XmlManagedMsg.Fdef("copyId", XmlManagedMsg.PrimitiveType.Uint64, 4239216, false, false)
                     ,new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.Int64, 633240, false, false)
                     ,new XmlManagedMsg.Fdef("totalToCopy", XmlManagedMsg.PrimitiveType.Int64, 8503540, false, false)
-                    ,new XmlManagedMsg.Fdef("mediaUsageTime", XmlManagedMsg.PrimitiveType.Uint32, 12377226, false, false)
+                    ,new XmlManagedMsg.Fdef("mediaUsageTime", XmlManagedMsg.PrimitiveType.Uint64, 12377226, false, false)
                     ,new XmlManagedMsg.Fdef("rcId", XmlManagedMsg.PrimitiveType.Int32, 3493676, false, false)
                     ,new XmlManagedMsg.Fdef("totalDataToProcess", XmlManagedMsg.PrimitiveType.Int64, 16607750, false, false)};
         }

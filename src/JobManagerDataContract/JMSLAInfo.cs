@@ -322,8 +322,8 @@ namespace JobManagerDataContract
  
 
             /// <summary>
-            /// Public so XmlSerializer can leave the attribute out when this is false and set it
-            /// when the attribute is read.
+            /// Public, as the other flags here. XmlSerializer pairs only a member named after the
+            /// property plus "Specified", so it writes this flag as an element of its own.
             /// </summary>
             public  bool           SLACategoryDescriptionFieldSpecified;
 

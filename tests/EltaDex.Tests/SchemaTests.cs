@@ -75,8 +75,9 @@ namespace EltaDex.Tests
 
         // Each row is one way a field's id, name, type or flags went astray: an id bucket, an Fdef
         // argument after the flags, a signed field described as unsigned, a string as a number, a
-        // date or binary, an int as a bool, binary, float or string, a message as a string, a
-        // 64-bit id as 32-bit, or a named argument that carries the list or enum flag.
+        // date or binary, an int as a bool, binary, float, string or message, a string as an int or
+        // a message, a message as a string, a 64-bit id as 32-bit or as an enum, or a named argument
+        // that carries the list or enum flag.
         [Theory]
         [InlineData(typeof(PrireVio.ServerSummary), "hostName")]
         [InlineData(typeof(JobManagerDataContract.AdditionalJobUpdateItems), "trueupQualifiedItemCount")]
@@ -98,6 +99,14 @@ namespace EltaDex.Tests
         [InlineData(typeof(ActiveDirectorySettings), "includeInADRecoveryReadiness")]
         [InlineData(typeof(CalviTec.DAGJobPending), "pendingCause")]
         [InlineData(typeof(DM2ContentIndexingDataContract.EntityHashInfo), "status")]
+        [InlineData(typeof(DM2ContentIndexingDataContract.IGAppMgrInsertInstancePropResp), "errorString")]
+        [InlineData(typeof(EVGuiDataContract.CCMInstanceEntity), "instanceId")]
+        [InlineData(typeof(EVGuiDataContract.SummPageGetDrive), "offlineReason")]
+        [InlineData(typeof(ElleRix.GetAllBEResourcesReq), "billableEntityId")]
+        [InlineData(typeof(ElleRix.GetAllSRMOrclTableSpaceStorageUsageReq), "dbId")]
+        [InlineData(typeof(ElleRix.NASEnumerateFileSystemsRequest), "clientId")]
+        [InlineData(typeof(GuiServerDataContract.CredentialChange), "changes")]
+        [InlineData(typeof(JobManagerDataContract.JMAuxCopyJobUpdate), "copyId")]
         public void FieldDefAgreesWithTheProperty(Type type, string field)
         {
             var msg = (CSMessageBase)Activator.CreateInstance(type);
