@@ -164,7 +164,7 @@ namespace PrireVio
                 case 9371478:
                     // The fourth argument is true only here, for the single list field of this
                     // type.
-                    XmlManagedMsg.Fdef fdef1 = new XmlManagedMsg.Fdef("credentialManager", XmlManagedMsg.PrimitiveType.String, 9371478u, true, false);
+                    XmlManagedMsg.Fdef fdef1 = new XmlManagedMsg.Fdef("credentialManager", XmlManagedMsg.PrimitiveType.Class, 9371478u, true, false);
                     return fdef1;
 
                 default:
@@ -179,7 +179,7 @@ namespace PrireVio
         {
 
             // Returns a new one-entry list on each call. Its entry must agree with getFieldDef.
-            return new System.Collections.Generic.List<XmlManagedMsg.Fdef> { new XmlManagedMsg.Fdef("credentialManager", XmlManagedMsg.PrimitiveType.String, 9371478u, true, false) };
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef> { new XmlManagedMsg.Fdef("credentialManager", XmlManagedMsg.PrimitiveType.Class, 9371478u, true, false) };
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

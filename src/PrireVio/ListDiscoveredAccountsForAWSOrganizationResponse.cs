@@ -108,7 +108,7 @@ namespace PrireVio {
             if (fieldId % 10 == 6) {
                 switch (fieldId) {
                     case 11765326:
-                        return new XmlManagedMsg.Fdef("discoveredAccounts", XmlManagedMsg.PrimitiveType.STRING, ((System.UInt32)(11765326)), true, false);
+                        return new XmlManagedMsg.Fdef("discoveredAccounts", XmlManagedMsg.PrimitiveType.CLASS, ((System.UInt32)(11765326)), true, false);
                     default:
                         return null;
                 }
@@ -118,7 +118,7 @@ namespace PrireVio {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            result.Add(new XmlManagedMsg.Fdef("discoveredAccounts", XmlManagedMsg.PrimitiveType.STRING, ((System.UInt32)(11765326)), true, false));
+            result.Add(new XmlManagedMsg.Fdef("discoveredAccounts", XmlManagedMsg.PrimitiveType.CLASS, ((System.UInt32)(11765326)), true, false));
             return result;
         }
 

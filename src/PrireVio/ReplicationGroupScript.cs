@@ -376,7 +376,7 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 14541000:
-                            return new Fdef("preFailback", PrimitiveType.String, ((uint)(14541000)), false, false);
+                            return new Fdef("preFailback", PrimitiveType.Class, ((uint)(14541000)), false, false);
                         default:
                             return null;
                     }
@@ -385,7 +385,7 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 16611781:
-                            return new Fdef("postFailback", PrimitiveType.String, ((uint)(16611781)), false, false);
+                            return new Fdef("postFailback", PrimitiveType.Class, ((uint)(16611781)), false, false);
                         default:
                             return null;
                     }
@@ -394,7 +394,7 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 14948533:
-                            return new Fdef("preFailover", PrimitiveType.String, ((uint)(14948533)), false, false);
+                            return new Fdef("preFailover", PrimitiveType.Class, ((uint)(14948533)), false, false);
                         default:
                             return null;
                     }
@@ -403,7 +403,7 @@ namespace PrireVio
                     switch (fieldId)
                     {
                         case 242098:
-                            return new Fdef("postFailover", PrimitiveType.String, ((uint)(242098)), false, false);
+                            return new Fdef("postFailover", PrimitiveType.Class, ((uint)(242098)), false, false);
                         default:
                             return null;
                     }
@@ -421,10 +421,10 @@ namespace PrireVio
         {
             return new System.Collections.Generic.List<Fdef>
             {
-                new Fdef("preFailover", PrimitiveType.String, ((uint)(14948533)), false, false),
-                new Fdef("postFailover", PrimitiveType.String, ((uint)(242098)), false, false),
-                new Fdef("preFailback", PrimitiveType.String, ((uint)(14541000)), false, false),
-                new Fdef("postFailback", PrimitiveType.String, ((uint)(16611781)), false, false)
+                new Fdef("preFailover", PrimitiveType.Class, ((uint)(14948533)), false, false),
+                new Fdef("postFailover", PrimitiveType.Class, ((uint)(242098)), false, false),
+                new Fdef("preFailback", PrimitiveType.Class, ((uint)(14541000)), false, false),
+                new Fdef("postFailback", PrimitiveType.Class, ((uint)(16611781)), false, false)
             };
         }
 

@@ -7,12 +7,9 @@ namespace PrireVio
     [DataContract]
 	public enum SAMLTestStatus
 	{
-		/// <summary>
-		/// An unset field is 0, which reads as TEST_SUCCEEDED, not as NOT_TESTED.
-		/// </summary>
 		[EnumMember]
-		TEST_SUCCEEDED = 0,
+		TEST_SUCCEEDED = 1,
 		[EnumMember]
-		NOT_TESTED = 1
+		NOT_TESTED = 0
 	}
 }

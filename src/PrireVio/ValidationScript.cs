@@ -315,7 +315,7 @@ namespace PrireVio {
         }
 
         /// <summary>
-        /// The two credential fields are reported as enumType, the same way nested message fields
+        /// The two credential fields are reported as Class, the same way nested message fields
         /// are reported elsewhere in these classes. The scalar fields carry their real primitive
         /// types.
         /// </summary>
@@ -324,7 +324,7 @@ namespace PrireVio {
             switch (modIndex) {
                 case 1:
                     if (fieldId == 14453471) {
-                        return new XmlManagedMsg.Fdef("UNCSavedCredentials", XmlManagedMsg.PrimitiveType.enumType, 14453471, false, false);
+                        return new XmlManagedMsg.Fdef("UNCSavedCredentials", XmlManagedMsg.PrimitiveType.Class, 14453471, false, false);
                     }
                     if (fieldId == 953441) {
                         return new XmlManagedMsg.Fdef("isLocal", XmlManagedMsg.PrimitiveType.boolType, 953441, false, false);
@@ -340,7 +340,7 @@ namespace PrireVio {
                     break;
                 case 6:
                     if (fieldId == 11599826) {
-                        return new XmlManagedMsg.Fdef("UNCCredentials", XmlManagedMsg.PrimitiveType.enumType, 11599826, false, false);
+                        return new XmlManagedMsg.Fdef("UNCCredentials", XmlManagedMsg.PrimitiveType.Class, 11599826, false, false);
                     }
                     break;
                 case 9:
@@ -364,8 +364,8 @@ namespace PrireVio {
                     new XmlManagedMsg.Fdef("arguments", XmlManagedMsg.PrimitiveType.stringType, 11303254, false, false),
                     new XmlManagedMsg.Fdef("isDisabled", XmlManagedMsg.PrimitiveType.boolType, 14541254, false, false),
                     new XmlManagedMsg.Fdef("isLocal", XmlManagedMsg.PrimitiveType.boolType, 953441, false, false),
-                    new XmlManagedMsg.Fdef("UNCCredentials", XmlManagedMsg.PrimitiveType.enumType, 11599826, false, false),
-                    new XmlManagedMsg.Fdef("UNCSavedCredentials", XmlManagedMsg.PrimitiveType.enumType, 14453471, false, false)
+                    new XmlManagedMsg.Fdef("UNCCredentials", XmlManagedMsg.PrimitiveType.Class, 11599826, false, false),
+                    new XmlManagedMsg.Fdef("UNCSavedCredentials", XmlManagedMsg.PrimitiveType.Class, 14453471, false, false)
                 };
         }
 

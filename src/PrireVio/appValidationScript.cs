@@ -160,7 +160,7 @@ namespace PrireVio {
         }
 
         /// <summary>
-        /// Both nested scripts are described as enumType, the same way other nested message fields
+        /// Both nested scripts are described as Class, the same way other nested message fields
         /// are described in these classes.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
@@ -168,12 +168,12 @@ namespace PrireVio {
             switch (modIndex) {
                 case 2:
                     if (fieldId == 3594632) {
-                        return new XmlManagedMsg.Fdef("unix", XmlManagedMsg.PrimitiveType.enumType, 3594632, false, false);
+                        return new XmlManagedMsg.Fdef("unix", XmlManagedMsg.PrimitiveType.Class, 3594632, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 7316099) {
-                        return new XmlManagedMsg.Fdef("windows", XmlManagedMsg.PrimitiveType.enumType, 7316099, false, false);
+                        return new XmlManagedMsg.Fdef("windows", XmlManagedMsg.PrimitiveType.Class, 7316099, false, false);
                     }
                     break;
                 default:
@@ -184,8 +184,8 @@ namespace PrireVio {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>{
-                    new XmlManagedMsg.Fdef("windows", XmlManagedMsg.PrimitiveType.enumType, 7316099, false, false),
-                    new XmlManagedMsg.Fdef("unix", XmlManagedMsg.PrimitiveType.enumType, 3594632, false, false)
+                    new XmlManagedMsg.Fdef("windows", XmlManagedMsg.PrimitiveType.Class, 7316099, false, false),
+                    new XmlManagedMsg.Fdef("unix", XmlManagedMsg.PrimitiveType.Class, 3594632, false, false)
                 };
         }
 

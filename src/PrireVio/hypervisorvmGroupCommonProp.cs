@@ -206,14 +206,14 @@ namespace PrireVio {
 
         /// <summary>
         /// Every field is reported with the final two flags false. activityControl is typed as
-        /// enumType, consistent with how the other nested message fields are typed.
+        /// Class, consistent with how the other nested message fields are typed.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             int modIndex = fieldId % 10;
             switch (modIndex) {
                 case 2:
                     if (fieldId == 936782) {
-                        return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.enumType, 936782, false, false);
+                        return new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.Class, 936782, false, false);
                     }
                     break;
                 case 5:
@@ -240,7 +240,7 @@ namespace PrireVio {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>{
                     new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.stringType, 3373707, false, false),
                     new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.int32, 3355, false, false),
-                    new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.enumType, 936782, false, false)
+                    new XmlManagedMsg.Fdef("activityControl", XmlManagedMsg.PrimitiveType.Class, 936782, false, false)
                 };
         }
 

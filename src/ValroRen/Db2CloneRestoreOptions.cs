@@ -602,8 +602,8 @@ public class Db2CloneRestoreOptions : CSMessageBase
 		}
 	case 2:
 		{
-		// cloneUser is serialized as an XML element, so it answers XMLARRAYITEM with an
-		// XmlElementAttribute; the other fields answer XMLELEMENT with XmlAttributeAttribute,
+		// cloneUser is serialized as an XML element, so it answers XmlElement with an
+		// XmlElementAttribute; the other fields answer XmlAttribute with XmlAttributeAttribute,
 		// matching the attributes on their properties. Any other request returns null.
 		if (fieldId==11945672)						// cloneUser
 				   {

@@ -123,8 +123,8 @@ namespace ValroRen
  {
  if (fieldId ==(long) 3193881)
  {
- // The field is described with PrimitiveType.LIST though the property holds a single CVTimeZone;
- // code that reads it by this description sees it as a list.
+ // PrimitiveType.LIST is an alias of Class, and the list flag is false: the property holds a
+ // single CVTimeZone.
  return new Fdef("timeZone", PrimitiveType.LIST, 3193881u, false, false) ;
  }
  return null ;

@@ -211,17 +211,12 @@ namespace VirtualServerDataContract{
         /// Get the value of a field
 		/// </summary>
 		public override bool getFieldValue(Int32 fieldId, ref object fieldValue){
-			// Two-level dispatch: the last digit of the id, then the exact id. For example,
-			// 8268512 % 10 = 2 would be wrong, so ownerInfo's id must end in 3 (8268512 ends in
-			// 2). Keep each id under the bucket of its own last digit; here 8268512 sits under
-			// case 3 only because that is where getFieldValue, setFieldValue and getFieldDef all
-			// look for it, so all three must move together.
+			// Two-level dispatch: the last digit of the id, then the exact id. Keep each id under
+			// the bucket of its own last digit (ownerInfo's 8268512 under case 2, FQDN's 3553739
+			// under case 9) in getFieldValue, setFieldValue, getFieldDef and getFieldAttribute alike.
 			switch(fieldId%10){ // fieldId % 10
 				case 1:
 					switch(fieldId){ // fieldId
-						case 3553739:
-							fieldValue = this.FQDN;
-							return fQDNFieldSpecified;
 						case 8834351:
 							fieldValue = this.hypervisorDisplayName;
 							return hypervisorDisplayNameFieldSpecified;
@@ -232,13 +227,6 @@ namespace VirtualServerDataContract{
 						case 6218732:
 							fieldValue = this.hypervisorType;
 							return hypervisorTypeFieldSpecified;
-					}
-					break;
-				case 3:
-					switch(fieldId){ // fieldId
-						case 3710953:
-							fieldValue = this.name;
-							return nameFieldSpecified;
 						case 8268512:
 							// When ownerInfo is null, an empty instance is handed out, so callers
 							// can inspect its shape. Returning false marks it as absent. That
@@ -251,6 +239,13 @@ namespace VirtualServerDataContract{
 							return ownerInfoFieldSpecified;
 					}
 					break;
+				case 3:
+					switch(fieldId){ // fieldId
+						case 3710953:
+							fieldValue = this.name;
+							return nameFieldSpecified;
+					}
+					break;
 				case 9:
 					switch(fieldId){ // fieldId
 						case 7089449:
@@ -259,6 +254,9 @@ namespace VirtualServerDataContract{
 						case 5582779:
 							fieldValue = this.UUID;
 							return uUIDFieldSpecified;
+						case 3553739:
+							fieldValue = this.FQDN;
+							return fQDNFieldSpecified;
 					}
 					break;
 				// Only last digits with no field here reach the base class. An unmatched id inside
@@ -275,9 +273,6 @@ namespace VirtualServerDataContract{
 			switch(fieldId%10){
 				case 1:
 					switch(fieldId){
-						case 3553739:
-							this.FQDN = (string)fieldValue;
-							break;
 						case 8834351:
 							this.hypervisorDisplayName = (string)fieldValue;
 							break;
@@ -290,17 +285,17 @@ namespace VirtualServerDataContract{
 							// throws InvalidCastException.
 							this.hypervisorType = (HypervisorType)fieldValue;
 							break;
+						case 8268512:
+							// Null is accepted and flags ownerInfo as specified. getFieldValue
+							// then still reports false because of its null check.
+							this.ownerInfo = (CloudAccountOwnerInfo)fieldValue;
+							break;
 					}
 					break;
 				case 3:
 					switch(fieldId){
 						case 3710953:
 							this.name = (string)fieldValue;
-							break;
-						case 8268512:
-							// Null is accepted and flags ownerInfo as specified. getFieldValue
-							// then still reports false because of its null check.
-							this.ownerInfo = (CloudAccountOwnerInfo)fieldValue;
 							break;
 					}
 					break;
@@ -311,6 +306,9 @@ namespace VirtualServerDataContract{
 							break;
 						case 5582779:
 							this.UUID = (string)fieldValue;
+							break;
+						case 3553739:
+							this.FQDN = (string)fieldValue;
 							break;
 					}
 					break;
@@ -348,8 +346,6 @@ namespace VirtualServerDataContract{
 			switch(fieldId%10){
 				case 1:
 					switch(fieldId){
-						case 3553739:
-							return new Fdef("FQDN", XmlManagedMsg.PrimitiveType.String, 3553739, false, false);
 						case 8834351:
 							return new Fdef("hypervisorDisplayName", XmlManagedMsg.PrimitiveType.String, 8834351, false, false);
 					}
@@ -360,14 +356,14 @@ namespace VirtualServerDataContract{
 							// The fifth Fdef argument is true only for the enum-typed field in
 							// this class.
 							return new Fdef("hypervisorType", XmlManagedMsg.PrimitiveType.Object, 6218732, false, true);
+						case 8268512:
+							return new Fdef("ownerInfo", XmlManagedMsg.PrimitiveType.Object, 8268512, false, false);
 					}
 					break;
 				case 3:
 					switch(fieldId){
 						case 3710953:
 							return new Fdef("name", XmlManagedMsg.PrimitiveType.String, 3710953, false, false);
-						case 8268512:
-							return new Fdef("ownerInfo", XmlManagedMsg.PrimitiveType.Object, 8268512, false, false);
 					}
 					break;
 				case 9:
@@ -376,6 +372,8 @@ namespace VirtualServerDataContract{
 							return new Fdef("pathInOrganizationTree", XmlManagedMsg.PrimitiveType.String, 7089449, false, false);
 						case 5582779:
 							return new Fdef("UUID", XmlManagedMsg.PrimitiveType.String, 5582779, false, false);
+						case 3553739:
+							return new Fdef("FQDN", XmlManagedMsg.PrimitiveType.String, 3553739, false, false);
 					}
 					break;
 			}
@@ -408,14 +406,6 @@ namespace VirtualServerDataContract{
 			switch(fieldId%10){
 				case 1:
 					switch(fieldId){	//parent = "CloudAccount"
-						case 3553739:	//3553739	// fields:6 unqiue:6 frequency:1.00s parent:"CloudAccount"
-							switch(attributeName){
-								case AttributeEnum.XmlAttributeAttribute:
-									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case AttributeEnum.IMWSDataMember:
-                                  return new DataMemberAttribute();
-							}
-							break;
 						case 8834351:	//8834351	// fields:10 unqiue:6 frequency:1.00s parent:"CloudAccount"
 							switch(attributeName){
 								case AttributeEnum.XmlAttributeAttribute:
@@ -436,6 +426,14 @@ namespace VirtualServerDataContract{
                                   return new DataMemberAttribute();
 							}
 							break;
+						case 8268512:	//8268512	// fields:10 unqiue:10 frequency:1.00s parent:"CloudAccount"
+							switch(attributeName){
+								case AttributeEnum.XmlElementAttribute:
+									return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
+								case AttributeEnum.IMWSDataMember:
+                                  return new DataMemberAttribute();
+							}
+							break;
 					}
 					break;
 				case 3:
@@ -444,14 +442,6 @@ namespace VirtualServerDataContract{
 							switch(attributeName){
 								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();
-								case AttributeEnum.IMWSDataMember:
-                                  return new DataMemberAttribute();
-							}
-							break;
-						case 8268512:	//8268512	// fields:10 unqiue:10 frequency:1.00s parent:"CloudAccount"
-							switch(attributeName){
-								case AttributeEnum.XmlElementAttribute:
-									return new System.Xml.Serialization.XmlElementAttribute(){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
 								case AttributeEnum.IMWSDataMember:
                                   return new DataMemberAttribute();
 							}
@@ -469,6 +459,14 @@ namespace VirtualServerDataContract{
 							}
 							break;
 						case 5582779:	//5582779	// fields:10 unqiue:10 frequency:1.00s parent:"CloudAccount"
+							switch(attributeName){
+								case AttributeEnum.XmlAttributeAttribute:
+									return new System.Xml.Serialization.XmlAttributeAttribute();
+								case AttributeEnum.IMWSDataMember:
+                                  return new DataMemberAttribute();
+							}
+							break;
+						case 3553739:	//3553739	// fields:6 unqiue:6 frequency:1.00s parent:"CloudAccount"
 							switch(attributeName){
 								case AttributeEnum.XmlAttributeAttribute:
 									return new System.Xml.Serialization.XmlAttributeAttribute();

@@ -52,6 +52,10 @@ namespace EltaDex.Tests
             Assert.False(msg.ismessageIdSet);
             msg.messageId = 0;
             Assert.True(msg.ismessageIdSet);
+
+            var saml = new PrireVio.SAML();
+            Assert.False(saml.getFieldValue(saml.getNameToFieldId("samlTestSummary"), ref value));
+            Assert.Equal(PrireVio.SAMLTestStatus.NOT_TESTED, value);
         }
 
         [Fact]

@@ -76,8 +76,8 @@ namespace EltaDex.Tests
         // Each row is one way a field's id, name, type or flags went astray: an id bucket, an Fdef
         // argument after the flags, a signed field described as unsigned, a string as a number, a
         // date or binary, an int as a bool, binary, float, string or message, a string as an int or
-        // a message, a message as a string, a 64-bit id as 32-bit or as an enum, or a named argument
-        // that carries the list or enum flag.
+        // a message, a message or a list of messages as a string, a message as an enum, a 64-bit id
+        // as 32-bit or as an enum, or a named argument that carries the list or enum flag.
         [Theory]
         [InlineData(typeof(PrireVio.ServerSummary), "hostName")]
         [InlineData(typeof(JobManagerDataContract.AdditionalJobUpdateItems), "trueupQualifiedItemCount")]
@@ -107,6 +107,12 @@ namespace EltaDex.Tests
         [InlineData(typeof(ElleRix.NASEnumerateFileSystemsRequest), "clientId")]
         [InlineData(typeof(GuiServerDataContract.CredentialChange), "changes")]
         [InlineData(typeof(JobManagerDataContract.JMAuxCopyJobUpdate), "copyId")]
+        [InlineData(typeof(PrireVio.CredentialManagerListResp), "credentialManager")]
+        [InlineData(typeof(PrireVio.ListDiscoveredAccountsForAWSOrganizationResponse), "discoveredAccounts")]
+        [InlineData(typeof(PrireVio.ReplicationGroupScript), "preFailover")]
+        [InlineData(typeof(PrireVio.appValidationScript), "unix")]
+        [InlineData(typeof(PrireVio.hypervisorvmGroupCommonProp), "activityControl")]
+        [InlineData(typeof(PrireVio.ValidationScript), "UNCCredentials")]
         public void FieldDefAgreesWithTheProperty(Type type, string field)
         {
             var msg = (CSMessageBase)Activator.CreateInstance(type);
@@ -117,9 +123,10 @@ namespace EltaDex.Tests
             Type p = type.GetProperty(field).PropertyType;
             Assert.Equal(p.IsGenericType || p.IsArray, fdef.isList);
             Assert.Equal(p.IsEnum, fdef.isEnum);
+            Type e = p.IsGenericType ? p.GetGenericArguments()[0] : p;
             var scalar = new Dictionary<Type, PrimitiveType> { [typeof(string)] = PrimitiveType.String, [typeof(int)] = PrimitiveType.Int, [typeof(long)] = PrimitiveType.Long, [typeof(ulong)] = PrimitiveType.ULong };
-            if (scalar.TryGetValue(p, out var kind)) Assert.Equal(kind, fdef.type);
-            if (typeof(CSMessageBase).IsAssignableFrom(p)) Assert.Equal(PrimitiveType.Class, fdef.type);
+            if (scalar.TryGetValue(e, out var kind)) Assert.Equal(kind, fdef.type);
+            if (typeof(CSMessageBase).IsAssignableFrom(e)) Assert.Equal(PrimitiveType.Class, fdef.type);
         }
 
         [Theory]
